@@ -1,0 +1,14 @@
+using System;
+
+namespace RoyalDocumentLibrary
+{
+	/// <summary>
+	/// Exception type carrying no message or data; only its type tells callers what happened.
+	/// </summary>
+	public class RoyalDocumentEncryptionModeMismatchException : Exception
+	{
+		public RoyalDocumentEncryptionModeMismatchException()
+		{
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace RoyalDocument.PowerShell.Helper {
+    /// <summary>
+    /// Lookup helper for property definitions by type.
+    /// </summary>
+    class PropertyDefinitionHelper {
+        
+        /// <summary>
+        /// Returns a new list on each call, so callers may change it freely.
+        /// </summary>
+        public static List<PropertyModel> GetPropertiesByType(string type) {
+            var output = new List<PropertyModel>();
+            return output;
+        }
+    }
+}

@@ -1,0 +1,181 @@
+namespace ActionGroups
+{
+    #region Using Directives
+
+    using System;
+    using System.Drawing;
+    using System.IO;
+    using System.Windows.Forms;
+
+    using gallelia.DradaVik;
+    using gallelia.DradaVik.Shell;
+    using CytaTro.Utils;
+
+    using App.Dashboard;
+    using App.Dashboards;
+    using App.ServerConfiguration;
+    using App.Web.Pages;
+    using Resources;
+    using UiHelpers;
+
+    using DevExpress.XtraEditors;
+    using DevExpress.XtraGrid.Columns;
+
+    #endregion
+
+
+    internal partial class KeePassImportSettingsPage : PropertyPageBase
+    {
+        /// <summary>
+        /// Property page for the executable path used by the KeePass import plugin.
+        /// </summary>
+        public KeePassImportSettingsPage()
+        {
+            InitializeComponent();
+        }
+
+        public override void LoadLanguageAndResources()
+        {
+            base.LoadLanguageAndResources();
+
+            this.LabelControlInfo.Appearance.Image = ResourceCatalog.FileIconKeePass_48x48;
+            // The designer sets these captions and images too; they are set again here so the
+            // localized strings replace the designer's fixed text, which for the tooltips names a
+            // different viewer.
+            this.LabelControlInfo.Text = Localizer.GetString("Browse or let DradaVik search for KeePass 2.x application which is used by DradaVik to open KeePass documents.");
+
+            this.LayoutControlItemViewerPath.Text = Localizer.GetString("KeePass Executable &Path").AppendColon();
+            this.ButtonEditViewerPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("KeePass Executable &Path").StripAccelerator(), Localizer.GetString("Enter the full path (or browse) for the KeePass.exe on your file system."), ResourceCatalog.StatusInformation_32x32, "", "");
+
+            this.SimpleButtonSearch.Text = Localizer.GetString("&Search");
+            this.SimpleButtonSearch.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Search").StripAccelerator(), Localizer.GetString("DradaVik will search for the KeePass.exe on your file system."), ResourceCatalog.StatusInformation_32x32, "", "");
+
+            this.LabelControlKeePassInfo.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
+            this.LabelControlKeePassInfo.Text = Localizer.GetString("In order to open KeePass files within DradaVik you need to download and install KeePass 2.x application. KeePass is open source and free for both personal and commercial use. KeePass can be downloaded from the KeePass homepage.");
+
+            this.SimpleButtonKeePassHomepage.Text = Localizer.GetString("KeePass Homepage");
+            this.SimpleButtonKeePassHomepage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("KeePass Homepage").StripAccelerator(), Localizer.GetString("Click to open the KeePass homepage."), ResourceCatalog.StatusInformation_32x32, "", "");
+        }
+
+        public override void SetPageFromObject(
+            object dataObject
+            )
+        {
+            base.SetPageFromObject(dataObject);
+
+            // The page reads the shared plugin settings rather than the passed data object, so
+            // every instance shows the same stored path.
+            this.ButtonEditViewerPath.Text = KeePassImportPlugin.KeePassSettings.KeePassPath;
+        }
+
+        public override void UpdateObjectFromPage(
+            ref object dataObject
+            )
+        {
+            base.UpdateObjectFromPage(ref dataObject);
+
+            // Whatever is in the box is stored as typed, with no existence check, and written to
+            // storage right away under the plugin's id.
+            KeePassImportPlugin.KeePassSettings.KeePassPath = this.ButtonEditViewerPath.Text;
+
+            SettingsStorage.SaveSettings(KeePassImportPlugin.KeePassSettings, KeePassImportPlugin.CachedPluginId, "");
+        }
+
+        /// <summary>
+        /// Create, GetTitle and GetIcon are static so the host can list the page without building
+        /// it first.
+        /// </summary>
+        public static KeePassImportSettingsPage Create()
+        {
+            return new KeePassImportSettingsPage();
+        }
+
+        public static string GetTitle()
+        {
+            return "KeePass Plugin Settings";
+        }
+
+        public static Image GetIcon()
+        {
+            return ResourceCatalog.ApplicationPlugins_16x16;
+        }
+
+        #region ButtonEditViewerPath
+
+        private void ButtonEditViewerPath_Enter(object sender, EventArgs e)
+        {
+            // Selecting all on focus lets a typed path replace the old one at once.
+            TextEditHelper.SelectAll((TextEdit)sender);
+        }
+
+        private void ButtonEditViewerPath_ButtonClick(
+            object sender,
+            DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e
+            )
+        {
+            OpenFileDialog dlg = new OpenFileDialog
+            {
+                CheckFileExists = true,
+                CheckPathExists = true,
+                DefaultExt = "exe",
+                Filter = $"{Localizer.GetString("Applications")} (*.exe)|*.exe|{Localizer.GetString("All files")} (*.*)|*.*",
+                Multiselect = false,
+                Title = Localizer.GetString("Select KeePass Executable")
+            };
+
+            // The box text is expanded before the existence check, so a path stored with variables
+            // still opens the dialog in its folder; a missing or empty path leaves the dialog's
+            // default folder.
+            if (File.Exists(this.ButtonEditViewerPath.Text.Expand(null)))
+            {
+                dlg.InitialDirectory = new FileInfo(this.ButtonEditViewerPath.Text.Expand(null)).Directory.FullName;
+            }
+
+            if (dlg.ShowDialog(this) == DialogResult.OK)
+            {
+                this.ButtonEditViewerPath.Text = dlg.FileName;
+            }
+
+            // Dispose is skipped if ShowDialog throws.
+            dlg.Dispose();
+        }
+
+        #endregion
+
+
+        #region SimpleButtonSearch
+
+        private void SimpleButtonSearch_Click(object sender, EventArgs e)
+        {
+            // The marquee is shown and hidden around a synchronous search on the UI thread, so it
+            // may never repaint while the search runs.
+            this.LayoutControlItemProgress.ContentVisible = true;
+
+            string viewerExePath = KeePassImportPlugin.FindKeePassPath(false);
+
+            this.LayoutControlItemProgress.ContentVisible = false;
+
+            // The search signals failure only with an empty string; the text box is left unchanged
+            // on failure and the user is told to browse or type the path.
+            if (viewerExePath != string.Empty)
+            {
+                this.ButtonEditViewerPath.Text = viewerExePath;
+                return;
+            }
+
+            MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetFormattedString("The KeePass executable was not found. Please ensure that it is installed or visit the KeePass homepage to download and install KeePass 2.x. {0}If KeePass 2.x is already installed, use the browse button ('...') or enter the path to KeePass manually in the text box.", new object[] { Environment.NewLine }), Localizer.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+        }
+
+        #endregion
+
+
+        #region SimpleButtonKeePassHomepage
+
+        private void SimpleButtonKeePassHomepage_Click(object sender, EventArgs e)
+        {
+            "http://keepass.info".Shell(string.Empty, true, "", false, "", "", false);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,189 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using RoyalDocumentLibrary;
+using CytaTro.Utils;
+using gallelia.DradaVik.Shell;
+using App.Pages;
+using App.Web.Pages;
+using App.Export.Model;
+using App.ServerConfiguration;
+using App.Vnc.Pages;
+using Resources;
+
+namespace App.Dialogs
+{
+    /// <summary>
+    /// Property page for the two dashboard process options. Edits either one connection or, for any
+    /// other data object, the plugin-wide defaults.
+    /// </summary>
+    internal class DashboardPage2 : PropertyPageBase
+    {
+        private CheckEdit checkEdit_0;
+        private CheckEdit checkEdit_1;
+        private System.ComponentModel.IContainer icontainer_1;
+        private ns23.PageControlDashboard DashboardControl;
+
+        public DashboardPage2()
+        {
+            InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (icontainer_1 != null))
+                icontainer_1.Dispose();
+
+            base.Dispose(disposing);
+        }
+
+        public override void LoadLanguageAndResources()
+        {
+            base.LoadLanguageAndResources();
+
+            // The check boxes exist only after this runs, so SetPageFromObject and
+            // UpdateObjectFromPage must not be reached before it.
+            checkEdit_0 = DashboardControl.AddCheckOption(Translator.smethod_0("Process Information"), Translator.smethod_0("&Automatically show processes"), Translator.smethod_0("If checked, all running processes are shown automatically."), "");
+            checkEdit_1 = DashboardControl.AddCheckOption(Translator.smethod_0("Process Information"), Translator.smethod_0("&Show only matching processes"), Translator.smethod_0("If checked, only processes matching the configured command are shown."), "");
+        }
+
+        public override void SetPageFromObject(object dataObject)
+        {
+            base.SetPageFromObject(dataObject);
+
+            // Each registration pairs a bulk-edit override id with its label; the same ids are
+            // matched in OnOverrideCheckedChanged and UpdateControlStates.
+            method_1("DashboardUseAppSettings", Localizer.smethod_0("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            method_1("DashboardAutoShowWindows", Translator.smethod_0("&Automatically show processes").StripAccelerator(), "DashboardAutoShowWindows", true);
+            method_1("DashboardFilterProcesses", Translator.smethod_0("&Show only matching processes").StripAccelerator(), "DashboardFilterProcesses", false);
+
+            if (dataObject is MiviToConnection)
+            {
+                MiviToConnection appConnection = dataObject as MiviToConnection;
+
+                // Bound before the check boxes are filled so the configuration selector reflects
+                // the connection's own choice.
+                DashboardControl.BindConnection(appConnection, ExternalAppPlugin.PluginGuid);
+
+                checkEdit_0.Checked = appConnection.DashboardAutoShowWindows;
+                checkEdit_1.Checked = appConnection.DashboardFilterProcesses;
+            }
+            else
+            {
+                // Plugin-wide defaults have no configuration to choose from, so the selector is
+                // hidden and the boxes show the saved defaults.
+                DashboardControl.HideConfigurationSelector();
+
+                checkEdit_0.Checked = ExternalAppPlugin.ExternalAppSettings.AutoShowWindows;
+                checkEdit_1.Checked = ExternalAppPlugin.ExternalAppSettings.FilterProcesses;
+            }
+        }
+
+        public override void UpdateObjectFromPage(ref object dataObject)
+        {
+            base.UpdateObjectFromPage(ref dataObject);
+
+            if (dataObject is MiviToConnection)
+            {
+                MiviToConnection appConnection = dataObject as MiviToConnection;
+
+                // The selection is applied first so the IsDefaultPluginSettingsSelected check
+                // below reads the value just written to the connection.
+                DashboardControl.ApplyDashboardSelection(appConnection);
+
+                // When the connection uses the plugin defaults, its own option values are left
+                // untouched rather than overwritten by the check boxes.
+                if (!DashboardControl.IsDefaultPluginSettingsSelected)
+                {
+                    appConnection.DashboardAutoShowWindows = checkEdit_0.Checked;
+                    appConnection.DashboardFilterProcesses = checkEdit_1.Checked;
+                }
+            }
+            else
+            {
+                ExternalAppPlugin.ExternalAppSettings.AutoShowWindows = checkEdit_0.Checked;
+                ExternalAppPlugin.ExternalAppSettings.FilterProcesses = checkEdit_1.Checked;
+
+                // Defaults are persisted immediately under the plugin id; connections are saved by
+                // whoever owns the data object.
+                SettingsStorage.SaveSettings(ExternalAppPlugin.ExternalAppSettings, ExternalAppPlugin.PluginGuid, "");
+            }
+        }
+
+        public static DashboardPage2 Create()
+        {
+            var dashboardPage = new DashboardPage2();
+            return dashboardPage;
+        }
+
+        public static string GetTitle()
+        {
+            return Localizer.smethod_0("Dashboard");
+        }
+
+        public static Image GetIcon()
+        {
+            return ResourceCatalog.PageDashboard_16x16;
+        }
+
+        protected override void UpdateControlStates()
+        {
+            base.UpdateControlStates();
+
+            // The options are read-only while the defaults are selected, matching the skip in
+            // UpdateObjectFromPage.
+            method_9(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowWindows");
+            method_9(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardFilterProcesses");
+        }
+
+        protected override void OnOverrideCheckedChanged(BulkEditEventArgs e)
+        {
+            base.OnOverrideCheckedChanged(e);
+
+            // In bulk edit, a control is enabled only while its override is checked, so unchecked
+            // values are not applied.
+            switch (e.Override.Id)
+            {
+                case "DashboardUseAppSettings":
+                    DashboardControl.ConfigurationDropDownEnabled = e.Override.Checked;
+                    break;
+                case "DashboardAutoShowWindows":
+                    checkEdit_0.Enabled = e.Override.Checked;
+                    break;
+                case "DashboardFilterProcesses":
+                    checkEdit_1.Enabled = e.Override.Checked;
+                    break;
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.DashboardControl = new ns23.PageControlDashboard();
+            ((System.ComponentModel.ISupportInitialize)(this.PopupMenuBulkEdit)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // DashboardControl
+            // 
+            this.DashboardControl.ConfigurationDropDownEnabled = true;
+            this.DashboardControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.DashboardControl.Location = new System.Drawing.Point(10, 10);
+            this.DashboardControl.Name = "DashboardControl";
+            this.DashboardControl.Size = new System.Drawing.Size(480, 330);
+            this.DashboardControl.TabIndex = 6;
+            // 
+            // DashboardPage
+            // 
+            this.Appearance.Font = new System.Drawing.Font("Segoe UI", 9F);
+            this.Appearance.Options.UseFont = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96.0F, 96.0F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
+            this.Controls.Add(this.DashboardControl);
+            this.MinimumSize = new System.Drawing.Size(0, 0);
+            this.Name = "DashboardPage";
+            this.Size = new System.Drawing.Size(500, 350);
+            this.Controls.SetChildIndex(this.DashboardControl, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.PopupMenuBulkEdit)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}

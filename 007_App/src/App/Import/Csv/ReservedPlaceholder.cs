@@ -1,0 +1,9 @@
+namespace App.Import.Csv
+{
+    /// <summary>
+    /// Declared without any members.
+    /// </summary>
+    class ReservedPlaceholder
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace App.PortForwarding
+{
+    using System.Collections.Generic;
+    using gallelia.DradaVik.Events;
+    using RoyalDocumentLibrary;
+
+    internal class FolderDashboardRetriever : RoyalObjectDashboardItemRetrieverBase
+    {
+        public FolderDashboardRetriever(RoyalFolder contextObject) : base(contextObject)
+        {
+        }
+
+        protected override List<DisplayRow> __n7499d3b84fe5628b442b0d7c(RoyalBase contextObject)
+        {
+            return ((RoyalFolder) contextObject).FolderObjectsAsDisplayRowList(EventHub.Hub.Store.Options.DetailsGridIncludeItemsFromAllSubfolders, 0);
+        }
+    }
+}

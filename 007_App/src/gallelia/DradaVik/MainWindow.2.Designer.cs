@@ -1,0 +1,594 @@
+using ActionGroups;
+using App.ButtonPainting;
+using App.Dialogs;
+using App.Extensions;
+using App.ObjectMetadata;
+using App.RemoteTunnels;
+using gallelia.DradaVik.Controls;
+using gallelia.DradaVik.Events;
+using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Shell;
+using UiHelpers;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace gallelia.DradaVik
+{
+    public partial class MainWindow
+    {
+        private string adHocText;
+
+        private RibbonControlEx RibbonMain;
+        private DevExpress.XtraBars.BarButtonItem bbiAdHoc;
+        private DevExpress.XtraBars.BarCheckItem bciViewTabScan;
+        private DevExpress.XtraBars.BarLinkContainerItem blcScreens;
+        private DevExpress.XtraBars.BarCheckItem bciViewSearchPanelForNavigation;
+        private DevExpress.XtraBars.BarCheckItem bciViewSearchPanelForCredentials;
+        private DevExpress.XtraBars.BarCheckItem bciViewSearchPanelForTasks;
+        private System.Windows.Forms.Timer scanTimer;
+
+        private void OpenAdHocConnection(RoyalDocumentLibrary.RoyalConnection template, string objectType, string adHocString, bool updateButton = true)
+        {
+            if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.method_2())
+            {
+                return;
+            }
+            string rdpString;
+            RoyalDocumentLibrary.RoyalConnection rconTarget;
+            PropertyDialog propertyDialog;
+            List<RoyalDocumentLibrary.RoyalBase> list;
+            string text3;
+            if (template == null)
+            {
+                IConnectionPlugin pluginBase = PluginManager.Instance.FindPluginByObjectType(objectType) as IConnectionPlugin;
+                if (pluginBase != null)
+                {
+                    bbiAdHoc.Glyph = pluginBase.DefaultIcon16;
+                    bbiAdHoc.Tag = pluginBase;
+                }
+            }
+            else
+            {
+                if (updateButton)
+                {
+                    IConnectionPlugin pluginBase = PluginManager.Instance.FindPluginFor(template) as IConnectionPlugin;
+                    if (pluginBase != null)
+                    {
+                        bbiAdHoc.Glyph = pluginBase.TemplateIcon16;
+                        bbiAdHoc.Tag = template;
+                    }
+                }
+            }
+            rdpString = adHocString;
+            string protocol = CytaTro.Utils.StringExtensions.GetProtocol(adHocString);
+            if (!string.IsNullOrWhiteSpace(protocol))
+            {
+                rdpString = rdpString.Substring(protocol.Length + 3);
+            }
+            propertyDialog = null;
+            list = null;
+            text3 = string.Empty;
+            if (rdpString.Contains("?@"))
+            {
+                text3 = rdpString.Split("?@".ToCharArray())[0];
+                adHocString = adHocString.Replace(CytaTro.Utils.StringExtensions.FormatWith("{0}?@", new object[]
+				{
+					text3
+				}), "");
+                propertyDialog = DialogFactory.CreateCredentialPickerDialog(text3, adHocString, "", "", null);
+                if (propertyDialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    propertyDialog.Dispose();
+                    return;
+                }
+            }
+            else if (rdpString.Contains("@"))
+            {
+                text3 = rdpString.Split("@".ToCharArray())[0];
+                adHocString = adHocString.Replace(CytaTro.Utils.StringExtensions.FormatWith("{0}@", new object[]
+				{
+					text3
+				}), "");
+                list = EventHub.Hub.Store.GetObjectsByName(text3, RoyalDocumentLibrary.ObjectScopes.All);
+            }
+            if (adHocString.Trim().Length == 0)
+            {
+                if (propertyDialog != null)
+                {
+                    propertyDialog.Dispose();
+                }
+                return;
+            }
+            if (template == null)
+            {
+                RoyalDocumentLibrary.RoyalConnection royalConnection2 = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, RoyalDocumentLibrary.ObjectScopes.All).FirstOrDefault(delegate (RoyalDocumentLibrary.RoyalBase royalBase)
+				{
+					return royalBase is RoyalDocumentLibrary.RoyalConnection && royalBase.ObjectType == objectType;
+				}) as RoyalDocumentLibrary.RoyalConnection;
+                if (royalConnection2 == null)
+                {
+                    return;
+                }
+                rconTarget = PluginManager.Instance.CreateAdHocConnection(royalConnection2, null, adHocString.Trim(), EventHub.Hub.Store.AdHocFolder);
+            }
+            else
+            {
+                rconTarget = PluginManager.Instance.CreateAdHocConnection(template, null, adHocString.Trim(), EventHub.Hub.Store.AdHocFolder);
+            }
+            if (rconTarget == null)
+            {
+                if (propertyDialog != null)
+                {
+                    propertyDialog.Dispose();
+                }
+                return;
+            }
+            if (rdpString.Contains("@"))
+            {
+                if (list != null && list.Count == 1 && list[0] is RoyalDocumentLibrary.RoyalCredential)
+                {
+                    rconTarget.CredentialAutologon = true;
+                    rconTarget.CredentialMode = 3;
+                    rconTarget.CredentialId = (list[0] as RoyalDocumentLibrary.RoyalCredential).ID;
+                }
+                else
+                {
+                    if (propertyDialog == null)
+                    {
+                        propertyDialog = DialogFactory.CreateCredentialPickerDialog(text3, rconTarget.Name, "", "", null);
+                        if (propertyDialog.ShowDialog(this) != DialogResult.OK)
+                        {
+                            propertyDialog.Dispose();
+                            return;
+                        }
+                    }
+                }
+            }
+            if (propertyDialog != null && propertyDialog.ObjectToEdit is RoyalDocumentLibrary.RoyalCredential)
+            {
+                rconTarget.CredentialMode = 3;
+                rconTarget.CredentialAutologon = true;
+                rconTarget.CredentialId = (propertyDialog.ObjectToEdit as RoyalDocumentLibrary.RoyalCredential).ID;
+            }
+            else
+            {
+                if (propertyDialog != null && propertyDialog.ObjectToEdit is Tuple<string, string>)
+                {
+                    rconTarget.CredentialMode = 2;
+                    rconTarget.CredentialAutologon = true;
+                    rconTarget.CredentialUsername = (propertyDialog.ObjectToEdit as Tuple<string, string>).Item1;
+                    rconTarget.CredentialPassword = (propertyDialog.ObjectToEdit as Tuple<string, string>).Item2;
+                }
+            }
+            if (propertyDialog != null)
+            {
+                propertyDialog.Dispose();
+            }
+            EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+            base.BeginInvoke(new MethodInvoker(delegate
+            {
+                EventHub.Hub.method_6(this, new gallelia.DradaVik.Events.ConnectionEventArgs
+                {
+                    AddToCurrentProject = !adHocText.ToLower().Equals("--dont-save"),
+                    Connection = rconTarget,
+                    DisconnectBeforeConnecting = true
+                });
+            }));
+        }
+
+        private void CreateConnectionsFromSelection(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (EventHub.Hub.ShellSelectionManager.method_6().ToList().Count == 0)
+            {
+                return;
+            }
+            RoyalDocumentLibrary.RoyalConnection royalConnection = e.Item.Tag as RoyalDocumentLibrary.RoyalConnection;
+            if (royalConnection == null)
+            {
+                return;
+            }
+            if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.method_2())
+            {
+                return;
+            }
+            List<RoyalDocumentLibrary.RoyalBase> list = new List<RoyalDocumentLibrary.RoyalBase>();
+            IConnectionPlugin pluginBase = PluginManager.Instance.FindPluginFor(royalConnection) as IConnectionPlugin;
+            if (pluginBase != null && pluginBase.CanHandleMultipleURIs && royalConnection.URI.Contains("$URIS$"))
+            {
+                string text = string.Empty;
+                RoyalDocumentLibrary.RoyalConnection royalConnection2 = null;
+                foreach (RoyalDocumentLibrary.RoyalConnection current in from x in EventHub.Hub.ShellSelectionManager.method_6().OfType<RoyalDocumentLibrary.RoyalConnection>()
+                                                                         where !x.IsTemplate
+                                                                         where !x.IsDefaultSetting
+                                                                         select x)
+                {
+                    if (royalConnection2 == null)
+                    {
+                        royalConnection2 = current;
+                    }
+                    text = text + current.URI + ";";
+                }
+                RoyalDocumentLibrary.RoyalConnection item = PluginManager.Instance.CreateAdHocConnection(royalConnection, royalConnection2, text, EventHub.Hub.Store.AdHocFolder);
+                list.Add(item);
+            }
+            else
+            {
+                list.AddRange((from x in EventHub.Hub.ShellSelectionManager.method_6().OfType<RoyalDocumentLibrary.RoyalConnection>()
+                               where !x.IsTemplate
+                               where !x.IsDefaultSetting
+                               select x into rcon
+                               select PluginManager.Instance.CreateAdHocConnection(royalConnection, rcon, rcon.URI, EventHub.Hub.Store.AdHocFolder)));
+            }
+            EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.method_6(this, new gallelia.DradaVik.Events.ConnectionEventArgs
+            {
+                Connections = list
+            });
+        }
+
+        private void ShowOptionsDialog()
+        {
+            PropertyDialog propertyDialog = DialogFactory.CreateScreenshotSettingsDialog(EventHub.Hub.Store.Options);
+            if (propertyDialog == null)
+            {
+                return;
+            }
+            if (propertyDialog.ShowDialog(this) == DialogResult.OK)
+            {
+                EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
+            }
+            propertyDialog.Dispose();
+        }
+
+        private void ShowDocumentSettings()
+        {
+            if (!string.IsNullOrEmpty(EventHub.Hub.Store.ApplicationDocument.Password))
+            {
+                PropertyDialog propertyDialog = DialogFactory.CreateEncryptionDialog(EventHub.Hub.Store.ApplicationDocument);
+                if (propertyDialog.ShowDialog(this) != DialogResult.OK)
+                {
+                    propertyDialog.Dispose();
+                    return;
+                }
+                propertyDialog.Dispose();
+            }
+            PropertyDialog propertyDialog2 = PluginManager.Instance.CreateOptionsDialog();
+            if (propertyDialog2 == null)
+            {
+                return;
+            }
+            if (propertyDialog2.ShowDialog(this) == DialogResult.OK)
+            {
+                method_178();
+                EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
+                EventHub.Hub.method_22(this, DocumentAction.const_13);
+            }
+            propertyDialog2.Dispose();
+        }
+
+        private void ShowPluginInfo()
+        {
+            PropertyDialog propertyDialog = PluginManager.Instance.CreatePluginsDialog();
+            if (propertyDialog == null)
+            {
+                return;
+            }
+            propertyDialog.ShowDialog(this);
+            propertyDialog.Dispose();
+        }
+
+        private void ShowAdHocFolder(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+        }
+
+        private void bbiViewNavigation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_0);
+        }
+
+        private void bbiViewDashboard_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_1);
+        }
+
+        private void bbiViewProperties_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_2);
+        }
+
+        private void bbiViewNotes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_3);
+        }
+
+        private void bbiViewCredentials_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_5);
+        }
+
+        private void bbiViewTasks_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_4);
+        }
+
+        private void bbiViewLog_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_6);
+        }
+
+        private void bsiViewSearchPanels_Popup(object sender, EventArgs e)
+        {
+            bciViewSearchPanelForNavigation.Checked = EventHub.Hub.Store.Options.ShowNavigationTreeSearch;
+            bciViewSearchPanelForCredentials.Checked = EventHub.Hub.Store.Options.ShowCredentialTreeSearch;
+            bciViewSearchPanelForTasks.Checked = EventHub.Hub.Store.Options.ShowTaskTreeSearch;
+        }
+
+        private void bciViewSearchPanelForNavigation_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.Store.Options.ShowNavigationTreeSearch = bciViewSearchPanelForNavigation.Checked;
+            EventHub.Hub.method_37(this, ViewCommand.const_9);
+        }
+
+        private void bciViewSearchPanelForCredentials_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.Store.Options.ShowCredentialTreeSearch = bciViewSearchPanelForCredentials.Checked;
+            EventHub.Hub.method_37(this, ViewCommand.const_9);
+        }
+
+        private void bciViewSearchPanelForTasks_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.Store.Options.ShowTaskTreeSearch = bciViewSearchPanelForTasks.Checked;
+            EventHub.Hub.method_37(this, ViewCommand.const_9);
+        }
+
+        private void RibbonPageGroupTabs_CaptionButtonClick(object sender, DevExpress.XtraBars.Ribbon.RibbonPageGroupEventArgs e)
+        {
+            PropertyDialog propertyDialog = DialogFactory.CreateTabScanIntervalDialog();
+            propertyDialog.ShowDialog(this);
+            this.scanTimer.Interval = EventHub.Hub.Store.Options.TabScanInterval * 1000;
+            propertyDialog.Dispose();
+        }
+
+        private void bbiViewTabPrevious_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_10);
+        }
+
+        private void bbiViewTabNext_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_11);
+        }
+
+        private void bciViewTabScan_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            this.scanTimer.Enabled = this.bciViewTabScan.Checked;
+        }
+
+        private void bbiViewOptions_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_22(this, DocumentAction.const_12);
+        }
+
+        private void BackstageViewButtonOptions_ItemClick(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e)
+        {
+            RibbonMain.HideApplicationButtonContentControl();
+            EventHub.Hub.method_22(this, DocumentAction.const_12);
+        }
+
+        private void bbiViewPlugins_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_22(this, DocumentAction.const_14);
+        }
+
+        private void BackstageViewButtonItemPlugins_ItemClick(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e)
+        {
+            RibbonMain.HideApplicationButtonContentControl();
+            EventHub.Hub.method_22(this, DocumentAction.const_14);
+        }
+
+        private void bbiHelpLocal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_14);
+        }
+
+        private void bbiActionScreenshotFolder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_12);
+        }
+
+        private void bbiActionScreenshotSettings_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_13);
+        }
+
+        private void timer_2_Tick(object sender, EventArgs e)
+        {
+            TextEditHelper.smethod_5(this, new MethodInvoker(RaiseHubEventEleven));
+        }
+
+        private void RebuildScreenMenu()
+        {
+            string empty = string.Empty;
+            foreach (DevExpress.XtraBars.BarItemLink barItemLink in this.blcScreens.ItemLinks)
+            {
+                if (barItemLink.Item is DevExpress.XtraBars.BarCheckItem)
+                {
+                    if ((barItemLink.Item as DevExpress.XtraBars.BarCheckItem).Checked)
+                    {
+                        empty = barItemLink.Item.Tag.ToString();
+                    }
+                    barItemLink.Item.ItemClick -= this.OnScreenItemClick;
+                }
+            }
+            this.blcScreens.ClearLinks();
+            PluginManager.Instance.ScreenId = 0;
+            if (SystemInformation.MonitorCount <= 1)
+            {
+                return;
+            }
+            foreach (DisplayHelper.DisplayInfo displayInfo in DisplayHelper.GetMonitors())
+            {
+                DevExpress.XtraBars.BarCheckItem barCheckItem = new DevExpress.XtraBars.BarCheckItem();
+                barCheckItem.ItemClick += this.OnScreenItemClick;
+                barCheckItem.Caption = CytaTro.Utils.StringExtensions.FormatWith("Screen {0}", new object[]
+				{
+					FormExtenstions.smethod_7(displayInfo.DeviceName)
+				});
+                barCheckItem.AllowRightClickInMenu = false;
+                barCheckItem.CloseSubMenuOnClick = false;
+                barCheckItem.Tag = FormExtenstions.smethod_7(displayInfo.DeviceName);
+
+                if (barCheckItem.Tag.ToString() == empty)
+                {
+                    barCheckItem.Checked = true;
+                    PluginManager.Instance.ScreenId = FormExtenstions.smethod_7(displayInfo.DeviceName);
+                }
+                this.blcScreens.AddItem(barCheckItem);
+            }
+        }
+
+        private void OnScreenItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            DevExpress.XtraBars.BarCheckItem barCheckItem = e.Item as DevExpress.XtraBars.BarCheckItem;
+            int num = (int)barCheckItem.Tag;
+            int screenId = PluginManager.Instance.ScreenId;
+            PluginManager.Instance.ScreenId = 0;
+            foreach (DevExpress.XtraBars.BarItemLink barItemLink in this.blcScreens.ItemLinks)
+            {
+                (barItemLink.Item as DevExpress.XtraBars.BarCheckItem).Checked = false;
+            }
+            if (screenId != num)
+            {
+                barCheckItem.Checked = true;
+                PluginManager.Instance.ScreenId = (int)barCheckItem.Tag;
+            }
+        }
+
+        private void OnLogEntryAdded(object sender, RoyalDocumentLibrary.RoyalLogEntryAddedEventArgs e)
+        {
+            if (e.AddedLogEntry.Severity == RoyalDocumentLibrary.RoyalLogEntry.Severities.Debug ||
+                e.AddedLogEntry.Severity == RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace)
+            {
+                return;
+            }
+            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            {
+                RoyalLogger.LogEntry logEntry = e.AddedLogEntry as RoyalLogger.LogEntry;
+                statusLastLogEntry.ImageIndex = Math.Max(logEntry.smethod_0() - 3, 0);
+                statusLastLogEntry.ToolTip = logEntry.DisplayMessage;
+            }));
+        }
+
+        private void statusLastLogEntry_ItemDoubleClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            EventHub.Hub.method_37(this, ViewCommand.const_6);
+        }
+
+        private bool IsForegroundWindow
+        {
+            get
+            {
+                IntPtr foregroundWindow = NativeWindowMethods.GetForegroundWindow();
+                return base.MdiChildren.Select(form => form.Handle)
+                    .Union(this.OwnedForms.Select(form => form.Handle))
+                    .Union(new IntPtr[]
+					{
+					base.Handle
+					})
+                    .Contains(foregroundWindow);
+            }
+        }
+
+        private IConnectionPlugin GetVisiblePluginInterface()
+        {
+            foreach (DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory in this.RibbonMain.PageCategories)
+            {
+                foreach (DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage in ribbonPageCategory.Pages)
+                {
+                    IConnectionPlugin pluginBase = ribbonPage.Tag as IConnectionPlugin;
+                    if (pluginBase != null && ribbonPage.Visible)
+                    {
+                        return pluginBase;
+                    }
+                }
+            }
+            return null;
+        }
+
+        private DevExpress.XtraBars.BarItemLink FindLinkByItem(DevExpress.XtraBars.BarItemLinkCollection links, DevExpress.XtraBars.BarItem item)
+        {
+            foreach (DevExpress.XtraBars.BarItemLink barItemLink in links)
+            {
+                if (barItemLink.Item == item)
+                {
+                    return barItemLink;
+                }
+            }
+            return null;
+        }
+
+        private DevExpress.XtraBars.BarItemLink FindLinkByPluginId(DevExpress.XtraBars.BarItemLinkCollection links, IPlugin plugin)
+        {
+            foreach (DevExpress.XtraBars.BarItemLink barItemLink in links)
+            {
+                if (barItemLink.Item.Tag is IPlugin && (barItemLink.Item.Tag as IPlugin).PluginID == plugin.PluginID)
+                {
+                    return barItemLink;
+                }
+            }
+            return null;
+        }
+
+        private DevExpress.XtraBars.Ribbon.RibbonPage GetVisiblePluginPage()
+        {
+            foreach (DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory in this.RibbonMain.PageCategories)
+            {
+                foreach (DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage in ribbonPageCategory.Pages)
+                {
+                    if (ribbonPage.Tag is IConnectionPlugin && ribbonPage.Visible)
+                    {
+                        return ribbonPage;
+                    }
+                }
+            }
+            return null;
+        }
+
+        private DevExpress.XtraBars.Ribbon.RibbonPage SelectPluginPage(List<RoyalDocumentLibrary.RoyalBase> selection)
+        {
+            DevExpress.XtraBars.Ribbon.RibbonPage result = null;
+            IConnectionPlugin pluginBase = null;
+            if (selection.Count > 0 && selection[0] != null && RoyalObjectExtensions.AllHaveObjectType(selection, selection[0].ObjectType) &&
+                selection[0] is RoyalDocumentLibrary.RoyalConnection &&
+                !selection.OfType<RoyalDocumentLibrary.RoyalConnection>().Any((RoyalDocumentLibrary.RoyalConnection connection) =>
+                    connection.IsDefaultSetting || connection.IsTemplate))
+            {
+                pluginBase = PluginManager.Instance.FindDashboardPluginFor(selection[0]);
+            }
+            this.RibbonMain.SuspendLayout();
+            foreach (DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory in this.RibbonMain.PageCategories)
+            {
+                foreach (DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage in ribbonPageCategory.Pages)
+                {
+                    IConnectionPlugin pluginBase2 = ribbonPage.Tag as IConnectionPlugin;
+                    if (pluginBase2 != null)
+                    {
+                        ribbonPage.Visible = false;
+                        ribbonPage.Category.Visible = false;
+                    }
+                    if (selection.Count != 0 && pluginBase2 == pluginBase)
+                    {
+                        result = ribbonPage;
+                        ribbonPage.Visible = true;
+                        ribbonPage.Category.Visible = true;
+                    }
+                }
+            }
+            this.RibbonMain.ResumeLayout(true);
+            return result;
+        }
+    }
+}

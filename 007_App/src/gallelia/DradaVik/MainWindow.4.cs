@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using gallelia.DradaVik.Events;
+using gallelia.DradaVik.GroupPolicySupport;
+using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Properties;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using DevExpress.XtraBars.Ribbon;
+using CytaTro.UpdateHandling;
+using RoyalDocumentLibrary;
+using ns27;
+using App.RemoteTunnels;
+using App.ObjectMetadata;
+using Resources;
+using App.Dashboard;
+using App.Extensions;
+
+namespace gallelia.DradaVik
+{
+	public partial class MainWindow : RibbonForm
+	{
+		/// <summary>
+		/// Returns true only when a connection was started, either a saved one matched by the
+		/// arguments or an ad-hoc one built from a plugin found by the command argument. Scan
+		/// toggling alone leaves the result false.
+		/// </summary>
+		private bool ProcessLaunchArguments(CommandLineArguments arguments)
+		{
+			bool flag = false;
+			if (arguments.string_0 != string.Empty)
+			{
+				EventHub.Hub.method_23(this, DocumentAction.Open, Path.GetFullPath(arguments.string_0));
+			}
+			// The open request goes through the event hub. This pause gives it time to take effect
+			// before the loaded documents are counted and searched below.
+			Thread.Sleep(1000);
+			// A saved connection is looked up only while string_3 is empty. A non-empty string_3
+			// would make MatchesCommandArgument compare against a plugin id instead.
+			if (EventHub.Hub.Store.RoyalDocuments.Count > 0 && arguments.string_1 != string.Empty && arguments.string_3 == string.Empty)
+			{
+				IEnumerable<RoyalConnection> enumerable = EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.Connection).Select((RoyalConnection connection) => connection);
+				// When string_2 is neither "name" nor "uri", no filter is applied here, so any
+				// connection that passes MatchesCommandArgument can be chosen.
+				if (arguments.string_2 == "name")
+				{
+					enumerable = from connection in enumerable
+					where string.Equals(connection.method_0(), arguments.string_1, StringComparison.OrdinalIgnoreCase)
+					select connection;
+				}
+				if (arguments.string_2 == "uri")
+				{
+					enumerable = from connection in enumerable
+					where string.Equals(connection.method_13(), arguments.string_1, StringComparison.OrdinalIgnoreCase)
+					select connection;
+				}
+				RoyalBase royalBase = null;
+				using (IEnumerator<RoyalConnection> enumerator = (from connection in enumerable
+				where MatchesCommandArgument(connection, arguments.string_3)
+				select connection).GetEnumerator())
+				{
+					// Only the first match is connected, even when several connections have the
+					// same name or URI.
+					if (enumerator.MoveNext())
+					{
+						RoyalConnection current = enumerator.Current;
+						EventHub.Hub.method_6(this, new ConnectionEventArgs
+						{
+							Connections = new List<RoyalBase>
+							{
+								current
+							},
+							CredentialName = arguments.string_7,
+							Username = arguments.string_5,
+							Password = arguments.string_6
+						});
+						flag = true;
+						royalBase = current;
+					}
+				}
+				if (royalBase != null)
+				{
+					EventHub.Hub.ShellSelectionManager.method_2(royalBase, ItemState.Active, false, false);
+				}
+			}
+			// This runs even if a saved connection was already started above, so both can be
+			// opened in one launch.
+			IConnectionPlugin @interface = PluginManager.Instance.FindDashboardPluginByArgument(arguments.string_3);
+			if (@interface != null)
+			{
+				RoyalConnection royalConnection;
+				royalConnection = (EventHub.Hub.Store.CreateNewRoyalObjectByName(@interface.ObjectType, true) as RoyalConnection);
+				if (royalConnection != null)
+				{
+					RoyalConnection royalConnection2 = PluginManager.Instance.CreateAdHocConnection(royalConnection, null, arguments.string_1, EventHub.Hub.Store.AdHocFolder);
+					// Explicit username or password takes precedence over a credential name. Mode
+					// 2 is used when either one is given, and mode 4 when only string_7 is set.
+					if (!string.IsNullOrWhiteSpace(arguments.string_5) || !string.IsNullOrWhiteSpace(arguments.string_6))
+					{
+						royalConnection2.CredentialFromParent = false;
+						royalConnection2.CredentialMode = 2;
+						royalConnection2.CredentialUsername = arguments.string_5;
+						royalConnection2.CredentialPassword = arguments.string_6;
+					}
+					else if (!string.IsNullOrWhiteSpace(arguments.string_7))
+					{
+						royalConnection2.CredentialFromParent = false;
+						royalConnection2.CredentialMode = 4;
+						royalConnection2.CredentialName = arguments.string_7;
+					}
+					// ImportCompleted is raised before the connect call.
+					EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+					EventHub.Hub.method_5(this, royalConnection2);
+					flag = true;
+				}
+			}
+			if (arguments.StartScan)
+			{
+				bciViewTabScan.Checked = true;
+			}
+			if (arguments.StopScan)
+			{
+				bciViewTabScan.Checked = false;
+			}
+			return flag;
+		}
+
+		/// <summary>
+		/// CommandArgumentId may list several ids separated by ';'. The comparison ignores case, so
+		/// "RDP;rdp2" matches "Rdp2". A connection with no connection plugin never matches.
+		/// </summary>
+		private bool MatchesCommandArgument(RoyalConnection connection, string commandArgument)
+		{
+			IConnectionPlugin @interface = PluginManager.Instance.FindPluginFor(connection) as IConnectionPlugin;
+			if (@interface != null)
+			{
+				return @interface.CommandArgumentId.ToLower().Split(new char[]
+				{
+					';'
+				}).Contains(commandArgument.ToLower());
+			}
+			return false;
+		}
+
+		private void SaveWindowState()
+		{
+			EventHub.Hub.method_35(this);
+			RibbonMain.SaveLayoutToXml(RibbonMain.AutoSaveLayoutToXmlPath);
+			EventHub.Hub.Store.Options.WindowMaximized = (base.WindowState == FormWindowState.Maximized);
+			EventHub.Hub.Store.Options.ScreenId = this.smethod_5();
+			// When the window is maximized or minimized, RestoreBounds holds the normal size and
+			// position. Saving it lets the next start restore a usable normal window.
+			if (base.WindowState == FormWindowState.Normal)
+			{
+				EventHub.Hub.Store.Options.WindowWidth = base.Width;
+				EventHub.Hub.Store.Options.WindowHeight = base.Height;
+				EventHub.Hub.Store.Options.PositionLeft = this.smethod_3(base.Location).X;
+				EventHub.Hub.Store.Options.PositionTop = this.smethod_3(base.Location).Y;
+			}
+			else
+			{
+				EventHub.Hub.Store.Options.WindowWidth = base.RestoreBounds.Width;
+				EventHub.Hub.Store.Options.WindowHeight = base.RestoreBounds.Height;
+				EventHub.Hub.Store.Options.PositionLeft = this.smethod_3(base.RestoreBounds.Location).X;
+				EventHub.Hub.Store.Options.PositionTop = this.smethod_3(base.RestoreBounds.Location).Y;
+			}
+			string value;
+			using (MemoryStream memoryStream = new MemoryStream())
+			{
+				Ribbon.Toolbar.SaveLayoutToStream(memoryStream);
+				memoryStream.Position = 0L;
+				StreamReader streamReader = new StreamReader(memoryStream);
+				value = streamReader.ReadToEnd();
+				streamReader.Dispose();
+			}
+			EventHub.Hub.Store.Options.ToolbarLayoutV3 = value;
+			EventHub.Hub.Store.Options.ShowToolbar = (Ribbon.ToolbarLocation == RibbonQuickAccessToolbarLocation.Below);
+			EventHub.Hub.Store.Options.ShowRibbon = !RibbonMain.Minimized;
+			EventHub.Hub.Store.Options.ShowStatusBar = RibbonStatusBarMain.Visible;
+			// Panels hosted as tabbed documents are closed before the dock layout is saved, which
+			// keeps them out of DockLayoutV3.
+			foreach (DockPanel dockPanel in (from document in DockingExtensions.GetAllDocuments(DockingHost).Cast<DevExpress.XtraBars.Docking2010.Views.Tabbed.Document>()
+			where DockingExtensions.GetDockPanel(document) != null
+			select DockingExtensions.GetDockPanel(document)).ToList<DockPanel>())
+			{
+				dockPanel.Close();
+			}
+			try
+			{
+				// A floating panel, or one whose root panel floats, is closed an extra time first.
+				// Any failure is ignored so that saving the layout continues.
+				if (secondaryDockPanel.FloatForm != null || (secondaryDockPanel.RootPanel != null && secondaryDockPanel.RootPanel.FloatForm != null))
+				{
+					secondaryDockPanel.Close();
+				}
+				secondaryDockPanel.Close();
+			}
+			catch
+			{
+			}
+			try
+			{
+				if (dashboardPanel.FloatForm != null || (dashboardPanel.RootPanel != null && dashboardPanel.RootPanel.FloatForm != null))
+				{
+					dashboardPanel.Close();
+				}
+				dashboardPanel.Close();
+			}
+			catch
+			{
+			}
+			using (MemoryStream memoryStream2 = new MemoryStream())
+			{
+				dockManager.SaveLayoutToStream(memoryStream2);
+				memoryStream2.Position = 0L;
+				StreamReader streamReader2 = new StreamReader(memoryStream2);
+				value = streamReader2.ReadToEnd();
+				streamReader2.Dispose();
+			}
+			EventHub.Hub.Store.Options.DockLayoutV3 = value;
+			EventHub.Hub.Store.Options.ColorScheme = (int)RibbonMain.ColorScheme;
+			EventHub.Hub.Store.ApplicationDocument.FileName = Path.Combine(Settings.Default.ConfigurationPath.smethod_7(""), "gallelia.DradaVik.UserPreferences.config");
+			if (GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileMode.Value > 0)
+			{
+				EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreFile>().Save(true);
+			}
+			EventHub.Hub.Store.Options.ApplicationVersionFromLastWrite = RoyalVersionInfo.GetAssemblyVersionString();
+			IConnectionPlugin @interface;
+			@interface = ((bbiAdHoc.Tag as IConnectionPlugin));
+			if (@interface != null)
+			{
+				EventHub.Hub.Store.Options.LastUsedAdHocType = @interface.ObjectType;
+			}
+			// Dashboards are reloaded after the panels above were closed.
+			PluginManager.Instance.ReloadDashboards();
+			try
+			{
+				EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
+			}
+			catch (Exception ex)
+			{
+				EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't save the configuration file.", ex.Message, ex);
+				// On Retry the whole method runs again, repeating the layout capture and the panel
+				// closing. Retrying can repeat as often as the user chooses, and Cancel drops the
+				// unsaved settings.
+				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.smethod_1("Couldn't save the configuration file: {0}.{1}{1}Do you want to retry to save the file? If you cancel, some of your recent settings may be lost.", new object[]
+				{
+					ex.Message,
+					Environment.NewLine
+				}), Localizer.smethod_0("Error"), MessageBoxButtons.RetryCancel, MessageBoxIcon.Hand) == DialogResult.Retry)
+				{
+					this.SaveWindowState();
+				}
+			}
+		}
+
+		private void HandleHelpRequested(object sender, HelpEventArgs e)
+		{
+			EventHub.Hub.method_37(this, ViewCommand.ShowHelp);
+		}
+	}
+}

@@ -1,0 +1,10 @@
+namespace gallelia.DradaVik.Plugins.Performance
+{
+  public enum PerformanceConnectionExportImageType
+  {
+    Jpeg,
+    Png,
+    Gif,
+    Bmp
+  }
+}
