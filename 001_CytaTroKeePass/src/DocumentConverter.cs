@@ -265,7 +265,7 @@ namespace CytaTro.KeePass
                 royalDocument.PasswordOld = royalDocument.Password;
                 // Only reached with a non-empty password, so the hash branch is the one taken.
                 royalDocument.PasswordHash = !string.IsNullOrEmpty(royalDocument.Password)
-                                                 ? (royalDocument.Password).CalculateHash()
+                                                 ? royalDocument.GeneratePasswordHash()
                                                  : (royalDocument.PasswordHash = string.Empty);
             }
 

@@ -19,6 +19,14 @@ namespace RoyalDocumentLibrary
 		public const string ObjectTypeFullName = "Connection";
 		/// <summary>The short object type name</summary>
 		public const string ObjectTypeShortName = "Connection";
+
+		/// <summary>Values of CredentialMode that match a credential: by ID or name, by ID, by name.</summary>
+		public enum CredentialModeValues
+		{
+			DirectOrAsString = 1,
+			Direct = 3,
+			AsString = 4
+		}
         
         #region Private Members
 

@@ -69,4 +69,16 @@ namespace RoyalDocumentLibrary
         DefaultSetting = 1 << 0, // this marks an object node as the default for this type, the first one found is being used
         PluginOverride = 1 << 1 // this marks an object node as the plugin override, the first one found is being used
     }
+
+    public enum DocumentEncryptionModes
+    {
+        RoyalFile = 0,
+        RtszXml = 1,
+        RtszZip = 2
+    }
+
+    public enum WindowModes
+    {
+        Embedded = 0
+    }
 }

@@ -1,6 +1,5 @@
 using System;
 using CytaTro;
-using CytaTro.ListMembers;
 using CytaTro.Utils;
 
 namespace RoyalDocumentLibrary

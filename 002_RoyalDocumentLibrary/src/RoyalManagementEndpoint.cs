@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CytaTro;
-using CytaTro.ListMembers;
 using CytaTro.Utils;
 using System.Xml.Serialization;
 

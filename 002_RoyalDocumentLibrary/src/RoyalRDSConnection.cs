@@ -1,14 +1,11 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using RoyalUtils.Security;
-using RoyalUtils;
 using System;
 using CytaTro;
 using CytaTro.Utils;
 using System.IO;
 using System.Security.Principal;
 using System.Net.NetworkInformation;
-using CytaTro.Security;
 
 
 namespace RoyalDocumentLibrary {

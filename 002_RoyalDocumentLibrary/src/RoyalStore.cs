@@ -6,7 +6,6 @@ using System.Security;
 using System.Text;
 using CytaTro.Utils;
 using RoyalDocumentLibrary.Utils;
-using RoyalDocumentLibrary.SecurityInterfaces;
 
 
 namespace RoyalDocumentLibrary
@@ -870,7 +869,7 @@ namespace RoyalDocumentLibrary
 				return GetFileContentFromDocument(royalDocument, ProgressTypes.Merge, true);
 			}
 
-			if (royalDocument.SaveOption == RoyalSaveOption.AskUserHowToHandleThis)
+			if (royalDocument.SaveOption == RoyalSaveOption.AskMeBeforeSave)
 			{
 				var args = new RoyalEventArgs(royalDocument);
 				RaiseMergeAtSave(args);
@@ -2219,12 +2218,12 @@ namespace RoyalDocumentLibrary
 		
 		public RoyalConnection GetPluginOverrideObject(string pluginId, string zensaTia)
 		{
-			RoyalBase obj = ApplicationDocument.GetChildren().FirstOrDefault(c => c.ObjectType == zensaTia && (
+			RoyalBase obj = ApplicationDocument.GetChildren(false).FirstOrDefault(c => c.ObjectType == zensaTia && (
 				(this.Platform == Platforms.OSX && (c as RoyalConnection).PlugInOSX == pluginId) ||
 				(this.Platform == Platforms.Windows && (c as RoyalConnection).PlugInWin == pluginId)
 				));
 
-			if (obj == null && obj is RoyalConnection)
+			if (obj == null)
 			{
 				obj = CreateNewRoyalObjectByName(zensaTia, true);
 				obj.SpecialUsage = ObjectSpecialUsages.PluginOverride;
@@ -2240,6 +2239,13 @@ namespace RoyalDocumentLibrary
 					connObj.PlugInWin = pluginId;
 				}
 
+				// A copy of the default setting starts out in the trash, from where a connection may
+				// not move to the application document's root; it is detached so Add places it there.
+				if (obj.GetParent() != null)
+				{
+					obj.GetParent().RemoveInternal(obj);
+					obj.ParentID = Guid.Empty;
+				}
 				ApplicationDocument.Add(obj, Guid.Empty, false, false);
 			}
 
@@ -2578,7 +2584,7 @@ namespace RoyalDocumentLibrary
 				// (true). Otherwise the document password is passed.
 				if (String.IsNullOrEmpty(royalDocument.Password))
 				{
-					e.EncryptedValue = securityInterface.Encrypt(e.DecryptedValue, true);
+					e.EncryptedValue = securityInterface.Encrypt(e.DecryptedValue, true, String.Empty);
 				}
 				else
 				{
@@ -2616,7 +2622,7 @@ namespace RoyalDocumentLibrary
 				// afterwards.
 				if (String.IsNullOrEmpty(royalDocument.PasswordOld))
 				{
-					e.DecryptedValue = securityInterface.Decrypt(e.EncryptedValue, true);
+					e.DecryptedValue = securityInterface.Decrypt(e.EncryptedValue, true, String.Empty);
 				}
 				else
 				{
@@ -2842,11 +2848,11 @@ namespace RoyalDocumentLibrary
 
 			// The content is built before the file is opened, so a failure during serialization
 			// leaves the existing file untouched.
-			byte[] fileContent = this.GetFileContentFromDocument(royalDocument, isBackup ? ProgressTypes.Backup : ProgressTypes.Save);
+			byte[] fileContent = this.GetFileContentFromDocument(royalDocument, isBackup ? ProgressTypes.SaveBackup : ProgressTypes.Save);
 
 			var eventArgs = new RoyalEventArgs( null );
 			eventArgs.ProgressState = ProgressStates.Marquee;
-			eventArgs.ProgressType = isBackup ? ProgressTypes.Backup : ProgressTypes.Save;
+			eventArgs.ProgressType = isBackup ? ProgressTypes.SaveBackup : ProgressTypes.Save;
 
 			RaiseDocumentProgress( eventArgs );
 

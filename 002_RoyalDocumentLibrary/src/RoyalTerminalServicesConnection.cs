@@ -1,5 +1,4 @@
 using CytaTro;
-using CytaTro.ListMembers;
 using CytaTro.Utils;
 
 namespace RoyalDocumentLibrary

@@ -52,7 +52,7 @@ namespace RoyalServer.ManagementEndpoint.Module.FileSystem
 
                 DriveInfo drive = allDrives[index];
                 if (!drive.IsReady)
-                    builder.AddResultTableRow(new object[] { drive.DriveType, string.Empty, drive.Name, string.Empty, false, 0, 0, 0, request.DestinationHostnames });
+                    builder.AddResultTableRow(new object[] { drive.DriveType, string.Empty, drive.Name, string.Empty, false, 0L, 0L, 0L, request.DestinationHostnames });
                 else
                 {
                     string format = drive.DriveFormat;

@@ -1,3 +1,4 @@
+using CytaTro.Server.RoyalServer;
 using System.Reflection;
 
 namespace RoyalServer.ManagementEndpoint.Module.FileSystem

@@ -78,12 +78,12 @@ namespace CytaTro.Utils
 
         void WebClient_UploadValuesCompleted(object sender, UploadValuesCompletedEventArgs e)
         {
-            RaiseDownloadFinished(e.Cancelled, e.Error, e.Result);
+            RaiseDownloadFinished(e.Cancelled, e.Error, e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         void WebClient_DownloadDataCompleted(object sender, DownloadDataCompletedEventArgs e)
         {
-            RaiseDownloadFinished(e.Cancelled, e.Error, e.Result);
+            RaiseDownloadFinished(e.Cancelled, e.Error, e.Error == null && !e.Cancelled ? e.Result : null);
         }
 
         public override void Dispose()

@@ -130,7 +130,7 @@ namespace RoyalDocumentLibrary.Utils
 		/// </summary>
 		public static string FindDuplicateName(this string name, RoyalFolder folder)
 		{
-			if (folder.GetChildren().Where(c => c.Name == name).Count() == 0)
+			if (folder.GetChildren(false).Where(c => c.Name == name).Count() == 0)
 				return name;
 
 			if (!name.Contains(" - Duplicate ") && !name.EndsWith(" - Duplicate"))
