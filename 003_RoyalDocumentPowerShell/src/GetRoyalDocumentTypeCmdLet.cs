@@ -13,9 +13,9 @@ namespace RoyalDocument.PowerShell
 			// Returns "" when SaveOption is neither AlwaysMerge nor AlwaysOverwrite, otherwise the
 			// matching RoyalDocumentType name.
 			string ret = "";
-			if (Document.SaveOption == RoyalDocumentLibrary.RoyalSaveOption.AlwaysMerge)
+			if (Document.SaveOption == RoyalDocumentLibrary.RoyalSaveOption.AlwaysMergeFileOnSave)
 			ret = RoyalDocumentType.Merge.ToString();
-			if (Document.SaveOption == RoyalDocumentLibrary.RoyalSaveOption.AlwaysOverwrite)
+			if (Document.SaveOption == RoyalDocumentLibrary.RoyalSaveOption.AlwaysOverwriteFileOnSave)
 				ret = RoyalDocumentType.OverWrite.ToString();
 
 			WriteObject(ret);

@@ -91,7 +91,7 @@ namespace RoyalDocument.PowerShell
                             // The id is compared as an exact, case-sensitive string against
                             // ID.ToString(), so the caller must pass the same format that ToString
                             // produces.
-                            var roBase = doc.GetChildren(true, ObjectScopes.AnyObjectExceptRecycleBin).Find(rd => rd.ID.ToString().Equals(Id));
+                            var roBase = doc.GetChildren(true, ObjectScopes.ExcludeTrashcan).Find(rd => rd.ID.ToString().Equals(Id));
                             if (roBase != null)
                                 WriteObject(roBase);
                         }
@@ -100,7 +100,7 @@ namespace RoyalDocument.PowerShell
                 // check if the Folder is specified
                 else if (Folder !=null)
                 {
-                    var roBase = Folder.GetChildren(true,ObjectScopes.AnyObjectExceptRecycleBin).Find(rd => rd.ID.ToString().Equals(Id));
+                    var roBase = Folder.GetChildren(true,ObjectScopes.ExcludeTrashcan).Find(rd => rd.ID.ToString().Equals(Id));
                     if (roBase != null)
                         WriteObject(roBase);
                 }
@@ -152,7 +152,7 @@ namespace RoyalDocument.PowerShell
             foreach(RoyalDocumentLibrary.RoyalDocument doc in Store.RoyalDocuments) {
                 // IncludeTrashcan widens the scope to AnyObject; otherwise objects in the recycle
                 // bin are skipped.
-                CheckForMatches(doc.GetChildren(true, (includeTrashcan) ? ObjectScopes.AnyObject : ObjectScopes.AnyObjectExceptRecycleBin), pattern);
+                CheckForMatches(doc.GetChildren(true, (includeTrashcan) ? ObjectScopes.IncludeTrashcan : ObjectScopes.ExcludeTrashcan), pattern);
             }
         }
         
@@ -160,7 +160,7 @@ namespace RoyalDocument.PowerShell
             // Errors from the folder query become non-terminating errors, while QueryStore lets
             // exceptions propagate.
             try {
-                List<RoyalBase> test = Folder.GetChildren(true, (includeTrashcan) ? ObjectScopes.AnyObject : ObjectScopes.AnyObjectExceptRecycleBin);
+                List<RoyalBase> test = Folder.GetChildren(true, (includeTrashcan) ? ObjectScopes.IncludeTrashcan : ObjectScopes.ExcludeTrashcan);
                 CheckForMatches(test, pattern);
             }
             catch(Exception ex) {
@@ -177,9 +177,9 @@ namespace RoyalDocument.PowerShell
             foreach(RoyalBase robase in objects) {
                 var hasPattern = (pattern != "*" && !string.IsNullOrEmpty(pattern.ToString()));
                 var isWildcardMatch = (wildcardCheck.IsMatch(robase.Name));
-                // An unset Type stays 0, which is not a defined enum value, so hastype is false
-                // and no type filter applies.
-                var hastype = Enum.IsDefined(typeof(ZensaTia), Type);
+                // An unset Type stays 0 (ZensaTia.None), so hastype is false and no type filter
+                // applies.
+                var hastype = Type != ZensaTia.None && Enum.IsDefined(typeof(ZensaTia), Type);
                 // The type check compares the runtime class name with the enum member name, so
                 // every enum member must match a class name exactly.
                 var istype = (robase.GetType().Name.Equals(Type.ToString()));

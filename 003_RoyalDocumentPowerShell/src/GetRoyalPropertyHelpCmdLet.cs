@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using RoyalDocumentLibrary;
+using DallaRex.PowerShell;
 
 namespace RoyalDocument.PowerShell
 {

@@ -17,7 +17,7 @@ namespace RoyalDocument.PowerShell
         HelpMessage = "The Object that should be moved.")]
         public RoyalObject Object { get; set; }
 
-        [Parameter(Position=0,
+        [Parameter(Position=1,
         Mandatory = true,
         ValueFromPipeline = true,
         ValueFromPipelineByPropertyName = true,

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DallaRex.PowerShell;
 
 namespace RoyalDocument.PowerShell
 {

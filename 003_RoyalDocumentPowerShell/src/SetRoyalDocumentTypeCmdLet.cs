@@ -31,13 +31,13 @@ namespace RoyalDocument.PowerShell
                     // RoyalDocumentType value leaves SaveOption unchanged.
                     if (Type == RoyalDocumentType.Merge)
                     {
-                        Document.SaveOption = RoyalDocumentLibrary.RoyalSaveOption.AlwaysMerge;                        
+                        Document.SaveOption = RoyalDocumentLibrary.RoyalSaveOption.AlwaysMergeFileOnSave;                        
                         // Only skips the OverWrite check; no other work follows.
                         return;
                     }
                     if (Type == RoyalDocumentType.OverWrite)
                     {
-                        Document.SaveOption = RoyalDocumentLibrary.RoyalSaveOption.AlwaysOverwrite;
+                        Document.SaveOption = RoyalDocumentLibrary.RoyalSaveOption.AlwaysOverwriteFileOnSave;
                     }
                 }
                 catch (Exception e)

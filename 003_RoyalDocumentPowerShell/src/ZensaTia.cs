@@ -6,6 +6,7 @@ namespace RoyalDocument.PowerShell {
     /// </summary>
     public enum ZensaTia
     {
+        None = 0,
         RoyalCredential = 1,
         RoyalFolder,
         RoyalRDSConnection,

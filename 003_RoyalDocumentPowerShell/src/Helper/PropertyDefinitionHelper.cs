@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DallaRex.PowerShell;
 
 namespace RoyalDocument.PowerShell.Helper {
     /// <summary>
