@@ -73,78 +73,78 @@ namespace ActionGroups
 			// The info banner's caption allows HTML, which is why the localized text can use <b>
 			// tags.
 			this.EmptySpaceItemInfo.Image = ResourceCatalog.PageMouseEvents_48x48;
-			this.EmptySpaceItemInfo.Text = Localizer.GetText("Configure the default behavior when you <b>double-click</b> on an object in the <b>tree or dashboard</b> and when you <b>change the selection</b>. You can assign different actions for inactive connections, active connections, credentials and task objects.");
-			this.LayoutControlGroupTracking.Text = Localizer.GetText("&Navigation Tree");
-			this.LayoutControlGroupConnections.Text = Localizer.GetText("Tabs and &Connections");
-			this.LayoutControlGroupTasksAndCreds.Text = Localizer.GetText("T&asks and Credentials");
-			this.LayoutControlItemActiveConnections.Text = Localizer.GetText("&Acti&ve").AppendColon();
+			this.EmptySpaceItemInfo.Text = Localizer.Translate("Configure the default behavior when you <b>double-click</b> on an object in the <b>tree or dashboard</b> and when you <b>change the selection</b>. You can assign different actions for inactive connections, active connections, credentials and task objects.");
+			this.LayoutControlGroupTracking.Text = Localizer.Translate("&Navigation Tree");
+			this.LayoutControlGroupConnections.Text = Localizer.Translate("Tabs and &Connections");
+			this.LayoutControlGroupTasksAndCreds.Text = Localizer.Translate("T&asks and Credentials");
+			this.LayoutControlItemActiveConnections.Text = Localizer.Translate("&Acti&ve").AppendColon();
 			// Each list is cleared before it is filled so that calling this method again does not
 			// duplicate items. Every item's position is persisted as a number. Inserting or
 			// reordering an entry changes what already-saved values select, so new actions belong
 			// at the end.
 			this.ComboBoxEditActiveConnections.Properties.Items.Clear();
-			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.GetText("Do nothing"));
-			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.GetText("Edit Properties"));
-			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.GetText("Disconnect"));
-			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.GetText("Reconnect"));
-			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.GetText("Connect Ad Hoc"));
+			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.Translate("Do nothing"));
+			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.Translate("Edit Properties"));
+			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.Translate("Disconnect"));
+			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.Translate("Reconnect"));
+			this.ComboBoxEditActiveConnections.Properties.Items.Add(Localizer.Translate("Connect Ad Hoc"));
 			// The tooltip title reuses the label text with the accelerator removed, so the '&'
 			// mnemonic never shows in the tooltip.
-			this.ComboBoxEditActiveConnections.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Acti&ve").StripAccelerator(), Localizer.GetText("Select the default action for double-clicking an active connection."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemInactiveConnections.Text = Localizer.GetText("&Inactive").AppendColon();
+			this.ComboBoxEditActiveConnections.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Acti&ve").StripAccelerator(), Localizer.Translate("Select the default action for double-clicking an active connection."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemInactiveConnections.Text = Localizer.Translate("&Inactive").AppendColon();
 			this.ComboBoxEditInactiveConnections.Properties.Items.Clear();
-			this.ComboBoxEditInactiveConnections.Properties.Items.Add(Localizer.GetText("Do nothing"));
-			this.ComboBoxEditInactiveConnections.Properties.Items.Add(Localizer.GetText("Edit Properties"));
-			this.ComboBoxEditInactiveConnections.Properties.Items.Add(Localizer.GetText("Connect"));
-			this.ComboBoxEditInactiveConnections.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Inactive").StripAccelerator(), Localizer.GetText("Select the default action for double-clicking an inactive connection."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemTabs.Text = Localizer.GetText("Ta&b").AppendColon();
+			this.ComboBoxEditInactiveConnections.Properties.Items.Add(Localizer.Translate("Do nothing"));
+			this.ComboBoxEditInactiveConnections.Properties.Items.Add(Localizer.Translate("Edit Properties"));
+			this.ComboBoxEditInactiveConnections.Properties.Items.Add(Localizer.Translate("Connect"));
+			this.ComboBoxEditInactiveConnections.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Inactive").StripAccelerator(), Localizer.Translate("Select the default action for double-clicking an inactive connection."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemTabs.Text = Localizer.Translate("Ta&b").AppendColon();
 			this.ComboBoxEditTabs.Properties.Items.Clear();
-			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.GetText("Do nothing"));
-			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.GetText("Edit Properties"));
-			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.GetText("Disconnect"));
-			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.GetText("Reconnect"));
-			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.GetText("Toggle Window Mode"));
-			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.GetText("Duplicate (Ad Hoc)"));
-			this.ComboBoxEditTabs.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Ta&b").StripAccelerator(), Localizer.GetText("Select the default action for double-clicking a connection tab."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemTabClose.Text = Localizer.GetText("Tab Clo&se").AppendColon();
+			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.Translate("Do nothing"));
+			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.Translate("Edit Properties"));
+			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.Translate("Disconnect"));
+			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.Translate("Reconnect"));
+			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.Translate("Toggle Window Mode"));
+			this.ComboBoxEditTabs.Properties.Items.Add(Localizer.Translate("Duplicate (Ad Hoc)"));
+			this.ComboBoxEditTabs.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Ta&b").StripAccelerator(), Localizer.Translate("Select the default action for double-clicking a connection tab."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemTabClose.Text = Localizer.Translate("Tab Clo&se").AppendColon();
 			this.ComboBoxEditClosingTabs.Properties.Items.Clear();
-			this.ComboBoxEditClosingTabs.Properties.Items.Add(Localizer.GetText("Select Dashboard"));
-			this.ComboBoxEditClosingTabs.Properties.Items.Add(Localizer.GetText("Select tab to the left"));
-			this.ComboBoxEditClosingTabs.Properties.Items.Add(Localizer.GetText("Select tab to the right"));
-			this.ComboBoxEditClosingTabs.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Tab Clo&se").StripAccelerator(), Localizer.GetText("Select the default action when a connection tab is closed."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxEditClosingTabs.Properties.Items.Add(Localizer.Translate("Select Dashboard"));
+			this.ComboBoxEditClosingTabs.Properties.Items.Add(Localizer.Translate("Select tab to the left"));
+			this.ComboBoxEditClosingTabs.Properties.Items.Add(Localizer.Translate("Select tab to the right"));
+			this.ComboBoxEditClosingTabs.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Tab Clo&se").StripAccelerator(), Localizer.Translate("Select the default action when a connection tab is closed."), ResourceCatalog.StatusInformation_32x32, "", "");
 			// The group caption and the tooltip title below come from the same localized string,
 			// so a translation change affects both.
-			this.LayoutControGroupAllInFolder.Text = Localizer.GetText("Connect / Disconnect all in &Folder").AppendColon();
+			this.LayoutControGroupAllInFolder.Text = Localizer.Translate("Connect / Disconnect all in &Folder").AppendColon();
 			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Clear();
-			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Add(Localizer.GetText("Always ask what to do"));
-			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Add(Localizer.GetText("Include connections from sub-folders"));
-			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Add(Localizer.GetText("Include only connections from selected folder"));
-			this.ComboBoxEditConnectFolderBehavior.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Connect / Disconnect all in &Folder").StripAccelerator(), Localizer.GetText("Configure the behavior when connect all in folder and disconnect all in folder menu item is selected."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditTrackTabs.Text = Localizer.GetText("Track Navigation tree selection in the ta&b bar");
-			this.CheckEditTrackTabs.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Track Navigation tree selection in the ta&b bar").StripAccelerator(), Localizer.GetText("If checked, selection changes in the navigation tree will automatically switch the tabs."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditTrackNavigationSelection.Text = Localizer.GetText("Track tab selection in &Navigation tree");
-			this.CheckEditTrackNavigationSelection.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Track tab selection in &Navigation tree").StripAccelerator(), Localizer.GetText("If checked, changing tabs will track the object in the navigation tree."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditAutoFocus.Text = Localizer.GetText("A&utomatically focus active connections");
-			this.CheckEditAutoFocus.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("A&utomatically focus active connections").StripAccelerator(), Localizer.GetText("If checked, clicking an active and connection in the navigation tree will automatically transfer the input focus to the connection when embedded."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditKeepTabsOpen.Text = Localizer.GetText("&Keep remotely disconnected tabs open");
-			this.CheckEditKeepTabsOpen.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Keep remotely disconnected tabs open").StripAccelerator(), Localizer.GetText("If checked, DradaVik will leave the tab open when the connection was disconnected remotely."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditKeepDashboard.Text = Localizer.GetText("&External Window: Select Dashboard");
+			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Add(Localizer.Translate("Always ask what to do"));
+			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Add(Localizer.Translate("Include connections from sub-folders"));
+			this.ComboBoxEditConnectFolderBehavior.Properties.Items.Add(Localizer.Translate("Include only connections from selected folder"));
+			this.ComboBoxEditConnectFolderBehavior.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Connect / Disconnect all in &Folder").StripAccelerator(), Localizer.Translate("Configure the behavior when connect all in folder and disconnect all in folder menu item is selected."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditTrackTabs.Text = Localizer.Translate("Track Navigation tree selection in the ta&b bar");
+			this.CheckEditTrackTabs.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Track Navigation tree selection in the ta&b bar").StripAccelerator(), Localizer.Translate("If checked, selection changes in the navigation tree will automatically switch the tabs."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditTrackNavigationSelection.Text = Localizer.Translate("Track tab selection in &Navigation tree");
+			this.CheckEditTrackNavigationSelection.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Track tab selection in &Navigation tree").StripAccelerator(), Localizer.Translate("If checked, changing tabs will track the object in the navigation tree."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditAutoFocus.Text = Localizer.Translate("A&utomatically focus active connections");
+			this.CheckEditAutoFocus.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("A&utomatically focus active connections").StripAccelerator(), Localizer.Translate("If checked, clicking an active and connection in the navigation tree will automatically transfer the input focus to the connection when embedded."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditKeepTabsOpen.Text = Localizer.Translate("&Keep remotely disconnected tabs open");
+			this.CheckEditKeepTabsOpen.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Keep remotely disconnected tabs open").StripAccelerator(), Localizer.Translate("If checked, DradaVik will leave the tab open when the connection was disconnected remotely."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditKeepDashboard.Text = Localizer.Translate("&External Window: Select Dashboard");
 			// This is the only tooltip here with footer text. It carries the note that the
 			// Dashboard must be tabbed in the tab bar.
-			this.CheckEditKeepDashboard.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&External Window: Select Dashboard").StripAccelerator(), Localizer.GetText("If checked, DradaVik will switch to the Dashboard tab when an active connection is external and selected in the Navigation tree."), ResourceCatalog.StatusInformation_32x32, Localizer.GetText("Requires the Dashboard to be tabbed in the tab bar."), "");
-			this.LayoutControlItemTasks.Text = Localizer.GetText("&Tasks").AppendColon();
+			this.CheckEditKeepDashboard.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&External Window: Select Dashboard").StripAccelerator(), Localizer.Translate("If checked, DradaVik will switch to the Dashboard tab when an active connection is external and selected in the Navigation tree."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Requires the Dashboard to be tabbed in the tab bar."), "");
+			this.LayoutControlItemTasks.Text = Localizer.Translate("&Tasks").AppendColon();
 			this.ComboBoxEditTasks.Properties.Items.Clear();
-			this.ComboBoxEditTasks.Properties.Items.Add(Localizer.GetText("Do nothing"));
-			this.ComboBoxEditTasks.Properties.Items.Add(Localizer.GetText("Edit Properties"));
-			this.ComboBoxEditTasks.Properties.Items.Add(Localizer.GetText("Execute Task"));
-			this.ComboBoxEditTasks.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Tasks").StripAccelerator(), Localizer.GetText("Select the default action for double-clicking a task."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemCredentials.Text = Localizer.GetText("&Credentials").AppendColon();
+			this.ComboBoxEditTasks.Properties.Items.Add(Localizer.Translate("Do nothing"));
+			this.ComboBoxEditTasks.Properties.Items.Add(Localizer.Translate("Edit Properties"));
+			this.ComboBoxEditTasks.Properties.Items.Add(Localizer.Translate("Execute Task"));
+			this.ComboBoxEditTasks.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Tasks").StripAccelerator(), Localizer.Translate("Select the default action for double-clicking a task."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemCredentials.Text = Localizer.Translate("&Credentials").AppendColon();
 			this.ComboBoxEditCredentials.Properties.Items.Clear();
-			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.GetText("Do nothing"));
-			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.GetText("Edit Properties"));
-			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.GetText("Copy Username"));
-			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.GetText("Copy Password"));
-			this.ComboBoxEditCredentials.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Credentials").StripAccelerator(), Localizer.GetText("Select the default action for double-clicking a credential."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.Translate("Do nothing"));
+			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.Translate("Edit Properties"));
+			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.Translate("Copy Username"));
+			this.ComboBoxEditCredentials.Properties.Items.Add(Localizer.Translate("Copy Password"));
+			this.ComboBoxEditCredentials.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Credentials").StripAccelerator(), Localizer.Translate("Select the default action for double-clicking a credential."), ResourceCatalog.StatusInformation_32x32, "", "");
 		}
 		/// <summary>
 		/// Factory, title and icon are static so the page can be listed before it is created.
@@ -155,7 +155,7 @@ namespace ActionGroups
 		}
 		public static string GetTitle()
 		{
-			return Localizer.GetText("Behavior");
+			return Localizer.Translate("Behavior");
 		}
 		public static Image GetIcon()
 		{

@@ -1,3 +1,4 @@
+using Resources;
 namespace ActionGroups
 {
     #region Using Directives
@@ -42,19 +43,19 @@ namespace ActionGroups
             // The designer sets these captions and images too; they are set again here so the
             // localized strings replace the designer's fixed text, which for the tooltips names a
             // different viewer.
-            this.LabelControlInfo.Text = Localizer.GetString("Browse or let DradaVik search for KeePass 2.x application which is used by DradaVik to open KeePass documents.");
+            this.LabelControlInfo.Text = Localizer.Translate("Browse or let DradaVik search for KeePass 2.x application which is used by DradaVik to open KeePass documents.");
 
-            this.LayoutControlItemViewerPath.Text = Localizer.GetString("KeePass Executable &Path").AppendColon();
-            this.ButtonEditViewerPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("KeePass Executable &Path").StripAccelerator(), Localizer.GetString("Enter the full path (or browse) for the KeePass.exe on your file system."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.LayoutControlItemViewerPath.Text = Localizer.Translate("KeePass Executable &Path").AppendColon();
+            this.ButtonEditViewerPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("KeePass Executable &Path").StripAccelerator(), Localizer.Translate("Enter the full path (or browse) for the KeePass.exe on your file system."), ResourceCatalog.StatusInformation_32x32, "", "");
 
-            this.SimpleButtonSearch.Text = Localizer.GetString("&Search");
-            this.SimpleButtonSearch.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Search").StripAccelerator(), Localizer.GetString("DradaVik will search for the KeePass.exe on your file system."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.SimpleButtonSearch.Text = Localizer.Translate("&Search");
+            this.SimpleButtonSearch.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Search").StripAccelerator(), Localizer.Translate("DradaVik will search for the KeePass.exe on your file system."), ResourceCatalog.StatusInformation_32x32, "", "");
 
             this.LabelControlKeePassInfo.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
-            this.LabelControlKeePassInfo.Text = Localizer.GetString("In order to open KeePass files within DradaVik you need to download and install KeePass 2.x application. KeePass is open source and free for both personal and commercial use. KeePass can be downloaded from the KeePass homepage.");
+            this.LabelControlKeePassInfo.Text = Localizer.Translate("In order to open KeePass files within DradaVik you need to download and install KeePass 2.x application. KeePass is open source and free for both personal and commercial use. KeePass can be downloaded from the KeePass homepage.");
 
-            this.SimpleButtonKeePassHomepage.Text = Localizer.GetString("KeePass Homepage");
-            this.SimpleButtonKeePassHomepage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("KeePass Homepage").StripAccelerator(), Localizer.GetString("Click to open the KeePass homepage."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.SimpleButtonKeePassHomepage.Text = Localizer.Translate("KeePass Homepage");
+            this.SimpleButtonKeePassHomepage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("KeePass Homepage").StripAccelerator(), Localizer.Translate("Click to open the KeePass homepage."), ResourceCatalog.StatusInformation_32x32, "", "");
         }
 
         public override void SetPageFromObject(
@@ -118,9 +119,9 @@ namespace ActionGroups
                 CheckFileExists = true,
                 CheckPathExists = true,
                 DefaultExt = "exe",
-                Filter = $"{Localizer.GetString("Applications")} (*.exe)|*.exe|{Localizer.GetString("All files")} (*.*)|*.*",
+                Filter = $"{Localizer.Translate("Applications")} (*.exe)|*.exe|{Localizer.Translate("All files")} (*.*)|*.*",
                 Multiselect = false,
-                Title = Localizer.GetString("Select KeePass Executable")
+                Title = Localizer.Translate("Select KeePass Executable")
             };
 
             // The box text is expanded before the existence check, so a path stored with variables
@@ -163,7 +164,7 @@ namespace ActionGroups
                 return;
             }
 
-            MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetFormattedString("The KeePass executable was not found. Please ensure that it is installed or visit the KeePass homepage to download and install KeePass 2.x. {0}If KeePass 2.x is already installed, use the browse button ('...') or enter the path to KeePass manually in the text box.", new object[] { Environment.NewLine }), Localizer.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("The KeePass executable was not found. Please ensure that it is installed or visit the KeePass homepage to download and install KeePass 2.x. {0}If KeePass 2.x is already installed, use the browse button ('...') or enter the path to KeePass manually in the text box.", new object[] { Environment.NewLine }), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
         #endregion

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Reflection;
 using ns5;
 using ns6;
-using ns15;
 using App.Extensions;
 using RoyalDocumentLibrary;
 using App.RemoteTunnels;
@@ -25,7 +24,7 @@ using App.Import.Settings2;
 using UiHelpers;
 using gallelia.DradaVik.Plugins.Putty;
 using gallelia.DradaVik.Shell;
-using Localizer = App.Web.Pages.Localizer;
+using Localizer = Resources.Localizer;
 using DashboardPage2 = App.Pages.DashboardPage2;
 
 #endregion
@@ -62,11 +61,11 @@ namespace ActionGroups{
             // Hides both full-screen options on this tab, including connect-with-options.
             ribbonTab.TabActionItems.ConnectWithOptionsFullScreen.Visible = false;
             ribbonTab.TabActionItems.ChangeFullScreen.Visible = false;
-            systemMenuItem = new ActionItem(ribbonTab, SystemMenuCommand, Localizer.smethod_0("System Menu"), PageImages.ActionSystemMenu_16x16, PageImages.ActionSystemMenu_32x32)
+            systemMenuItem = new ActionItem(ribbonTab, SystemMenuCommand, Localizer.Translate("System Menu"), PageImages.ActionSystemMenu_16x16, PageImages.ActionSystemMenu_32x32)
             {
                 BeginGroup = true,
                 Category = "PuTTY",
-                Tooltip = Localizer.smethod_0("Shows the PuTTY system menu."),
+                Tooltip = Localizer.Translate("Shows the PuTTY system menu."),
                 TooltipFooter = String.Empty
             };
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(systemMenuItem);
@@ -95,17 +94,17 @@ namespace ActionGroups{
 
         public string Category
         {
-            get { return Localizer.smethod_0("Remote Connections"); }
+            get { return Localizer.Translate("Remote Connections"); }
         }
 
         public string PluginName
         {
-            get { return Localizer.smethod_0("Terminal (based on PuTTY)"); }
+            get { return Localizer.Translate("Terminal (based on PuTTY)"); }
         }
 
         public string Description
         {
-            get { return Localizer.smethod_0("Connect to remote computers using Telnet, SSH, Raw and Rlogin. Also allows you to connect to devices using the Serial Port."); }
+            get { return Localizer.Translate("Connect to remote computers using Telnet, SSH, Raw and Rlogin. Also allows you to connect to devices using the Serial Port."); }
         }
 
         public string Vendor
@@ -329,10 +328,10 @@ namespace ActionGroups{
         {
             return new List<Tuple<string, string>>
             {
-                new Tuple<string, string>("putty", Localizer.smethod_0("Existing Putty Session")),
-                new Tuple<string, string>("ssh", Localizer.smethod_0("SSH Connection")),
-                new Tuple<string, string>("telnet", Localizer.smethod_0("Telnet Connection")),
-                new Tuple<string, string>("serial", Localizer.smethod_0("Serial Port Connection")),
+                new Tuple<string, string>("putty", Localizer.Translate("Existing Putty Session")),
+                new Tuple<string, string>("ssh", Localizer.Translate("SSH Connection")),
+                new Tuple<string, string>("telnet", Localizer.Translate("Telnet Connection")),
+                new Tuple<string, string>("serial", Localizer.Translate("Serial Port Connection")),
                 new Tuple<string, string>("raw", "Raw"),
                 new Tuple<string, string>("rlogin", "Rlogin")
             };

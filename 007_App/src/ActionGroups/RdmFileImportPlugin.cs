@@ -61,12 +61,12 @@ namespace ActionGroups
 
         public string BackstageTitle
         {
-            get { return Resources.Localizer.GetString("RDM File"); }
+            get { return Resources.Localizer.Translate("RDM File"); }
         }
 
         public string BackstageDescription
         {
-            get { return Resources.Localizer.GetString("Remote Desktop Manager File"); }
+            get { return Resources.Localizer.Translate("Remote Desktop Manager File"); }
         }
 
         public string FileOpenFilter
@@ -74,7 +74,7 @@ namespace ActionGroups
             get
             {
                 return String.Format("{0} (*.rdm)|*.rdm",
-                       Resources.Localizer.GetString("Remote Desktop Manager files"));
+                       Resources.Localizer.Translate("Remote Desktop Manager files"));
             }
         }
 
@@ -84,7 +84,7 @@ namespace ActionGroups
         /// </summary>
         public void AddFolderItem(RoyalDocumentLibrary.RoyalFolder destinationFolder, string pathName = "")
         {
-            MessageBoxHelper.ShowMessageWithIcon(Resources.Localizer.GetString("Only Remote Desktop Connections and Credentials (without passwords) are imported."), Resources.Localizer.GetString("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            MessageBoxHelper.ShowMessageWithIcon(Resources.Localizer.Translate("Only Remote Desktop Connections and Credentials (without passwords) are imported."), Resources.Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
             // Imports never go into the application document; a destination there is dropped, so a
             // new document is created instead.
@@ -99,7 +99,7 @@ namespace ActionGroups
                 {
                     Multiselect = false,
                     Filter = this.FileOpenFilter + "|" +
-                        String.Format("{0}|*.*", Resources.Localizer.GetString("All files")),
+                        String.Format("{0}|*.*", Resources.Localizer.Translate("All files")),
                     FilterIndex = 0,
                 };
                 if (openFileDialog.ShowDialog(gallelia.DradaVik.MainWindow.CurrentForm) != DialogResult.OK)
@@ -136,7 +136,7 @@ namespace ActionGroups
                     EventHub.Hub.Store.MoveTo(child, destinationFolder);
                 }
 
-                MessageBoxHelper.ShowMessageWithIcon(Resources.Localizer.GetString("The import was successful."), Resources.Localizer.GetString("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBoxHelper.ShowMessageWithIcon(Resources.Localizer.Translate("The import was successful."), Resources.Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Closed only after its children have been moved out, so no imported items are
                 // lost.
                 EventHub.Hub.Store.CloseDocument(rdmDocument, true);
@@ -147,8 +147,8 @@ namespace ActionGroups
             }
             catch (Exception ex)
             {
-                MessageBoxHelper.ShowMessageWithIcon(Resources.Localizer.GetString("An error occurred.") + " " + ex.Message, Resources.Localizer.GetString("Import"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                PluginManager.Instance.LogPluginEvent(PluginID, null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Import", Resources.Localizer.GetString("An error occurred.") + " " + ex.Message, "", ex);
+                MessageBoxHelper.ShowMessageWithIcon(Resources.Localizer.Translate("An error occurred.") + " " + ex.Message, Resources.Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                PluginManager.Instance.LogPluginEvent(PluginID, null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Import", Resources.Localizer.Translate("An error occurred.") + " " + ex.Message, "", ex);
             }
         }
 
@@ -163,17 +163,17 @@ namespace ActionGroups
 
         public string Category
         {
-            get { return Resources.Localizer.GetString("Import"); }
+            get { return Resources.Localizer.Translate("Import"); }
         }
 
         public string PluginName
         {
-            get { return Resources.Localizer.GetString("Remote Desktop Manager File"); }
+            get { return Resources.Localizer.Translate("Remote Desktop Manager File"); }
         }
 
         public string Description
         {
-            get { return Resources.Localizer.GetString("Import a remote desktop manager file (.rdm file)."); }
+            get { return Resources.Localizer.Translate("Import a remote desktop manager file (.rdm file)."); }
         }
 
         public string Vendor

@@ -92,29 +92,29 @@ namespace ActionGroups
 			base.LoadLanguageAndResources();
 
 			EmptySpaceItemInfo.Image = PageImages.UltraVNC_48x48;
-			EmptySpaceItemInfo.Text = ("With an UltraVNC connection you can connect to remote computers supporting <b>VNC</b> and <b>Apple Remote Desktop</b>. The standard port for VNC connections is 5900.").TR();
+			EmptySpaceItemInfo.Text = ("With an UltraVNC connection you can connect to remote computers supporting <b>VNC</b> and <b>Apple Remote Desktop</b>. The standard port for VNC connections is 5900.").Translate();
 
-			LayoutControlItemDisplayName1.Text = Localizer.LocalizeString("Display &Name").AppendColon();
+			LayoutControlItemDisplayName1.Text = Localizer.Translate("Display &Name").AppendColon();
 			LayoutControlItemDisplayName1.AppearanceItemCaption.Font = FontHelper.BoldFont(LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
 
-			layoutControlItem1.Text = "&Computer Name".TR().AppendColon();
+			layoutControlItem1.Text = "&Computer Name".Translate().AppendColon();
 			layoutControlItem1.AppearanceItemCaption.Font = FontHelper.BoldFont(LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
-			UriEditor.EntryType = "computer names or IP addresses".TR();
+			UriEditor.EntryType = "computer names or IP addresses".Translate();
 			UriEditor.MultiEntriesHint = string.Empty;
 
 			UriEditor.SuperTip =
-				ToolTipFactory.CreateToolTip("&Computer Name".TR().StripAccelerator(),
-										 "Enter a computer name or IP address which allows you to connect to using VNC.".TR(),
+				ToolTipFactory.CreateToolTip("&Computer Name".Translate().StripAccelerator(),
+										 "Enter a computer name or IP address which allows you to connect to using VNC.".Translate(),
 										 ResourceCatalog.StatusInformation_32x32,
 										 string.Empty,
 										 string.Empty);
 
-			LayoutControlItemPort.Text = Localizer.LocalizeString("P&ort").AppendColon();
+			LayoutControlItemPort.Text = Localizer.Translate("P&ort").AppendColon();
 
-			SpinEditPort.SuperTip = ToolTipFactory.CreateToolTip(Localizer.LocalizeString("P&ort").StripAccelerator(),
-															 "Specify the TCP port of the remote VNC server.".TR(),
+			SpinEditPort.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("P&ort").StripAccelerator(),
+															 "Specify the TCP port of the remote VNC server.".Translate(),
 															 ResourceCatalog.StatusInformation_32x32,
-															 "The default port is 5900.".TR(),
+															 "The default port is 5900.".Translate(),
 															 string.Empty);
 
 			FieldConfigurator.ConfigureMacAddressField(TextEditPhysicalAddress, LayoutControlItemMACAddress);
@@ -128,11 +128,11 @@ namespace ActionGroups
 			// The override ids must equal the constants compared in ApplyOverrideState. Otherwise
 			// toggling the checkbox in bulk edit will not enable or disable the matching editor.
 			// The third argument lists the object properties that each override covers.
-			SetOverrideCheckbox(StrColor, Localizer.LocalizeString("Color"), "Color,ColorFromParent", false);
-			SetOverrideCheckbox(StrIcon, Localizer.LocalizeString("Icon"), "CustomImage", false);
-			SetOverrideCheckbox(StrPort, Localizer.LocalizeString("P&ort").StripAccelerator(), StrPort, true);
-			SetOverrideCheckbox(StrDescription, Localizer.LocalizeString("&Description").StripAccelerator(), StrDescription, true);
-			SetOverrideCheckbox(StrPhysicalAddress, Localizer.LocalizeString("&MAC Address").StripAccelerator(), StrPhysicalAddress, false);
+			SetOverrideCheckbox(StrColor, Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			SetOverrideCheckbox(StrIcon, Localizer.Translate("Icon"), "CustomImage", false);
+			SetOverrideCheckbox(StrPort, Localizer.Translate("P&ort").StripAccelerator(), StrPort, true);
+			SetOverrideCheckbox(StrDescription, Localizer.Translate("&Description").StripAccelerator(), StrDescription, true);
+			SetOverrideCheckbox(StrPhysicalAddress, Localizer.Translate("&MAC Address").StripAccelerator(), StrPhysicalAddress, false);
 
 			// The page handles only RoyalVNCConnection. Any other object type raises an exception
 			// before any field is loaded.
@@ -174,11 +174,11 @@ namespace ActionGroups
 			{
 				case PageEditMode.Single:
 				case PageEditMode.BulkAdd:
-					UriEditor.Properties.NullValuePrompt = "Click '...' to add multiple VNC connections at once".TR();
+					UriEditor.Properties.NullValuePrompt = "Click '...' to add multiple VNC connections at once".Translate();
 
 					UriEditor.BrowseButton.SuperTip =
-						ToolTipFactory.CreateToolTip("&Computer Name".TR().StripAccelerator(),
-												 "Click '...' to add multiple VNC connections at once".TR(),
+						ToolTipFactory.CreateToolTip("&Computer Name".Translate().StripAccelerator(),
+												 "Click '...' to add multiple VNC connections at once".Translate(),
 												 ResourceCatalog.StatusInformation_32x32,
 												 string.Empty,
 												 string.Empty);
@@ -266,7 +266,7 @@ namespace ActionGroups
 
 		public static string GetTypeName()
 		{
-			return "VNC".TR();
+			return "VNC".Translate();
 		}
 
 		public static Image GetIcon16()
@@ -290,12 +290,12 @@ namespace ActionGroups
 				default:
 					if (DisplayName.Text.Trim().Length == 0)
 					{
-						ErrorMessage = "'{0}' is a required field.".FormatWithTr(Localizer.LocalizeString("Display &Name").StripAccelerator());
+						ErrorMessage = "'{0}' is a required field.".Translate(Localizer.Translate("Display &Name").StripAccelerator());
 						return false;
 					}
 					if (string.IsNullOrWhiteSpace(UriEditor.Text))
 					{
-						ErrorMessage = "'{0}' is a required field.".FormatWithTr("&Computer Name".TR().StripAccelerator());
+						ErrorMessage = "'{0}' is a required field.".Translate("&Computer Name".Translate().StripAccelerator());
 						return false;
 					}
 					// The duplicate-name prompt appears only when the name was changed from the
@@ -313,7 +313,7 @@ namespace ActionGroups
 				case PageEditMode.BulkAdd:
 					if (string.IsNullOrWhiteSpace(UriEditor.Text))
 					{
-						ErrorMessage = "'{0}' is a required field.".FormatWithTr("&Computer Name".TR().StripAccelerator());
+						ErrorMessage = "'{0}' is a required field.".Translate("&Computer Name".Translate().StripAccelerator());
 						return false;
 					}
 
@@ -330,7 +330,7 @@ namespace ActionGroups
 				case PageEditMode.NameOnly:
 					if (string.IsNullOrWhiteSpace(DisplayName.Text))
 					{
-						ErrorMessage = "'{0}' is a required field.".FormatWithTr(Localizer.LocalizeString("Display &Name").StripAccelerator());
+						ErrorMessage = "'{0}' is a required field.".Translate(Localizer.Translate("Display &Name").StripAccelerator());
 						return false;
 					}
 					ErrorMessage = string.Empty;
@@ -409,7 +409,7 @@ namespace ActionGroups
 		{
 			if (UriEditor.UriList.Count > 1)
 			{
-				DisplayName.Text = Localizer.LocalizeString("[automatically generated]");
+				DisplayName.Text = Localizer.Translate("[automatically generated]");
 				DisplayName.Properties.ReadOnly = true;
 				EditMode = PageEditMode.BulkAdd;
 			}
@@ -417,7 +417,7 @@ namespace ActionGroups
 			{
 				// Only the placeholder text is replaced with the host, so a name the user typed
 				// earlier survives moving between one and several hosts.
-				if (DisplayName.Text == Localizer.LocalizeString("[automatically generated]"))
+				if (DisplayName.Text == Localizer.Translate("[automatically generated]"))
 				{
 					DisplayName.Text = UriEditor.Text;
 				}

@@ -44,7 +44,7 @@ namespace Actions
 			base.SetPageFromObject(dataObject);
 			// The final argument differs between the two overrides. The configuration override
 			// passes false and the auto-show override passes true.
-			RegisterOverride("DashboardUseAppSettings", Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			RegisterOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
 			RegisterOverride("DashboardAutoShowFiles", StringGuidExtensions.WithAppGuid("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
 			if (dataObject is RoyalSSHConnection)
 			{
@@ -91,7 +91,7 @@ namespace Actions
 
 		public static string GetPageName()
 		{
-			return Localizer.GetString("Dashboard");
+			return Localizer.Translate("Dashboard");
 		}
 
 		public static Image GetPageImage()

@@ -15,8 +15,9 @@ using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
 using gallelia.DradaVik.Shell;
+using Resources;
 using Padding = DevExpress.XtraLayout.Utils.Padding;
-using ButtonLocalizer = App.SimpleButtons.Localizer;
+using ButtonLocalizer = Resources.Localizer;
 using ResourceLocalizer = Resources.Localizer;
 
 namespace Actions {
@@ -69,32 +70,32 @@ namespace Actions {
 		public override void LoadLanguageAndResources() {
 			base.LoadLanguageAndResources();
 			EmptySpaceItemInfo.Image = Images2.PageDisplayOptions_48x48;
-			EmptySpaceItemInfo.Text = ButtonLocalizer.Translate(
+			EmptySpaceItemInfo.Text = Localizer.Translate(
 				"Configure display options, like automatic refresh, grid lines and column width for the grid view.");
-			CheckEditAutoRefreshEnabled.Text = ButtonLocalizer.Translate("&Auto Refresh (in sec.)").AppendColon();
+			CheckEditAutoRefreshEnabled.Text = Localizer.Translate("&Auto Refresh (in sec.)").AppendColon();
 			CheckEditAutoRefreshEnabled.SuperTip = ToolTipFactory.CreateToolTip(
-				ButtonLocalizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(),
-				ButtonLocalizer.Translate("If checked, the view will be refreshed automatically."),
+				Localizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(),
+				Localizer.Translate("If checked, the view will be refreshed automatically."),
 				ResourceCatalog.StatusInformation_32x32, "", "");
 			SpinEditIntervalSeconds.SuperTip = ToolTipFactory.CreateToolTip(
-				ButtonLocalizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(),
-				ButtonLocalizer.Translate("Auto refresh interval in seconds."),
+				Localizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(),
+				Localizer.Translate("Auto refresh interval in seconds."),
 				ResourceCatalog.StatusInformation_32x32, "", "");
-			CheckEditMaxColumnWidth.Text = ButtonLocalizer.Translate("&Max. Column Width");
+			CheckEditMaxColumnWidth.Text = Localizer.Translate("&Max. Column Width");
 			CheckEditMaxColumnWidth.SuperTip = ToolTipFactory.CreateToolTip(
-				ButtonLocalizer.Translate("&Max. Column Width").StripAccelerator(),
-				ButtonLocalizer.Translate("If checked, the columns will use all available horizontal space."),
+				Localizer.Translate("&Max. Column Width").StripAccelerator(),
+				Localizer.Translate("If checked, the columns will use all available horizontal space."),
 				ResourceCatalog.StatusInformation_32x32,
-				ButtonLocalizer.Translate("In this mode, no horizontal scrollbars are shown."), "");
-			CheckEditShowHorizontalGridLines.Text = ButtonLocalizer.Translate("Show &Horizontal Lines");
+				Localizer.Translate("In this mode, no horizontal scrollbars are shown."), "");
+			CheckEditShowHorizontalGridLines.Text = Localizer.Translate("Show &Horizontal Lines");
 			CheckEditShowHorizontalGridLines.SuperTip = ToolTipFactory.CreateToolTip(
-				ButtonLocalizer.Translate("Show &Horizontal Lines").StripAccelerator(),
-				ButtonLocalizer.Translate("If checked, horizontal lines are shown in the grid."),
+				Localizer.Translate("Show &Horizontal Lines").StripAccelerator(),
+				Localizer.Translate("If checked, horizontal lines are shown in the grid."),
 				ResourceCatalog.StatusInformation_32x32, "", "");
-			CheckEditShowVerticalGridlines.Text = ButtonLocalizer.Translate("Show &Vertical Lines");
+			CheckEditShowVerticalGridlines.Text = Localizer.Translate("Show &Vertical Lines");
 			CheckEditShowVerticalGridlines.SuperTip = ToolTipFactory.CreateToolTip(
-				ButtonLocalizer.Translate("Show &Vertical Lines").StripAccelerator(),
-				ButtonLocalizer.Translate("If checked, vertical lines are shown in the grid."),
+				Localizer.Translate("Show &Vertical Lines").StripAccelerator(),
+				Localizer.Translate("If checked, vertical lines are shown in the grid."),
 				ResourceCatalog.StatusInformation_32x32, "", "");
 		}
 
@@ -103,7 +104,7 @@ namespace Actions {
 		}
 
 		public static string GetTitle() {
-			return ResourceLocalizer.Translate("Display Options");
+			return Localizer.Translate("Display Options");
 		}
 
 		public static Image GetIcon() {
@@ -115,20 +116,20 @@ namespace Actions {
 			// One override entry covers both refresh properties, so bulk edit always applies the
 			// flag and the interval together.
 			SetOverrideCheckbox("AutoRefresh",
-				ResourceLocalizer.TranslateFormat("Auto{0}Refresh", new object[] {" "}),
+				Localizer.Format("Auto{0}Refresh", new object[] {" "}),
 				"AutoRefresh,AutoRefreshIntervalInSeconds", false);
 			// Registered even though this page has no detail-panel control and OnOverrideChanged
 			// does not handle its id.
-			SetOverrideCheckbox("ShowDetailsPanel", ButtonLocalizer.Translate("Show &Detail Panel").StripAccelerator(),
+			SetOverrideCheckbox("ShowDetailsPanel", Localizer.Translate("Show &Detail Panel").StripAccelerator(),
 				"ShowDetailsPanel", true);
-			SetOverrideCheckbox("MaxColumnWidth", ButtonLocalizer.Translate("&Max. Column Width").StripAccelerator(),
+			SetOverrideCheckbox("MaxColumnWidth", Localizer.Translate("&Max. Column Width").StripAccelerator(),
 				"MaxColumnWidth", false);
 			SetOverrideCheckbox("ShowHorizontalLines",
-				ButtonLocalizer.Translate("Show &Horizontal Lines").StripAccelerator(),
+				Localizer.Translate("Show &Horizontal Lines").StripAccelerator(),
 				"ShowHorizontalLines", false);
-			SetOverrideCheckbox("ShowVerticalLines", ButtonLocalizer.Translate("Show &Vertical Lines").StripAccelerator(),
+			SetOverrideCheckbox("ShowVerticalLines", Localizer.Translate("Show &Vertical Lines").StripAccelerator(),
 				"ShowVerticalLines", false);
-			SetOverrideCheckbox("PixelScrolling", ButtonLocalizer.Translate("Pixel &Scrolling").StripAccelerator(),
+			SetOverrideCheckbox("PixelScrolling", Localizer.Translate("Pixel &Scrolling").StripAccelerator(),
 				"PixelScrolling", false);
 
 			// A saved connection loads all five settings and keeps every row visible.
@@ -150,7 +151,7 @@ namespace Actions {
 			if (tuple != null) {
 				EmptySpaceItemInfo.Image = ResourceCatalog.StatusInformation_32x32;
 				EmptySpaceItemInfo.Text =
-					ResourceLocalizer.Translate(
+					Localizer.Translate(
 						"Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
 				LayoutControlItemShowHorizontalGridlines.Visibility = LayoutVisibility.Never;
 				LayoutControlItemShowVerticalGridlines.Visibility = LayoutVisibility.Never;

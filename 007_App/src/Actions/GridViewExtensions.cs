@@ -2,7 +2,7 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Plugins;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -481,66 +481,66 @@ namespace Actions
 				switch (menuItem.Tag.ToString())
 				{
 					case "MenuColumnBestFit":
-						menuItem.Caption = Localizer.GetString("Size column to fit");
+						menuItem.Caption = Localizer.Translate("Size column to fit");
 						menuItem.Image = null;
 						break;
 					case "MenuColumnBestFitAllColumns":
-						menuItem.Caption = Localizer.GetString("Size all columns to fit");
+						menuItem.Caption = Localizer.Translate("Size all columns to fit");
 						menuItem.Image = ResourceCatalog.ViewBestFit_16x16;
 						break;
 					case "MenuGroupPanelFullCollapse":
-						menuItem.Caption = Localizer.GetString("Collapse All");
+						menuItem.Caption = Localizer.Translate("Collapse All");
 						menuItem.Image = null;
 						break;
 					case "MenuColumnColumnCustomization":
-						menuItem.Caption = Localizer.GetString("Column Chooser");
+						menuItem.Caption = Localizer.Translate("Column Chooser");
 						menuItem.Image = ResourceCatalog.ViewColumnChooser_16x16;
 						break;
 					case "MenuColumnUnGroup":
-						menuItem.Caption = Localizer.GetString("Ungroup this Column");
+						menuItem.Caption = Localizer.Translate("Ungroup this Column");
 						menuItem.Image = null;
 						break;
 					case "MenuColumnGroup":
-						menuItem.Caption = Localizer.GetString("Group by this Column");
+						menuItem.Caption = Localizer.Translate("Group by this Column");
 						menuItem.Image = null;
 						break;
 					case "MenuGroupPanelClearGrouping":
-						menuItem.Caption = Localizer.GetString("Clear Grouping");
+						menuItem.Caption = Localizer.Translate("Clear Grouping");
 						menuItem.Image = ResourceCatalog.ViewClearGrouping_16x16;
 						break;
 					case "MenuGroupPanelFullExpand":
-						menuItem.Caption = Localizer.GetString("Expand All");
+						menuItem.Caption = Localizer.Translate("Expand All");
 						menuItem.Image = null;
 						break;
 					case "MenuColumnSortDescending":
-						menuItem.Caption = Localizer.GetString("Sort Descending");
+						menuItem.Caption = Localizer.Translate("Sort Descending");
 						menuItem.Image = ResourceCatalog.ViewSortZA_16x16;
 						break;
 					case "MenuColumnGroupBox":
-						menuItem.Caption = Localizer.GetString("Group By Box");
+						menuItem.Caption = Localizer.Translate("Group By Box");
 						menuItem.Image = ResourceCatalog.ViewGroupBy_16x16;
 						break;
 					case "MenuColumnRemoveColumn":
-						menuItem.Caption = Localizer.GetString("Remove this Column");
+						menuItem.Caption = Localizer.Translate("Remove this Column");
 						menuItem.Image = null;
 						break;
 					// Show and hide items for the same feature share one caption.
 					case "MenuColumnFindFilterShow":
 					case "MenuColumnFindFilterHide":
-						menuItem.Caption = Localizer.GetString("Find");
+						menuItem.Caption = Localizer.Translate("Find");
 						menuItem.Image = ResourceCatalog.ViewFind_16x16;
 						break;
 					case "MenuColumnSortAscending":
-						menuItem.Caption = Localizer.GetString("Sort Ascending");
+						menuItem.Caption = Localizer.Translate("Sort Ascending");
 						menuItem.Image = ResourceCatalog.ViewSortAZ_16x16;
 						break;
 					case "MenuColumnFilterEditor":
-						menuItem.Caption = Localizer.GetString("Filter Editor").AppendTripleDots();
+						menuItem.Caption = Localizer.Translate("Filter Editor").AppendTripleDots();
 						menuItem.Image = ResourceCatalog.ViewFilterEditor_16x16;
 						break;
 					case "MenuColumnAutoFilterRowShow":
 					case "MenuColumnAutoFilterRowHide":
-						menuItem.Caption = Localizer.GetString("Auto Filter");
+						menuItem.Caption = Localizer.Translate("Auto Filter");
 						menuItem.Image = ResourceCatalog.ViewAutoFilter_16x16;
 						break;
 				}

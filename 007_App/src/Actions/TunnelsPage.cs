@@ -15,6 +15,7 @@ using App.SimpleButtons;
 using App.Vnc.Pages;
 using App.Web.Pages;
 using UiHelpers;
+using Resources;
 
 namespace Actions
 {

@@ -76,17 +76,17 @@ namespace CsvImport
         {
             base.LoadLanguageAndResources();
             // Captions and tooltips set here replace the designer defaults with localized text.
-            this.LabelControlDelimiter.Text = Localizer.GetString("Delimiter").AppendColon();
-            this.CheckEditComma.Text = Localizer.GetString("&Comma ( , )");
-            this.CheckEditComma.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Comma ( , )").StripAccelerator(), Localizer.GetString("Select this option if your .csv file uses a comma as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.CheckEditSemiColon.Text = Localizer.GetString("&Semicolon ( ; )");
-            this.CheckEditSemiColon.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Semicolon ( ; )").StripAccelerator(), Localizer.GetString("Select this option if your .csv file uses a semicolon as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.CheckEditTab.Text = Localizer.GetString("&Tab");
-            this.CheckEditTab.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Tab").StripAccelerator(), Localizer.GetString("Select this option if your .csv file uses tabs as delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.CheckEditHasHeaders.Text = Localizer.GetString("&Has Headers");
-            this.CheckEditHasHeaders.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Has Headers").StripAccelerator(), Localizer.GetString("Check this option when the first line of your .csv file is used for header information."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.ButtonPreview.Text = Localizer.GetString("&Update Preview");
-            this.ButtonPreview.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Update Preview").StripAccelerator(), Localizer.GetString("Click to preview csv parsing in the table below."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.LabelControlDelimiter.Text = Localizer.Translate("Delimiter").AppendColon();
+            this.CheckEditComma.Text = Localizer.Translate("&Comma ( , )");
+            this.CheckEditComma.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Comma ( , )").StripAccelerator(), Localizer.Translate("Select this option if your .csv file uses a comma as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditSemiColon.Text = Localizer.Translate("&Semicolon ( ; )");
+            this.CheckEditSemiColon.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Semicolon ( ; )").StripAccelerator(), Localizer.Translate("Select this option if your .csv file uses a semicolon as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditTab.Text = Localizer.Translate("&Tab");
+            this.CheckEditTab.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Tab").StripAccelerator(), Localizer.Translate("Select this option if your .csv file uses tabs as delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditHasHeaders.Text = Localizer.Translate("&Has Headers");
+            this.CheckEditHasHeaders.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Has Headers").StripAccelerator(), Localizer.Translate("Check this option when the first line of your .csv file is used for header information."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.ButtonPreview.Text = Localizer.Translate("&Update Preview");
+            this.ButtonPreview.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Update Preview").StripAccelerator(), Localizer.Translate("Click to preview csv parsing in the table below."), ResourceCatalog.StatusInformation_32x32, "", "");
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -157,7 +157,7 @@ namespace CsvImport
             {
                 // Any parse failure is reported in a message box owned by this page; the exception
                 // is not rethrown, so the wizard stays open.
-                MessageBoxHelper.ShowMessageWithCaptionOwned(this, string.Concat(Localizer.GetString("An error occurred."), " ", ex.Message), Localizer.GetString("Import"));
+                MessageBoxHelper.ShowMessageWithCaptionOwned(this, string.Concat(Localizer.Translate("An error occurred."), " ", ex.Message), Localizer.Translate("Import"));
             }
         }
 

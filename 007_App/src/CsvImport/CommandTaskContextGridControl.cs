@@ -6,7 +6,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RoyalDocumentLibrary;
 using gallelia.DradaVik;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Shell.Dashboard;
 using App.Web.Pages;
 using Resources;
@@ -41,12 +41,12 @@ namespace CsvImport
             // the value is inverted both here and in SaveSettings.
             BarCheckItemAutoClearFilter.Checked = !Hub.Store.Options.CommandTaskContextGridKeepFilterAfterSelectionHasChanged;
             BarCheckItemAutoSizeAllColumns.Checked = Hub.Store.Options.CommandTaskContextGridAutomaticallyBestFitAllColumns;
-            var barButton = new BarButtonItem(barManager_0, Localizer.smethod_0("Execute"))
+            var barButton = new BarButtonItem(barManager_0, Localizer.Translate("Execute"))
             {
                 Glyph = ResourceCatalog.ActionTaskExecute_16x16,
                 PaintStyle = BarItemPaintStyle.CaptionGlyph,
-                SuperTip = ToolTipFactory.CreateToolTip(Localizer.smethod_0("Execute"),
-                    Localizer.smethod_0("Click to execute the task for the selected context connections."),
+                SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Execute"),
+                    Localizer.Translate("Click to execute the task for the selected context connections."),
                     ResourceCatalog.ActionTaskExecute_32x32, "", "")
             };
             executeButton = barButton;
@@ -74,8 +74,8 @@ namespace CsvImport
             BarStaticItemLabel.Glyph = ResourceCatalog.PageTasks_16x16;
             BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(BarStaticItemLabel.Font,
                 System.Drawing.FontStyle.Bold);
-            BarStaticItemLabel.Caption = Localizer.smethod_0("Task Context");
-            InfoBanner.BannerText = Localizer.smethod_0("The list below shows task context connections. Select one or more connections as context for the task and click on Execute.");
+            BarStaticItemLabel.Caption = Localizer.Translate("Task Context");
+            InfoBanner.BannerText = Localizer.Translate("The list below shows task context connections. Select one or more connections as context for the task and click on Execute.");
             // The stored grid layout is reapplied on each text update, after base.UpdateTexts has
             // rebuilt captions.
             method_21(Hub.Store.Options.CommandTaskContextGridLayout);

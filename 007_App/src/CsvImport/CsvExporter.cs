@@ -71,7 +71,7 @@ namespace CsvImport
                 // Errors while writing are reported to the user and the report comes back marked
                 // Warning, with the timer never stopped, so UsedTime stays zero and the file may
                 // be left partly written.
-                MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.GetString("An error occurred."), ex.Message), Localizer.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 report.ExportResult = ReportLevel.Warning;
                 return report;
             }

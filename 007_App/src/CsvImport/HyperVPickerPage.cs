@@ -7,6 +7,7 @@ using gallelia.DradaVik.Shell;
 using ns33;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using App.Web.Pages;
 
 namespace CsvImport
 {

@@ -37,15 +37,15 @@ namespace DisplayOptions
 			base.LoadLanguageAndResources();
 			// The check boxes are created here rather than in InitializeComponent, so they are
 			// null until this runs and SetPageFromObject must come after it.
-			this.sampleAutomaticallyCheckEdit = this.DashboardControl.AddCheckOption(ns14.Localizer.GetString("Performance View"), ns14.Localizer.GetString("&Automatically start sampling"), ns14.Localizer.GetString("If checked, the performance view dashboard will automatically start sampling as soon as the connection is selected."), "");
-			this.showChartLegendCheckEdit = this.DashboardControl.AddCheckOption(ns14.Localizer.GetString("Performance View"), ns14.Localizer.GetString("&Show chart legend"), ns14.Localizer.GetString("If checked, the legend for the configured counters is shown in the dashboard."), "");
+			this.sampleAutomaticallyCheckEdit = this.DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Performance View"), global::Resources.Localizer.Translate("&Automatically start sampling"), global::Resources.Localizer.Translate("If checked, the performance view dashboard will automatically start sampling as soon as the connection is selected."), "");
+			this.showChartLegendCheckEdit = this.DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Performance View"), global::Resources.Localizer.Translate("&Show chart legend"), global::Resources.Localizer.Translate("If checked, the legend for the configured counters is shown in the dashboard."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			base.RegisterOverride("DashboardUseAppSettings", Resources.Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			base.RegisterOverride("DashboardSampleAutomatically", ns14.Localizer.GetString("&Automatically start sampling").StripAccelerator(), "DashboardSampleAutomatically", true);
+			base.RegisterOverride("DashboardUseAppSettings", Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			base.RegisterOverride("DashboardSampleAutomatically", global::Resources.Localizer.Translate("&Automatically start sampling").StripAccelerator(), "DashboardSampleAutomatically", true);
 			// This label is not passed through the localizer, unlike the other two.
 			base.RegisterOverride("DashboardShowChartLegend", "&Show chart legend".StripAccelerator(), "DashboardShowChartLegend", false);
 			if (dataObject is RoyalPerformanceConnection)
@@ -99,7 +99,7 @@ namespace DisplayOptions
 
 		public static string GetPageName()
 		{
-			return Resources.Localizer.GetString("Dashboard");
+			return Resources.Localizer.Translate("Dashboard");
 		}
 
 		public static Image GetPageIcon()

@@ -239,7 +239,7 @@ namespace DisplayOptions
 
         public static string GetPageTitle()
         {
-            return Localizer.GetString("Display Options");
+            return Localizer.Translate("Display Options");
         }
 
         public static System.Drawing.Image GetPageImage()

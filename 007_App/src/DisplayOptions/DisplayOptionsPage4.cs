@@ -50,11 +50,11 @@ namespace DisplayOptions {
             // one override toggles the checkbox and the interval together. The ids must match the
             // cases in OnOverrideChanged.
             AddOverride("AutoRefresh", Localizer.Format("Auto{0}Refresh", new object[]{" "}), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
-            AddOverride("MaxRecords", CategoryNameLocalizer.GetString("&Limit Number of Records").StripAccelerator(), "MaxRecords", false);
-            AddOverride("ShowDetailsPanel", CategoryNameLocalizer.GetString("Show &Detail Panel").StripAccelerator(), "ShowDetailsPanel", false);
-            AddOverride("MaxColumnWidth", CategoryNameLocalizer.GetString("&Max. Column Width").StripAccelerator(), "MaxColumnWidth", false);
-            AddOverride("ShowHorizontalLines", CategoryNameLocalizer.GetString("Show &Horizontal Lines").StripAccelerator(), "ShowHorizontalLines", false);
-            AddOverride("ShowVerticalLines", CategoryNameLocalizer.GetString("Show &Vertical Lines").StripAccelerator(), "ShowVerticalLines", false);
+            AddOverride("MaxRecords", Localizer.Translate("&Limit Number of Records").StripAccelerator(), "MaxRecords", false);
+            AddOverride("ShowDetailsPanel", Localizer.Translate("Show &Detail Panel").StripAccelerator(), "ShowDetailsPanel", false);
+            AddOverride("MaxColumnWidth", Localizer.Translate("&Max. Column Width").StripAccelerator(), "MaxColumnWidth", false);
+            AddOverride("ShowHorizontalLines", Localizer.Translate("Show &Horizontal Lines").StripAccelerator(), "ShowHorizontalLines", false);
+            AddOverride("ShowVerticalLines", Localizer.Translate("Show &Vertical Lines").StripAccelerator(), "ShowVerticalLines", false);
         }
 
         /// <summary>
@@ -64,23 +64,23 @@ namespace DisplayOptions {
         public override void LoadLanguageAndResources() {
             base.LoadLanguageAndResources();
             EmptySpaceItemInfo.Image = PluginResources.PageDisplayOptions_48x48;
-            EmptySpaceItemInfo.Text = CategoryNameLocalizer.GetString("Configure advanced settings, like automatic refresh, number of records to be shown or options for the grid view.");
-            CheckEditAutoRefreshEnabled.Text = CategoryNameLocalizer.GetString("&Auto Refresh (in sec.)").AppendColon();
-            CheckEditAutoRefreshEnabled.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("&Auto Refresh (in sec.)").StripAccelerator(), CategoryNameLocalizer.GetString("If checked, the view will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, "", "");
-            SpinEditIntervalSeconds.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("&Auto Refresh (in sec.)").StripAccelerator(), CategoryNameLocalizer.GetString("Auto refresh interval in seconds."), ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditNumberOfRecords.Text = CategoryNameLocalizer.GetString("&Limit Number of Records").AppendColon();
+            EmptySpaceItemInfo.Text = Localizer.Translate("Configure advanced settings, like automatic refresh, number of records to be shown or options for the grid view.");
+            CheckEditAutoRefreshEnabled.Text = Localizer.Translate("&Auto Refresh (in sec.)").AppendColon();
+            CheckEditAutoRefreshEnabled.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(), Localizer.Translate("If checked, the view will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, "", "");
+            SpinEditIntervalSeconds.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(), Localizer.Translate("Auto refresh interval in seconds."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditNumberOfRecords.Text = Localizer.Translate("&Limit Number of Records").AppendColon();
             // The tooltip's worked example shows the limit applies per computer: a limit of 10
             // with 3 computers shows 30 records.
-            CheckEditNumberOfRecords.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("&Limit Number of Records").StripAccelerator(), CategoryNameLocalizer.Format("If checked, the number of records can be limited.{0}{0}The number of records setting applies to each computer in case multiple computers are specified. Limiting the number to 10 and configuring the connection to query 3 computers will show 30 records.", new object[]{Environment.NewLine}), ResourceCatalog.StatusInformation_32x32, "", "");
-            SpinEditMaxRecords.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("&Limit Number of Records").StripAccelerator(), CategoryNameLocalizer.GetString("The number of records setting applies to each computer in case multiple computers are specified. Limiting the number to 10 and configuring the connection to query 3 computers will show 30 records."), ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditShowDetails.Text = Localizer.GetString("Show &Details Panel");
-            CheckEditShowDetails.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Show &Details Panel").StripAccelerator(), Localizer.GetString("If checked, the details panel is shown."), ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditMaxColumnWidth.Text = CategoryNameLocalizer.GetString("&Max. Column Width");
-            CheckEditMaxColumnWidth.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("&Max. Column Width").StripAccelerator(), CategoryNameLocalizer.GetString("If checked, the columns will use all available horizontal space."), ResourceCatalog.StatusInformation_32x32, CategoryNameLocalizer.GetString("In this mode, no horizontal scrollbars are shown."), "");
-            CheckEditShowHorizontalGridLines.Text = CategoryNameLocalizer.GetString("Show &Horizontal Lines");
-            CheckEditShowHorizontalGridLines.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("Show &Horizontal Lines").StripAccelerator(), CategoryNameLocalizer.GetString("If checked, horizontal lines are shown in the grid."), ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditShowVerticalGridlines.Text = CategoryNameLocalizer.GetString("Show &Vertical Lines");
-            CheckEditShowVerticalGridlines.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.GetString("Show &Vertical Lines").StripAccelerator(), CategoryNameLocalizer.GetString("If checked, vertical lines are shown in the grid."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditNumberOfRecords.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Limit Number of Records").StripAccelerator(), Localizer.Format("If checked, the number of records can be limited.{0}{0}The number of records setting applies to each computer in case multiple computers are specified. Limiting the number to 10 and configuring the connection to query 3 computers will show 30 records.", new object[]{Environment.NewLine}), ResourceCatalog.StatusInformation_32x32, "", "");
+            SpinEditMaxRecords.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Limit Number of Records").StripAccelerator(), Localizer.Translate("The number of records setting applies to each computer in case multiple computers are specified. Limiting the number to 10 and configuring the connection to query 3 computers will show 30 records."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditShowDetails.Text = Localizer.Translate("Show &Details Panel");
+            CheckEditShowDetails.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Show &Details Panel").StripAccelerator(), Localizer.Translate("If checked, the details panel is shown."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditMaxColumnWidth.Text = Localizer.Translate("&Max. Column Width");
+            CheckEditMaxColumnWidth.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Max. Column Width").StripAccelerator(), Localizer.Translate("If checked, the columns will use all available horizontal space."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("In this mode, no horizontal scrollbars are shown."), "");
+            CheckEditShowHorizontalGridLines.Text = Localizer.Translate("Show &Horizontal Lines");
+            CheckEditShowHorizontalGridLines.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Show &Horizontal Lines").StripAccelerator(), Localizer.Translate("If checked, horizontal lines are shown in the grid."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditShowVerticalGridlines.Text = Localizer.Translate("Show &Vertical Lines");
+            CheckEditShowVerticalGridlines.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Show &Vertical Lines").StripAccelerator(), Localizer.Translate("If checked, vertical lines are shown in the grid."), ResourceCatalog.StatusInformation_32x32, "", "");
         }
 
         public static DisplayOptionsPage4 Create() {
@@ -88,7 +88,7 @@ namespace DisplayOptions {
         }
 
         public static string GetTitle() {
-            return Localizer.GetString("Display Options");
+            return Localizer.Translate("Display Options");
         }
 
         public static Image GetImage() {
@@ -117,7 +117,7 @@ namespace DisplayOptions {
             } else if (dataObject is Tuple<bool, int>) {
                 var t1 = dataObject as Tuple<bool, int>;
                 EmptySpaceItemInfo.Image = ResourceCatalog.StatusInformation_32x32;
-                EmptySpaceItemInfo.Text = Localizer.GetString("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
+                EmptySpaceItemInfo.Text = Localizer.Translate("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
                 LayoutControlItemNumberOfRecordsCheckbox.Visibility = LayoutVisibility.Never;
                 LayoutControlItemNumberOfRecords.Visibility = LayoutVisibility.Never;
                 LayoutControlItemShowDetails.Visibility = LayoutVisibility.Never;

@@ -16,6 +16,7 @@ using App.Vnc.Pages;
 using CytaTro;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Customization;
+using Resources;
 
 namespace DisplayOptions
 {
@@ -98,7 +99,7 @@ namespace DisplayOptions
 			// The third argument lists the property names each override covers. AutoRefresh covers
 			// both the flag and the interval, so one override toggles both editors in
 			// OnOverrideChanged.
-			this.AddFormLayoutItem("AutoRefresh", Resources.Localizer.TranslateFormat("Auto{0}Refresh", new object[] { " " }), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+			this.AddFormLayoutItem("AutoRefresh", Resources.Localizer.Format("Auto{0}Refresh", new object[] { " " }), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
 			this.AddFormLayoutItem("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Max. Column Width")), "MaxColumnWidth", true);
 			this.AddFormLayoutItem("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Show &Horizontal Lines")), "ShowHorizontalLines", false);
 			this.AddFormLayoutItem("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Show &Vertical Lines")), "ShowVerticalLines", false);

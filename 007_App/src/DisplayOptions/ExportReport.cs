@@ -54,7 +54,7 @@ namespace DisplayOptions
         {
             // TotalSeconds is fractional, so 1.5 s reads "1.5 seconds", formatted by the
             // localizer.
-            return Localizer.GetFormattedString("Successfully exported {0} objects in {1} seconds.", new object[]
+            return Localizer.Format("Successfully exported {0} objects in {1} seconds.", new object[]
             {
                 ExportedObjects.Count,
                 UsedTime.TotalSeconds
@@ -63,7 +63,7 @@ namespace DisplayOptions
 
         public string GetDetailedSummary()
         {
-            string result = Localizer.GetFormattedString("Successfully exported {0} objects in {1} seconds.", new object[]
+            string result = Localizer.Format("Successfully exported {0} objects in {1} seconds.", new object[]
             {
                 ExportedObjects.Count,
                 UsedTime.TotalSeconds

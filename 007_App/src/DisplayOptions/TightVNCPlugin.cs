@@ -10,7 +10,6 @@ namespace DisplayOptions
     using System.Windows.Forms;
     using gallelia.DradaVik.Events;
     using gallelia.DradaVik.Plugins;
-    using gallelia.DradaVik.Plugins.VNC_Tight;
     using gallelia.DradaVik.Shell;
     using ActionGroups;
     using Actions;

@@ -6,10 +6,10 @@ using DevExpress.XtraEditors;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using gallelia.DradaVik.Shell;
-using Events2;
-using Helpers2;
-using Icons;
-using Numerics;
+using UiHelpers;
+using App.Web.Pages;
+using App.Vnc.Pages;
+using Resources;
 
 namespace DisplayOptionsPages
 {

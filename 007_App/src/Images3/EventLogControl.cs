@@ -15,8 +15,9 @@ using App.Extensions;
 using App.Import.Csv;
 using App.ObjectMetadata;
 using App.Resources;
-using Images4;
+using ns33;
 using CytaTro.Utils;
+using Resources;
 
 namespace Images3
 {
@@ -58,12 +59,12 @@ namespace Images3
             // Each item maps a Level value string to its image index; value and index must stay
             // the same.
             repositoryItemImageComboBox.Items.AddRange(new[] {
-            new ImageComboBoxItem(CategoryNameLocalizer.TranslateIfPossible(@"Information"), "0", 0),
-            new ImageComboBoxItem(CategoryNameLocalizer.TranslateIfPossible(@"Error"), "1", 1),
-            new ImageComboBoxItem(CategoryNameLocalizer.TranslateIfPossible(@"Warning"), "2", 2),
-            new ImageComboBoxItem(CategoryNameLocalizer.TranslateIfPossible(@"Information"), "3", 3),
-            new ImageComboBoxItem(CategoryNameLocalizer.TranslateIfPossible(@"Audit Failure"), "4", 4),
-            new ImageComboBoxItem(CategoryNameLocalizer.TranslateIfPossible(@"Audit Success"), "5", 5)
+            new ImageComboBoxItem(Localizer.Translate(@"Information"), "0", 0),
+            new ImageComboBoxItem(Localizer.Translate(@"Error"), "1", 1),
+            new ImageComboBoxItem(Localizer.Translate(@"Warning"), "2", 2),
+            new ImageComboBoxItem(Localizer.Translate(@"Information"), "3", 3),
+            new ImageComboBoxItem(Localizer.Translate(@"Audit Failure"), "4", 4),
+            new ImageComboBoxItem(Localizer.Translate(@"Audit Success"), "5", 5)
                 });
 
             repositoryItemImageComboBox.SmallImages = images;
@@ -85,7 +86,7 @@ namespace Images3
         {
             base.ApplyToolbarCaptions();
 
-            StatusSummary.ItemName = CategoryNameLocalizer.TranslateIfPossible(@"Event(s)");
+            StatusSummary.ItemName = Localizer.Translate(@"Event(s)");
         }
 
         protected override void OnRefreshing()
@@ -107,13 +108,13 @@ namespace Images3
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "Level",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Level"),
+                Caption = Localizer.Translate(@"Level"),
                 ColumnEdit = repositoryItemImageComboBox
             });
             var logged = new GridColumn
             {
                 FieldName = "Logged",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Date and Time")
+                Caption = Localizer.Translate(@"Date and Time")
             };
             // "G" gives the general date and long time of the current culture, e.g. 5/1/2020
             // 3:04:05 PM in en-US.
@@ -123,47 +124,47 @@ namespace Images3
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "Source",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Source")
+                Caption = Localizer.Translate(@"Source")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "EventID",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Event ID")
+                Caption = Localizer.Translate(@"Event ID")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "User",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"User")
+                Caption = Localizer.Translate(@"User")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "__ComputerName",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Computer Name")
+                Caption = Localizer.Translate(@"Computer Name")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "Log",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Log")
+                Caption = Localizer.Translate(@"Log")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "Computer",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Computer")
+                Caption = Localizer.Translate(@"Computer")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "Message",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Message")
+                Caption = Localizer.Translate(@"Message")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "Index",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Index")
+                Caption = Localizer.Translate(@"Index")
             });
             GridViewConnection.Columns.Add(new GridColumn
             {
                 FieldName = "TaskCategory",
-                Caption = CategoryNameLocalizer.TranslateIfPossible(@"Task Category")
+                Caption = Localizer.Translate(@"Task Category")
             });
 
             // Rows are identified by Index together with computer name, since Index alone can

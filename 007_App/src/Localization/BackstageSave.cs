@@ -8,7 +8,8 @@ using CytaTro.Utils;
 using App.Logging;
 using App.RemoteTunnels;
 using App.ServerConfiguration;
-using Images4;
+using ns33;
+using Resources;
 
 namespace Localization
 {
@@ -176,15 +177,15 @@ namespace Localization
 			this.GalleryControlSync = new DevExpress.XtraBars.Ribbon.GalleryControl();
 			this.galleryControlClient1 = new DevExpress.XtraBars.Ribbon.GalleryControlClient();
 			this.LabelControlSync = new DevExpress.XtraEditors.LabelControl();
-			this.BackstageViewLabelSync = new Images4.SectionHeaderLabel();
+			this.BackstageViewLabelSync = new ns33.SectionHeaderLabel();
 			this.GalleryControlSave = new DevExpress.XtraBars.Ribbon.GalleryControl();
 			this.galleryControlClient = new DevExpress.XtraBars.Ribbon.GalleryControlClient();
 			this.LabelControlDocument = new DevExpress.XtraEditors.LabelControl();
-			this.BackstageViewLabelSave = new Images4.SectionHeaderLabel();
+			this.BackstageViewLabelSave = new ns33.SectionHeaderLabel();
 			this.PanelExport = new System.Windows.Forms.Panel();
 			this.GalleryControlExport = new DevExpress.XtraBars.Ribbon.GalleryControl();
 			this.galleryControlClient2 = new DevExpress.XtraBars.Ribbon.GalleryControlClient();
-			this.BackstageViewLabelExport = new Images4.SectionHeaderLabel();
+			this.BackstageViewLabelExport = new ns33.SectionHeaderLabel();
 			this.LabelDivider = new DevExpress.XtraEditors.LabelControl();
 			((System.ComponentModel.ISupportInitialize)(this.SplitContainerSave)).BeginInit();
 			this.SplitContainerSave.Panel1.SuspendLayout();

@@ -14,6 +14,7 @@ using ns14;
 using ns23;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using Resources;
 
 namespace UiHelpers
 {
@@ -87,46 +88,46 @@ namespace UiHelpers
         {
             base.LoadLanguageAndResources();
             EmptySpaceItemInfo.Image = PageImages.PageDisplayOptions_48x48;
-            EmptySpaceItemInfo.Text = Localizer.Tr("Configure the display options, like scroll mode, markers, captions and other chart properties for this performance view.");
-            LayoutControlGroupChartTitleMarker.Text = Localizer.Tr("Chart Title and Marker");
-            LayoutControlItemScrollMode.Text = Localizer.Tr("&Scroll Mode").AppendColon();
+            EmptySpaceItemInfo.Text = Localizer.Translate("Configure the display options, like scroll mode, markers, captions and other chart properties for this performance view.");
+            LayoutControlGroupChartTitleMarker.Text = Localizer.Translate("Chart Title and Marker");
+            LayoutControlItemScrollMode.Text = Localizer.Translate("&Scroll Mode").AppendColon();
             // The list is cleared before localized items are added, so repeated calls do not
             // duplicate entries. The Wrap, then Scroll order must be kept because the saved value
             // is the index.
             ComboBoxEditDataCollectionMode.Properties.Items.Clear();
-            ComboBoxEditDataCollectionMode.Properties.Items.AddRange(new object[] { Localizer.Tr("Wrap"), Localizer.Tr("Scroll") });
-            ComboBoxEditDataCollectionMode.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("&Scroll Mode").StripAccelerator(), Localizer.Tr("If set to wrap the chart will be drawn the same way as in 'Performance Monitor'. If set to scroll, the chart will be drawn the same way as in the 'Task Manager'."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            LayoutControlItemChartTitle.Text = Localizer.Tr("&Chart Title").AppendColon();
-            TextEditChartTitle.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("&Chart Title").StripAccelerator(), Localizer.Tr("You may optionally set a title/header for the chart."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr("Leave the chart title field empty if you do not want to show a title."), "");
-            LayoutControlItemVerticalAxis.Text = Localizer.Tr("&Vertical Axis Caption").AppendColon();
-            TextEditVerticalAxisCaption.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("&Vertical Axis Caption").StripAccelerator(), Localizer.Tr("You may optionally set a caption for the vertical axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr("Leave the vertical axis caption field empty if you do not want to show a caption at all."), "");
-            LayoutControlItemPointMarkerKind.Text = Localizer.Tr("Point Marker T&ype").AppendColon();
+            ComboBoxEditDataCollectionMode.Properties.Items.AddRange(new object[] { Localizer.Translate("Wrap"), Localizer.Translate("Scroll") });
+            ComboBoxEditDataCollectionMode.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Scroll Mode").StripAccelerator(), Localizer.Translate("If set to wrap the chart will be drawn the same way as in 'Performance Monitor'. If set to scroll, the chart will be drawn the same way as in the 'Task Manager'."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            LayoutControlItemChartTitle.Text = Localizer.Translate("&Chart Title").AppendColon();
+            TextEditChartTitle.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Chart Title").StripAccelerator(), Localizer.Translate("You may optionally set a title/header for the chart."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Leave the chart title field empty if you do not want to show a title."), "");
+            LayoutControlItemVerticalAxis.Text = Localizer.Translate("&Vertical Axis Caption").AppendColon();
+            TextEditVerticalAxisCaption.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Vertical Axis Caption").StripAccelerator(), Localizer.Translate("You may optionally set a caption for the vertical axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Leave the vertical axis caption field empty if you do not want to show a caption at all."), "");
+            LayoutControlItemPointMarkerKind.Text = Localizer.Translate("Point Marker T&ype").AppendColon();
             // The list is cleared first for the same reason. The shapes are matched by text when
             // loading, so the translated entries must match what MarkerConverter produces.
             ComboBoxEditPointMarkerKind.Properties.Items.Clear();
-            ComboBoxEditPointMarkerKind.Properties.Items.AddRange(new object[] { Localizer.Tr("Square"), Localizer.Tr("Diamond"), Localizer.Tr("Triangle"), Localizer.Tr("Circle"), Localizer.Tr("Star") });
-            ComboBoxEditPointMarkerKind.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Point Marker T&ype").StripAccelerator(), Localizer.Tr("The shape used for each measured and displayed data point."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            LayoutControlItemPointMarkerSize.Text = Localizer.Tr("Point Marker Si&ze").AppendColon();
+            ComboBoxEditPointMarkerKind.Properties.Items.AddRange(new object[] { Localizer.Translate("Square"), Localizer.Translate("Diamond"), Localizer.Translate("Triangle"), Localizer.Translate("Circle"), Localizer.Translate("Star") });
+            ComboBoxEditPointMarkerKind.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Point Marker T&ype").StripAccelerator(), Localizer.Translate("The shape used for each measured and displayed data point."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            LayoutControlItemPointMarkerSize.Text = Localizer.Translate("Point Marker Si&ze").AppendColon();
             // The list is cleared first, and the localized size names replace the designer ones.
             // Loading selects an entry by text, so these must match MarkerConverter's strings.
             ComboBoxEditPointMarkerSize.Properties.Items.Clear();
-            ComboBoxEditPointMarkerSize.Properties.Items.AddRange(new object[] { Localizer.Tr("none"), Localizer.Tr("x-small"), Localizer.Tr("small"), Localizer.Tr("medium"), Localizer.Tr("large"), Localizer.Tr("x-large") });
-            ComboBoxEditPointMarkerSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Point Marker Si&ze").StripAccelerator(), Localizer.Tr("Specify the size of the marker."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            LayoutControlGroupGridlinesScale.Text = Localizer.Tr("Gridlines and Scale");
-            CheckEditShowTimeAxisLabels.Text = Localizer.Tr("Show &Time Axis Labels");
-            CheckEditShowTimeAxisLabels.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Show &Time Axis Labels").StripAccelerator(), Localizer.Tr("Whether or not to show the labels on the time axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            CheckEditShowHorizontalGrid.Text = Localizer.Tr("Sho&w Horizontal Grid");
-            CheckEditShowHorizontalGrid.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Sho&w Horizontal Grid").StripAccelerator(), Localizer.Tr("Whether or not to show horizontal grid lines."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            CheckEditShowVerticalGrid.Text = Localizer.Tr("Sh&ow Vertical Grid");
-            CheckEditShowVerticalGrid.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Sh&ow Vertical Grid").StripAccelerator(), Localizer.Tr("Whether or not to show vertical grid lines."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            CheckEditShowVerticalScaleNumbers.Text = Localizer.Tr("Show V&ertical Scale Numbers");
-            CheckEditShowVerticalScaleNumbers.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Show V&ertical Scale Numbers").StripAccelerator(), Localizer.Tr("Whether or not to show vertical scale numbers."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            CheckEditAutomaticVerticalScale.Text = Localizer.Tr("A&utomatic Vertical Scale");
-            CheckEditAutomaticVerticalScale.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("A&utomatic Vertical Scale").StripAccelerator(), Localizer.Tr("If checked, scaling for the vertical axis is done automatically based on the measured values."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            LayoutControlItemMinVerticalScale.Text = Localizer.Tr("Mi&n. Vertical Scale").AppendColon();
-            SpinEditMinVerticalScale.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Mi&n. Vertical Scale").StripAccelerator(), Localizer.Tr("Specify the minimum value of the vertical axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
-            LayoutControlItemMaxVerticalScale.Text = Localizer.Tr("Ma&x. Vertical Scale").AppendColon();
-            SpinEditMaxVerticalScale.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Tr("Ma&x. Vertical Scale").StripAccelerator(), Localizer.Tr("Specify the maximum value on the vertical axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Tr(""), "");
+            ComboBoxEditPointMarkerSize.Properties.Items.AddRange(new object[] { Localizer.Translate("none"), Localizer.Translate("x-small"), Localizer.Translate("small"), Localizer.Translate("medium"), Localizer.Translate("large"), Localizer.Translate("x-large") });
+            ComboBoxEditPointMarkerSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Point Marker Si&ze").StripAccelerator(), Localizer.Translate("Specify the size of the marker."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            LayoutControlGroupGridlinesScale.Text = Localizer.Translate("Gridlines and Scale");
+            CheckEditShowTimeAxisLabels.Text = Localizer.Translate("Show &Time Axis Labels");
+            CheckEditShowTimeAxisLabels.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Show &Time Axis Labels").StripAccelerator(), Localizer.Translate("Whether or not to show the labels on the time axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            CheckEditShowHorizontalGrid.Text = Localizer.Translate("Sho&w Horizontal Grid");
+            CheckEditShowHorizontalGrid.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Sho&w Horizontal Grid").StripAccelerator(), Localizer.Translate("Whether or not to show horizontal grid lines."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            CheckEditShowVerticalGrid.Text = Localizer.Translate("Sh&ow Vertical Grid");
+            CheckEditShowVerticalGrid.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Sh&ow Vertical Grid").StripAccelerator(), Localizer.Translate("Whether or not to show vertical grid lines."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            CheckEditShowVerticalScaleNumbers.Text = Localizer.Translate("Show V&ertical Scale Numbers");
+            CheckEditShowVerticalScaleNumbers.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Show V&ertical Scale Numbers").StripAccelerator(), Localizer.Translate("Whether or not to show vertical scale numbers."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            CheckEditAutomaticVerticalScale.Text = Localizer.Translate("A&utomatic Vertical Scale");
+            CheckEditAutomaticVerticalScale.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("A&utomatic Vertical Scale").StripAccelerator(), Localizer.Translate("If checked, scaling for the vertical axis is done automatically based on the measured values."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            LayoutControlItemMinVerticalScale.Text = Localizer.Translate("Mi&n. Vertical Scale").AppendColon();
+            SpinEditMinVerticalScale.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Mi&n. Vertical Scale").StripAccelerator(), Localizer.Translate("Specify the minimum value of the vertical axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            LayoutControlItemMaxVerticalScale.Text = Localizer.Translate("Ma&x. Vertical Scale").AppendColon();
+            SpinEditMaxVerticalScale.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Ma&x. Vertical Scale").StripAccelerator(), Localizer.Translate("Specify the maximum value on the vertical axis."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
         }
 
         /// <summary>
@@ -139,7 +140,7 @@ namespace UiHelpers
 
         public static string GetDisplayName()
         {
-            return Localizer.Tr("Display Options");
+            return Localizer.Translate("Display Options");
         }
 
         public static Image GetPageIcon()
@@ -154,18 +155,18 @@ namespace UiHelpers
             base.SetPageFromObject(dataObject);
             // This registers an override entry with its id, its visible caption without the
             // accelerator ampersand, and the connection property it covers.
-            SetObjectValue(DataCollectionMode, Localizer.Tr("&Scroll Mode").StripAccelerator(), DataCollectionMode, false);
-            SetObjectValue(ChartTitle, Localizer.Tr("&Chart Title").StripAccelerator(), ChartTitle, false);
-            SetObjectValue(VerticalAxis, Localizer.Tr("&Vertical Axis Caption").StripAccelerator(), VerticalAxis, false);
-            SetObjectValue(PointMarkerKind, Localizer.Tr("Point Marker T&ype").StripAccelerator(), PointMarkerKind, false);
-            SetObjectValue(PointMarkerSize, Localizer.Tr("Point Marker Si&ze").StripAccelerator(), PointMarkerSize, false);
-            SetObjectValue(ShowTimeAxisLabels, Localizer.Tr("Show &Time Axis Labels").StripAccelerator(), ShowTimeAxisLabels, false);
-            SetObjectValue(ShowHorizontalGrid, Localizer.Tr("Sho&w Horizontal Grid").StripAccelerator(), ShowHorizontalGrid, false);
-            SetObjectValue(ShowVerticalGrid, Localizer.Tr("Sh&ow Vertical Grid").StripAccelerator(), ShowVerticalGrid, false);
-            SetObjectValue(ShowVerticalScaleNumbers, Localizer.Tr("Show V&ertical Scale Numbers").StripAccelerator(), ShowVerticalScaleNumbers, false);
-            SetObjectValue(AutomaticVerticalScale, Localizer.Tr("A&utomatic Vertical Scale").StripAccelerator(), AutomaticVerticalScale, false);
-            SetObjectValue(MinVerticalScale, Localizer.Tr("Mi&n. Vertical Scale").StripAccelerator(), MinVerticalScale, false);
-            SetObjectValue(MaxVerticalScale, Localizer.Tr("Ma&x. Vertical Scale").StripAccelerator(), MaxVerticalScale, false);
+            SetObjectValue(DataCollectionMode, Localizer.Translate("&Scroll Mode").StripAccelerator(), DataCollectionMode, false);
+            SetObjectValue(ChartTitle, Localizer.Translate("&Chart Title").StripAccelerator(), ChartTitle, false);
+            SetObjectValue(VerticalAxis, Localizer.Translate("&Vertical Axis Caption").StripAccelerator(), VerticalAxis, false);
+            SetObjectValue(PointMarkerKind, Localizer.Translate("Point Marker T&ype").StripAccelerator(), PointMarkerKind, false);
+            SetObjectValue(PointMarkerSize, Localizer.Translate("Point Marker Si&ze").StripAccelerator(), PointMarkerSize, false);
+            SetObjectValue(ShowTimeAxisLabels, Localizer.Translate("Show &Time Axis Labels").StripAccelerator(), ShowTimeAxisLabels, false);
+            SetObjectValue(ShowHorizontalGrid, Localizer.Translate("Sho&w Horizontal Grid").StripAccelerator(), ShowHorizontalGrid, false);
+            SetObjectValue(ShowVerticalGrid, Localizer.Translate("Sh&ow Vertical Grid").StripAccelerator(), ShowVerticalGrid, false);
+            SetObjectValue(ShowVerticalScaleNumbers, Localizer.Translate("Show V&ertical Scale Numbers").StripAccelerator(), ShowVerticalScaleNumbers, false);
+            SetObjectValue(AutomaticVerticalScale, Localizer.Translate("A&utomatic Vertical Scale").StripAccelerator(), AutomaticVerticalScale, false);
+            SetObjectValue(MinVerticalScale, Localizer.Translate("Mi&n. Vertical Scale").StripAccelerator(), MinVerticalScale, false);
+            SetObjectValue(MaxVerticalScale, Localizer.Translate("Ma&x. Vertical Scale").StripAccelerator(), MaxVerticalScale, false);
 
             // Only RoyalPerformanceConnection objects can be shown. This check runs after the base
             // call and the SetObjectValue registrations, so those steps still happen before a

@@ -57,7 +57,7 @@ namespace UiHelpers
                     EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "{1}: {0}".FormatWith(new object[]
                     {
                         ex.Message,
-                        Localizer.GetString("Couldn't convert image")
+                        Localizer.Translate("Couldn't convert image")
                     }), string.Empty, ex);
                     thumbnailImage = null;
                 }

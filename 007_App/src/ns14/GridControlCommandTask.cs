@@ -1,7 +1,7 @@
 using System;
 using App.Dashboard;
 using App.Web.Pages;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Shell.Dashboard;
 using DevExpress.XtraBars;
 using Resources;
@@ -45,8 +45,8 @@ namespace ns14
             base.ApplyHeader();
             this.BarStaticItemLabel.Glyph = ResourceCatalog.PageCommandTask_16x16;
             this.BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(BarStaticItemLabel.Font, System.Drawing.FontStyle.Bold);
-            this.BarStaticItemLabel.Caption = Localizer.Localize("Command Task");
-            InfoBanner.BannerText = Localizer.Localize("The list below shows all objects which are configured to use the selected command task.");
+            this.BarStaticItemLabel.Caption = Localizer.Translate("Command Task");
+            InfoBanner.BannerText = Localizer.Translate("The list below shows all objects which are configured to use the selected command task.");
             // The saved layout is applied after the base header is built.
             UpdateBands(Hub.Store.Options.CommandTaskGridLayout);
         }

@@ -121,7 +121,7 @@ namespace ns14 {
             if (folder.CanAddFolder && !RoyalObjectExtensions.IsReadOnlyLocked(folder.GetDocument())) {
                 var newFolder = EventHub.Hub.Store.CreateNewRoyalObjectByName("RoyalFolder") as RoyalFolder;
 
-                newFolder.Name = Resources.Localizer.smethod_0("New Folder");
+                newFolder.Name = Resources.Localizer.Translate("New Folder");
                 folder.Add(newFolder, Guid.Empty, false, true);
 
                 EventHub.Hub.method_36(this, new ViewCommandEventArgs {
@@ -342,19 +342,19 @@ namespace ns14 {
                 base.SuspendLayout();
                 if (EventHub.Hub.ShellSelectionManager.method_7().Count == 0)
                 {
-                    this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.smethod_0("Task Context"), Resources.Localizer.smethod_0("None"));
+                    this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.Translate("Task Context"), Resources.Localizer.Translate("None"));
                 }
                 else
                 {
                     if (EventHub.Hub.ShellSelectionManager.method_7().Count == 1)
                     {
-                        this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.smethod_0("Task Context"), EventHub.Hub.ShellSelectionManager.method_7()[0].Name);
+                        this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.Translate("Task Context"), EventHub.Hub.ShellSelectionManager.method_7()[0].Name);
                     }
                     else
                     {
                         this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1} and {2} more connection{3}.", new object[]
                         {
-                            Resources.Localizer.smethod_0("Task Context"),
+                            Resources.Localizer.Translate("Task Context"),
                             EventHub.Hub.ShellSelectionManager.method_7()[0].Name,
                             EventHub.Hub.ShellSelectionManager.method_7().Count - 1,
                             EventHub.Hub.ShellSelectionManager.method_7().Count > 2 ? "s" : string.Empty
@@ -1252,7 +1252,7 @@ namespace ns14 {
                 else if ((objRoyalBase is RoyalDocument && !(objRoyalBase as RoyalDocument).IsApplicationDocument)) {
                     if (!String.IsNullOrWhiteSpace((objRoyalBase as RoyalDocument).FileName))
                         text += Environment.NewLine + (objRoyalBase as RoyalDocument).FileName;
-                    text += Environment.NewLine + (((objRoyalBase as RoyalDocument).SaveOption == RoyalSaveOption.Personal) ? Resources.Localizer.smethod_0("Personal (Overwrite File)") : Resources.Localizer.smethod_0("Shared (Merge File)"));
+                    text += Environment.NewLine + (((objRoyalBase as RoyalDocument).SaveOption == RoyalSaveOption.Personal) ? Resources.Localizer.Translate("Personal (Overwrite File)") : Resources.Localizer.Translate("Shared (Merge File)"));
                 }
 
                 if (!String.IsNullOrWhiteSpace(objRoyalBase.Description)) {

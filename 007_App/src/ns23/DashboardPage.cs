@@ -34,7 +34,7 @@ namespace ns23 {
 
             // Add a new group for additional settings to the dashboard page
             this.CheckBoxShowWebPageInDashboard = this.DashboardControl.AddCheckOption(
-                Localizer.GetString("Web Page"), Localizer.GetString("&Show Web Page in Dashboard"), Localizer.GetString("If checked, DradaVik will load the configured web connection in the dashboard. This is useful if you just want to quickly look at some status page."), string.Empty);
+                Localizer.Translate("Web Page"), Localizer.Translate("&Show Web Page in Dashboard"), Localizer.Translate("If checked, DradaVik will load the configured web connection in the dashboard. This is useful if you just want to quickly look at some status page."), string.Empty);
         }
 
         #endregion
@@ -43,8 +43,8 @@ namespace ns23 {
         public override void SetPageFromObject(object dataObject) {
             base.SetPageFromObject(dataObject);
             // Add Overrides
-            NewOverride("DashboardUseAppSettings", Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            NewOverride("DashboardShowPage", Localizer.GetString("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
+            NewOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            NewOverride("DashboardShowPage", Localizer.Translate("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
 
             if (dataObject is RoyalWebConnection) {
                 RoyalWebConnection connection = dataObject as RoyalWebConnection;
@@ -92,7 +92,7 @@ namespace ns23 {
         }
 
         public static string GetDashboardTitle() {
-            return Localizer.GetString("Dashboard");
+            return Localizer.Translate("Dashboard");
         }
 
         public static Image GetDashboardIcon() {

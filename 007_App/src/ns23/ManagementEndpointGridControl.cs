@@ -73,12 +73,12 @@ namespace ns23
 			BarCheckItemAutoClearFilter.Checked = ! EventHub.Hub.Store.Options.ManagementEndpointGridKeepFilterAfterSelectionHasChanged;
 			BarCheckItemAutoSizeAllColumns.Checked = EventHub.Hub.Store.Options.ManagementEndpointGridAutomaticallyBestFitAllColumns;
 
-			barButtonItemTest = new BarButtonItem(BarManager, Localizer.GetString("Test Management Endpoint"))
+			barButtonItemTest = new BarButtonItem(BarManager, Localizer.Translate("Test Management Endpoint"))
 			                 {
 			                 	Glyph = null,
 			                 	PaintStyle = BarItemPaintStyle.Caption,
 			                 	Alignment = BarItemLinkAlignment.Right,
-			                 	SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Test Management Endpoint"), Localizer.GetString("Click to test the management endpoint configuration."), ResourceCatalog.StatusInformation_32x32, "", "")
+			                 	SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Test Management Endpoint"), Localizer.Translate("Click to test the management endpoint configuration."), ResourceCatalog.StatusInformation_32x32, "", "")
 			                 };
 			barButtonItemTest.ItemClick += BarButtonItemTest_ItemClick;
 
@@ -110,9 +110,9 @@ namespace ns23
 
 			BarStaticItemLabel.Glyph = ResourceCatalog.PageManagementEndpoint_16x16;
 			BarStaticItemLabel.Appearance.Font = new Font(BarStaticItemLabel.Font, FontStyle.Bold);
-			BarStaticItemLabel.Caption = Localizer.GetString("Management Endpoint");
+			BarStaticItemLabel.Caption = Localizer.Translate("Management Endpoint");
 
-			InfoBanner.BannerText = Localizer.GetString("The list below shows all objects which are configured to use the selected management endpoint.");
+			InfoBanner.BannerText = Localizer.Translate("The list below shows all objects which are configured to use the selected management endpoint.");
 
 			RestoreLayoutFromXml(EventHub.Hub.Store.Options.ManagementEndpointGridLayout);
 		}
@@ -183,7 +183,7 @@ namespace ns23
 			                                      {
 			                                              if (e.Response.ResponseState == ResponseStates.Successful)
 			                                              {
-			                                                      MessageBoxHelper.ShowMessageWithIcon(Localizer.GetString("The configured Management Endpoint was successfully tested."), Localizer.GetString("Management Endpoint"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			                                                      MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("The configured Management Endpoint was successfully tested."), Localizer.Translate("Management Endpoint"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			                                              }
 			                                              else
 			                                              {
@@ -193,7 +193,7 @@ namespace ns23
 			                                                      // The message reads as subMessage, a newline, then
 			                                                      // the localized message, for example
 			                                                      // "details\r\nreason".
-			                                                      MessageBoxHelper.ShowMessageWithIcon(string.Format("{1}{0}{2}", Environment.NewLine, subMessage, Localizer.GetString(message)), title, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			                                                      MessageBoxHelper.ShowMessageWithIcon(string.Format("{1}{0}{2}", Environment.NewLine, subMessage, Localizer.Translate(message)), title, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			                                              }
 			                                      }));
 			ReleaseConnectionHelper(connectionHelper);

@@ -1,3 +1,4 @@
+using Resources;
 namespace ns23
 {
     using App.Dashboard;

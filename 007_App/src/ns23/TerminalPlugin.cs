@@ -195,7 +195,7 @@ namespace ns23
 			};
 			// The label is looked up through Localizer rather than WithAppGuid, and the item has
 			// no images. It goes under Plugin Options instead of into the command groups.
-			autoLogonItem = new ActionItem(tab, AutoLogonCommandKey, Localizer.GetString("&Automatic Logon"), null, null, true, true);
+			autoLogonItem = new ActionItem(tab, AutoLogonCommandKey, Localizer.Translate("&Automatic Logon"), null, null, true, true);
 			tab.TabActionItems.PluginOptions.ActionItems.Add(autoLogonItem);
 			tab.TabActionItems.ChangeFullScreen.Visible = false;
 			// The order of these adds sets the order of the commands in the group. Items with

@@ -65,18 +65,18 @@ namespace ns23
 
 			this.EmptySpaceItemInfo.Image = App.Resources.Images2.RoyalTerminalServicesConnection_48x48;
 
-			this.EmptySpaceItemInfo.Text = App.SimpleButtons.Localizer.Text("The Terminal Services View allows you to display all Terminal sessions. You may specify multiple different machine names and display the results in one consolidated view.");
+			this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("The Terminal Services View allows you to display all Terminal sessions. You may specify multiple different machine names and display the results in one consolidated view.");
 
-			this.LayoutControlItemDisplayName.Text = CytaTro.Utils.StringExtensions.AppendColon(Resources.Localizer.Text("Display &Name"));
+			this.LayoutControlItemDisplayName.Text = CytaTro.Utils.StringExtensions.AppendColon(Resources.Localizer.Translate("Display &Name"));
 			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = App.Dialogs.FontHelper.ImportantFontBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 
-			LayoutControlItemURI.Text = CytaTro.Utils.StringExtensions.AppendColon(Resources.Localizer.Text("&Computer Name"));
+			LayoutControlItemURI.Text = CytaTro.Utils.StringExtensions.AppendColon(Resources.Localizer.Translate("&Computer Name"));
 			LayoutControlItemURI.AppearanceItemCaption.Font = App.Dialogs.FontHelper.ImportantFontBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 
 			this.UriEditor.HeaderImage = App.Resources.Images2.RoyalTerminalServicesConnection_48x48;
-			this.UriEditor.EntryType = App.SimpleButtons.Localizer.Text("computer names or IP addresses");
+			this.UriEditor.EntryType = global::Resources.Localizer.Translate("computer names or IP addresses");
 			this.UriEditor.MultiEntriesHint = string.Empty;
-			this.UriEditor.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.SimpleButtons.Localizer.Text("&Computer Name")), Resources.Localizer.Text("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", global::System.Environment.NewLine), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, Resources.Localizer.Text("This is a required field."), string.Empty);
+			this.UriEditor.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Computer Name")), Resources.Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", global::System.Environment.NewLine), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, Resources.Localizer.Translate("This is a required field."), string.Empty);
 
 			Resources.FieldConfigurator.ConfigureDescriptionField(this.TextEditDescription, this.LayoutControlItemDescription);
 		}
@@ -85,9 +85,9 @@ namespace ns23
 		{
 			base.SetPageFromObject(dataObject);
 
-			AddGroupToBulkEdit(cColorGroup, Resources.Localizer.Text("Color"), "Color,ColorFromParent", false);
-			AddGroupToBulkEdit(cIconGroup, Resources.Localizer.Text("Icon"), "CustomImage", false);
-			AddGroupToBulkEdit(cDescriptionGroup, CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Text("&Description")), cDescriptionGroup, false);
+			AddGroupToBulkEdit(cColorGroup, Resources.Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			AddGroupToBulkEdit(cIconGroup, Resources.Localizer.Translate("Icon"), "CustomImage", false);
+			AddGroupToBulkEdit(cDescriptionGroup, CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("&Description")), cDescriptionGroup, false);
 
 			if (!(dataObject is RoyalTerminalServicesConnection))
 			{
@@ -170,7 +170,7 @@ namespace ns23
 
 		public static string GetPageTitle()
 		{
-			return App.SimpleButtons.Localizer.Text("Terminal Services");
+			return global::Resources.Localizer.Translate("Terminal Services");
 		}
 
 		public static Image GetPageImage()
@@ -188,12 +188,12 @@ namespace ns23
 
 					if (DisplayName.Text.Trim().Length == 0)
 					{
-						ErrorMessage = Resources.Localizer.Text("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Text("Display &Name")));
+						ErrorMessage = Resources.Localizer.Format("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("Display &Name")));
 						return false;
 					}
 					if (UriEditor.Text.Trim().Length == 0 || UriEditor.Text == UriEditor.Properties.NullValuePrompt)
 					{
-						ErrorMessage = Resources.Localizer.Text("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Text("&Computer Name")));
+						ErrorMessage = Resources.Localizer.Format("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("&Computer Name")));
 						return false;
 					}
 					else
@@ -209,7 +209,7 @@ namespace ns23
 					{
 						if (UriEditor.Text.Trim().Length == 0 || UriEditor.Text == UriEditor.Properties.NullValuePrompt)
 						{
-							ErrorMessage = Resources.Localizer.Text("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Text("&Computer Name")));
+							ErrorMessage = Resources.Localizer.Format("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("&Computer Name")));
 							return false;
 						}
 						else
@@ -227,7 +227,7 @@ namespace ns23
 					{
 						if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
 						{
-							ErrorMessage = Resources.Localizer.Text("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Text("Display &Name")));
+							ErrorMessage = Resources.Localizer.Format("'{0}' is a required field.", CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("Display &Name")));
 							return false;
 						}
 
@@ -677,7 +677,7 @@ namespace ns23
 
 		private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
 		{
-			this.Host.ConfigureManagementEndpoint(Resources.Localizer.Text("Management Endpoint"));
+			this.Host.ConfigureManagementEndpoint(Resources.Localizer.Translate("Management Endpoint"));
 		}
 
 		private void TextEditDescription_Enter(object sender, EventArgs e)
@@ -704,13 +704,13 @@ namespace ns23
 			{
 				if (this.UriEditor.UriList.Count > 1)
 				{
-					this.DisplayName.Text = Resources.Localizer.Text("[automatically generated]");
+					this.DisplayName.Text = Resources.Localizer.Translate("[automatically generated]");
 					this.DisplayName.Properties.ReadOnly = true;
 					this.EditMode = PageEditMode.BulkAdd;
 				}
 				else
 				{
-					if (this.DisplayName.Text == Resources.Localizer.Text("[automatically generated]"))
+					if (this.DisplayName.Text == Resources.Localizer.Translate("[automatically generated]"))
 					{
 						this.DisplayName.Text = this.UriEditor.Text;
 					}
@@ -720,7 +720,7 @@ namespace ns23
 			}
 			else if (this.UriEditor.EditMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.New && this.UriEditor.InsertMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.SingleObject)
 			{
-				if (this.DisplayName.Text == Resources.Localizer.Text("[automatically generated]"))
+				if (this.DisplayName.Text == Resources.Localizer.Translate("[automatically generated]"))
 				{
 					this.DisplayName.Text = this.UriEditor.Text;
 				}

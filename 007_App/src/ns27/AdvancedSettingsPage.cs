@@ -256,7 +256,7 @@ namespace ns27
 		}
 		public static string GetTitle()
 		{
-			return Localizer.GetString("Advanced");
+			return Localizer.Translate("Advanced");
 		}
 		public static System.Drawing.Image GetIcon()
 		{

@@ -306,7 +306,7 @@ namespace ns27
 
                 if (MessageBoxHelper.ShowMessageCore(
                                 this,
-                                Localizer.TranslateFormat("Are you sure you want to execute the task '{0}'?", new object[] { royalTask.Name }),
+                                Localizer.Format("Are you sure you want to execute the task '{0}'?", new object[] { royalTask.Name }),
                                 Localizer.Translate("Execute Task"),
                                 MessageBoxButtons.OKCancel,
                                 MessageBoxIcon.Question,

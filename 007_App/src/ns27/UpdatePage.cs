@@ -1,9 +1,10 @@
+using Resources;
 namespace ns27
 {
     using App.Web.Pages;
     using Resources;
     using gallelia.DradaVik;
-    using gallelia.DradaVik.Events.EventHub;
+    using static gallelia.DradaVik.Events.EventHub;
     using gallelia.DradaVik.Shell;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;

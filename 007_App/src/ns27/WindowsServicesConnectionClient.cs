@@ -12,6 +12,7 @@ using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using gallelia.DradaVik.Events;
 using UiHelpers;
+using Resources;
 
 namespace ns27
 {
@@ -189,10 +190,10 @@ namespace ns27
             var dialog = new PropertyDialog
             {
                 ObjectToEdit     = settings,
-                Text             = Localizer.smethod_0("Windows Services"),
+                Text             = Localizer.Translate("Windows Services"),
                 HeaderImage      = ResourceCatalog.ViewAutoRefresh_48x48,
-                HeaderText       = StringExtensions.StripAccelerator(Localizer.smethod_0("&Auto Refresh (in sec.)")),
-                HeaderSubText    = Localizer.smethod_0("If checked, the view will be refreshed automatically."),
+                HeaderText       = StringExtensions.StripAccelerator(Localizer.Translate("&Auto Refresh (in sec.)")),
+                HeaderSubText    = Localizer.Translate("If checked, the view will be refreshed automatically."),
                 NavigationVisible = false,
                 ButtonBackNextVisible = false
             };

@@ -10,8 +10,9 @@ using Backstage.Import;
 using App.ServerConfiguration;
 using App.Web.Pages;
 using App.Vnc.Pages;
+using Resources;
 using Localizer = Resources.Localizer;
-using ButtonLocalizer = App.SimpleButtons.Localizer;
+using ButtonLocalizer = Resources.Localizer;
 
 namespace ns33
 {
@@ -48,9 +49,9 @@ namespace ns33
 
             // The checkbox is created here, not in InitializeComponent, so chkAutoShowData is null
             // until this has run; the page methods below rely on it.
-            chkAutoShowData = dashboardControl.AddCheckOption(ButtonLocalizer.GetString("Terminal Services"),
-                                                            Localizer.GetString("&Automatically show data"),
-                                                            Localizer.GetString("If checked, the data is shown automatically."),
+            chkAutoShowData = dashboardControl.AddCheckOption(Localizer.Translate("Terminal Services"),
+                                                            Localizer.Translate("&Automatically show data"),
+                                                            Localizer.Translate("If checked, the data is shown automatically."),
                                                             ""
                                                            );
         }
@@ -61,10 +62,10 @@ namespace ns33
 
             // Both override ids must match the cases in OnOverrideChanged and the id passed to
             // SetOverrideEnabled; a mismatch leaves that control's enabled state unmanaged.
-            SetOverrideFromObject("DashboardUseAppSettings", Localizer.GetString("&Configuration").StripAccelerator(),
+            SetOverrideFromObject("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(),
                                   "DashboardUseAppSettings", false);
 
-            SetOverrideFromObject("DashboardAutoShowEvents", Localizer.GetString("&Automatically show data").StripAccelerator(),
+            SetOverrideFromObject("DashboardAutoShowEvents", Localizer.Translate("&Automatically show data").StripAccelerator(),
                                   "DashboardAutoShowEvents", true);
 
             // A Terminal Services connection gets its own configuration selector and flag; any
@@ -118,7 +119,7 @@ namespace ns33
 
         public static string GetPageTitle()
         {
-            return Localizer.GetString("Dashboard");
+            return Localizer.Translate("Dashboard");
         }
 
         public static Image GetPageIcon()

@@ -42,135 +42,135 @@ namespace ns33
       base.LoadLanguageAndResources();
 
       EmptySpaceItemInfo.Image = ResourceCatalog.PageUserInterface_48x48;
-      EmptySpaceItemInfo.Text = Localizer.GetText("Configure general user interface settings for DradaVik, such as language, fonts, colors and appearance.");
+      EmptySpaceItemInfo.Text = Localizer.Translate("Configure general user interface settings for DradaVik, such as language, fonts, colors and appearance.");
 
-      LayoutControlGroupGeneral.Text = Localizer.GetText("&General");
-      LayoutControlGroupLanguage.Text = Localizer.GetText("L&anguage");
-      LayoutControlGroupNavigationTree.Text = Localizer.GetText("&Navigation");
-      LayoutControlGroupTabs.Text = Localizer.GetText("&Tabs");
-      LayoutControlGroupAppearance.Text = Localizer.GetText("&Lists");
+      LayoutControlGroupGeneral.Text = Localizer.Translate("&General");
+      LayoutControlGroupLanguage.Text = Localizer.Translate("L&anguage");
+      LayoutControlGroupNavigationTree.Text = Localizer.Translate("&Navigation");
+      LayoutControlGroupTabs.Text = Localizer.Translate("&Tabs");
+      LayoutControlGroupAppearance.Text = Localizer.Translate("&Lists");
 
       #region LayoutControlGroupGeneral
 
-      CheckEditShowDescription.Text = Localizer.GetText("Show the &Description in the main window title");
+      CheckEditShowDescription.Text = Localizer.Translate("Show the &Description in the main window title");
       // The tooltip title reuses the checkbox caption with its accelerator marker removed, so the
       // title follows the localized caption.
       CheckEditShowDescription.SuperTip = ToolTipFactory.CreateToolTip(CheckEditShowDescription.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, the description (if available) of the selected object is shown in the main window title."),
+                                                                      Localizer.Translate("If checked, the description (if available) of the selected object is shown in the main window title."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      CheckEditShowFolderName.Text = Localizer.GetText("Show the Folder &Name in the main window title");
+      CheckEditShowFolderName.Text = Localizer.Translate("Show the Folder &Name in the main window title");
       CheckEditShowFolderName.SuperTip = ToolTipFactory.CreateToolTip(CheckEditShowFolderName.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, the parent folder name of the selected object is shown in the main window title."),
+                                                                      Localizer.Translate("If checked, the parent folder name of the selected object is shown in the main window title."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      CheckEditAllowAnimation.Text = Localizer.GetText("&Allow Animations");
+      CheckEditAllowAnimation.Text = Localizer.Translate("&Allow Animations");
       CheckEditAllowAnimation.SuperTip = ToolTipFactory.CreateToolTip(CheckEditAllowAnimation.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, the animations and transitions are allowed."),
+                                                                      Localizer.Translate("If checked, the animations and transitions are allowed."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      CheckEditHideStatusBar.Text = Localizer.GetText("Hide the &Status Bar");
+      CheckEditHideStatusBar.Text = Localizer.Translate("Hide the &Status Bar");
       CheckEditHideStatusBar.SuperTip = ToolTipFactory.CreateToolTip(CheckEditHideStatusBar.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, the status bar in the main window is not shown."),
+                                                                      Localizer.Translate("If checked, the status bar in the main window is not shown."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
       
-      LayoutControlItemAllowFormGlass.Text = Localizer.GetText("&Form Glass").AppendColon();
+      LayoutControlItemAllowFormGlass.Text = Localizer.Translate("&Form Glass").AppendColon();
       // The title is taken from the label text rather than from the combo, because the combo has
       // no caption of its own. The accelerator marker is removed for display.
-      ComboBoxEditAllowFormGlass.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Form Glass").StripAccelerator(),
-                                                                        Localizer.GetText("Whether or not to use form glass window style."),
+      ComboBoxEditAllowFormGlass.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Form Glass").StripAccelerator(),
+                                                                        Localizer.Translate("Whether or not to use form glass window style."),
                                                                         ResourceCatalog.StatusInformation_32x32,
-                                                                        Localizer.GetText("Disabling form glass is recommended when running DradaVik on a server OS."),
+                                                                        Localizer.Translate("Disabling form glass is recommended when running DradaVik on a server OS."),
                                                                         "");
 
       // The items are cleared before they are re-added. This method can run more than once, for
       // example after the designer has already filled the list, and the list must not grow on
       // repeat calls. The order of the three items is the stored integer value.
       ComboBoxEditAllowFormGlass.Properties.Items.Clear();
-      ComboBoxEditAllowFormGlass.Properties.Items.Add(Localizer.GetText("Disabled"));
-      ComboBoxEditAllowFormGlass.Properties.Items.Add(Localizer.GetText("Enabled"));
-      ComboBoxEditAllowFormGlass.Properties.Items.Add(Localizer.GetText("Automatic"));
+      ComboBoxEditAllowFormGlass.Properties.Items.Add(Localizer.Translate("Disabled"));
+      ComboBoxEditAllowFormGlass.Properties.Items.Add(Localizer.Translate("Enabled"));
+      ComboBoxEditAllowFormGlass.Properties.Items.Add(Localizer.Translate("Automatic"));
 
       #endregion
       #region LayoutControlGroupLanguage
 
-      LayoutControlItemLanguage.Text = Localizer.GetText("&Language").AppendColon();
+      LayoutControlItemLanguage.Text = Localizer.Translate("&Language").AppendColon();
       // The list is cleared and rebuilt in a fixed order, and that order is the index contract
       // used by both language switches. The language names themselves are localized, but their
       // positions must never move.
       ComboBoxEditLanguage.Properties.Items.Clear();
-      ComboBoxEditLanguage.Properties.Items.Add(Localizer.GetText("English"));
-      ComboBoxEditLanguage.Properties.Items.Add(Localizer.GetText("German"));
-      ComboBoxEditLanguage.Properties.Items.Add(Localizer.GetText("French"));
-      ComboBoxEditLanguage.Properties.Items.Add(Localizer.GetText("Danish"));
-      ComboBoxEditLanguage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Language").StripAccelerator(),
-                                                                  Localizer.GetText("The application main language is English. Additional, community supported languages are also available."),
+      ComboBoxEditLanguage.Properties.Items.Add(Localizer.Translate("English"));
+      ComboBoxEditLanguage.Properties.Items.Add(Localizer.Translate("German"));
+      ComboBoxEditLanguage.Properties.Items.Add(Localizer.Translate("French"));
+      ComboBoxEditLanguage.Properties.Items.Add(Localizer.Translate("Danish"));
+      ComboBoxEditLanguage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Language").StripAccelerator(),
+                                                                  Localizer.Translate("The application main language is English. Additional, community supported languages are also available."),
                                                                   ResourceCatalog.StatusInformation_32x32,
-                                                                  Localizer.GetText("You need to restart DradaVik after selecting a new language."),
+                                                                  Localizer.Translate("You need to restart DradaVik after selecting a new language."),
                                                                   "");
       // The warning image is set again here as well as in the designer, so the label keeps its
       // icon whenever the resources are reloaded.
       LabelControlLanguageInfo.Appearance.Image = ResourceCatalog.StatusWarning_32x32;
-      LabelControlLanguageInfo.Text = Localizer.GetText("Languages other than English are supported by the community. Translations may be incomplete or inaccurate.");
-      hyperLinkEdit1.Text = Localizer.GetText("Want to help with the translations?");
+      LabelControlLanguageInfo.Text = Localizer.Translate("Languages other than English are supported by the community. Translations may be incomplete or inaccurate.");
+      hyperLinkEdit1.Text = Localizer.Translate("Want to help with the translations?");
 
       #endregion
       #region LayoutControlGroupNavigationTree
 
-      CheckEditIncludeUriInTreeSearch.Text = Localizer.GetText("Include &URI (Computer Name or URL) in search");
+      CheckEditIncludeUriInTreeSearch.Text = Localizer.Translate("Include &URI (Computer Name or URL) in search");
       CheckEditIncludeUriInTreeSearch.SuperTip = ToolTipFactory.CreateToolTip(CheckEditIncludeUriInTreeSearch.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will include the Computer Name / URL field when searching the Navigation tree."),
+                                                                      Localizer.Translate("If checked, DradaVik will include the Computer Name / URL field when searching the Navigation tree."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      CheckEditIncludeDescriptionInTreeSearch.Text = Localizer.GetText("Include &Description in search");
+      CheckEditIncludeDescriptionInTreeSearch.Text = Localizer.Translate("Include &Description in search");
       CheckEditIncludeDescriptionInTreeSearch.SuperTip = ToolTipFactory.CreateToolTip(CheckEditIncludeDescriptionInTreeSearch.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will include the Description field when searching the Navigation tree."),
+                                                                      Localizer.Translate("If checked, DradaVik will include the Description field when searching the Navigation tree."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      CheckEditShowTooltipsInTree.Text = Localizer.GetText("&Show Tooltips");
+      CheckEditShowTooltipsInTree.Text = Localizer.Translate("&Show Tooltips");
       CheckEditShowTooltipsInTree.SuperTip = ToolTipFactory.CreateToolTip(CheckEditShowTooltipsInTree.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will display a tooltip with additional information when hovering over a Navigation tree item."),
+                                                                      Localizer.Translate("If checked, DradaVik will display a tooltip with additional information when hovering over a Navigation tree item."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
       
       
-      CheckEditColorizeTree.Text = Localizer.GetText("Use &colors in the Navigation tree");
+      CheckEditColorizeTree.Text = Localizer.Translate("Use &colors in the Navigation tree");
       CheckEditColorizeTree.SuperTip = ToolTipFactory.CreateToolTip(CheckEditColorizeTree.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will colorize the Navigation tree items."),
+                                                                      Localizer.Translate("If checked, DradaVik will colorize the Navigation tree items."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      CheckEditForceTreeLine.Text = Localizer.GetText("&Always show lines in the Navigation tree");
+      CheckEditForceTreeLine.Text = Localizer.Translate("&Always show lines in the Navigation tree");
       CheckEditForceTreeLine.SuperTip = ToolTipFactory.CreateToolTip(CheckEditForceTreeLine.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will always draw tree lines, regardless of the selected skin."),
+                                                                      Localizer.Translate("If checked, DradaVik will always draw tree lines, regardless of the selected skin."),
                                                                       ResourceCatalog.StatusInformation_32x32,
-                                                                      Localizer.GetText("You have to restart DradaVik for the change to take effect."),
+                                                                      Localizer.Translate("You have to restart DradaVik for the change to take effect."),
                                                                       "");
 
-      CheckEditTreePixelScrolling.Text = Localizer.GetText("Enable &Pixel-Scrolling");
+      CheckEditTreePixelScrolling.Text = Localizer.Translate("Enable &Pixel-Scrolling");
       CheckEditTreePixelScrolling.SuperTip = ToolTipFactory.CreateToolTip(CheckEditTreePixelScrolling.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, smooth pixel-scrolling will be used in the Navigation tree."),
+                                                                      Localizer.Translate("If checked, smooth pixel-scrolling will be used in the Navigation tree."),
                                                                       ResourceCatalog.StatusInformation_32x32,
                                                                       "",
                                                                       "");
 
-      LayoutControlItemTreeFontSize.Text = Localizer.GetText("Font Si&ze").AppendColon();
-      SpinEditTreeFontSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Font Si&ze").StripAccelerator(),
-                                                                  Localizer.GetText("The font size used in the Navigation tree (default value is 8.25)."),
+      LayoutControlItemTreeFontSize.Text = Localizer.Translate("Font Si&ze").AppendColon();
+      SpinEditTreeFontSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Font Si&ze").StripAccelerator(),
+                                                                  Localizer.Translate("The font size used in the Navigation tree (default value is 8.25)."),
                                                                   ResourceCatalog.StatusInformation_32x32,
                                                                   "",
                                                                   "");
@@ -178,44 +178,44 @@ namespace ns33
       #endregion
       #region LayoutControlGroupTabs
 
-      CheckEditActiveTabBold.Text = Localizer.GetText("&Display active tab caption bold");
+      CheckEditActiveTabBold.Text = Localizer.Translate("&Display active tab caption bold");
       CheckEditActiveTabBold.SuperTip = ToolTipFactory.CreateToolTip(CheckEditActiveTabBold.Text.StripAccelerator(),
-                                                                    Localizer.GetText("If checked, DradaVik will display the caption of the active tab bold."),
+                                                                    Localizer.Translate("If checked, DradaVik will display the caption of the active tab bold."),
                                                                     ResourceCatalog.StatusInformation_32x32,
                                                                     "",
                                                                     "");
 
-      CheckEditShowTaskbarThumbnails.Text = Localizer.GetText("&Enable Taskbar Thumbnails");
+      CheckEditShowTaskbarThumbnails.Text = Localizer.Translate("&Enable Taskbar Thumbnails");
       CheckEditShowTaskbarThumbnails.SuperTip = ToolTipFactory.CreateToolTip(CheckEditShowTaskbarThumbnails.Text.StripAccelerator(),
-                                                                    Localizer.GetText("If checked, DradaVik will display thumbnails for each tab in the taskbar."),
+                                                                    Localizer.Translate("If checked, DradaVik will display thumbnails for each tab in the taskbar."),
                                                                     ResourceCatalog.StatusInformation_32x32,
                                                                     "",
                                                                     "");
 
-      CheckEditHideTabBar.Text = Localizer.GetText("Hide &Tabs");
+      CheckEditHideTabBar.Text = Localizer.Translate("Hide &Tabs");
       CheckEditHideTabBar.SuperTip = ToolTipFactory.CreateToolTip(CheckEditHideTabBar.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, the tab bar is hidden. Switching between connections can only be done using the navigation panel."),
+                                                                      Localizer.Translate("If checked, the tab bar is hidden. Switching between connections can only be done using the navigation panel."),
                                                                       ResourceCatalog.StatusInformation_32x32,
-                                                                      Translator.GetText("Make sure you have enabled the setting 'Track selection in tab bar' (in Mouse Events)."),
+                                                                      Localizer.Translate("Make sure you have enabled the setting 'Track selection in tab bar' (in Mouse Events)."),
                                                                       "");
 
-      CheckEditColorizeTab.Text = Localizer.GetText("Use &colors in Tabs");
+      CheckEditColorizeTab.Text = Localizer.Translate("Use &colors in Tabs");
       CheckEditColorizeTab.SuperTip = ToolTipFactory.CreateToolTip(CheckEditColorizeTab.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will colorize the tabs."),
+                                                                      Localizer.Translate("If checked, DradaVik will colorize the tabs."),
                                                                       ResourceCatalog.StatusInformation_32x32,
-                                                                      Translator.GetText("Connections using the default color (black) will not be colorized."),
+                                                                      Localizer.Translate("Connections using the default color (black) will not be colorized."),
                                                                       "");
 
-      CheckEditColorizeConnection.Text = Localizer.GetText("Show c&olorized border");
+      CheckEditColorizeConnection.Text = Localizer.Translate("Show c&olorized border");
       CheckEditColorizeConnection.SuperTip = ToolTipFactory.CreateToolTip(CheckEditColorizeConnection.Text.StripAccelerator(),
-                                                                      Localizer.GetText("If checked, DradaVik will show a coloized border around the connection area."),
+                                                                      Localizer.Translate("If checked, DradaVik will show a coloized border around the connection area."),
                                                                       ResourceCatalog.StatusInformation_32x32,
-                                                                      Translator.GetText("Connections using the default color (black) will not be colorized."),
+                                                                      Localizer.Translate("Connections using the default color (black) will not be colorized."),
                                                                       "");
 
-      LayoutControlItemBorderSize.Text = Localizer.GetText("&Border Size").AppendColon();
-      SpinEditConnectionBorderSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("&Border Size").StripAccelerator(),
-                                                                   Localizer.GetText("The border size (in pixels) of the connection border."),
+      LayoutControlItemBorderSize.Text = Localizer.Translate("&Border Size").AppendColon();
+      SpinEditConnectionBorderSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Border Size").StripAccelerator(),
+                                                                   Localizer.Translate("The border size (in pixels) of the connection border."),
                                                                    ResourceCatalog.StatusInformation_32x32,
                                                                    "",
                                                                    "");
@@ -223,16 +223,16 @@ namespace ns33
       #endregion
       #region LayoutControlGroupAppearance
 
-      CheckEditGridPixelScrolling.Text = Localizer.GetText("Enable &Pixel-Scrolling");
+      CheckEditGridPixelScrolling.Text = Localizer.Translate("Enable &Pixel-Scrolling");
       CheckEditGridPixelScrolling.SuperTip = ToolTipFactory.CreateToolTip(CheckEditGridPixelScrolling.Text.StripAccelerator(),
-                                                                    Localizer.GetText("If checked, smooth pixel-scrolling will be used in lists, such as folder dashboard or management endpoint connections."),
+                                                                    Localizer.Translate("If checked, smooth pixel-scrolling will be used in lists, such as folder dashboard or management endpoint connections."),
                                                                     ResourceCatalog.StatusInformation_32x32,
                                                                     "",
                                                                     "");
 
-      LayoutControlItemGridFontSize.Text = Localizer.GetText("Font Si&ze").AppendColon();
-      SpinEditGridFontSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetText("Font Si&ze").StripAccelerator(),
-                                                                  Localizer.GetText("The font size used in lists (default value is 8.25)."),
+      LayoutControlItemGridFontSize.Text = Localizer.Translate("Font Si&ze").AppendColon();
+      SpinEditGridFontSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Font Si&ze").StripAccelerator(),
+                                                                  Localizer.Translate("The font size used in lists (default value is 8.25)."),
                                                                   ResourceCatalog.StatusInformation_32x32,
                                                                   "",
                                                                   "");
@@ -378,9 +378,9 @@ namespace ns33
         // The message box is owned by this page, so it appears on top of the options dialog. It
         // also tells the user that renamed ribbon items are reset along with the language.
         MessageBoxHelper.ShowMessageWithIconOwned(this,
-                            Localizer.GetText("You need to restart DradaVik after selecting a new language.") + Environment.NewLine +
-                            Localizer.GetText("If you have renamed any ribbon commands, tabs or groups, they will be reset as well."),
-                            Localizer.GetText("&Language").StripAccelerator(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
+                            Localizer.Translate("You need to restart DradaVik after selecting a new language.") + Environment.NewLine +
+                            Localizer.Translate("If you have renamed any ribbon commands, tabs or groups, they will be reset as well."),
+                            Localizer.Translate("&Language").StripAccelerator(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
       }
 
       // The saved value is the two-letter code with "*" appended, so it is never a bare code. The
@@ -403,7 +403,7 @@ namespace ns33
 
     public static string GetPageTitle()
     {
-      return Localizer.GetText("User Interface");
+      return Localizer.Translate("User Interface");
     }
 
     public static System.Drawing.Image GetPageIcon()

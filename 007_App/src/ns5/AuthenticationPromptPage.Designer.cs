@@ -30,10 +30,10 @@ namespace ns5
 			EmptySpaceItemInfo.Text = StringGuidExtensions.WithAppGuid("The connection you are trying to establish needs a complete set of credentials. Please provide the login information which is necessary to successfully connect to the remote server.");
 			LayoutControlItemGenericPrompt.Text = CytaTro.Utils.StringExtensions.AppendColon(StringGuidExtensions.WithAppGuid("Promp&t"));
 			ButtonEditGenericPrompt.SuperTip = null;
-			LayoutControlItemUserName.Text = Localizer.GetString("&Username");
-			LayoutControlItemPassword.Text = Localizer.GetString("&Password");
-			LayoutControlItemPrivateKey.Text = Localizer.GetString("Private &Key File");
-			LayoutControlItemPassphrase.Text = Localizer.GetString("");
+			LayoutControlItemUserName.Text = Localizer.Translate("&Username");
+			LayoutControlItemPassword.Text = Localizer.Translate("&Password");
+			LayoutControlItemPrivateKey.Text = Localizer.Translate("Private &Key File");
+			LayoutControlItemPassphrase.Text = Localizer.Translate("");
 		}
 
 		public override void SetPageFromObject(object dataObject)

@@ -9,6 +9,7 @@ using ns14;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 namespace ns5
 {
@@ -1525,7 +1526,7 @@ namespace ns5
 			{
 				// The message is kept in ErrorMessage so GetErrorMessage can return it after
 				// validation has failed.
-				ErrorMessage = Localizer.TranslateFormat("The color specified for '{0}' is not a valid color.", new object[]
+				ErrorMessage = Localizer.Format("The color specified for '{0}' is not a valid color.", new object[]
 				{
 					text
 				});

@@ -87,11 +87,11 @@ namespace ns5
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
-			((Control)this.GroupPassword).Text = Localizer.GetString("&Password").StripAccelerator();
-			((Control)this.GroupCachePassword).Text = Localizer.GetString("Cache Password").StripAccelerator();
-			((Control)this.CheckEditRememberPassword).Text = Localizer.GetString("&Remember Password");
+			((Control)this.GroupPassword).Text = Localizer.Translate("&Password").StripAccelerator();
+			((Control)this.GroupCachePassword).Text = Localizer.Translate("Cache Password").StripAccelerator();
+			((Control)this.CheckEditRememberPassword).Text = Localizer.Translate("&Remember Password");
 			((AppearanceObject)this.LabelInfoText.Appearance).Image = ResourceCatalog.StatusInformation_32x32;
-			((Control)this.LabelInfoText).Text = Localizer.GetString("Cached document passwords are only used when you open files and are cleared when you exit DradaVik. Opening multiple files protected with the same password will only prompt for the password once.");
+			((Control)this.LabelInfoText).Text = Localizer.Translate("Cached document passwords are only used when you open files and are cleared when you exit DradaVik. Opening multiple files protected with the same password will only prompt for the password once.");
 		}
 
 		public static PasswordPromptPage CreatePage()
@@ -116,11 +116,11 @@ namespace ns5
 				this.Document = (dataObject as RoyalDocument);
 				if (this.Document.IsApplicationDocument)
 				{
-					((Control)this.GroupPassword).Text = Localizer.GetString("Enter password for the Application document (from the Options dialog)").AppendColon();
+					((Control)this.GroupPassword).Text = Localizer.Translate("Enter password for the Application document (from the Options dialog)").AppendColon();
 				}
 				else
 				{
-					((Control)this.GroupPassword).Text = Localizer.GetFormattedString("Enter password for document '{0}'", new object[]
+					((Control)this.GroupPassword).Text = Localizer.Format("Enter password for document '{0}'", new object[]
 					{
 						((RoyalBase)this.Document).Name
 					}).AppendColon();
@@ -140,11 +140,11 @@ namespace ns5
 					{
 						if (royalEventArgs.RoyalDocument.IsApplicationDocument)
 						{
-							((Control)this.GroupPassword).Text = Localizer.GetString("Enter password for the Application document (from the Options dialog)").AppendColon();
+							((Control)this.GroupPassword).Text = Localizer.Translate("Enter password for the Application document (from the Options dialog)").AppendColon();
 						}
 						else
 						{
-							((Control)this.GroupPassword).Text = Localizer.GetFormattedString("Enter password for document '{0}'", new object[]
+							((Control)this.GroupPassword).Text = Localizer.Format("Enter password for document '{0}'", new object[]
 							{
 								((RoyalBase)royalEventArgs.RoyalDocument).Name
 							}).AppendColon();
@@ -153,7 +153,7 @@ namespace ns5
 					}
 					else
 					{
-						((Control)this.GroupPassword).Text = Localizer.GetFormattedString("Enter password for document '{0}'", new object[]
+						((Control)this.GroupPassword).Text = Localizer.Format("Enter password for document '{0}'", new object[]
 						{
 							new System.IO.FileInfo(royalEventArgs.FileName).Name
 						}).AppendColon();
@@ -165,7 +165,7 @@ namespace ns5
 				}
 				if (dataObject is RTSDocument)
 				{
-					((Control)this.GroupPassword).Text = Localizer.GetFormattedString("Enter password for DradaVik 1.x document '{0}'", new object[]
+					((Control)this.GroupPassword).Text = Localizer.Format("Enter password for DradaVik 1.x document '{0}'", new object[]
 					{
 						(dataObject as RTSDocument).DocumentName
 					}).AppendColon();
@@ -177,7 +177,7 @@ namespace ns5
 				}
 				if (dataObject is RoyalSSHConnection)
 				{
-					((Control)this.GroupPassword).Text = Localizer.GetFormattedString("Private Key File: '{0}'", new object[]
+					((Control)this.GroupPassword).Text = Localizer.Format("Private Key File: '{0}'", new object[]
 					{
 						(dataObject as RoyalSSHConnection).PrivateKeyPath
 					});
@@ -189,7 +189,7 @@ namespace ns5
 				// plain entry.
 				if (dataObject is Tuple<string, bool>)
 				{
-					((Control)this.GroupPassword).Text = Localizer.GetString("Authentication Prompt").AppendColon();
+					((Control)this.GroupPassword).Text = Localizer.Translate("Authentication Prompt").AppendColon();
 					if ((dataObject as Tuple<string, bool>).Item2)
 					{
 						TextEditHelper.ApplySecretPromptStyle(this.ButtonEditPassword);
@@ -205,7 +205,7 @@ namespace ns5
 				if (dataObject is Tuple<RoyalDocument, string>)
 				{
 					this.Document = (dataObject as Tuple<RoyalDocument, string>).Item1;
-					((Control)this.GroupPassword).Text = Localizer.GetString("Enter Password").AppendColon();
+					((Control)this.GroupPassword).Text = Localizer.Translate("Enter Password").AppendColon();
 					this.PasswordHash = this.Document.LockdownPasswordHash;
 					((Control)this.GroupCachePassword).Visible = false;
 					// Marks this page as a lockdown prompt so IsPasswordValid calls
@@ -340,7 +340,7 @@ namespace ns5
 		{
 			if (!this.IsPasswordValid())
 			{
-				return Localizer.GetString("The password you entered is incorrect. Please try again.");
+				return Localizer.Translate("The password you entered is incorrect. Please try again.");
 			}
 			return string.Empty;
 		}

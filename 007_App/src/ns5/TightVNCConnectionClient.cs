@@ -10,6 +10,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using UiHelpers;
+using App.Web.Pages;
 
 namespace ns5
 {

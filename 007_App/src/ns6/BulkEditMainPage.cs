@@ -59,11 +59,11 @@ namespace ns6
             // Registers the two bulk-edit overrides; the Color override covers both Color and
             // ColorFromParent, so one switch governs the pair. Ids must match the strings tested
             // in OnOverrideCheckedChanged.
-            this.AddPropertyOverride("Color", Localizer.GetString("Color"), "Color,ColorFromParent", false);
-            this.AddPropertyOverride("Description", Localizer.GetString("&Description").StripAccelerator(), "Description", false);
+            this.AddPropertyOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+            this.AddPropertyOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
             // The name field shows a fixed notice instead of a name, since names cannot be set for
             // many entries at once.
-            this.TextBoxFolderName.Text = Localizer.GetString("[cannot be changed in bulk-edit mode]");
+            this.TextBoxFolderName.Text = Localizer.Translate("[cannot be changed in bulk-edit mode]");
             // The parent's display color is passed so the editor can show what inheriting would
             // give.
             this.TextBoxFolderName.SetColors(Royalbase1.Color, RoyalObjectExtensions.GetDisplayColor(Royalbase1.GetParent()), Royalbase1.ColorFromParent);
@@ -99,7 +99,7 @@ namespace ns6
         }
         public static string GetPageTitle()
         {
-            return Localizer.GetString("Common Properties");
+            return Localizer.Translate("Common Properties");
         }
         public static Image GetPageImage()
         {

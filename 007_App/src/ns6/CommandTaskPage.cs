@@ -166,7 +166,7 @@ namespace ns6
             // stored untrimmed in UpdateObjectFromPage.
             if (this.DisplayName.Text.Trim().Length == 0)
             {
-                this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.",
+                this.ErrorMessage = Localizer.Format("'{0}' is a required field.",
                     new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
                 return false;
             }

@@ -69,24 +69,24 @@ namespace App.ButtonPainting {
 			DisplayName.ResetButtons();
 			// Registers the bulk-edit overrides; the last string lists the object properties each
 			// override covers, e.g. "Color" covers both Color and ColorFromParent.
-			method_1("Color", Localizer.smethod_0("Color"), "Color,ColorFromParent", false);
-			method_1("Icon", Localizer.smethod_0("Icon"), "CustomImage", false);
-			method_1("UserName", Localizer.smethod_0("&Username").StripAccelerator(), "UserName", false);
-			method_1("Password", Localizer.smethod_0("&Password").StripAccelerator(), "Password", false);
-			method_1("Description", Localizer.smethod_0("&Description").StripAccelerator(), "Description", false);
+			method_1("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			method_1("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			method_1("UserName", Localizer.Translate("&Username").StripAccelerator(), "UserName", false);
+			method_1("Password", Localizer.Translate("&Password").StripAccelerator(), "Password", false);
+			method_1("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
 			EmptySpaceItemInfo.Image = ResourceCatalog.PageCredential_48x48;
-			EmptySpaceItemInfo.Text = Localizer.smethod_0("For easier maintenance (i.e. regular password change) you can define credentials which can be <b>assigned</b> to connections (if they support credentials) or even assign it at <b>folder level</b>.");
-			LayoutControlItemDisplayName.Text = Localizer.smethod_0("Display &Name").AppendColon();
+			EmptySpaceItemInfo.Text = Localizer.Translate("For easier maintenance (i.e. regular password change) you can define credentials which can be <b>assigned</b> to connections (if they support credentials) or even assign it at <b>folder level</b>.");
+			LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
 			LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.smethod_1(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-			LayoutControlItemUserName.Text = Localizer.smethod_0("&Username").AppendColon();
-			TextBoxUsername.SuperTip = ToolTipFactory.CreateToolTip(Localizer.smethod_0("&Username").StripAccelerator(), Localizer.smethod_0("Enter a username for this credential. Use the \"domain\\username\" syntax for domain accounts."), ResourceCatalog.StatusInformation_32x32, Localizer.smethod_0(string.Empty), string.Empty);
-			LayoutControlItemTextBoxPassword.Text = Localizer.smethod_0("&Password").AppendColon();
-			TextBoxPassword.SuperTip = ToolTipFactory.CreateToolTip(Localizer.smethod_0("&Password").StripAccelerator(), Localizer.smethod_0("This field is protected and stored encrypted. Depending on your document's security settings you may be able to reveal the password or copy the password to the clipboard."), ResourceCatalog.StatusInformation_32x32, Localizer.smethod_0(string.Empty), string.Empty);
+			LayoutControlItemUserName.Text = Localizer.Translate("&Username").AppendColon();
+			TextBoxUsername.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Username").StripAccelerator(), Localizer.Translate("Enter a username for this credential. Use the \"domain\\username\" syntax for domain accounts."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(string.Empty), string.Empty);
+			LayoutControlItemTextBoxPassword.Text = Localizer.Translate("&Password").AppendColon();
+			TextBoxPassword.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Password").StripAccelerator(), Localizer.Translate("This field is protected and stored encrypted. Depending on your document's security settings you may be able to reveal the password or copy the password to the clipboard."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(string.Empty), string.Empty);
 			FieldConfigurator.ConfigureDescriptionField(TextBoxDescription, LayoutControlItemDescription);
 		}
 
@@ -143,7 +143,7 @@ namespace App.ButtonPainting {
 
 		public static string GetPageTitle()
 		{
-			return Localizer.smethod_0("&Credential").StripAccelerator();
+			return Localizer.Translate("&Credential").StripAccelerator();
 		}
 
 		public static Image GetPageIcon()
@@ -164,8 +164,8 @@ namespace App.ButtonPainting {
 			// Whitespace-only names count as empty, so "   " fails as a missing required field.
 			if (DisplayName.Text.Trim().Length == 0)
 			{
-				ErrorMessage = Localizer.smethod_1("'{0}' is a required field.", new object[] {
-					Localizer.smethod_0("Display &Name").StripAccelerator()
+				ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] {
+					Localizer.Translate("Display &Name").StripAccelerator()
 				});
 				return false;
 			}

@@ -11,6 +11,7 @@ using gallelia.DradaVik.Shell;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 namespace App.ButtonPainting
 {
@@ -261,10 +262,10 @@ namespace App.ButtonPainting
             var propertyDialog = new PropertyDialog
             {
                 ObjectToEdit = autoRefreshSettings,
-                Text = Localizer.TranslateIfPossible(@"Windows Processes"),
+                Text = Localizer.Translate(@"Windows Processes"),
                 HeaderImage = ResourceCatalog.ViewAutoRefresh_48x48,
-                HeaderText = Localizer.TranslateIfPossible(@"&Auto Refresh (in sec.)").StripAccelerator(),
-                HeaderSubText = Localizer.TranslateIfPossible(@"If checked, the view will be refreshed automatically."),
+                HeaderText = Localizer.Translate(@"&Auto Refresh (in sec.)").StripAccelerator(),
+                HeaderSubText = Localizer.Translate(@"If checked, the view will be refreshed automatically."),
                 NavigationVisible = false,
                 ButtonBackNextVisible = false
             };

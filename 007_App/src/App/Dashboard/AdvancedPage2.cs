@@ -14,8 +14,9 @@ using App.Vnc.Pages;
 using App.Web.Pages;
 using gallelia.DradaVik.Shell;
 using UiHelpers;
-using Localizer = App.Logging.Localizer;
-using ResourcesLocalizer = global::Resources.Localizer;
+using Resources;
+using Localizer = Resources.Localizer;
+using ResourcesLocalizer = Resources.Localizer;
 
 #endregion
 
@@ -32,17 +33,17 @@ namespace App.Dashboard
 
             // Override captions reuse the localized check box text with the accelerator ampersand
             // removed.
-            AddOverride("UseBasicAuth", Localizer.GetUIString("&Use Basic Authentication").StripAccelerator(), "UseBasicAuth", false);
-            AddOverride("OpenLinksInBrowser", Localizer.GetUIString("&Open Links in Default Browser").StripAccelerator(), "OpenLinksInBrowser", false);
-            AddOverride("OpenPopupsInBrowser", Localizer.GetUIString("O&pen Popups in Default Browser").StripAccelerator(), "OpenPopupsInBrowser", false);
-            AddOverride("ScriptErrorsSuppressed", Localizer.GetUIString("&Suppress Web Browser Dialogs").StripAccelerator(), "ScriptErrorsSuppressed", false);
-            AddOverride("ShowToolbar", Localizer.GetUIString("S&how Toolbar").StripAccelerator(), "ShowToolbar", false);
+            AddOverride("UseBasicAuth", Localizer.Translate("&Use Basic Authentication").StripAccelerator(), "UseBasicAuth", false);
+            AddOverride("OpenLinksInBrowser", Localizer.Translate("&Open Links in Default Browser").StripAccelerator(), "OpenLinksInBrowser", false);
+            AddOverride("OpenPopupsInBrowser", Localizer.Translate("O&pen Popups in Default Browser").StripAccelerator(), "OpenPopupsInBrowser", false);
+            AddOverride("ScriptErrorsSuppressed", Localizer.Translate("&Suppress Web Browser Dialogs").StripAccelerator(), "ScriptErrorsSuppressed", false);
+            AddOverride("ShowToolbar", Localizer.Translate("S&how Toolbar").StripAccelerator(), "ShowToolbar", false);
             // The third argument lists the connection properties the override covers. Auto refresh
             // covers both the flag and the interval, so they are bulk-edited together.
-            AddOverride("AutoRefresh", Localizer.GetUIString("&Auto Refresh").StripAccelerator(), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+            AddOverride("AutoRefresh", Localizer.Translate("&Auto Refresh").StripAccelerator(), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
             // Width and height share one override because the page treats them as a single
             // custom-size setting.
-            AddOverride("BrowserSize", Localizer.GetUIString("&Custom Browser Size"), "BrowserWidth,BrowserHeight", false);
+            AddOverride("BrowserSize", Localizer.Translate("&Custom Browser Size"), "BrowserWidth,BrowserHeight", false);
 
             // The spin editors start out enabled, so the handlers are called once here to sync
             // them with the designer's unchecked check boxes. Both handlers ignore sender and e,
@@ -63,38 +64,38 @@ namespace App.Dashboard
 
             this.EmptySpaceItemInfo.Image = PageImages.PageAdvanced_48x48;
 
-            this.EmptySpaceItemInfo.Text = Localizer.GetUIString("Configure advanced settings, like automatic refresh, authentication, link and popup behavior, the browser size and more.");
+            this.EmptySpaceItemInfo.Text = Localizer.Translate("Configure advanced settings, like automatic refresh, authentication, link and popup behavior, the browser size and more.");
 
-            this.CheckEditUseBasicAuth.Text = Localizer.GetUIString("&Use Basic Authentication");
-            this.CheckEditUseBasicAuth.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("&Use Basic Authentication").StripAccelerator(), Localizer.GetUIString("If checked, the web browser will include the authentication header for basic authentication when requesting a web site."), ResourceCatalog.StatusInformation_32x32, Localizer.GetUIString("This setting will be ignored if no credentials are set."), "");
+            this.CheckEditUseBasicAuth.Text = Localizer.Translate("&Use Basic Authentication");
+            this.CheckEditUseBasicAuth.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Use Basic Authentication").StripAccelerator(), Localizer.Translate("If checked, the web browser will include the authentication header for basic authentication when requesting a web site."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This setting will be ignored if no credentials are set."), "");
 
-            this.CheckBoxOpenLinksExternal.Text = Localizer.GetUIString("&Open Links in Default Browser");
-            this.CheckBoxOpenLinksExternal.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("&Open Links in Default Browser").StripAccelerator(), Localizer.GetUIString("If checked, each clicked link will be opened in your default browser."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckBoxOpenLinksExternal.Text = Localizer.Translate("&Open Links in Default Browser");
+            this.CheckBoxOpenLinksExternal.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Open Links in Default Browser").StripAccelerator(), Localizer.Translate("If checked, each clicked link will be opened in your default browser."), ResourceCatalog.StatusInformation_32x32, "", "");
 
-            this.CheckEditOpenPopupsInDefaultBrowser.Text = Localizer.GetUIString("O&pen Popups in Default Browser");
-            this.CheckEditOpenPopupsInDefaultBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("O&pen Popups in Default Browser").StripAccelerator(), Localizer.GetUIString("If checked, popup windows will be opened in the default browser."), ResourceCatalog.StatusInformation_32x32, Localizer.GetUIString("Web sites which requires authentication may prompt for credentials again."), "");
+            this.CheckEditOpenPopupsInDefaultBrowser.Text = Localizer.Translate("O&pen Popups in Default Browser");
+            this.CheckEditOpenPopupsInDefaultBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("O&pen Popups in Default Browser").StripAccelerator(), Localizer.Translate("If checked, popup windows will be opened in the default browser."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Web sites which requires authentication may prompt for credentials again."), "");
 
-            this.CheckEditSuppressScriptErrors.Text = Localizer.GetUIString("&Suppress Web Browser Dialogs");
-            this.CheckEditSuppressScriptErrors.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("&Suppress Web Browser Dialogs").StripAccelerator(), Localizer.GetUIString("If checked, browser dialogs (script errors, certificate prompts, etc.) are suppressed."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditSuppressScriptErrors.Text = Localizer.Translate("&Suppress Web Browser Dialogs");
+            this.CheckEditSuppressScriptErrors.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Suppress Web Browser Dialogs").StripAccelerator(), Localizer.Translate("If checked, browser dialogs (script errors, certificate prompts, etc.) are suppressed."), ResourceCatalog.StatusInformation_32x32, "", "");
 
             // The "{0}" placeholder in the localized key is filled with a single space.
-            this.CheckEditShowToolbar.Text = string.Format(Localizer.GetUIString("S&how{0}Toolbar"), " ");
-            this.CheckEditShowToolbar.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("S&how Toolbar").StripAccelerator(), Localizer.GetUIString("If checked, a browser toolbar with basic commands and access to the URL is shown."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditShowToolbar.Text = string.Format(Localizer.Translate("S&how{0}Toolbar"), " ");
+            this.CheckEditShowToolbar.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("S&how Toolbar").StripAccelerator(), Localizer.Translate("If checked, a browser toolbar with basic commands and access to the URL is shown."), ResourceCatalog.StatusInformation_32x32, "", "");
 
             // The same title is used with a colon for the check box and without an accelerator for
             // the tooltip heading.
-            string title = Localizer.FormatUIString("&Auto{0}Refresh", " ");
+            string title = Localizer.Format("&Auto{0}Refresh", " ");
             this.CheckBoxAutoRefresh.Text = title.AppendColon();
-            this.CheckBoxAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(title.StripAccelerator(), Localizer.GetUIString("If checked, the web page will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, Localizer.GetUIString("The minimum value is 5 seconds."), "");
+            this.CheckBoxAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(title.StripAccelerator(), Localizer.Translate("If checked, the web page will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The minimum value is 5 seconds."), "");
 
-            this.SpinEditAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("Auto Refresh Interval"), Localizer.GetUIString("The auto refresh interval in seconds."), ResourceCatalog.StatusInformation_32x32, Localizer.GetUIString("The minimum value is 5 seconds."), "");
+            this.SpinEditAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Auto Refresh Interval"), Localizer.Translate("The auto refresh interval in seconds."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The minimum value is 5 seconds."), "");
 
-            this.CheckBoxBrowserSize.Text = Localizer.GetUIString("&Custom Browser Size");
-            this.CheckBoxBrowserSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetUIString("&Custom Browser Size").StripAccelerator(), Localizer.GetUIString("If checked, you can specify a custom width or height for the web browser. This can be useful to test a web page at different screen resolutions."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckBoxBrowserSize.Text = Localizer.Translate("&Custom Browser Size");
+            this.CheckBoxBrowserSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Custom Browser Size").StripAccelerator(), Localizer.Translate("If checked, you can specify a custom width or height for the web browser. This can be useful to test a web page at different screen resolutions."), ResourceCatalog.StatusInformation_32x32, "", "");
 
             // labels
-            this.LayoutControlItemWidth.Text = Localizer.GetUIString("&Width").AppendColon();
-            this.LayoutControlItemHeight.Text = Localizer.GetUIString("&Height").AppendColon();
+            this.LayoutControlItemWidth.Text = Localizer.Translate("&Width").AppendColon();
+            this.LayoutControlItemHeight.Text = Localizer.Translate("&Height").AppendColon();
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -132,7 +133,7 @@ namespace App.Dashboard
                 // In both tuple modes the info banner is replaced to say the changes last only for
                 // the current connection.
                 this.EmptySpaceItemInfo.Image = ResourceCatalog.StatusInformation_32x32;
-                this.EmptySpaceItemInfo.Text = ResourcesLocalizer.GetUIString("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
+                this.EmptySpaceItemInfo.Text = Localizer.Translate("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
 
                 this.LayoutControlItemUseBasicAuth.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 this.LayoutControlItemOpenLinksExternally.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -153,7 +154,7 @@ namespace App.Dashboard
                 // size rows stay visible.
                 Tuple<bool, int, int> tuple = dataObject as Tuple<bool, int, int>;
                 this.EmptySpaceItemInfo.Image = ResourceCatalog.StatusInformation_32x32;
-                this.EmptySpaceItemInfo.Text = ResourcesLocalizer.GetUIString("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
+                this.EmptySpaceItemInfo.Text = Localizer.Translate("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
 
                 this.LayoutControlItemUseBasicAuth.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 this.LayoutControlItemOpenLinksExternally.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -251,7 +252,7 @@ namespace App.Dashboard
 
         public static string GetTitle()
         {
-            return ResourcesLocalizer.GetUIString("Advanced");
+            return Localizer.Translate("Advanced");
         }
 
         public static System.Drawing.Image GetIcon()

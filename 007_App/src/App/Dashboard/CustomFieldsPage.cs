@@ -20,6 +20,7 @@ using UiHelpers;
 using App.Web.Pages;
 using App.Vnc.Pages;
 using ns33;
+using Resources;
 using Localizer = Resources.Localizer;
 using LayoutPadding = DevExpress.XtraLayout.Utils.Padding;
 

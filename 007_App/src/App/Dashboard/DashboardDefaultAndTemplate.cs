@@ -117,7 +117,7 @@ namespace App.Dashboard
 					DashboardDefaultAndTemplateHint.ButtonEditAdHoc.SuperTip.Items.RemoveAt(1);
 					DevExpress.Utils.ToolTipItemCollection items = DashboardDefaultAndTemplateHint.ButtonEditAdHoc.SuperTip.Items;
 					DevExpress.Utils.ToolTipItem toolTipItem = new DevExpress.Utils.ToolTipItem();
-					toolTipItem.Text = Localizer.TranslateFormat("Enter the Computer Name (URI) to create and connect to an ad hoc connection based on the template settings for the selected object.{0}{0}The entered computer name will be replaced with the $URI$ token.", new object[]
+					toolTipItem.Text = Localizer.Format("Enter the Computer Name (URI) to create and connect to an ad hoc connection based on the template settings for the selected object.{0}{0}The entered computer name will be replaced with the $URI$ token.", new object[]
 					{
 						Environment.NewLine
 					});

@@ -59,7 +59,7 @@ namespace App.Dashboard
 
 			BarStaticItemLabel.Glyph = ResourceCatalog.FolderClosed_16x16;
 			BarStaticItemLabel.Appearance.Font = new Font(BarStaticItemLabel.Font, FontStyle.Bold);
-			BarStaticItemLabel.Caption = Localizer.GetString("Folder");
+			BarStaticItemLabel.Caption = Localizer.Translate("Folder");
 
 			// The layout comes from the shared options, so a layout saved from one folder grid is
 			// applied to every folder grid.

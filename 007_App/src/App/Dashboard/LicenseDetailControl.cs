@@ -10,7 +10,7 @@ using DevExpress.XtraLayout;
 using App.PortForwarding;
 using App.RemoteTunnels;
 using Backstage.Import;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using Resources;
 using CytaTro.Utils;
 using CytaTro.UpdateHandling;
@@ -48,14 +48,14 @@ namespace App.Dashboard
 
     private void Localize()
     {
-      LayoutControlItemVersion.Text = "Version".Localize().AppendColon();
-      LayoutControlItemLicenseType.Text = "License type".Localize().AppendColon();
-      LayoutControlItemRegisteredTo.Text = "Licensed to".Localize().AppendColon();
-      LayoutControlItemLicenses.Text = "Number of licenses".Localize().AppendColon();
-      LayoutControlItemOpenLicenseDialog.Text = "License dialog".Localize().AppendColon();
-      SimpleButtonOpenLicenseDialog.Text = "&Open...".Localize();
-      LayoutControlItemLicenseAcks.Text = "License acknowledgements".Localize().AppendColon();
-      SimpleButtonLicenseAcks.Text = "&Show...".Localize();
+      LayoutControlItemVersion.Text = "Version".Translate().AppendColon();
+      LayoutControlItemLicenseType.Text = "License type".Translate().AppendColon();
+      LayoutControlItemRegisteredTo.Text = "Licensed to".Translate().AppendColon();
+      LayoutControlItemLicenses.Text = "Number of licenses".Translate().AppendColon();
+      LayoutControlItemOpenLicenseDialog.Text = "License dialog".Translate().AppendColon();
+      SimpleButtonOpenLicenseDialog.Text = "&Open...".Translate();
+      LayoutControlItemLicenseAcks.Text = "License acknowledgements".Translate().AppendColon();
+      SimpleButtonLicenseAcks.Text = "&Show...".Translate();
     }
 
     /// <summary>
@@ -82,7 +82,7 @@ namespace App.Dashboard
       // holds.
       if (Hub.LicenseInformation.Type == LicenseType.Shareware)
       {
-        LabelControlRegistered.Text = "n/a".Localize();
+        LabelControlRegistered.Text = "n/a".Translate();
       }
       else
       {

@@ -87,60 +87,60 @@ namespace App.Dashboard
             // The four toggle commands pass true as the fifth argument and the export commands
             // pass false; the toggles are the ones whose checked state UpdateCommandStates later
             // sets.
-            samplingToggleAction = new ActionItem(ribbonTab, SamplingToggleCommandId, Localizer.smethod_1("Pause{0}Sampling", Environment.NewLine), PageImages.ActionPause_16x16, PageImages.ActionPause_32x32, true, false)
+            samplingToggleAction = new ActionItem(ribbonTab, SamplingToggleCommandId, Localizer.Format("Pause{0}Sampling", Environment.NewLine), PageImages.ActionPause_16x16, PageImages.ActionPause_32x32, true, false)
             {
-                Category = Localizer.smethod_0("Chart"),
-                Tooltip = Localizer.smethod_0("Pause and resume performance counter sampling."),
+                Category = Localizer.Translate("Chart"),
+                Tooltip = Localizer.Translate("Pause and resume performance counter sampling."),
                 TooltipFooter = ""
             };
             // StripAccelerator removes the '&' accelerator marker from the localized label before
             // it is shown on the ribbon.
-            counterListToggleAction = new ActionItem(ribbonTab, CounterListToggleCommandId, Localizer.smethod_1("Details{0}&Panel", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewDetailsPanel_16x16, ResourceCatalog.ViewDetailsPanel_32x32, true, false)
+            counterListToggleAction = new ActionItem(ribbonTab, CounterListToggleCommandId, Localizer.Format("Details{0}&Panel", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewDetailsPanel_16x16, ResourceCatalog.ViewDetailsPanel_32x32, true, false)
             {
-                Category = Localizer.smethod_0("Chart"),
-                Tooltip = Localizer.smethod_0("Show or hide the details panel."),
+                Category = Localizer.Translate("Chart"),
+                Tooltip = Localizer.Translate("Show or hide the details panel."),
                 TooltipFooter = ""
             };
-            legendToggleAction = new ActionItem(ribbonTab, LegendToggleCommandId, Localizer.smethod_1("Chart{0}&Legend", Environment.NewLine).StripAccelerator(), PageImages.PageCounters_16x16, PageImages.PageCounters_32x32, true, false)
+            legendToggleAction = new ActionItem(ribbonTab, LegendToggleCommandId, Localizer.Format("Chart{0}&Legend", Environment.NewLine).StripAccelerator(), PageImages.PageCounters_16x16, PageImages.PageCounters_32x32, true, false)
             {
-                Category = Localizer.smethod_0("Chart"),
-                Tooltip = Localizer.smethod_0("Show or hide the chart legend."),
+                Category = Localizer.Translate("Chart"),
+                Tooltip = Localizer.Translate("Show or hide the chart legend."),
                 TooltipFooter = ""
             };
-            highlightToggleAction = new ActionItem(ribbonTab, HighlightToggleCommandId, Localizer.smethod_1("Highlight{0}Counter", Environment.NewLine), PageImages.ActionHighlight_16x16, PageImages.ActionHighlight_32x32, true, false)
+            highlightToggleAction = new ActionItem(ribbonTab, HighlightToggleCommandId, Localizer.Format("Highlight{0}Counter", Environment.NewLine), PageImages.ActionHighlight_16x16, PageImages.ActionHighlight_32x32, true, false)
             {
-                Category = Localizer.smethod_0("Chart"),
-                Tooltip = Localizer.smethod_0("Toggle counter highlight on and off."),
+                Category = Localizer.Translate("Chart"),
+                Tooltip = Localizer.Translate("Toggle counter highlight on and off."),
                 TooltipFooter = ""
             };
-            exportPdfAction = new ActionItem(ribbonTab, ExportPdfCommandId, Localizer.smethod_0("Export PDF"), PageImages.ActionExportPDF_16x16, PageImages.ActionExportPDF_32x32, false, false)
+            exportPdfAction = new ActionItem(ribbonTab, ExportPdfCommandId, Localizer.Translate("Export PDF"), PageImages.ActionExportPDF_16x16, PageImages.ActionExportPDF_32x32, false, false)
             {
-                Category = Localizer.smethod_0("Export"),
-                Tooltip = Localizer.smethod_0("Export the chart to PDF."),
+                Category = Localizer.Translate("Export"),
+                Tooltip = Localizer.Translate("Export the chart to PDF."),
                 TooltipFooter = ""
             };
-            exportImageAction = new ActionItem(ribbonTab, ExportImageCommandId, Localizer.smethod_0("Export Image"), PageImages.ActionExportImage_16x16, PageImages.ActionExportImage_32x32, false, false)
+            exportImageAction = new ActionItem(ribbonTab, ExportImageCommandId, Localizer.Translate("Export Image"), PageImages.ActionExportImage_16x16, PageImages.ActionExportImage_32x32, false, false)
             {
-                Category = Localizer.smethod_0("Export"),
-                Tooltip = Localizer.smethod_0("Export the chart to an image."),
+                Category = Localizer.Translate("Export"),
+                Tooltip = Localizer.Translate("Export the chart to an image."),
                 TooltipFooter = ""
             };
-            exportHtmlAction = new ActionItem(ribbonTab, ExportHtmlCommandId, Localizer.smethod_0("Export HTML"), PageImages.ActionExportHTML_16x16, PageImages.ActionExportHTML_32x32, false, false)
+            exportHtmlAction = new ActionItem(ribbonTab, ExportHtmlCommandId, Localizer.Translate("Export HTML"), PageImages.ActionExportHTML_16x16, PageImages.ActionExportHTML_32x32, false, false)
             {
-                Category = Localizer.smethod_0("Export"),
-                Tooltip = Localizer.smethod_0("Export the chart to an HTML file."),
+                Category = Localizer.Translate("Export"),
+                Tooltip = Localizer.Translate("Export the chart to an HTML file."),
                 TooltipFooter = ""
             };
-            exportXlsAction = new ActionItem(ribbonTab, ExportXlsCommandId, Localizer.smethod_0("Export XLS"), PageImages.ActionExportXLS_16x16, PageImages.ActionExportXLS_32x32, false, false)
+            exportXlsAction = new ActionItem(ribbonTab, ExportXlsCommandId, Localizer.Translate("Export XLS"), PageImages.ActionExportXLS_16x16, PageImages.ActionExportXLS_32x32, false, false)
             {
-                Category = Localizer.smethod_0("Export"),
-                Tooltip = Localizer.smethod_0("Export the chart to an XLS file."),
+                Category = Localizer.Translate("Export"),
+                Tooltip = Localizer.Translate("Export the chart to an XLS file."),
                 TooltipFooter = ""
             };
-            exportCsvAction = new ActionItem(ribbonTab, ExportCsvCommandId, Localizer.smethod_0("Export CSV"), PageImages.ActionExportCSV_16x16, PageImages.ActionExportCSV_32x32, false, false)
+            exportCsvAction = new ActionItem(ribbonTab, ExportCsvCommandId, Localizer.Translate("Export CSV"), PageImages.ActionExportCSV_16x16, PageImages.ActionExportCSV_32x32, false, false)
             {
-                Category = Localizer.smethod_0("Export"),
-                Tooltip = Localizer.smethod_0("Export Performance View data."),
+                Category = Localizer.Translate("Export"),
+                Tooltip = Localizer.Translate("Export Performance View data."),
                 TooltipFooter = ""
             };
             // Each toggle is added both to the change-command group and to the plug-in action
@@ -174,11 +174,11 @@ namespace App.Dashboard
 
         public string CommandArgumentId => "perf";
 
-        public string Category => Localizer.smethod_0("Monitoring");
+        public string Category => Localizer.Translate("Monitoring");
 
-        public string PluginName => Localizer.smethod_0("Performance View");
+        public string PluginName => Localizer.Translate("Performance View");
 
-        public string Description => Localizer.smethod_0("Displays one or more performance counters from remote computers.");
+        public string Description => Localizer.Translate("Displays one or more performance counters from remote computers.");
 
         public string Vendor => ResourceCatalog.Vendor;
 

@@ -1,3 +1,4 @@
+using Resources;
 namespace App.Dashboards
 {
     using App.RemoteTunnels;

@@ -75,7 +75,7 @@ namespace App.Dashboards
 		{
 			get
 			{
-				return Localizer.smethod_0("KDBX File");
+				return Localizer.Translate("KDBX File");
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace App.Dashboards
 		{
 			get
 			{
-				return Localizer.smethod_0("KeePass V2.x File");
+				return Localizer.Translate("KeePass V2.x File");
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace App.Dashboards
 		{
 			get
 			{
-				return string.Format("{0} (*.kdbx)|*.kdbx", Localizer.smethod_0("KeePass files"));
+				return string.Format("{0} (*.kdbx)|*.kdbx", Localizer.Translate("KeePass files"));
 			}
 		}
 
@@ -107,7 +107,7 @@ namespace App.Dashboards
 			bool flag = false;
 			if (string.IsNullOrWhiteSpace(context.FilePath))
 			{
-				if (string.IsNullOrEmpty(royalFolder.GetDocument().Password) && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.smethod_0("The target document is not encrypted! It is strongly recommended that you encrypt all documents where you store sensitive information like passwords of credentials. Do you want to continue?"), Localizer.smethod_0("Import"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+				if (string.IsNullOrEmpty(royalFolder.GetDocument().Password) && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("The target document is not encrypted! It is strongly recommended that you encrypt all documents where you store sensitive information like passwords of credentials. Do you want to continue?"), Localizer.Translate("Import"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
 				{
 					return;
 				}
@@ -117,7 +117,7 @@ namespace App.Dashboards
 				using (OpenFileDialog openFileDialog = new OpenFileDialog
 				{
 					Multiselect = false,
-					Filter = this.FileOpenFilter + string.Format("|{0}|*.*", Localizer.smethod_0("All files")),
+					Filter = this.FileOpenFilter + string.Format("|{0}|*.*", Localizer.Translate("All files")),
 					FilterIndex = 0
 				})
 				{
@@ -182,7 +182,7 @@ namespace App.Dashboards
 			}
 			catch (Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.smethod_0("The KeePass database couldn't be opened."), ex.Message), Localizer.smethod_0("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("The KeePass database couldn't be opened."), ex.Message), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				PluginManager.Instance.LogPluginEvent(this.PluginID, null, RoyalLogEntry.Severities.Error, "Import", ex.Message, string.Empty, ex);
 			}
 		}
@@ -199,7 +199,7 @@ namespace App.Dashboards
 		{
 			get
 			{
-				return Localizer.smethod_0("Import");
+				return Localizer.Translate("Import");
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace App.Dashboards
 		{
 			get
 			{
-				return Localizer.smethod_0("KeePass V2.x File");
+				return Localizer.Translate("KeePass V2.x File");
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace App.Dashboards
 		{
 			get
 			{
-				return Localizer.smethod_0("Import or convert a KeePass V2.x file (.kdbx file).");
+				return Localizer.Translate("Import or convert a KeePass V2.x file (.kdbx file).");
 			}
 		}
 
@@ -402,9 +402,9 @@ namespace App.Dashboards
 			PropertyDialog propertyDialog = new PropertyDialog();
 			propertyDialog.ObjectToEdit = unlockOptions;
 			((Control)propertyDialog.HelpWizard).Visible = false;
-			((Form)propertyDialog).Text = Localizer.smethod_0("KDBX File");
+			((Form)propertyDialog).Text = Localizer.Translate("KDBX File");
 			propertyDialog.HeaderImage = ResourceCatalog.PageCredential_48x48;
-			propertyDialog.HeaderText = Localizer.smethod_0("Enter Master Key");
+			propertyDialog.HeaderText = Localizer.Translate("Enter Master Key");
 			propertyDialog.HeaderSubText = "{0}".FormatWith(new object[]
 			{
 				filePath
@@ -433,7 +433,7 @@ namespace App.Dashboards
 				// Any call after the first means the previous key was rejected.
 				if (this.attemptCount > 1)
 				{
-					MessageBoxHelper.ShowMessageWithIcon(Localizer.smethod_0("The KeePass database couldn't be opened. Please review the master key and try again."), Localizer.smethod_0("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("The KeePass database couldn't be opened. Please review the master key and try again."), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 				using (PropertyDialog propertyDialog = KeePassImportPlugin.CreateMasterKeyDialog(new UnlockOptions
 				{

@@ -88,13 +88,13 @@ namespace App.Dashboards
 
 		private void AssignLanguageToTexts()
 		{
-			PerfCounterHighlighted.Caption = ns14.Localizer.Translate("Highlighted");
-			PerfCounterEnabledColumn.Caption = ns14.Localizer.Translate("Visible");
-			ColorColumn.Caption = ns14.Localizer.Translate("Color");
-			MachineColumn.Caption = ns14.Localizer.Translate("&Computer Name").StripAccelerator();
-			NameColumn.Caption = ns14.Localizer.Translate("Performance Counter");
-			ScaleFactorColumn.Caption = ns14.Localizer.Translate("Scale Factor");
-			LastValueColumn.Caption = ns14.Localizer.Translate("Last Value");
+			PerfCounterHighlighted.Caption = global::Resources.Localizer.Translate("Highlighted");
+			PerfCounterEnabledColumn.Caption = global::Resources.Localizer.Translate("Visible");
+			ColorColumn.Caption = global::Resources.Localizer.Translate("Color");
+			MachineColumn.Caption = global::Resources.Localizer.Translate("&Computer Name").StripAccelerator();
+			NameColumn.Caption = global::Resources.Localizer.Translate("Performance Counter");
+			ScaleFactorColumn.Caption = global::Resources.Localizer.Translate("Scale Factor");
+			LastValueColumn.Caption = global::Resources.Localizer.Translate("Last Value");
 		}
 
 
@@ -158,7 +158,7 @@ namespace App.Dashboards
 			// A missing value shows a translated placeholder instead of an empty cell.
 			if (e.Value == null)
 			{
-				e.DisplayText = ns14.Localizer.Translate("<no data>");
+				e.DisplayText = global::Resources.Localizer.Translate("<no data>");
 			}
 		}
 

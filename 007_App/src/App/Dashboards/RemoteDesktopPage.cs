@@ -65,7 +65,7 @@ namespace App.Dashboards
             base.LoadLanguageAndResources();
             EmptySpaceItemInfo.Image = PageImages.RoyalRDSConnection_48x48;
             EmptySpaceItemInfo.Text = KeyedStringExtensions.ApplyKey("With a remote desktop connection you can connect to remote computers supporting <b>RDP</b> (Remote Desktop Protocol, Standard Port is <b>3389</b>). You can redirect local resources and also connect to Hyper-V instances.");
-            LayoutControlItemDisplayName.Text = Localizer.smethod_0("Display &Name").AppendColon();
+            LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
             LayoutControlItemDisplayName.AppearanceItemCaption.Font =
                 FontHelper.smethod_1(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             LayoutControlItemURI.Text = KeyedStringExtensions.ApplyKey("&Computer Name").AppendColon();
@@ -77,8 +77,8 @@ namespace App.Dashboards
                 KeyedStringExtensions.ApplyKey(
                     "Enter a computer name or IP address which allows you to connect to using the remote desktop protocol."),
                 ResourceCatalog.StatusInformation_32x32, "", "");
-            LayoutControlItemPort.Text = Localizer.smethod_0("P&ort").AppendColon();
-            SpinEditPort.SuperTip = ToolTipFactory.CreateToolTip(Localizer.smethod_0("P&ort").StripAccelerator(),
+            LayoutControlItemPort.Text = Localizer.Translate("P&ort").AppendColon();
+            SpinEditPort.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("P&ort").StripAccelerator(),
                 KeyedStringExtensions.ApplyKey("Specify the TCP port for the remote desktop connection."), ResourceCatalog.StatusInformation_32x32,
                 KeyedStringExtensions.ApplyKey("The default port is 3389."), "");
             CheckEditConsoleAdmin.Text = KeyedStringExtensions.ApplyKey("Console/&Admin Session");
@@ -97,13 +97,13 @@ namespace App.Dashboards
             // These ids must match the ones tested in ApplyOverride. The third argument lists the
             // object properties each override covers, for example Color and ColorFromParent under
             // "Color".
-            method_1("Color", Localizer.smethod_0("Color"), "Color,ColorFromParent", false);
-            method_1("Icon", Localizer.smethod_0("Icon"), "CustomImage", false);
-            method_1("RDPPort", Localizer.smethod_0("P&ort").StripAccelerator(), "RDPPort", true);
+            method_1("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+            method_1("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+            method_1("RDPPort", Localizer.Translate("P&ort").StripAccelerator(), "RDPPort", true);
             method_1("ConnectToAdministerOrConsole", KeyedStringExtensions.ApplyKey("Console/&Admin Session").StripAccelerator(),
                 "ConnectToAdministerOrConsole", false);
-            method_1("Description", Localizer.smethod_0("&Description").StripAccelerator(), "Description", true);
-            method_1("PhysicalAddress", Localizer.smethod_0("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
+            method_1("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", true);
+            method_1("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
             // The type check runs after the override registrations, so any other object type
             // throws only after they are made.
             if (!(dataObject is RoyalRDSConnection))
@@ -254,15 +254,15 @@ namespace App.Dashboards
                     if (DisplayName.Text.Trim().Length == 0)
                     {
                         ErrorMessage =
-                            Localizer.smethod_1("'{0}' is a required field.",
-                                Localizer.smethod_0("Display &Name").StripAccelerator());
+                            Localizer.Format("'{0}' is a required field.",
+                                Localizer.Translate("Display &Name").StripAccelerator());
                         result = false;
                         return result;
                     }
                     if (string.IsNullOrWhiteSpace(UriEditor.Text))
                     {
                         ErrorMessage =
-                            Localizer.smethod_1("'{0}' is a required field.",
+                            Localizer.Format("'{0}' is a required field.",
                                 KeyedStringExtensions.ApplyKey("&Computer Name").StripAccelerator());
                         result = false;
                         return result;
@@ -280,7 +280,7 @@ namespace App.Dashboards
                     if (string.IsNullOrWhiteSpace(UriEditor.Text))
                     {
                         ErrorMessage =
-                            Localizer.smethod_1("'{0}' is a required field.",
+                            Localizer.Format("'{0}' is a required field.",
                                 KeyedStringExtensions.ApplyKey("&Computer Name").StripAccelerator());
                         result = false;
                         return result;
@@ -300,8 +300,8 @@ namespace App.Dashboards
                     if (string.IsNullOrWhiteSpace(DisplayName.Text))
                     {
                         ErrorMessage =
-                            Localizer.smethod_1("'{0}' is a required field.",
-                                Localizer.smethod_0("Display &Name").StripAccelerator());
+                            Localizer.Format("'{0}' is a required field.",
+                                Localizer.Translate("Display &Name").StripAccelerator());
                         result = false;
                         return result;
                     }
@@ -386,14 +386,14 @@ namespace App.Dashboards
             // the generated-name placeholder and locked, since each computer gets its own name.
             if (UriEditor.UriList.Count > 1)
             {
-                DisplayName.Text = Localizer.smethod_0("[automatically generated]");
+                DisplayName.Text = Localizer.Translate("[automatically generated]");
                 DisplayName.Properties.ReadOnly = true;
                 EditMode = PageEditMode.BulkAdd;
                 return;
             }
             // Going back to a single entry restores the name from the URI only while the
             // placeholder is still shown, so a name the user typed is kept.
-            if (DisplayName.Text == Localizer.smethod_0("[automatically generated]"))
+            if (DisplayName.Text == Localizer.Translate("[automatically generated]"))
             {
                 DisplayName.Text = UriEditor.Text;
             }

@@ -70,12 +70,12 @@ namespace App.Dialogs
 					}
 					else
 					{
-						objectTypes.Add(new Tuple<string, string>(type, Localizer.GetString("Credentials")));
+						objectTypes.Add(new Tuple<string, string>(type, Localizer.Translate("Credentials")));
 					}
 				}
 				else
 				{
-					objectTypes.Add(new Tuple<string, string>(type, Localizer.GetString("All Objects (Common Properties)")));
+					objectTypes.Add(new Tuple<string, string>(type, Localizer.Translate("All Objects (Common Properties)")));
 				}
 			}
 
@@ -85,24 +85,24 @@ namespace App.Dialogs
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
-			this.LayoutControlButtonEditDestinationPath.Text = Localizer.GetString("&Save As").AppendColon();
-			this.ButtonEditExportPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Save As").StripAccelerator(), Localizer.GetString("Specify a destination file name you want to export the data to."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlComboBoxEditConnectionType.Text = Localizer.GetString("Object &Type").AppendColon();
-			this.ComboBoxEditConnectionType.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Object &Type").StripAccelerator(), Localizer.GetString("Select the type of object (task, credential or a connection type) you want to export to the csv file."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemDelimiter.Text = Localizer.GetString("Delimiter").AppendColon();
-			this.CheckEditComma.Text = Localizer.GetString("&Comma ( , )");
-			this.CheckEditComma.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Comma ( , )").StripAccelerator(), Localizer.GetString("Select this option if your want to use a comma as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditSemiColon.Text = Localizer.GetString("&Semicolon ( ; )");
-			this.CheckEditSemiColon.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Semicolon ( ; )").StripAccelerator(), Localizer.GetString("Select this option if you want to use a semicolon as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditTab.Text = Localizer.GetString("&Tab");
-			this.CheckEditTab.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Tab").StripAccelerator(), Localizer.GetString("Select this option if you want to use tabs as delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemOptions.Text = Localizer.GetString("&Options").StripAccelerator();
-			this.CheckEditSubfolders.Text = Localizer.GetString("Include S&ubfolders");
-			this.CheckEditSubfolders.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Include S&ubfolders").StripAccelerator(), Localizer.GetString("If checked, all subfolders will be scanned for the connection type you selected above."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditExportHeaders.Text = Localizer.GetString("Export &Headers");
-			this.CheckEditExportHeaders.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Export &Headers").StripAccelerator(), Localizer.GetString("If checked, headers will be exported as well."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.CheckEditIncludePasswords.Text = Localizer.GetString("Include &Passwords");
-			this.CheckEditIncludePasswords.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Include &Passwords").StripAccelerator(), Localizer.GetString("If checked, passwords and encrypted fields (such as Custom Fields 11-20) from objects are also exported."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString("Encrypted files will prompt for the encryption password when checked."), "");
+			this.LayoutControlButtonEditDestinationPath.Text = Localizer.Translate("&Save As").AppendColon();
+			this.ButtonEditExportPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Save As").StripAccelerator(), Localizer.Translate("Specify a destination file name you want to export the data to."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlComboBoxEditConnectionType.Text = Localizer.Translate("Object &Type").AppendColon();
+			this.ComboBoxEditConnectionType.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Object &Type").StripAccelerator(), Localizer.Translate("Select the type of object (task, credential or a connection type) you want to export to the csv file."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemDelimiter.Text = Localizer.Translate("Delimiter").AppendColon();
+			this.CheckEditComma.Text = Localizer.Translate("&Comma ( , )");
+			this.CheckEditComma.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Comma ( , )").StripAccelerator(), Localizer.Translate("Select this option if your want to use a comma as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditSemiColon.Text = Localizer.Translate("&Semicolon ( ; )");
+			this.CheckEditSemiColon.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Semicolon ( ; )").StripAccelerator(), Localizer.Translate("Select this option if you want to use a semicolon as a delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditTab.Text = Localizer.Translate("&Tab");
+			this.CheckEditTab.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Tab").StripAccelerator(), Localizer.Translate("Select this option if you want to use tabs as delimiter."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemOptions.Text = Localizer.Translate("&Options").StripAccelerator();
+			this.CheckEditSubfolders.Text = Localizer.Translate("Include S&ubfolders");
+			this.CheckEditSubfolders.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Include S&ubfolders").StripAccelerator(), Localizer.Translate("If checked, all subfolders will be scanned for the connection type you selected above."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditExportHeaders.Text = Localizer.Translate("Export &Headers");
+			this.CheckEditExportHeaders.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Export &Headers").StripAccelerator(), Localizer.Translate("If checked, headers will be exported as well."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditIncludePasswords.Text = Localizer.Translate("Include &Passwords");
+			this.CheckEditIncludePasswords.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Include &Passwords").StripAccelerator(), Localizer.Translate("If checked, passwords and encrypted fields (such as Custom Fields 11-20) from objects are also exported."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Encrypted files will prompt for the encryption password when checked."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -155,7 +155,7 @@ namespace App.Dialogs
 			}
 			this.CheckEditExportHeaders.Checked = data.HasHeaders;
 
-			this.LabelControlHeaderText.Text = Localizer.GetFormattedString("You have selected to export objects from the folder: <b>'{0}'</b>.{1}Specify the settings that should be used for the export:", new object[] { data.Folder.Name, Environment.NewLine });
+			this.LabelControlHeaderText.Text = Localizer.Format("You have selected to export objects from the folder: <b>'{0}'</b>.{1}Specify the settings that should be used for the export:", new object[] { data.Folder.Name, Environment.NewLine });
 
 
 		}
@@ -197,7 +197,7 @@ namespace App.Dialogs
 			// Check Export File Name
 			if (this.ValidateExportFilename() == false)
 			{
-				outputMessage = Localizer.GetString("Please specify a destination file name.");
+				outputMessage = Localizer.Translate("Please specify a destination file name.");
 				return false;
 			}
 
@@ -220,7 +220,7 @@ namespace App.Dialogs
 					}
 					else
 					{
-						outputMessage = Localizer.GetString("The document is password protected (encrypted). You need to enter the correct password to export encrypted data or you switch off the 'Include Passwords' option.");
+						outputMessage = Localizer.Translate("The document is password protected (encrypted). You need to enter the correct password to export encrypted data or you switch off the 'Include Passwords' option.");
 						pwDialog.Dispose();
 						return false;
 					}
@@ -274,10 +274,10 @@ namespace App.Dialogs
 			// Picking a file only fills the text box; typing a path by hand works just as well,
 			// since validation reads the text.
 			SaveFileDialog saveFileDialog = new SaveFileDialog();
-			saveFileDialog.Filter = string.Format("{0} (*.csv)|*.csv|{1} (*.*)|*.*", Localizer.GetString("Comma separated files"), Localizer.GetString("All files"));
+			saveFileDialog.Filter = string.Format("{0} (*.csv)|*.csv|{1} (*.*)|*.*", Localizer.Translate("Comma separated files"), Localizer.Translate("All files"));
 			saveFileDialog.FilterIndex = 0;
 			saveFileDialog.DefaultExt = "*.csv";
-			saveFileDialog.Title = Localizer.GetString("Export");
+			saveFileDialog.Title = Localizer.Translate("Export");
 
 			if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
 			{

@@ -59,13 +59,13 @@ namespace App.Dialogs
 		{
 			base.LoadLanguageAndResources();
 			this.LabelControlInfo.Appearance.Image = ResourceCatalog.FileIconXLS_48x48;
-			this.LabelControlInfo.Text = Localizer.Create("Choose which type of object you want to create based on the .csv (comma - separated or character - separated value) file.");
-			this.LayoutControlItemComboBoxConnectionType.Text = StringExtensions.AppendColon(Localizer.Create("Object &Type"));
-			this.ComboBoxEditConnectionType.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Create("Object &Type")), Localizer.Create("Select which type of object (Task, Credential, Remote Desktop, etc.) you want to create."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemButtonEditCSVFile.Text = StringExtensions.AppendColon(Localizer.Create("CSV &File"));
-			this.ButtonEditCSVFile.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Create("CSV &File")), Localizer.Create("Specify a .csv file you want to import or browse for a .csv file."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LabelControlInfo.Text = Localizer.Translate("Choose which type of object you want to create based on the .csv (comma - separated or character - separated value) file.");
+			this.LayoutControlItemComboBoxConnectionType.Text = StringExtensions.AppendColon(Localizer.Translate("Object &Type"));
+			this.ComboBoxEditConnectionType.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Object &Type")), Localizer.Translate("Select which type of object (Task, Credential, Remote Desktop, etc.) you want to create."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemButtonEditCSVFile.Text = StringExtensions.AppendColon(Localizer.Translate("CSV &File"));
+			this.ButtonEditCSVFile.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("CSV &File")), Localizer.Translate("Specify a .csv file you want to import or browse for a .csv file."), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.LabelControlInfoAppDoc.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
-			this.LabelControlInfoAppDoc.Text = Localizer.Create("You selected the 'Application' document which can only store credentials and tasks. To import connection types, select, create or open a new DradaVik document.");
+			this.LabelControlInfoAppDoc.Text = Localizer.Translate("You selected the 'Application' document which can only store credentials and tasks. To import connection types, select, create or open a new DradaVik document.");
 		}
 
 		/// <summary>
@@ -81,7 +81,7 @@ namespace App.Dialogs
 
 		public override string GetValidationMessage()
 		{
-			return Localizer.Create("The specified file does not exist.");
+			return Localizer.Translate("The specified file does not exist.");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -101,7 +101,7 @@ namespace App.Dialogs
 				// Credentials get a localized caption instead of the plugin's full type name.
 				if (text == "RoyalCredential")
 				{
-					this.objectTypes.Add(new Tuple<string, string>(text, Localizer.Create("Credentials")));
+					this.objectTypes.Add(new Tuple<string, string>(text, Localizer.Translate("Credentials")));
 				}
 				else
 				{
@@ -154,8 +154,8 @@ namespace App.Dialogs
 			OpenFileDialog openFileDialog = new OpenFileDialog
 			{
 				DefaultExt = "csv",
-				Filter = string.Format("{0} (*.csv)|*.csv|{1} (*.txt)|*.txt|{2} (*.*)|*.*", Localizer.Create("Comma separated files"), Localizer.Create("Text files"), Localizer.Create("All files")),
-				Title = Localizer.Create("Import")
+				Filter = string.Format("{0} (*.csv)|*.csv|{1} (*.txt)|*.txt|{2} (*.*)|*.*", Localizer.Translate("Comma separated files"), Localizer.Translate("Text files"), Localizer.Translate("All files")),
+				Title = Localizer.Translate("Import")
 			};
 			// The path field changes only when the user confirms; cancelling keeps the current
 			// text.

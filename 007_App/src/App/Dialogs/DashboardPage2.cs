@@ -43,8 +43,8 @@ namespace App.Dialogs
 
             // The check boxes exist only after this runs, so SetPageFromObject and
             // UpdateObjectFromPage must not be reached before it.
-            checkEdit_0 = DashboardControl.AddCheckOption(Translator.smethod_0("Process Information"), Translator.smethod_0("&Automatically show processes"), Translator.smethod_0("If checked, all running processes are shown automatically."), "");
-            checkEdit_1 = DashboardControl.AddCheckOption(Translator.smethod_0("Process Information"), Translator.smethod_0("&Show only matching processes"), Translator.smethod_0("If checked, only processes matching the configured command are shown."), "");
+            checkEdit_0 = DashboardControl.AddCheckOption(Localizer.Translate("Process Information"), Localizer.Translate("&Automatically show processes"), Localizer.Translate("If checked, all running processes are shown automatically."), "");
+            checkEdit_1 = DashboardControl.AddCheckOption(Localizer.Translate("Process Information"), Localizer.Translate("&Show only matching processes"), Localizer.Translate("If checked, only processes matching the configured command are shown."), "");
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -53,9 +53,9 @@ namespace App.Dialogs
 
             // Each registration pairs a bulk-edit override id with its label; the same ids are
             // matched in OnOverrideCheckedChanged and UpdateControlStates.
-            method_1("DashboardUseAppSettings", Localizer.smethod_0("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            method_1("DashboardAutoShowWindows", Translator.smethod_0("&Automatically show processes").StripAccelerator(), "DashboardAutoShowWindows", true);
-            method_1("DashboardFilterProcesses", Translator.smethod_0("&Show only matching processes").StripAccelerator(), "DashboardFilterProcesses", false);
+            method_1("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            method_1("DashboardAutoShowWindows", Localizer.Translate("&Automatically show processes").StripAccelerator(), "DashboardAutoShowWindows", true);
+            method_1("DashboardFilterProcesses", Localizer.Translate("&Show only matching processes").StripAccelerator(), "DashboardFilterProcesses", false);
 
             if (dataObject is MiviToConnection)
             {
@@ -118,7 +118,7 @@ namespace App.Dialogs
 
         public static string GetTitle()
         {
-            return Localizer.smethod_0("Dashboard");
+            return Localizer.Translate("Dashboard");
         }
 
         public static Image GetIcon()

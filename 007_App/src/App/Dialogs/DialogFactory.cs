@@ -43,10 +43,10 @@ namespace App.Dialogs
 			// AddMorePage uses Create and GetPageName, unlike the CreatePage/GetPageTitle pair of
 			// most pages. SelectPage must use the same GetPageName value.
 			dialog.AddPage(AddMorePage.Create, AddMorePage.GetPageName(), string.Empty, AddMorePage.GetPageIcon());
-			dialog.Text = "Add Object".TranslateLocal();
+			dialog.Text = "Add Object".Translate();
 			dialog.HeaderImage = ResourceCatalog.EditAdd_48x48;
-			dialog.HeaderText = "Add a new object to your document".TranslateLocal();
-			dialog.HeaderSubText = "Browse, search or filter available object types.".TranslateLocal();
+			dialog.HeaderText = "Add a new object to your document".Translate();
+			dialog.HeaderSubText = "Browse, search or filter available object types.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(AddMorePage.GetPageName());
@@ -58,10 +58,10 @@ namespace App.Dialogs
 			var dialog = new PropertyDialog
 			{
 				HelpWizard = { HelpTopic = HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceAdhocKeySequence) },
-				Text = "&Key Sequence".TranslateLocal().StripAccelerator(),
+				Text = "&Key Sequence".Translate().StripAccelerator(),
 				HeaderImage = ResourceCatalog.TaskKeySequence_48x48,
-				HeaderText = "Ad Hoc Key Sequence".TranslateLocal(),
-				HeaderSubText = "Please specify a key sequence to be sent to the active connections.".TranslateLocal(),
+				HeaderText = "Ad Hoc Key Sequence".Translate(),
+				HeaderSubText = "Please specify a key sequence to be sent to the active connections.".Translate(),
 				NavigationVisible = false,
 				ButtonBackNextVisible = false,
 				ObjectToEdit = preassignedKeySequence,
@@ -84,10 +84,10 @@ namespace App.Dialogs
 			{
 				ObjectToEdit = objectToEdit,
 				HelpWizard = { HelpTopic = HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Security) },
-				Text = "Document Locked Down".TranslateLocal(),
+				Text = "Document Locked Down".Translate(),
 				HeaderImage = ResourceCatalog.PageLockdown_48x48,
-				HeaderText = "Enter the Lockdown Password".TranslateLocal(),
-				HeaderSubText = "The document is protected by a Lockdown password.".TranslateLocal(),
+				HeaderText = "Enter the Lockdown Password".Translate(),
+				HeaderSubText = "The document is protected by a Lockdown password.".Translate(),
 				NavigationVisible = false,
 				ButtonBackNextVisible = false
 			};
@@ -106,15 +106,15 @@ namespace App.Dialogs
 			{
 				ObjectToEdit = objectToEdit,
 				HelpWizard = { HelpTopic = HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Security) },
-				Text = "Password Protection and Encryption".TranslateLocal(),
+				Text = "Password Protection and Encryption".Translate(),
 				HeaderImage = ResourceCatalog.PageEncryption_48x48,
-				HeaderText = "Enter Password".TranslateLocal()
+				HeaderText = "Enter Password".Translate()
 			};
 			// This is a reference comparison against the store's application document, cast to
 			// object so == does not use any overloaded equality. Only that exact instance gets the
 			// "Application document" wording; every other object, including null, gets the generic
 			// document text.
-			dialog.HeaderSubText = objectToEdit == (object)gallelia.DradaVik.Events.EventHub.Hub.Store.ApplicationDocument ? "Your Application document is password protected.".TranslateLocal() : "The document you are trying to access is password protected.".TranslateLocal();
+			dialog.HeaderSubText = objectToEdit == (object)gallelia.DradaVik.Events.EventHub.Hub.Store.ApplicationDocument ? "Your Application document is password protected.".Translate() : "The document you are trying to access is password protected.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.AddPage(PasswordPromptPage.CreatePage, PasswordPromptPage.GetDisplayName(), string.Empty, PasswordPromptPage.GetIcon());
@@ -134,19 +134,19 @@ namespace App.Dialogs
 				HelpButton = false
 			};
 			dialog.AddPage(CredentialPickerPage.CreatePage, CredentialPickerPage.GetPageTitle(), string.Empty, CredentialPickerPage.GetPageImage());
-			dialog.Text = "Credential Picker".TranslateLocal();
+			dialog.Text = "Credential Picker".Translate();
 			// Null or empty relatedConnection leaves the plain title. Otherwise the translated
 			// "for {0}" is appended after a space, e.g. "Credential Picker for Server1".
 			if (!string.IsNullOrEmpty(relatedConnection))
-				dialog.Text += " " + "for {0}".TranslateLocalFormat(relatedConnection);
+				dialog.Text += " " + "for {0}".Translate(relatedConnection);
 			dialog.HeaderImage = ResourceCatalog.PageCredential_48x48;
 			// Only an exact empty string falls back to the default header. Passing null is not
 			// caught here and sets a null header, because the check is == string.Empty, not
 			// IsNullOrEmpty.
-			dialog.HeaderText = title == string.Empty ? "Select or specify credentials".TranslateLocal() : title;
+			dialog.HeaderText = title == string.Empty ? "Select or specify credentials".Translate() : title;
 			// This has the same rule as the header: only "" selects the default search hint, and
 			// null is passed through unchanged.
-			dialog.HeaderSubText = subTitle == string.Empty ? "Use Ctrl + F to display the search panel.".TranslateLocal() : subTitle;
+			dialog.HeaderSubText = subTitle == string.Empty ? "Use Ctrl + F to display the search panel.".Translate() : subTitle;
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(CredentialPickerPage.GetPageTitle());
@@ -173,10 +173,10 @@ namespace App.Dialogs
 				ObjectToEdit = objectToEdit,
 			};
 			dialog.AddPage(SortPage.CreatePage, SortPage.GetPageTitle(), string.Empty, SortPage.GetPageIcon());
-			dialog.Text = "Sort".TranslateLocal();
+			dialog.Text = "Sort".Translate();
 			dialog.HeaderImage = ResourceCatalog.EditSort_48x48;
-			dialog.HeaderText = "Custom Sort".TranslateLocal();
-			dialog.HeaderSubText = "Use this dialog to apply a custom sort order.".TranslateLocal();
+			dialog.HeaderText = "Custom Sort".Translate();
+			dialog.HeaderSubText = "Use this dialog to apply a custom sort order.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(SortPage.GetPageTitle());
@@ -192,7 +192,7 @@ namespace App.Dialogs
 		{
 			// Move and Add share the folder picker and differ only in their texts. Both use the
 			// same "Please select a destination folder" subtitle.
-			return CreateFolderPickerDialog(selectedObjects, "Move".TranslateLocal(), "Move Objects".TranslateLocal(), "Please select a destination folder".TranslateLocal());
+			return CreateFolderPickerDialog(selectedObjects, "Move".Translate(), "Move Objects".Translate(), "Please select a destination folder".Translate());
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace App.Dialogs
 		{
 			// "&Add" is translated before the accelerator is stripped, so the translation key
 			// keeps the ampersand form used elsewhere for the menu item.
-			return CreateFolderPickerDialog(selectedObjects, "&Add".TranslateLocal().StripAccelerator(), "Add Object".TranslateLocal(), "Please select a destination folder".TranslateLocal());
+			return CreateFolderPickerDialog(selectedObjects, "&Add".Translate().StripAccelerator(), "Add Object".Translate(), "Please select a destination folder".Translate());
 		}
 
 		/// <summary>
@@ -242,10 +242,10 @@ namespace App.Dialogs
 				ObjectToEdit = selectedObject
 			};
 			dialog.AddPage(FileListPage.CreatePage, FileListPage.GetTitle(), string.Empty, FileListPage.GetIcon());
-			dialog.Text = "Autostart".TranslateLocal();
+			dialog.Text = "Autostart".Translate();
 			dialog.HeaderImage = ResourceCatalog.FileIconRTSZ_48x48;
-			dialog.HeaderText = "Configure Autostart Documents".TranslateLocal();
-			dialog.HeaderSubText = "Specify which documents to open automatically when DradaVik starts.".TranslateLocal();
+			dialog.HeaderText = "Configure Autostart Documents".Translate();
+			dialog.HeaderSubText = "Specify which documents to open automatically when DradaVik starts.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(FileListPage.GetTitle());
@@ -268,12 +268,12 @@ namespace App.Dialogs
 				ObjectToEdit = selectedObject
 			};
 			dialog.AddPage(NotesPage.CreatePage, NotesPage.GetPageTitle(), string.Empty, NotesPage.GetPageIcon());
-			dialog.Text = "Edit Notes".TranslateLocal();
+			dialog.Text = "Edit Notes".Translate();
 			dialog.HeaderImage = ResourceCatalog.PageNotes_48x48;
 			// selectedObject is dereferenced here, so a null selectedObject throws before the
 			// dialog is returned.
-			dialog.HeaderText = "Selected Object: {0}".TranslateLocalFormat(selectedObject.Name);
-			dialog.HeaderSubText = "Use this dialog to update or edit your notes for the selected object.".TranslateLocal();
+			dialog.HeaderText = "Selected Object: {0}".Translate(selectedObject.Name);
+			dialog.HeaderSubText = "Use this dialog to update or edit your notes for the selected object.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(NotesPage.GetPageTitle());
@@ -291,10 +291,10 @@ namespace App.Dialogs
 				ObjectToEdit = selectedObject
 			};
 			dialog.AddPage(ScreenshotPage.CreatePage, ScreenshotPage.GetPageTitle(), string.Empty, ScreenshotPage.GetPageIcon());
-			dialog.Text = "Screenshots".TranslateLocal();
+			dialog.Text = "Screenshots".Translate();
 			dialog.HeaderImage = ResourceCatalog.ActionSaveScreenshot_48x48;
-			dialog.HeaderText = "Screenshot Settings".TranslateLocal();
-			dialog.HeaderSubText = "Use this dialog to configure the screenshot settings.".TranslateLocal(); ;
+			dialog.HeaderText = "Screenshot Settings".Translate();
+			dialog.HeaderSubText = "Use this dialog to configure the screenshot settings.".Translate(); ;
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(ScreenshotPage.GetPageTitle());
@@ -318,10 +318,10 @@ namespace App.Dialogs
 				ObjectToEdit = connections
 			};
 			dialog.AddPage(TaskContextPage.Create, TaskContextPage.GetPageTitle(), string.Empty, TaskContextPage.GetPageImage());
-			dialog.Text = "&Task".TranslateLocal().StripAccelerator();
+			dialog.Text = "&Task".Translate().StripAccelerator();
 			dialog.HeaderImage = ResourceCatalog.PageCommand_48x48;
-			dialog.HeaderText = "Execute Task: {0}".TranslateLocalFormat(selectedTask);
-			dialog.HeaderSubText = "Please review and confirm the task context for the selected task.".TranslateLocal();
+			dialog.HeaderText = "Execute Task: {0}".Translate(selectedTask);
+			dialog.HeaderSubText = "Please review and confirm the task context for the selected task.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(TaskContextPage.GetPageTitle());
@@ -344,10 +344,10 @@ namespace App.Dialogs
 				}
 			};
 			dialog.AddPage(TabScanPage.CreatePage, TabScanPage.GetPageTitle(), string.Empty, TabScanPage.GetPageIcon());
-			dialog.Text = "Tab Scan Interval".TranslateLocal();
+			dialog.Text = "Tab Scan Interval".Translate();
 			dialog.HeaderImage = ResourceCatalog.PageTabScan_48x48;
-			dialog.HeaderText = "Change Tab Scan Interval".TranslateLocal();
-			dialog.HeaderSubText = "Use this dialog to change the interval in seconds.".TranslateLocal();
+			dialog.HeaderText = "Change Tab Scan Interval".Translate();
+			dialog.HeaderSubText = "Use this dialog to change the interval in seconds.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(TabScanPage.GetPageTitle());
@@ -368,8 +368,8 @@ namespace App.Dialogs
 			// The product name is used as the title untranslated, as in the about box.
 			dialog.Text = "DradaVik";
 			dialog.HeaderImage = ResourceCatalog.PageLicense_48x48;
-			dialog.HeaderText = "License Information".TranslateLocal();
-			dialog.HeaderSubText = "Please enter your license information below.".TranslateLocal();
+			dialog.HeaderText = "License Information".Translate();
+			dialog.HeaderSubText = "Please enter your license information below.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(LicensePage.GetTitle());
@@ -388,15 +388,15 @@ namespace App.Dialogs
 				ParentFolder = null
 			};
 			dialog.AddPage(UpdatePage.Create, UpdatePage.GetTitle(), string.Empty, UpdatePage.GetIcon());
-			dialog.Text = "Update Notification".TranslateLocal();
+			dialog.Text = "Update Notification".Translate();
 			dialog.HeaderImage = ResourceCatalog.ApplicationDownload_48x48;
-			dialog.HeaderText = "Update Available".TranslateLocal();
+			dialog.HeaderText = "Update Available".Translate();
 			// The version text is built from Major.Minor.Build, with MinorRevision shown as the
 			// build number. For example, 5.1.2 with MinorRevision 60412 reads "Version 5.1.2
 			// (Build #60412) ". Only the trailing "is now available." is translated, and the
 			// trailing space in the format string separates the two parts. versionInfo must not be
 			// null.
-			dialog.HeaderSubText = string.Format("Version {0}.{1}.{2} (Build #{3}) ", versionInfo.Major, versionInfo.Minor, versionInfo.Build, versionInfo.MinorRevision) + "is now available.".TranslateLocal();
+			dialog.HeaderSubText = string.Format("Version {0}.{1}.{2} (Build #{3}) ", versionInfo.Major, versionInfo.Minor, versionInfo.Build, versionInfo.MinorRevision) + "is now available.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(UpdatePage.GetTitle());
@@ -416,8 +416,8 @@ namespace App.Dialogs
 			dialog.AddPage(AboutPage.Create, AboutPage.GetTitle(), string.Empty, AboutPage.GetIcon());
 			dialog.Text = "DradaVik";
 			dialog.HeaderImage = ResourceCatalog.ApplicationIcon_48x48;
-			dialog.HeaderText = "About DradaVik".TranslateLocal();
-			dialog.HeaderSubText = "View Version and License Information.".TranslateLocal();
+			dialog.HeaderText = "About DradaVik".Translate();
+			dialog.HeaderSubText = "View Version and License Information.".Translate();
 			dialog.NavigationVisible = false;
 			dialog.ButtonBackNextVisible = false;
 			dialog.SelectPage(AboutPage.GetTitle());

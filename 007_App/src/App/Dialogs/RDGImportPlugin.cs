@@ -51,7 +51,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Localizer.smethod_0("RDG File");
+				return Localizer.Translate("RDG File");
 			}
 		}
 
@@ -59,7 +59,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Localizer.smethod_0("Remote Desktop Connection Manager File");
+				return Localizer.Translate("Remote Desktop Connection Manager File");
 			}
 		}
 
@@ -67,7 +67,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return string.Format("{0} (*.rdg)|*.rdg", Localizer.smethod_0("Remote Desktop Connection Manager files"));
+				return string.Format("{0} (*.rdg)|*.rdg", Localizer.Translate("Remote Desktop Connection Manager files"));
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace App.Dialogs
 				OpenFileDialog openFileDialog = new OpenFileDialog();
 				openFileDialog.Multiselect = false;
 				string filter = this.FileOpenFilter;
-				openFileDialog.Filter = filter + string.Format("|{0}|*.*", Localizer.smethod_0("All files"));
+				openFileDialog.Filter = filter + string.Format("|{0}|*.*", Localizer.Translate("All files"));
 				openFileDialog.FilterIndex = 0;
 				if (openFileDialog.ShowDialog(MainWindow.CurrentForm) != DialogResult.OK)
 				{
@@ -109,15 +109,15 @@ namespace App.Dialogs
 			{
 				RDGImport.ImportRDGFile(folder, fileName);
 				// The format string has no placeholder, so fileName has no effect on the message.
-				MessageBoxHelper.ShowMessageWithIcon(Localizer.smethod_1("The import was successful.", fileName), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("The import was successful.", fileName), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
 				EventHub.Hub.ShellSelectionManager.method_2(folder, ItemState.Failed, false, false);
 			}
 			catch (Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				PluginManager.Instance.LogPluginEvent(PluginID, null, RoyalLogEntry.Severities.Error, "Import", 
-					string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), string.Empty, ex);
+					string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), string.Empty, ex);
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Localizer.smethod_0("Import");
+				return Localizer.Translate("Import");
 			}
 		}
 
@@ -141,7 +141,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Localizer.smethod_0("Remote Desktop Connection Manager File");
+				return Localizer.Translate("Remote Desktop Connection Manager File");
 			}
 		}
 
@@ -149,7 +149,7 @@ namespace App.Dialogs
 		{
 			get
 			{
-				return Localizer.smethod_0("Import a remote desktop connection manager file (.rdg file).");
+				return Localizer.Translate("Import a remote desktop connection manager file (.rdg file).");
 			}
 		}
 

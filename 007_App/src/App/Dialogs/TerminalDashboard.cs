@@ -7,6 +7,7 @@ using gallelia.DradaVik.Core.Controls;
 using RoyalDocumentLibrary;
 using Backstage.Import;
 using ns6;
+using App.Web.Pages;
 
 namespace App.Dialogs
 {

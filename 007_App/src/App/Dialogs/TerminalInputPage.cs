@@ -12,6 +12,7 @@ using DevExpress.XtraLayout;
 using CytaTro.Utils;
 using UiHelpers;
 using gallelia.DradaVik.Shell;
+using Resources;
 
 namespace App.Dialogs
 {

@@ -23,9 +23,9 @@ namespace App.Extensions
 			this.InitializeDashboardComponent();
 			// These ids are the keys matched in OnOverrideChanged and OnBulkEditPopupOpening. A
 			// rename must be made in all three places.
-			base.AddOverrideOption("DashboardUseAppSettings", Resources.Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			base.AddOverrideOption("DashboardAutoShowEvents", Resources.Localizer.GetString("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
-			base.AddOverrideOption("DashboardShowDetailsPanel", Resources.Localizer.GetString("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
+			base.AddOverrideOption("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			base.AddOverrideOption("DashboardAutoShowEvents", global::Resources.Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
+			base.AddOverrideOption("DashboardShowDetailsPanel", global::Resources.Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
 			// The handler is attached once here and detached in Dispose. Both places must use the
 			// same method.
 			this.PopupMenuBulkEdit.BeforePopup += new CancelEventHandler(this.OnBulkEditPopupOpening);
@@ -48,7 +48,7 @@ namespace App.Extensions
 			base.LoadLanguageAndResources();
 			// The checkbox is created here rather than in the constructor so that its caption and
 			// tooltip use the current language.
-			this.autoShowDataCheckEdit = this.DashboardControl.AddCheckOption(App.ObjectMetadata.Localizer.GetString("Windows Processes"), Resources.Localizer.GetString("&Automatically show data"), Resources.Localizer.GetString("If checked, the data is shown automatically."), "");
+			this.autoShowDataCheckEdit = this.DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Windows Processes"), global::Resources.Localizer.Translate("&Automatically show data"), global::Resources.Localizer.Translate("If checked, the data is shown automatically."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -107,7 +107,7 @@ namespace App.Extensions
 
 		public static string GetPageTitle()
 		{
-			return Resources.Localizer.GetString("Dashboard");
+			return global::Resources.Localizer.Translate("Dashboard");
 		}
 
 		public static Image GetPageImage()

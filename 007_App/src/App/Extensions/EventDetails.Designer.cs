@@ -74,26 +74,26 @@ namespace App.Extensions
 		private void LocalizeControls()
 		{
 			this.LabelEmptyLabel.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
-			this.LabelEmptyLabel.Text = Localizer.smethod_0("No details available.");
-			this.LabelControlHeader.Text = CategoryNameLocalizer.smethod_0("Event Details").AppendColon();
+			this.LabelEmptyLabel.Text = Localizer.Translate("No details available.");
+			this.LabelControlHeader.Text = Localizer.Translate("Event Details").AppendColon();
 			this.LabelControlHeader.Font = FontHelper.smethod_1(this.LabelControlHeader.Font);
-			this.LayoutControlItemLogName.Text = CategoryNameLocalizer.smethod_0("Log Name").AppendColon();
+			this.LayoutControlItemLogName.Text = Localizer.Translate("Log Name").AppendColon();
 			this.LayoutControlItemLogName.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemLogName.AppearanceItemCaption.Font);
-			this.LayoutControlItemSource.Text = CategoryNameLocalizer.smethod_0("Source").AppendColon();
+			this.LayoutControlItemSource.Text = Localizer.Translate("Source").AppendColon();
 			this.LayoutControlItemSource.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemSource.AppearanceItemCaption.Font);
-			this.LayoutControlItemEventID.Text = CategoryNameLocalizer.smethod_0("Event ID").AppendColon();
+			this.LayoutControlItemEventID.Text = Localizer.Translate("Event ID").AppendColon();
 			this.LayoutControlItemEventID.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemEventID.AppearanceItemCaption.Font);
-			this.LayoutControlItemLevel.Text = CategoryNameLocalizer.smethod_0("Level").AppendColon();
+			this.LayoutControlItemLevel.Text = Localizer.Translate("Level").AppendColon();
 			this.LayoutControlItemLevel.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemLevel.AppearanceItemCaption.Font);
-			this.LayoutControlItemComputer.Text = CategoryNameLocalizer.smethod_0("Computer").AppendColon();
+			this.LayoutControlItemComputer.Text = Localizer.Translate("Computer").AppendColon();
 			this.LayoutControlItemComputer.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemComputer.AppearanceItemCaption.Font);
-			this.LayoutControlItemLogged.Text = CategoryNameLocalizer.smethod_0("Date and Time").AppendColon();
+			this.LayoutControlItemLogged.Text = Localizer.Translate("Date and Time").AppendColon();
 			this.LayoutControlItemLogged.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemLogged.AppearanceItemCaption.Font);
-			this.LayoutControlItemTaskCategory.Text = CategoryNameLocalizer.smethod_0("Task Category").AppendColon();
+			this.LayoutControlItemTaskCategory.Text = Localizer.Translate("Task Category").AppendColon();
 			this.LayoutControlItemTaskCategory.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemTaskCategory.AppearanceItemCaption.Font);
-			this.LayoutControlItemUser.Text = CategoryNameLocalizer.smethod_0("User").AppendColon();
+			this.LayoutControlItemUser.Text = Localizer.Translate("User").AppendColon();
 			this.LayoutControlItemUser.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemUser.AppearanceItemCaption.Font);
-			this.LabelControlInsertionStringGrid.Text = CategoryNameLocalizer.smethod_0("Insertion Strings").AppendColon();
+			this.LabelControlInsertionStringGrid.Text = Localizer.Translate("Insertion Strings").AppendColon();
 			this.LabelControlInsertionStringGrid.Font = FontHelper.smethod_1(this.LabelControlInsertionStringGrid.Font);
 		}
 

@@ -92,23 +92,23 @@ namespace App.Extensions
             base.LoadLanguageAndResources();
      
             EmptySpaceItemInfo.Image                                                                = ImageResources.MiviToConnection_48x48;
-            EmptySpaceItemInfo.Text                                                                 = Translator.Translate("With the <b>External Application</b> connection type you can integrate other Windows applications into DradaVik. Most applications can even be embedded and integrated seamlessly into connection tabs.");
+            EmptySpaceItemInfo.Text                                                                 = Localizer.Translate("With the <b>External Application</b> connection type you can integrate other Windows applications into DradaVik. Most applications can even be embedded and integrated seamlessly into connection tabs.");
 
-            LayoutControlItemDisplayName.Text                                                       = Localizer.GetString("Display &Name").AppendColon();
+            LayoutControlItemDisplayName.Text                                                       = Localizer.Translate("Display &Name").AppendColon();
             LayoutControlItemDisplayName.AppearanceItemCaption.Font                                = FontHelper.MakeBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 
             FieldConfigurator.ConfigureDescriptionField(TextEditDescription, LayoutControlItemDescription);
 
-            LayoutControlItemExecutable.Text                                                        = Translator.Translate("&Command").AppendColon();
-            TextBoxExecutable.SuperTip                                                              = ToolTipFactory.CreateToolTip(Translator.Translate("&Command").StripAccelerator(), Translator.Translate("Specify the executable (.exe file) or click on the browse button '...' to browse for an executable on your computer or your network."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("Relative paths are supported and based on the working directory (if specified)."), "");
-            LayoutControlItemArguments.Text                                                         = Translator.Translate("&Arguments").AppendColon();
-            TextBoxArguments.SuperTip                                                               = ToolTipFactory.CreateToolTip(Translator.Translate("&Arguments").StripAccelerator(), Translator.Translate("Specify any command line arguments if necessary."), ResourceCatalog.StatusInformation_32x32, "", "");
+            LayoutControlItemExecutable.Text                                                        = Localizer.Translate("&Command").AppendColon();
+            TextBoxExecutable.SuperTip                                                              = ToolTipFactory.CreateToolTip(Localizer.Translate("&Command").StripAccelerator(), Localizer.Translate("Specify the executable (.exe file) or click on the browse button '...' to browse for an executable on your computer or your network."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Relative paths are supported and based on the working directory (if specified)."), "");
+            LayoutControlItemArguments.Text                                                         = Localizer.Translate("&Arguments").AppendColon();
+            TextBoxArguments.SuperTip                                                               = ToolTipFactory.CreateToolTip(Localizer.Translate("&Arguments").StripAccelerator(), Localizer.Translate("Specify any command line arguments if necessary."), ResourceCatalog.StatusInformation_32x32, "", "");
 
-            LayoutControlItemWorkingDirectory.Text                                                  = Translator.Translate("&Working Directory").AppendColon();
-            TextBoxWorkingDirectory.SuperTip                                                        = ToolTipFactory.CreateToolTip(Translator.Translate("&Working Directory").StripAccelerator(), Translator.Translate("Specify the working directory."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("Relative paths are supported and based on the DradaVik application directory. If no working directory is specified, the DradaVik application directory is used."), "");
+            LayoutControlItemWorkingDirectory.Text                                                  = Localizer.Translate("&Working Directory").AppendColon();
+            TextBoxWorkingDirectory.SuperTip                                                        = ToolTipFactory.CreateToolTip(Localizer.Translate("&Working Directory").StripAccelerator(), Localizer.Translate("Specify the working directory."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Relative paths are supported and based on the DradaVik application directory. If no working directory is specified, the DradaVik application directory is used."), "");
 
-            SimpleButtonWindowPicker.Text                                                           = Translator.Translate("Window &Picker...");
-            SimpleButtonWindowPicker.SuperTip                                                       = ToolTipFactory.CreateToolTip(Translator.Translate("Window &Picker...").StripAccelerator(), Translator.Translate("Select an already running process window."), ResourceCatalog.StatusInformation_32x32, "", "");
+            SimpleButtonWindowPicker.Text                                                           = Localizer.Translate("Window &Picker...");
+            SimpleButtonWindowPicker.SuperTip                                                       = ToolTipFactory.CreateToolTip(Localizer.Translate("Window &Picker...").StripAccelerator(), Localizer.Translate("Select an already running process window."), ResourceCatalog.StatusInformation_32x32, "", "");
         }
 
         #endregion
@@ -128,12 +128,12 @@ namespace App.Extensions
 
             // The third argument lists the connection properties each toggle covers; color spans
             // both Color and ColorFromParent. Only the command toggle is passed true.
-            AddOverrideToggle(ColorOverrideId, Localizer.GetString(ColorOverrideId), "Color,ColorFromParent", false);
-            AddOverrideToggle(IconOverrideId, Localizer.GetString(IconOverrideId), "CustomImage", false);
-            AddOverrideToggle(DescriptionOverrideId, Localizer.GetString("&Description"), DescriptionOverrideId, false);
-            AddOverrideToggle(ExecutableOverrideId, Translator.Translate("&Command").StripAccelerator(), "Command", true);
-            AddOverrideToggle(ArgumentsOverrideId, Translator.Translate("&Arguments").StripAccelerator(), ArgumentsOverrideId, false);
-            AddOverrideToggle(WorkingDirectoryOverrideId, Translator.Translate("&Working Directory").StripAccelerator(), WorkingDirectoryOverrideId, false);
+            AddOverrideToggle(ColorOverrideId, Localizer.Translate(ColorOverrideId), "Color,ColorFromParent", false);
+            AddOverrideToggle(IconOverrideId, Localizer.Translate(IconOverrideId), "CustomImage", false);
+            AddOverrideToggle(DescriptionOverrideId, Localizer.Translate("&Description"), DescriptionOverrideId, false);
+            AddOverrideToggle(ExecutableOverrideId, Localizer.Translate("&Command").StripAccelerator(), "Command", true);
+            AddOverrideToggle(ArgumentsOverrideId, Localizer.Translate("&Arguments").StripAccelerator(), ArgumentsOverrideId, false);
+            AddOverrideToggle(WorkingDirectoryOverrideId, Localizer.Translate("&Working Directory").StripAccelerator(), WorkingDirectoryOverrideId, false);
             
             var r = (MiviToConnection)dataObject;
 
@@ -205,7 +205,7 @@ namespace App.Extensions
 
         public override string GetValidationMessage()
         {
-            return Localizer.Format("'{0}' is a required field.", new object[] { Localizer.GetString("Display &Name").StripAccelerator() });
+            return Localizer.Format("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
         }
 
         #endregion
@@ -246,7 +246,7 @@ namespace App.Extensions
 
         public static string GetPageTitle()
         {
-            return Translator.Translate("External Application");
+            return Localizer.Translate("External Application");
         }
 
         public static Image GetPageIcon()
@@ -270,10 +270,10 @@ namespace App.Extensions
             var dlg                                                                         = new PropertyDialog
                                                                                               {
                                                                                                   HelpWizard                      = { Visible = false },
-                                                                                                  Text                            = Translator.Translate("Window &Picker...").StripAccelerator(),
+                                                                                                  Text                            = Localizer.Translate("Window &Picker...").StripAccelerator(),
                                                                                                   HeaderImage                     = ImageResources.ActionOpenApplicationFolder_48x48,
-                                                                                                  HeaderText                      = Translator.Translate("Select an existing process window"),
-                                                                                                  HeaderSubText                   = Translator.Translate("Populates the external application settings based on your selection."),
+                                                                                                  HeaderText                      = Localizer.Translate("Select an existing process window"),
+                                                                                                  HeaderSubText                   = Localizer.Translate("Populates the external application settings based on your selection."),
                                                                                                   NavigationVisible               = false,
                                                                                                   ButtonBackNextVisible           = false,
                                                                                               };
@@ -362,9 +362,9 @@ namespace App.Extensions
                                                                                                   CheckFileExists                                             = true,
                                                                                                   CheckPathExists                                             = true,
                                                                                                   DefaultExt                                                  = "exe",
-                                                                                                  Filter                                                      = Translator.Translate("Applications (*.exe)|*.exe|All files (*.*)|*.*"),
+                                                                                                  Filter                                                      = Localizer.Translate("Applications (*.exe)|*.exe|All files (*.*)|*.*"),
                                                                                                   Multiselect                                                 = false,
-                                                                                                  Title                                                       = Translator.Translate("Select External Application")
+                                                                                                  Title                                                       = Localizer.Translate("Select External Application")
                                                                                               };
 
                     // The working directory is expanded first because it is passed as the base for
@@ -426,7 +426,7 @@ namespace App.Extensions
                 case "Browse":
                     var dlg                                                                 = new FolderBrowserDialog
                     {
-                        Description                                                         = Translator.Translate("Select the working directory for the external application:")
+                        Description                                                         = Localizer.Translate("Select the working directory for the external application:")
                     };
                     var exeTextTokenExpanded                                                = gallelia.DradaVik.StringExtensions.TokenExpandEnvironment(TextBoxExecutable.Text, "");
                     // When the working directory is empty, the dialog opens in the command's

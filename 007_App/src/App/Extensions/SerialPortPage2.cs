@@ -12,6 +12,7 @@ using DevExpress.XtraLayout;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 namespace App.Extensions
 {
@@ -60,21 +61,21 @@ namespace App.Extensions
 			EmptySpaceItemInfo.Image = PageImages.PageSerial_48x48;
 
 			// Page text
-			EmptySpaceItemInfo.Text = Localizer.GetTranslated("With the settings below you can control the serial port configuration and how to communicate with the device connected to the serial port.");
+			EmptySpaceItemInfo.Text = Localizer.Translate("With the settings below you can control the serial port configuration and how to communicate with the device connected to the serial port.");
 
 			// Labels
-			LayoutControlItemPortName.Text = Localizer.GetTranslated("Port &Name").AppendColon();
-			ComboBoxEditPortName.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetTranslated("Port &Name").StripAccelerator(), Localizer.GetTranslated("Set the port for communications."), ResourceCatalog.StatusInformation_32x32, Localizer.GetTranslated("The port name must begin with COM."), "");
-			LayoutControlItemHandshake.Text = Localizer.GetTranslated("&Handshake").AppendColon();
-			ComboBoxEditHandshake.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetTranslated("&Handshake").StripAccelerator(), Localizer.GetTranslated("Set the handshaking protocol for serial port transmission of data."), ResourceCatalog.StatusInformation_32x32, Localizer.GetTranslated(""), "");
-			LayoutControlItemBaudRate.Text = Localizer.GetTranslated("Baud &Rate").AppendColon();
-			SpinEditBaudRate.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetTranslated("Baud &Rate").StripAccelerator(), Localizer.GetTranslated("Set the serial baud rate."), ResourceCatalog.StatusInformation_32x32, Localizer.GetTranslated(""), "");
-			LayoutControlItemDataBits.Text = Localizer.GetTranslated("Data &Bits").AppendColon();
-			SpinEditDataBits.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetTranslated("Data &Bits").StripAccelerator(), Localizer.GetTranslated("Set the standard length of data bits per byte."), ResourceCatalog.StatusInformation_32x32, Localizer.GetTranslated("The range of values for this setting is from 5 through 8."), "");
-			LayoutControlItemStopBits.Text = Localizer.GetTranslated("&Stop Bits").AppendColon();
-			ComboBoxEditStopBits.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetTranslated("&Stop Bits").StripAccelerator(), Localizer.GetTranslated("Set the standard number of stopbits per byte."), ResourceCatalog.StatusInformation_32x32, Localizer.GetTranslated("The default value is One."), "");
-			LayoutControlItemParity.Text = Localizer.GetTranslated("&Parity").AppendColon();
-			ComboBoxEditParity.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetTranslated("&Parity").StripAccelerator(), Localizer.GetTranslated("Set the parity-checking protocol."), ResourceCatalog.StatusInformation_32x32, Localizer.GetTranslated(""), "");
+			LayoutControlItemPortName.Text = Localizer.Translate("Port &Name").AppendColon();
+			ComboBoxEditPortName.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Port &Name").StripAccelerator(), Localizer.Translate("Set the port for communications."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The port name must begin with COM."), "");
+			LayoutControlItemHandshake.Text = Localizer.Translate("&Handshake").AppendColon();
+			ComboBoxEditHandshake.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Handshake").StripAccelerator(), Localizer.Translate("Set the handshaking protocol for serial port transmission of data."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+			LayoutControlItemBaudRate.Text = Localizer.Translate("Baud &Rate").AppendColon();
+			SpinEditBaudRate.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Baud &Rate").StripAccelerator(), Localizer.Translate("Set the serial baud rate."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+			LayoutControlItemDataBits.Text = Localizer.Translate("Data &Bits").AppendColon();
+			SpinEditDataBits.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Data &Bits").StripAccelerator(), Localizer.Translate("Set the standard length of data bits per byte."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The range of values for this setting is from 5 through 8."), "");
+			LayoutControlItemStopBits.Text = Localizer.Translate("&Stop Bits").AppendColon();
+			ComboBoxEditStopBits.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Stop Bits").StripAccelerator(), Localizer.Translate("Set the standard number of stopbits per byte."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The default value is One."), "");
+			LayoutControlItemParity.Text = Localizer.Translate("&Parity").AppendColon();
+			ComboBoxEditParity.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Parity").StripAccelerator(), Localizer.Translate("Set the parity-checking protocol."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 		}
 
 		#endregion
@@ -94,7 +95,7 @@ namespace App.Extensions
 		/// </summary>
 		public static string GetPageTitle()
 		{
-			return Localizer.GetTranslated("Serial Port");
+			return Localizer.Translate("Serial Port");
 		}
 
 		/// <summary>
@@ -115,12 +116,12 @@ namespace App.Extensions
 			base.SetPageFromObject(dataObject);
 
 			// Bulk edit overrides
-			SetBulkEditOverride("PortName", Localizer.GetTranslated("Port &Name").StripAccelerator(), "PortName", false);
-			SetBulkEditOverride("Handshake", Localizer.GetTranslated("&Handshake").StripAccelerator(), "Handshake", false);
-			SetBulkEditOverride("BaudRate", Localizer.GetTranslated("Baud &Rate").StripAccelerator(), "BaudRate", false);
-			SetBulkEditOverride("DataBits", Localizer.GetTranslated("Data &Bits").StripAccelerator(), "DataBits", false);
-			SetBulkEditOverride("StopBits", Localizer.GetTranslated("&Stop Bits").StripAccelerator(), "StopBits", false);
-			SetBulkEditOverride("Parity", Localizer.GetTranslated("&Parity").StripAccelerator(), "Parity", false);
+			SetBulkEditOverride("PortName", Localizer.Translate("Port &Name").StripAccelerator(), "PortName", false);
+			SetBulkEditOverride("Handshake", Localizer.Translate("&Handshake").StripAccelerator(), "Handshake", false);
+			SetBulkEditOverride("BaudRate", Localizer.Translate("Baud &Rate").StripAccelerator(), "BaudRate", false);
+			SetBulkEditOverride("DataBits", Localizer.Translate("Data &Bits").StripAccelerator(), "DataBits", false);
+			SetBulkEditOverride("StopBits", Localizer.Translate("&Stop Bits").StripAccelerator(), "StopBits", false);
+			SetBulkEditOverride("Parity", Localizer.Translate("&Parity").StripAccelerator(), "Parity", false);
 
 			// The bulk-edit overrides are registered before this type check, so they exist even
 			// when the check throws.
@@ -191,13 +192,12 @@ namespace App.Extensions
 			base.UpdateAvailability();
 
 			// Check if we can use the serial port controls
-			string connectionType = Host.GetValue(Localizer.GetTranslated("Terminal"), "ConnectionType") as string;
+			string connectionType = Host.GetValue(Localizer.Translate("Terminal"), "ConnectionType") as string;
 			// Both prefixes are compared in lower case, so a type such as "Serial" also matches.
 			if (!connectionType.ToLower().StartsWith("putty") && connectionType.ToLower().StartsWith("serial"))
 				ShowTabOverlay("", null, false);				// Don't display the overlay
 			else
-				ShowTabOverlay(Localizer.GetTranslated
-					("Serial port options are not available because the current terminal connection isn't configured to connect to a serial port."), null, true);
+				ShowTabOverlay(Localizer.Translate("Serial port options are not available because the current terminal connection isn't configured to connect to a serial port."), null, true);
 		}
 
 		/// <summary>

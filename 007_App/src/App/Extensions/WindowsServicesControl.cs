@@ -76,20 +76,20 @@ namespace App.Extensions
             barButtonItem1.Glyph = PluginResources.ActionServiceStart_16x16;
             // The space is passed as the format argument, so the one resource key gives the
             // caption "Start Service".
-            barButtonItem1.Caption = App.Resources.Localizer.TranslateFormat("Start{0}Service", new[] { " " });
-            barButtonItem1.SuperTip = ToolTipFactory.CreateToolTip(App.Resources.Localizer.TranslateFormat("Start{0}Service", new[] { " " }), App.Resources.Localizer.Translate("Starts the Windows Service"), PluginResources.ActionServiceStart_32x32, "", "");
+            barButtonItem1.Caption = global::Resources.Localizer.Format("Start{0}Service", new[] { " " });
+            barButtonItem1.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Format("Start{0}Service", new[] { " " }), global::Resources.Localizer.Translate("Starts the Windows Service"), PluginResources.ActionServiceStart_32x32, "", "");
 
             barButtonItem2.Glyph = PluginResources.ActionServiceStop_16x16;
-            barButtonItem2.Caption = App.Resources.Localizer.TranslateFormat("Stop{0}Service", new[] { " " });
-            barButtonItem2.SuperTip = ToolTipFactory.CreateToolTip(App.Resources.Localizer.TranslateFormat("Stop{0}Service", new[] { " " }), App.Resources.Localizer.Translate("Stops the Windows Service"), PluginResources.ActionServiceStop_32x32, "", "");
+            barButtonItem2.Caption = global::Resources.Localizer.Format("Stop{0}Service", new[] { " " });
+            barButtonItem2.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Format("Stop{0}Service", new[] { " " }), global::Resources.Localizer.Translate("Stops the Windows Service"), PluginResources.ActionServiceStop_32x32, "", "");
 
 
             barButtonItem3.Glyph = PluginResources.ActionServiceRestart_16x16;
-            barButtonItem3.Caption = App.Resources.Localizer.TranslateFormat("Restart{0}Service", new[] { " " });
-            barButtonItem3.SuperTip = ToolTipFactory.CreateToolTip(App.Resources.Localizer.TranslateFormat("Restart{0}Service", new[] { " " }), App.Resources.Localizer.Translate("Restarts the Windows Service"), PluginResources.ActionServiceRestart_32x32, "", "");
+            barButtonItem3.Caption = global::Resources.Localizer.Format("Restart{0}Service", new[] { " " });
+            barButtonItem3.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Format("Restart{0}Service", new[] { " " }), global::Resources.Localizer.Translate("Restarts the Windows Service"), PluginResources.ActionServiceRestart_32x32, "", "");
 
 
-            StatusSummary.ItemName = App.Resources.Localizer.Translate("Service(s)");
+            StatusSummary.ItemName = global::Resources.Localizer.Translate("Service(s)");
         }
 
         protected override void OnRefreshing()
@@ -111,21 +111,21 @@ namespace App.Extensions
         {
             base.OnViewInitialized();
 
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "DisplayName", Caption = App.Resources.Localizer.Translate("Display Name"), ColumnEdit = _repositoryItemImageComboBox });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "State", Caption = App.Resources.Localizer.Translate("State") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "StartMode", Caption = App.Resources.Localizer.Translate("Startup Type") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "StartName", Caption = App.Resources.Localizer.Translate("Log On As") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = ("__ComputerName"), Caption = App.Resources.Localizer.Translate("Computer Name") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "SystemName", Caption = App.Resources.Localizer.Translate("System Name") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "Description", Caption = App.Resources.Localizer.Translate("Description") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "Name", Caption = App.Resources.Localizer.Translate("Name") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "DesktopInteract", Caption = App.Resources.Localizer.Translate("Desktop Interact") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ErrorControl", Caption = App.Resources.Localizer.Translate("Error Control") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ServiceType", Caption = App.Resources.Localizer.Translate("Service Type") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ProcessId", Caption = App.Resources.Localizer.Translate("Process Id") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "PathName", Caption = App.Resources.Localizer.Translate("Path Name") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ExitCode", Caption = App.Resources.Localizer.Translate("Exit Code") });
-            GridViewConnection.Columns.Add(new GridColumn { FieldName = "Started", Caption = App.Resources.Localizer.Translate("Started") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "DisplayName", Caption = global::Resources.Localizer.Translate("Display Name"), ColumnEdit = _repositoryItemImageComboBox });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "State", Caption = global::Resources.Localizer.Translate("State") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "StartMode", Caption = global::Resources.Localizer.Translate("Startup Type") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "StartName", Caption = global::Resources.Localizer.Translate("Log On As") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = ("__ComputerName"), Caption = global::Resources.Localizer.Translate("Computer Name") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "SystemName", Caption = global::Resources.Localizer.Translate("System Name") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "Description", Caption = global::Resources.Localizer.Translate("Description") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "Name", Caption = global::Resources.Localizer.Translate("Name") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "DesktopInteract", Caption = global::Resources.Localizer.Translate("Desktop Interact") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ErrorControl", Caption = global::Resources.Localizer.Translate("Error Control") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ServiceType", Caption = global::Resources.Localizer.Translate("Service Type") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ProcessId", Caption = global::Resources.Localizer.Translate("Process Id") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "PathName", Caption = global::Resources.Localizer.Translate("Path Name") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "ExitCode", Caption = global::Resources.Localizer.Translate("Exit Code") });
+            GridViewConnection.Columns.Add(new GridColumn { FieldName = "Started", Caption = global::Resources.Localizer.Translate("Started") });
 
             // A service name alone can repeat across computers, so rows are keyed by the name and
             // the computer together.
@@ -309,7 +309,7 @@ namespace App.Extensions
 
           if (GetShowServicesManyMessageBox())
             {
-                if (MessageBoxHelper.ShowMessageCore(this, App.Resources.Localizer.Translate("You have selected multiple services to be started. Are you sure?"), global::Resources.Localizer.Translate("Warning"), MessageBoxButtons.YesNo,
+                if (MessageBoxHelper.ShowMessageCore(this, global::Resources.Localizer.Translate("You have selected multiple services to be started. Are you sure?"), global::Resources.Localizer.Translate("Warning"), MessageBoxButtons.YesNo,
                                    MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     IssueCommand("StartService");
             }
@@ -323,7 +323,7 @@ namespace App.Extensions
 
             if (GetShowServicesManyMessageBox())
             {
-                if (MessageBoxHelper.ShowMessageCore(this, App.Resources.Localizer.Translate("You have selected multiple services to be stopped. Are you sure?"), global::Resources.Localizer.Translate("Warning"), MessageBoxButtons.YesNo,
+                if (MessageBoxHelper.ShowMessageCore(this, global::Resources.Localizer.Translate("You have selected multiple services to be stopped. Are you sure?"), global::Resources.Localizer.Translate("Warning"), MessageBoxButtons.YesNo,
                                    MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     IssueCommand("StopService");
             }
@@ -396,7 +396,7 @@ namespace App.Extensions
 
                     // The information entry is written only after Execute returns. A call that
                     // throws is logged by the catch block instead.
-                    var message = App.Resources.Localizer.TranslateFormat("The command {0} was issued on the following Services: {1}.", new[] { commandToIssue, list });
+                    var message = global::Resources.Localizer.Format("The command {0} was issued on the following Services: {1}.", new[] { commandToIssue, list });
                     gallelia.DradaVik.Plugins.PluginManager.Instance.LogPluginEvent(App.ObjectMetadata.WindowsServicesPlugin.pluginGuid, Connection, RoyalLogEntry.Severities.Information, "Plugin", message, "", null);
 
                 }

@@ -1,3 +1,4 @@
+using Resources;
 namespace App.Logging
 {
     using App.Dashboard;

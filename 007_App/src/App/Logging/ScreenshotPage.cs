@@ -13,6 +13,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using App.Web.Pages;
 using UiHelpers;
+using Resources;
 using Localizer = Resources.Localizer;
 
 namespace App.Logging

@@ -73,7 +73,7 @@ namespace App.Logging
                 {
                     if (!info.SuppressNotFoundMessage)
                     {
-                        MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.smethod_1("Cannot find text '{0}'.", new object[] { info.SearchText }), CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.smethod_0("&Search")), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("Cannot find text '{0}'.", new object[] { info.SearchText }), CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Search")), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     searchPosition = 0;
                     GoHome();

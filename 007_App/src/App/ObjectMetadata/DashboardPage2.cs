@@ -60,7 +60,7 @@ namespace App.ObjectMetadata
 
         public static string GetTitle()
         {
-            return Localizer.GetString("Dashboard");
+            return Localizer.Translate("Dashboard");
         }
 
         public static Image GetIcon()
@@ -84,7 +84,7 @@ namespace App.ObjectMetadata
         public override void SetPageFromObject(object dataObject)
         {
             base.SetPageFromObject(dataObject);
-            this.RegisterOverride("DashboardUseAppSettings", Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            this.RegisterOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
             this.RegisterOverride("DashboardAutoHyperVInfo", KeyedStringExtensions.ApplyKey("Automatically show &Hyper-V instances").StripAccelerator(), "DashboardAutoHyperVInfo", true);
             this.RegisterOverride("DashboardAutoSessionInfo", KeyedStringExtensions.ApplyKey("Automatically show &terminal sessions").StripAccelerator(), "DashboardAutoSessionInfo", false);
             this.RegisterOverride("DashboardUseCredential", KeyedStringExtensions.ApplyKey("&Use configured credentials").StripAccelerator(), "DashboardUseCredential", false);

@@ -47,9 +47,9 @@ namespace App.ObjectMetadata
 			InitializeComponent();
 			// Override ids must match the strings tested in ApplyOverride and
 			// PopupMenuBulkEdit_BeforePopup.
-			AddOverrideOption("DashboardUseAppSettings", Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			AddOverrideOption("DashboardAutoShowEvents", Localizer.GetString("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
-			AddOverrideOption("DashboardShowDetailsPanel", Localizer.GetString("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
+			AddOverrideOption("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			AddOverrideOption("DashboardAutoShowEvents", Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
+			AddOverrideOption("DashboardShowDetailsPanel", Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
 			PopupMenuBulkEdit.BeforePopup += PopupMenuBulkEdit_BeforePopup;
 		}
 
@@ -70,8 +70,8 @@ namespace App.ObjectMetadata
 			base.LoadLanguageAndResources();
 			// The check editors exist only after this runs, so it must precede SetPageFromObject
 			// and UpdateObjectFromPage.
-			checkEditAutoShowData = DashboardControl.AddCheckOption(CategoryNameLocalizer.GetString("Windows Events"), Localizer.GetString("&Automatically show data"), Localizer.GetString("If checked, the data is shown automatically."), "");
-			checkEditShowDetailsPanel = DashboardControl.AddCheckOption(CategoryNameLocalizer.GetString("Windows Events"), Localizer.GetString("Show &Details Panel"), Localizer.GetString("If checked, the details panel is shown."), "");
+			checkEditAutoShowData = DashboardControl.AddCheckOption(Localizer.Translate("Windows Events"), Localizer.Translate("&Automatically show data"), Localizer.Translate("If checked, the data is shown automatically."), "");
+			checkEditShowDetailsPanel = DashboardControl.AddCheckOption(Localizer.Translate("Windows Events"), Localizer.Translate("Show &Details Panel"), Localizer.Translate("If checked, the details panel is shown."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -127,7 +127,7 @@ namespace App.ObjectMetadata
 
 		public static string GetPageTitle()
 		{
-			return Localizer.GetString("Dashboard");
+			return Localizer.Translate("Dashboard");
 		}
 
 		public static Image GetPageIcon()

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using App.Web.Pages;
 using gallelia.DradaVik;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Shell.Dashboard;
 using DevExpress.XtraBars;
 using Resources;
@@ -37,10 +37,10 @@ namespace App.ObjectMetadata
 
             // The Execute button is built in code and placed at link index 2 of the main bar,
             // starting a new group. Index 2 assumes the bar already has at least two links.
-            barButtonItemExecute = new BarButtonItem(BarManager, Localizer.Localize("Execute"));
+            barButtonItemExecute = new BarButtonItem(BarManager, Localizer.Translate("Execute"));
             barButtonItemExecute.Glyph = ResourceCatalog.ActionTaskExecute_16x16;
             barButtonItemExecute.PaintStyle = BarItemPaintStyle.CaptionGlyph;
-            barButtonItemExecute.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Localize("Execute"), Localizer.Localize("Click to execute the task for the selected context connections."), ResourceCatalog.ActionTaskExecute_32x32, "", "");
+            barButtonItemExecute.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Execute"), Localizer.Translate("Click to execute the task for the selected context connections."), ResourceCatalog.ActionTaskExecute_32x32, "", "");
             barButtonItemExecute.ItemClick += barButtonItemExecute_ItemClick;
             BarMain.ItemLinks.Insert(2, barButtonItemExecute).BeginGroup = true;
         }
@@ -59,8 +59,8 @@ namespace App.ObjectMetadata
             base.ApplyHeader();
             this.BarStaticItemLabel.Glyph = ResourceCatalog.PageTasks_16x16;
             this.BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(BarStaticItemLabel.Font, System.Drawing.FontStyle.Bold);
-            this.BarStaticItemLabel.Caption = Localizer.Localize("Task Context");
-            InfoBanner.BannerText = Localizer.Localize("The list below shows task context connections. Select one or more connections as context for the task and click on Execute.");
+            this.BarStaticItemLabel.Caption = Localizer.Translate("Task Context");
+            InfoBanner.BannerText = Localizer.Translate("The list below shows task context connections. Select one or more connections as context for the task and click on Execute.");
             UpdateBands(Hub.Store.Options.KeySequenceTaskContextGridLayout);
         }
 

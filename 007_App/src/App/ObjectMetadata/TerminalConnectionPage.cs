@@ -1,3 +1,4 @@
+using Resources;
 namespace App.ObjectMetadata
 {
 	using System;
@@ -338,12 +339,12 @@ namespace App.ObjectMetadata
 				{
 					if (this.DisplayName.Text.Trim().Length == 0)
 					{
-						this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
+						this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
 						return false;
 					}
 					if (string.IsNullOrWhiteSpace(this.UriEditor.Text))
 					{
-						this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[] { StringGuidExtensions.WithAppGuid("&Computer Name").StripAccelerator() });
+						this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { StringGuidExtensions.WithAppGuid("&Computer Name").StripAccelerator() });
 						return false;
 					}
 					// The duplicate-name check asks the user only when the name has been changed,
@@ -356,7 +357,7 @@ namespace App.ObjectMetadata
 				}
 				if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
 				{
-					this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
+					this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
 					return false;
 				}
 				return true;
@@ -365,7 +366,7 @@ namespace App.ObjectMetadata
 				// for each host.
 				if (string.IsNullOrWhiteSpace(this.UriEditor.Text) && this.ComboBoxEditConnectionType.EditValue.ToString().ToLower() != "serial")
 				{
-					this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[] { StringGuidExtensions.WithAppGuid("&Computer Name").StripAccelerator() });
+					this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { StringGuidExtensions.WithAppGuid("&Computer Name").StripAccelerator() });
 					return false;
 				}
 				this.ErrorMessage = string.Empty;
@@ -376,7 +377,7 @@ namespace App.ObjectMetadata
 			case PageEditMode.NameOnly:
 				if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
 				{
-					this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
+					this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
 					return false;
 				}
 				this.ErrorMessage = string.Empty;

@@ -86,11 +86,11 @@ namespace App.ObjectMetadata
 			this.ribbonTab.TabColor = Color.Violet;
 			this.ribbonTab.TabActionItems.ChangeFullScreen.Visible = false;
 			UltraVncPlugin.Settings = SettingsStorage.LoadSettings<UltraVNCPluginSettings>(this.PluginID, this.PluginName);
-			this.systemMenuAction = new ActionItem(this.ribbonTab, "Show;SysMenu", Localizer2.smethod_0("System Menu"), PageImages.UltraVNC_16x16, PageImages.UltraVNC_32x32, false, false)
+			this.systemMenuAction = new ActionItem(this.ribbonTab, "Show;SysMenu", Localizer.Translate("System Menu"), PageImages.UltraVNC_16x16, PageImages.UltraVNC_32x32, false, false)
 			{
 				BeginGroup = true,
-				Category = Localizer2.smethod_0("Window"),
-				Tooltip = Localizer2.smethod_0("Shows the UltraVNC system menu."),
+				Category = Localizer.Translate("Window"),
+				Tooltip = Localizer.Translate("Shows the UltraVNC system menu."),
 				TooltipFooter = ""
 			};
 			this.ribbonTab.TabActionItems.PluginActions.ActionItems.Add(this.systemMenuAction);
@@ -129,7 +129,7 @@ namespace App.ObjectMetadata
 		{
 			get
 			{
-				return Localizer2.smethod_0("Remote Connections");
+				return Localizer.Translate("Remote Connections");
 			}
 		}
 
@@ -137,7 +137,7 @@ namespace App.ObjectMetadata
 		{
 			get
 			{
-				return Localizer2.smethod_0("VNC (based on UltraVNC)");
+				return Localizer.Translate("VNC (based on UltraVNC)");
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace App.ObjectMetadata
 		{
 			get
 			{
-				return Localizer2.smethod_0("Connect to remote computers using the UltraVNC client.");
+				return Localizer.Translate("Connect to remote computers using the UltraVNC client.");
 			}
 		}
 
@@ -492,7 +492,7 @@ namespace App.ObjectMetadata
 			}
 			else
 			{
-				if (MessageBoxHelper.ShowMessageWithIcon(string.Format(Localizer2.smethod_0("UltraVNC viewer executable was not found. The path to the viewer can be configured in the plugin settings.{0}Do you want to open the plugin settings now?"), Environment.NewLine), Localizer2.smethod_0("UltraVNC Viewer"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				if (MessageBoxHelper.ShowMessageWithIcon(string.Format(Localizer.Translate("UltraVNC viewer executable was not found. The path to the viewer can be configured in the plugin settings.{0}Do you want to open the plugin settings now?"), Environment.NewLine), Localizer.Translate("UltraVNC Viewer"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 				{
 					return false;
 				}

@@ -84,10 +84,10 @@ namespace App.ObjectMetadata
 			// Each override id here must match a case in OnOverrideChanged. The third argument
 			// lists the object properties that the override covers, for example
 			// "Color,ColorFromParent" for the color override.
-			this.method_1("Color", Localizer.smethod_0("Color"), "Color,ColorFromParent", false);
-			this.method_1("Icon", Localizer.smethod_0("Icon"), "CustomImage", false);
-			this.method_1("URI", App.Performance.Settings2.Localizer.smethod_0("&URL").StripAccelerator(), "URI", false);
-			this.method_1("Description", Localizer.smethod_0("&Description").StripAccelerator(), "Description", false);
+			this.method_1("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.method_1("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.method_1("URI", global::Resources.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
+			this.method_1("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
@@ -95,16 +95,16 @@ namespace App.ObjectMetadata
 			base.LoadLanguageAndResources();
 
 			EmptySpaceItemInfo.Image = ImageResources.Chrome_48x48;
-			EmptySpaceItemInfo.Text = App.Performance.Settings2.Localizer.smethod_0("A web page connection is like a mini <b>web browser</b> within DradaVik. Get quick access to your favorite shortcuts or web applications directly in DradaVik. Very useful for router admin interfaces, sharepoint sites, etc.");
+			EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("A web page connection is like a mini <b>web browser</b> within DradaVik. Get quick access to your favorite shortcuts or web applications directly in DradaVik. Very useful for router admin interfaces, sharepoint sites, etc.");
 
-			this.LayoutControlItemDisplayName.Text = Localizer.smethod_0("Display &Name").AppendColon();
+			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
 			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-			this.LayoutControlItemURI.Text = App.Performance.Settings2.Localizer.smethod_0("&URL").AppendColon();
+			this.LayoutControlItemURI.Text = global::Resources.Localizer.Translate("&URL").AppendColon();
 			this.UriEditor.Properties.NullValuePrompt = "http://www.homepage.example";
-			this.UriEditor.EntryType = App.Performance.Settings2.Localizer.smethod_0("web page addresses");
-			this.UriEditor.MultiEntriesHint = App.Performance.Settings2.Localizer.smethod_0("[multiple web addresses configured]");
-			this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(App.Performance.Settings2.Localizer.smethod_0("&URL").StripAccelerator(), App.Performance.Settings2.Localizer.smethod_0("Enter a web page address."), ResourceCatalog.StatusInformation_32x32, Localizer.smethod_0("This field is optional."), "");
-			this.openInBrowserButton.SuperTip = ToolTipFactory.CreateToolTip(App.Performance.Settings2.Localizer.smethod_0("Open in Browser"), App.Performance.Settings2.Localizer.smethod_0("Click the button to open the URL in your default browser."), ImageResources.ActionOpenInBrowser_32x32, "", "");
+			this.UriEditor.EntryType = global::Resources.Localizer.Translate("web page addresses");
+			this.UriEditor.MultiEntriesHint = global::Resources.Localizer.Translate("[multiple web addresses configured]");
+			this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("&URL").StripAccelerator(), global::Resources.Localizer.Translate("Enter a web page address."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This field is optional."), "");
+			this.openInBrowserButton.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("Open in Browser"), global::Resources.Localizer.Translate("Click the button to open the URL in your default browser."), ImageResources.ActionOpenInBrowser_32x32, "", "");
 
 			FieldConfigurator.ConfigureDescriptionField(this.TextEditDescription, this.LayoutControlItemDescription);
 		}
@@ -154,8 +154,8 @@ namespace App.ObjectMetadata
 					return;
 				}
 			}
-			this.UriEditor.Properties.NullValuePrompt = App.Performance.Settings2.Localizer.smethod_0("Click '...' to add multiple URLs at once");
-			this.UriEditor.BrowseButton.SuperTip = ToolTipFactory.CreateToolTip(App.Performance.Settings2.Localizer.smethod_0("&URL").StripAccelerator(), App.Performance.Settings2.Localizer.smethod_0("Click '...' to add multiple URLs at once"), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.UriEditor.Properties.NullValuePrompt = global::Resources.Localizer.Translate("Click '...' to add multiple URLs at once");
+			this.UriEditor.BrowseButton.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("&URL").StripAccelerator(), global::Resources.Localizer.Translate("Click '...' to add multiple URLs at once"), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.UriEditor.Properties.NullValuePromptShowForEmptyValue = true;
 		}
 
@@ -226,7 +226,7 @@ namespace App.ObjectMetadata
 
 		public static string GetTypeName()
 		{
-			return App.Performance.Settings2.Localizer.smethod_0("Web Page");
+			return global::Resources.Localizer.Translate("Web Page");
 		}
 
 		public static Image GetTypeIcon()
@@ -254,9 +254,9 @@ namespace App.ObjectMetadata
 				case PageEditMode.NameOnly:
 					if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
 					{
-						this.ErrorMessage = Localizer.smethod_1("'{0}' is a required field.", new object[]
+						this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 						{
-							Localizer.smethod_0("Display &Name").StripAccelerator()
+							Localizer.Translate("Display &Name").StripAccelerator()
 						});
 						result = false;
 					}
@@ -269,9 +269,9 @@ namespace App.ObjectMetadata
 				default:
 					if (this.DisplayName.Text.Trim().Length == 0)
 					{
-						this.ErrorMessage = Localizer.smethod_1("'{0}' is a required field.", new object[]
+						this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 						{
-							Localizer.smethod_0("Display &Name").StripAccelerator()
+							Localizer.Translate("Display &Name").StripAccelerator()
 						});
 						result = false;
 					}
@@ -349,7 +349,7 @@ namespace App.ObjectMetadata
 			if (this.UriEditor.UriList.Count > 1)
 			{
 				this.openInBrowserButton.Enabled = false;
-				this.DisplayName.Text = Localizer.smethod_0("[automatically generated]");
+				this.DisplayName.Text = Localizer.Translate("[automatically generated]");
 				this.DisplayName.Properties.ReadOnly = true;
 				this.EditMode = PageEditMode.BulkAdd;
 				return;
@@ -357,7 +357,7 @@ namespace App.ObjectMetadata
 			this.openInBrowserButton.Enabled = !string.IsNullOrWhiteSpace(this.UriEditor.Text);
 			// When the list drops back to one URL, the placeholder name is replaced with that URL.
 			// A name the user typed is kept.
-			if (this.DisplayName.Text == Localizer.smethod_0("[automatically generated]"))
+			if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
 			{
 				this.DisplayName.Text = this.UriEditor.Text;
 			}

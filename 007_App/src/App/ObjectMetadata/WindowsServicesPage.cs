@@ -34,27 +34,27 @@ namespace App.ObjectMetadata
 			// The first argument is the override id that OnOverrideChanged switches on. The last
 			// lists the object properties the override covers, here both Color and
 			// ColorFromParent.
-			this.AddPropertyOverride("Color", Localizer.GetString("Color"), "Color,ColorFromParent", false);
-			this.AddPropertyOverride("Icon", Localizer.GetString("Icon"), "CustomImage", false);
-			this.AddPropertyOverride("Description", Localizer.GetString("&Description").StripAccelerator(), "Description", false);
+			this.AddPropertyOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.AddPropertyOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.AddPropertyOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
 			this.EmptySpaceItemInfo.Image = PluginResources.RoyalWindowsServicesConnection_48x48;
-			this.EmptySpaceItemInfo.Text = App.Resources.Localizer.GetString("The Windows Services View allows you to display Windows Services and change their status. You may specify multiple different hosts and display the results in one consolidated view.");
-			this.LayoutControlItemDisplayName.Text = Localizer.GetString("Display &Name").AppendColon();
+			this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("The Windows Services View allows you to display Windows Services and change their status. You may specify multiple different hosts and display the results in one consolidated view.");
+			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
 			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.MakeBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-			this.LayoutControlItemURI.Text = Localizer.GetString("&Computer Name").AppendColon();
+			this.LayoutControlItemURI.Text = Localizer.Translate("&Computer Name").AppendColon();
 			this.LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.MakeBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			this.UriEditor.HeaderImage = PluginResources.RoyalWindowsServicesConnection_48x48;
-			this.UriEditor.EntryType = Localizer.GetString("computer names or IP addresses");
+			this.UriEditor.EntryType = Localizer.Translate("computer names or IP addresses");
 			this.UriEditor.MultiEntriesHint = string.Empty;
-			this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Computer Name").StripAccelerator(), Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", new object[]
+			this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Computer Name").StripAccelerator(), Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", new object[]
 			{
 				Environment.NewLine
-			}), ResourceCatalog.StatusInformation_32x32, Localizer.GetString("This is a required field."), "");
+			}), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This is a required field."), "");
 			FieldConfigurator.ConfigureDescriptionField(this.TextEditDescription, this.LayoutControlItemDescription);
 		}
 
@@ -148,7 +148,7 @@ namespace App.ObjectMetadata
 
 		public static string GetTitle()
 		{
-			return App.Resources.Localizer.GetString("Windows Services");
+			return global::Resources.Localizer.Translate("Windows Services");
 		}
 
 		public static Image GetIcon()
@@ -177,7 +177,7 @@ namespace App.ObjectMetadata
 					{
 						this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 						{
-							Localizer.GetString("Display &Name").StripAccelerator()
+							Localizer.Translate("Display &Name").StripAccelerator()
 						});
 						return false;
 					}
@@ -192,7 +192,7 @@ namespace App.ObjectMetadata
 					}
 					this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 					{
-						Localizer.GetString("&Computer Name").StripAccelerator()
+						Localizer.Translate("&Computer Name").StripAccelerator()
 					});
 					return false;
 				}
@@ -202,7 +202,7 @@ namespace App.ObjectMetadata
 					{
 						this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 						{
-							Localizer.GetString("Display &Name").StripAccelerator()
+							Localizer.Translate("Display &Name").StripAccelerator()
 						});
 						return false;
 					}
@@ -219,7 +219,7 @@ namespace App.ObjectMetadata
 				}
 				this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 				{
-					Localizer.GetString("&Computer Name").StripAccelerator()
+					Localizer.Translate("&Computer Name").StripAccelerator()
 				});
 				return false;
 			}
@@ -258,7 +258,7 @@ namespace App.ObjectMetadata
 
 		private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
 		{
-			this.Host.ShowSettings(Localizer.GetString("Management Endpoint"));
+			this.Host.ShowSettings(Localizer.Translate("Management Endpoint"));
 		}
 
 		private void TextEditDescription_Enter(object sender, EventArgs e)
@@ -288,14 +288,14 @@ namespace App.ObjectMetadata
 				// the computer names.
 				if (this.UriEditor.UriList.Count > 1)
 				{
-					this.DisplayName.Text = Localizer.GetString("[automatically generated]");
+					this.DisplayName.Text = Localizer.Translate("[automatically generated]");
 					this.DisplayName.Properties.ReadOnly = true;
 					this.EditMode = PageEditMode.BulkAdd;
 					return;
 				}
 				// The name is replaced only while it still holds the placeholder, so a name the
 				// user typed survives going back to one host.
-				if (this.DisplayName.Text == Localizer.GetString("[automatically generated]"))
+				if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
 				{
 					this.DisplayName.Text = this.UriEditor.Text;
 				}
@@ -307,7 +307,7 @@ namespace App.ObjectMetadata
 			{
 				// Combined mode never switches EditMode. It only clears a leftover placeholder and
 				// unlocks the name.
-				if (this.DisplayName.Text == Localizer.GetString("[automatically generated]"))
+				if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
 				{
 					this.DisplayName.Text = this.UriEditor.Text;
 				}

@@ -180,17 +180,17 @@ namespace App.ObjectMetadata
 
         public string Category
         {
-            get { return App.Resources.Localizer.GetString("Management"); }
+            get { return global::Resources.Localizer.Translate("Management"); }
         }
 
         public string PluginName
         {
-            get { return App.Resources.Localizer.GetString("Windows Services"); }
+            get { return global::Resources.Localizer.Translate("Windows Services"); }
         }
 
         public string Description
         {
-            get { return App.Resources.Localizer.GetString("Displays Windows services from remote computers."); }
+            get { return global::Resources.Localizer.Translate("Displays Windows services from remote computers."); }
         }
 
         public string Vendor
@@ -489,100 +489,100 @@ namespace App.ObjectMetadata
             // The two booleans appear to mark toggle items: they are true for the checkable view
             // commands and false for the one-shot service commands.
             this.startServiceActionItem = new ActionItem(this.ribbonTab, StartServiceCommand,
-                 App.Resources.Localizer.GetStringFmt("Start{0}Service", Environment.NewLine),
+                 global::Resources.Localizer.Format("Start{0}Service", Environment.NewLine),
                 PluginResources.ActionServiceStart_16x16, PluginResources.ActionServiceStart_32x32, false, false)
             {
-                Category = App.Resources.Localizer.GetString("Manage Service"),
-                Tooltip = App.Resources.Localizer.GetString("Starts the selected service or services."),
+                Category = global::Resources.Localizer.Translate("Manage Service"),
+                Tooltip = global::Resources.Localizer.Translate("Starts the selected service or services."),
                 TooltipFooter = string.Empty
             };
 
             this.stopServiceActionItem = new ActionItem(this.ribbonTab, StopServiceCommand,
-               App.Resources.Localizer.GetStringFmt("Stop{0}Service", Environment.NewLine),
+               global::Resources.Localizer.Format("Stop{0}Service", Environment.NewLine),
                PluginResources.ActionServiceStop_16x16, PluginResources.ActionServiceStop_32x32, false, false)
             {
-                Category = App.Resources.Localizer.GetString("Manage Service"),
-                Tooltip = App.Resources.Localizer.GetString("Stops the selected service or services."),
+                Category = global::Resources.Localizer.Translate("Manage Service"),
+                Tooltip = global::Resources.Localizer.Translate("Stops the selected service or services."),
                 TooltipFooter = string.Empty
             };
             this.restartServiceActionItem = new ActionItem(this.ribbonTab, RestartServiceCommand,
-               App.Resources.Localizer.GetStringFmt("Restart{0}Service", Environment.NewLine),
+               global::Resources.Localizer.Format("Restart{0}Service", Environment.NewLine),
                        PluginResources.ActionServiceRestart_16x16, PluginResources.ActionServiceRestart_32x32, false, false)
             {
-                Category = App.Resources.Localizer.GetString("Manage Service"),
-                Tooltip = global::Resources.Localizer.GetString("Restarts the selected service or services."),
+                Category = global::Resources.Localizer.Translate("Manage Service"),
+                Tooltip = global::Resources.Localizer.Translate("Restarts the selected service or services."),
                 TooltipFooter = string.Empty
             };
             this.detailsActionItem = new ActionItem(this.ribbonTab, ToggleDetailsCommand,
-               global::Resources.Localizer.GetString("Details Panel"), ResourceCatalog.ViewDetailsPanel_16x16, ResourceCatalog.ViewDetailsPanel_32x32, true, false)
+               global::Resources.Localizer.Translate("Details Panel"), ResourceCatalog.ViewDetailsPanel_16x16, ResourceCatalog.ViewDetailsPanel_32x32, true, false)
             {
-                Category = global::Resources.Localizer.GetString("View"),
-                Tooltip = global::Resources.Localizer.GetString("Shows or hides the details panel."),
+                Category = global::Resources.Localizer.Translate("View"),
+                Tooltip = global::Resources.Localizer.Translate("Shows or hides the details panel."),
                 TooltipFooter = string.Empty
             };
             this.autoRefreshActionItem = new ActionItem(this.ribbonTab, ToggleSamplingCommand,
-              global::Resources.Localizer.GetStringFmt("Auto{0}Refresh", Environment.NewLine),
+              global::Resources.Localizer.Format("Auto{0}Refresh", Environment.NewLine),
                                ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, true, false)
             {
-                Category = global::Resources.Localizer.GetString("View"),
-                Tooltip = global::Resources.Localizer.GetString("Toggle auto refresh on or off."),
+                Category = global::Resources.Localizer.Translate("View"),
+                Tooltip = global::Resources.Localizer.Translate("Toggle auto refresh on or off."),
                 TooltipFooter = string.Empty
             };
             this.refreshActionItem = new ActionItem(this.ribbonTab, RefreshCommand,
-              global::Resources.Localizer.GetString("Refresh"),
+              global::Resources.Localizer.Translate("Refresh"),
                                ResourceCatalog.ViewRefresh_16x16, ResourceCatalog.ViewRefresh_32x32, false, false)
             {
-                Category = global::Resources.Localizer.GetString("View"),
-                Tooltip = global::Resources.Localizer.GetString("Refresh view."),
+                Category = global::Resources.Localizer.Translate("View"),
+                Tooltip = global::Resources.Localizer.Translate("Refresh view."),
                 TooltipFooter = string.Empty
             };
             this.columnChooserActionItem = new ActionItem(this.ribbonTab, ShowColumnChooserCommand,
-               global::Resources.Localizer.GetString("Column Chooser"), ResourceCatalog.ViewColumnChooser_16x16, ResourceCatalog.ViewColumnChooser_32x32, true, false)
+               global::Resources.Localizer.Translate("Column Chooser"), ResourceCatalog.ViewColumnChooser_16x16, ResourceCatalog.ViewColumnChooser_32x32, true, false)
             {
-                Category = global::Resources.Localizer.GetString("Columns"),
-                Tooltip = global::Resources.Localizer.GetString("Shows or hides the column chooser."),
+                Category = global::Resources.Localizer.Translate("Columns"),
+                Tooltip = global::Resources.Localizer.Translate("Shows or hides the column chooser."),
                 TooltipFooter = string.Empty
             };
             this.groupByBoxActionItem = new ActionItem(this.ribbonTab, ShowGroupByBoxCommand,
-               global::Resources.Localizer.GetString("Group By Box"), ResourceCatalog.ViewGroupBy_16x16, ResourceCatalog.ViewGroupBy_32x32, true, false)
+               global::Resources.Localizer.Translate("Group By Box"), ResourceCatalog.ViewGroupBy_16x16, ResourceCatalog.ViewGroupBy_32x32, true, false)
             {
-                Category = global::Resources.Localizer.GetString("Columns"),
-                Tooltip = global::Resources.Localizer.GetString("Shows or hides the group by box."),
+                Category = global::Resources.Localizer.Translate("Columns"),
+                Tooltip = global::Resources.Localizer.Translate("Shows or hides the group by box."),
                 TooltipFooter = string.Empty
             };
             this.bestFitActionItem = new ActionItem(this.ribbonTab, BestFitCommand,
-                global::Resources.Localizer.GetString("Best Fit All"), ResourceCatalog.ViewBestFit_16x16, ResourceCatalog.ViewBestFit_32x32, false, false)
+                global::Resources.Localizer.Translate("Best Fit All"), ResourceCatalog.ViewBestFit_16x16, ResourceCatalog.ViewBestFit_32x32, false, false)
             {
-                Category = global::Resources.Localizer.GetString("Columns"),
-                Tooltip = global::Resources.Localizer.GetString("Resizes the columns to the minimum width required to display the column's contents completely."),
+                Category = global::Resources.Localizer.Translate("Columns"),
+                Tooltip = global::Resources.Localizer.Translate("Resizes the columns to the minimum width required to display the column's contents completely."),
                 TooltipFooter = string.Empty
             };
             this.findPanelActionItem = new ActionItem(this.ribbonTab, ShowFindPanelCommand,
-               global::Resources.Localizer.GetString("Find Panel"), ResourceCatalog.ViewFind_16x16, ResourceCatalog.ViewFind_32x32, true, false)
+               global::Resources.Localizer.Translate("Find Panel"), ResourceCatalog.ViewFind_16x16, ResourceCatalog.ViewFind_32x32, true, false)
             {
-                Category = global::Resources.Localizer.GetString("Data"),
-                Tooltip = global::Resources.Localizer.GetString("Shows or hides the find panel."),
+                Category = global::Resources.Localizer.Translate("Data"),
+                Tooltip = global::Resources.Localizer.Translate("Shows or hides the find panel."),
                 TooltipFooter = string.Empty
             };
             this.autoFilterActionItem = new ActionItem(this.ribbonTab, ShowAutoFilterCommand,
-                global::Resources.Localizer.GetString("Auto Filter"), ResourceCatalog.ViewAutoFilter_16x16, ResourceCatalog.ViewAutoFilter_32x32, true, false)
+                global::Resources.Localizer.Translate("Auto Filter"), ResourceCatalog.ViewAutoFilter_16x16, ResourceCatalog.ViewAutoFilter_32x32, true, false)
             {
-                Category = global::Resources.Localizer.GetString("Data"),
-                Tooltip = global::Resources.Localizer.GetString("Shows or hides the auto filter row."),
+                Category = global::Resources.Localizer.Translate("Data"),
+                Tooltip = global::Resources.Localizer.Translate("Shows or hides the auto filter row."),
                 TooltipFooter = string.Empty
             };
             this.filterEditorActionItem = new ActionItem(this.ribbonTab, ShowFilterEditorCommand,
-                global::Resources.Localizer.GetString("Filter Editor"), ResourceCatalog.ViewFilterEditor_16x16, ResourceCatalog.ViewFilterEditor_32x32, false, false)
+                global::Resources.Localizer.Translate("Filter Editor"), ResourceCatalog.ViewFilterEditor_16x16, ResourceCatalog.ViewFilterEditor_32x32, false, false)
             {
-                Category = global::Resources.Localizer.GetString("Data"),
-                Tooltip = global::Resources.Localizer.GetString("Shows or hides the filter editor."),
+                Category = global::Resources.Localizer.Translate("Data"),
+                Tooltip = global::Resources.Localizer.Translate("Shows or hides the filter editor."),
                 TooltipFooter = string.Empty
             };
             this.resetGridActionItem = new ActionItem(this.ribbonTab, ResetGridCommand,
-                global::Resources.Localizer.GetString("Reset Customizations"), ResourceCatalog.ViewResetGrid_16x16, ResourceCatalog.ViewResetGrid_32x32, false, false)
+                global::Resources.Localizer.Translate("Reset Customizations"), ResourceCatalog.ViewResetGrid_16x16, ResourceCatalog.ViewResetGrid_32x32, false, false)
             {
-                Category = global::Resources.Localizer.GetString("Grid View"),
-                Tooltip = global::Resources.Localizer.GetString("Reset customizations (like grouping)."),
+                Category = global::Resources.Localizer.Translate("Grid View"),
+                Tooltip = global::Resources.Localizer.Translate("Reset customizations (like grouping)."),
                 TooltipFooter = string.Empty
             };
 

@@ -28,13 +28,13 @@ namespace App.Pages
             base.LoadLanguageAndResources();
             // The checkbox is created here, so this must run before SetPageFromObject reads or
             // sets it.
-            autoShowFileCheckEdit = DashboardControl.AddCheckOption(App.Web.Pages.Localizer.GetString("Log Files"), App.Web.Pages.Localizer.GetString("Automatically &show &log files"), App.Web.Pages.Localizer.GetString("If checked, the dashboard will automatically show all available log files for this connection."), App.Web.Pages.Localizer.GetString("File logging must be configured."));
+            autoShowFileCheckEdit = DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Log Files"), global::Resources.Localizer.Translate("Automatically &show &log files"), global::Resources.Localizer.Translate("If checked, the dashboard will automatically show all available log files for this connection."), global::Resources.Localizer.Translate("File logging must be configured."));
         }
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			AddCheckOption("DashboardUseAppSettings", global::Resources.Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            AddCheckOption("DashboardAutoShowFiles", App.Web.Pages.Localizer.GetString("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
+			AddCheckOption("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            AddCheckOption("DashboardAutoShowFiles", global::Resources.Localizer.Translate("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
             // Only an SSH connection carries its own dashboard choice; any other data object means
             // no connection is being edited, so the page edits the global plugin settings instead.
             if (dataObject is RoyalSSHConnection)
@@ -81,7 +81,7 @@ namespace App.Pages
 		}
 		public static string GetPageTitle()
 		{
-			return global::Resources.Localizer.GetString("Dashboard");
+			return global::Resources.Localizer.Translate("Dashboard");
 		}
 		public static Image GetPageImage()
 		{

@@ -1,7 +1,7 @@
 using System;
 using App.Dashboard;
 using App.Web.Pages;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Shell.Dashboard;
 using DevExpress.XtraBars;
 using Resources;
@@ -46,8 +46,8 @@ namespace App.Pages
             base.ApplyHeader();
             this.BarStaticItemLabel.Glyph = ResourceCatalog.PageKeySequenceTask_16x16;
             this.BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(BarStaticItemLabel.Font, System.Drawing.FontStyle.Bold);
-            this.BarStaticItemLabel.Caption = Localizer.Localize("Key Sequence Task");
-            InfoBanner.BannerText = Localizer.Localize("The list below shows all objects which are configured to use the selected key sequence task.");
+            this.BarStaticItemLabel.Caption = Localizer.Translate("Key Sequence Task");
+            InfoBanner.BannerText = Localizer.Translate("The list below shows all objects which are configured to use the selected key sequence task.");
             // The saved layout is applied after the base header is built.
             UpdateBands(Hub.Store.Options.KeySequenceTaskGridLayout);
         }

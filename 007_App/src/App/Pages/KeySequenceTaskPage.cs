@@ -70,34 +70,34 @@ namespace App.Pages
 			// Each override id must match a case in OnOverrideToggled, or toggling it enables
 			// nothing. The third argument lists the task properties that the override covers,
 			// separated by commas.
-			this.AddBulkEditOverride("Color", Localizer.GetLocalizedString("Color"), "Color,ColorFromParent", false);
-			this.AddBulkEditOverride("Icon", Localizer.GetLocalizedString("Icon"), "CustomImage", false);
-			this.AddBulkEditOverride("Description", Localizer.GetLocalizedString("&Description"), "Description", false);
-			this.AddBulkEditOverride("ExecutionMode", Localizer.GetLocalizedString("&Execution Mode"), "ExecutionMode", false);
-			this.AddBulkEditOverride("QuickAccess", Localizer.GetLocalizedString("Sho&w in favorite tasks menu").StripAccelerator(), "ShowInFavoriteTasks", false);
-			this.AddBulkEditOverride("Confirmation", Localizer.GetLocalizedString("&No confirmation required").StripAccelerator(), "NoConfirmationRequired", false);
+			this.AddBulkEditOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.AddBulkEditOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.AddBulkEditOverride("Description", Localizer.Translate("&Description"), "Description", false);
+			this.AddBulkEditOverride("ExecutionMode", Localizer.Translate("&Execution Mode"), "ExecutionMode", false);
+			this.AddBulkEditOverride("QuickAccess", Localizer.Translate("Sho&w in favorite tasks menu").StripAccelerator(), "ShowInFavoriteTasks", false);
+			this.AddBulkEditOverride("Confirmation", Localizer.Translate("&No confirmation required").StripAccelerator(), "NoConfirmationRequired", false);
 		}
 
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
 			this.EmptySpaceItemInfo.Image = KeySequenceImages.RoyalKeySequenceTask_48x48;
-			this.EmptySpaceItemInfo.Text = Localizer.GetLocalizedString("A key sequence task can be used to <b>automate keyboard input</b> for often used commands. Connections can be configured to automatically execute key sequence tasks after a connection has been established.");
-			this.LayoutControlItemDisplayName.Text = Localizer.GetLocalizedString("Display &Name").AppendColon();
+			this.EmptySpaceItemInfo.Text = Localizer.Translate("A key sequence task can be used to <b>automate keyboard input</b> for often used commands. Connections can be configured to automatically execute key sequence tasks after a connection has been established.");
+			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
 			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldControlFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			FieldConfigurator.ConfigureDescriptionField(this.TextBoxDescription, this.LayoutControlItemDescription);
-			this.LayoutControlItemExecutionMode.Text = Localizer.GetLocalizedString("&Execution Mode").AppendColon();
+			this.LayoutControlItemExecutionMode.Text = Localizer.Translate("&Execution Mode").AppendColon();
 			// Clearing first replaces the designer's items instead of adding to them. The three
 			// items are added in the order that matches the stored ExecutionMode values.
 			this.ComboBoxEditExecutionMode.Properties.Items.Clear();
-			this.ComboBoxEditExecutionMode.Properties.Items.Add(Localizer.GetLocalizedString("Do not change Execution Mode (Default)"));
-			this.ComboBoxEditExecutionMode.Properties.Items.Add(Localizer.GetLocalizedString("Always use Keyboard Input Simulation"));
-			this.ComboBoxEditExecutionMode.Properties.Items.Add(Localizer.GetLocalizedString("Always use Direct Mode when supported"));
-			this.ComboBoxEditExecutionMode.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetLocalizedString("&Execution Mode").StripAccelerator(), Localizer.GetLocalizedString("Some connection types (such as the Rebex based Terminal connection) support Direct Mode. Setting a specific execution mode will force the key sequence to be entered in that mode where it is supported and possible. In case direct mode is enforced but not supported, keyboard input simulation will be used instead."), ResourceCatalog.StatusInformation_32x32, Localizer.GetLocalizedString("Special key tokens may not work in Direct Mode. Please make sure to carefully test sequences before you execute them on production machines!"), "");
-			this.CheckBoxContext.Text = Localizer.GetLocalizedString("Sho&w in favorite tasks menu");
-			this.CheckBoxContext.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetLocalizedString("Sho&w in favorite tasks menu").StripAccelerator(), Localizer.GetLocalizedString("If checked, the task is accessible through the 'Favorite Key Sequences' menu."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxEditExecutionMode.Properties.Items.Add(Localizer.Translate("Do not change Execution Mode (Default)"));
+			this.ComboBoxEditExecutionMode.Properties.Items.Add(Localizer.Translate("Always use Keyboard Input Simulation"));
+			this.ComboBoxEditExecutionMode.Properties.Items.Add(Localizer.Translate("Always use Direct Mode when supported"));
+			this.ComboBoxEditExecutionMode.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Execution Mode").StripAccelerator(), Localizer.Translate("Some connection types (such as the Rebex based Terminal connection) support Direct Mode. Setting a specific execution mode will force the key sequence to be entered in that mode where it is supported and possible. In case direct mode is enforced but not supported, keyboard input simulation will be used instead."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Special key tokens may not work in Direct Mode. Please make sure to carefully test sequences before you execute them on production machines!"), "");
+			this.CheckBoxContext.Text = Localizer.Translate("Sho&w in favorite tasks menu");
+			this.CheckBoxContext.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Sho&w in favorite tasks menu").StripAccelerator(), Localizer.Translate("If checked, the task is accessible through the 'Favorite Key Sequences' menu."), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.CheckBoxConfirm.Text = "&No confirmation required";
-			this.CheckBoxConfirm.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetLocalizedString("&No confirmation required").StripAccelerator(), Localizer.GetLocalizedString("If checked, tasks executed from the <b>Favorite Key Sequences</b> menu do not show the <b>Task Context</b> confirmation window."), ResourceCatalog.StatusInformation_32x32, Localizer.GetLocalizedString("Tasks executed from the Navigation panel or the Tasks panel always prompt for confirmation."), "");
+			this.CheckBoxConfirm.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&No confirmation required").StripAccelerator(), Localizer.Translate("If checked, tasks executed from the <b>Favorite Key Sequences</b> menu do not show the <b>Task Context</b> confirmation window."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Tasks executed from the Navigation panel or the Tasks panel always prompt for confirmation."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -162,7 +162,7 @@ namespace App.Pages
 
 		public static string GetDisplayTitle()
 		{
-			return Localizer.GetLocalizedString("Key Sequence Task");
+			return Localizer.Translate("Key Sequence Task");
 		}
 
 		public static Image GetIcon()
@@ -183,9 +183,9 @@ namespace App.Pages
 			// A name that is empty or only whitespace counts as missing.
 			if (this.DisplayName.Text.Trim().Length == 0)
 			{
-				this.ErrorMessage = Localizer.GetLocalizedString("'{0}' is a required field.", new object[]
+				this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 				{
-					Localizer.GetLocalizedString("Display &Name").StripAccelerator()
+					Localizer.Translate("Display &Name").StripAccelerator()
 				});
 				return false;
 			}

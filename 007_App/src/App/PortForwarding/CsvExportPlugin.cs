@@ -78,7 +78,7 @@ namespace App.PortForwarding
 		{
 			get
 			{
-				return Localizer.smethod_0("Export");
+				return Localizer.Translate("Export");
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace App.PortForwarding
 		{
 			get
 			{
-				return Localizer.smethod_0("Comma Separated File (.csv)");
+				return Localizer.Translate("Comma Separated File (.csv)");
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace App.PortForwarding
 		{
 			get
 			{
-				return Localizer.smethod_0("Export data from DradaVik files to a comma separated file (.csv file).");
+				return Localizer.Translate("Export data from DradaVik files to a comma separated file (.csv file).");
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace App.PortForwarding
 		{
 			get
 			{
-				return Localizer.smethod_0("CSV &File").StripAccelerator();
+				return Localizer.Translate("CSV &File").StripAccelerator();
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace App.PortForwarding
 		{
 			get
 			{
-				return Localizer.smethod_0("Comma Separated File");
+				return Localizer.Translate("Comma Separated File");
 			}
 		}
 
@@ -280,16 +280,16 @@ namespace App.PortForwarding
 						// The path goes through Path.GetFullPath so a relative path is shown as an
 						// absolute one. Elapsed time is reported in whole and fractional seconds,
 						// for example 1.25 seconds.
-						string message = Localizer.smethod_1("Successfully exported {0} objects into file '{1}' in {2} seconds.", exporter.NumberOfExportedObjects, Path.GetFullPath(exportSettings.Path), exporter.UsedTime.TotalSeconds);
+						string message = Localizer.Format("Successfully exported {0} objects into file '{1}' in {2} seconds.", exporter.NumberOfExportedObjects, Path.GetFullPath(exportSettings.Path), exporter.UsedTime.TotalSeconds);
 						PluginManager.Instance.LogPluginEvent(PluginGuid, null, RoyalLogEntry.Severities.Info, "Export", message, string.Empty, null);
-						MessageBoxHelper.ShowMessageWithIcon(message, Localizer.smethod_0("Export was successful."), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						MessageBoxHelper.ShowMessageWithIcon(message, Localizer.Translate("Export was successful."), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						propertyDialog.Dispose();
 						return;
 					}
 					case ReportLevel.Info:
 					case ReportLevel.Warning:
 					{
-						string message = string.Format(Localizer.smethod_0("Export was aborted by user."));
+						string message = string.Format(Localizer.Translate("Export was aborted by user."));
 						PluginManager.Instance.LogPluginEvent(PluginGuid, null, RoyalLogEntry.Severities.Info, "Export", message, string.Empty, null);
 						MessageBoxHelper.ShowMessageWithIcon(message, "Export was unsuccessful.", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						propertyDialog.Dispose();
@@ -301,8 +301,8 @@ namespace App.PortForwarding
 			{
 				// Exceptions from the exporter only produce a message box and an error log entry.
 				// They are never rethrown, so the host is not brought down by a failed export.
-				MessageBoxHelper.ShowMessageWithIcon(Localizer.smethod_1("An error occurred while exporting the document '{0}': {1}.", royalFolder.Name, ex.Message), Localizer.smethod_0("Error"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				PluginManager.Instance.LogPluginEvent(PluginGuid, null, RoyalLogEntry.Severities.Error, "Export", Localizer.smethod_0("Export was unsuccessful."), string.Empty, ex);
+				MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("An error occurred while exporting the document '{0}': {1}.", royalFolder.Name, ex.Message), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				PluginManager.Instance.LogPluginEvent(PluginGuid, null, RoyalLogEntry.Severities.Error, "Export", Localizer.Translate("Export was unsuccessful."), string.Empty, ex);
 			}
 
 			propertyDialog.Dispose();
@@ -326,10 +326,10 @@ namespace App.PortForwarding
 				ButtonBackNextVisible = false,
 				EditMode = PageEditMode.const_6,
 				ObjectToEdit = exportSettings,
-				Text = Localizer.smethod_0("Export"),
+				Text = Localizer.Translate("Export"),
 				HeaderImage = ResourceCatalog.FileExport_48x48,
-				HeaderText = Localizer.smethod_0("Export to a .CSV File"),
-				HeaderSubText = Localizer.smethod_0("Configure the following export options and specify the destination file.")
+				HeaderText = Localizer.Translate("Export to a .CSV File"),
+				HeaderSubText = Localizer.Translate("Configure the following export options and specify the destination file.")
 			};
 			propertyDialog.method_4(new Func<PropertyPageBase>(CSVExportConfig.Create), CSVExportConfig.GetTitle(), string.Empty, CSVExportConfig.GetIcon());
 			// Opens the dialog on the only page added above; the title passed here must match the

@@ -35,10 +35,10 @@ namespace App.PortForwarding
 			// two localized items. Their order is the contract: index 0 is separate connections
 			// and index 1 is single connection, as read and written by the Set/Update methods.
 			this.ComboBoxEditInsertMode.Properties.Items.Clear();
-			this.ComboBoxEditInsertMode.Properties.Items.Add(Localizer.GetString("Create a separate connection for each entry"));
-			this.ComboBoxEditInsertMode.Properties.Items.Add(Localizer.GetString("Create a single connection with all entries"));
-			this.LayoutControlItemInsertMode.Text = Localizer.GetString("&Insert Mode:");
-			this.SimpleButtonBrowseNetwork.Text = Localizer.GetString("&Browse Network...");
+			this.ComboBoxEditInsertMode.Properties.Items.Add(Localizer.Translate("Create a separate connection for each entry"));
+			this.ComboBoxEditInsertMode.Properties.Items.Add(Localizer.Translate("Create a single connection with all entries"));
+			this.LayoutControlItemInsertMode.Text = Localizer.Translate("&Insert Mode:");
+			this.SimpleButtonBrowseNetwork.Text = Localizer.Translate("&Browse Network...");
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace App.PortForwarding
 			this.LayoutControlItemNetworkBrowser.Visibility = (settings.ShowNetworkBrowser ? LayoutVisibility.Always : LayoutVisibility.Never);
 			if (!string.IsNullOrWhiteSpace(settings.EntryType))
 			{
-				this.LayoutControlItemEntries.Text = string.Format(Localizer.GetString("Entries ({0}):"), settings.EntryType);
+				this.LayoutControlItemEntries.Text = string.Format(Localizer.Translate("Entries ({0}):"), settings.EntryType);
 			}
 			// For a type that allows multiple entries, only Text mode offers the insert-mode
 			// choice; Picker mode hides the combo and just explains that entries can be edited.

@@ -53,7 +53,7 @@ namespace App.PortForwarding
 			// covers, such as Color and ColorFromParent together.
 			AddObjectToOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
 			AddObjectToOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			AddObjectToOverride("URI", App.Logging.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
+			AddObjectToOverride("URI", global::Resources.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
 			AddObjectToOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
@@ -62,16 +62,16 @@ namespace App.PortForwarding
 			base.LoadLanguageAndResources();
 
 			EmptySpaceItemInfo.Image = PageImages.InternetExplorer_48x48;
-			EmptySpaceItemInfo.Text = App.Logging.Localizer.Translate("A web page connection is like a mini <b>web browser</b> within DradaVik. Get quick access to your favorite shortcuts or web applications directly in DradaVik. Very useful for router admin interfaces, sharepoint sites, etc.");
+			EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("A web page connection is like a mini <b>web browser</b> within DradaVik. Get quick access to your favorite shortcuts or web applications directly in DradaVik. Very useful for router admin interfaces, sharepoint sites, etc.");
 			LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
 			LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-			LayoutControlItemURI.Text = App.Logging.Localizer.Translate("&URL").AppendColon();
+			LayoutControlItemURI.Text = global::Resources.Localizer.Translate("&URL").AppendColon();
 			((RepositoryItemTextEdit)UriEditor.Properties).NullValuePrompt = "http://www.webpage.example";
-			UriEditor.EntryType = App.Logging.Localizer.Translate("web page addresses");
-			UriEditor.MultiEntriesHint = App.Logging.Localizer.Translate("[multiple web addresses configured]");
-			UriEditor.SuperTip = ToolTipFactory.CreateToolTip(App.Logging.Localizer.Translate("&URL").StripAccelerator(), App.Logging.Localizer.Translate("Enter a web page address."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This field is optional."), "");
+			UriEditor.EntryType = global::Resources.Localizer.Translate("web page addresses");
+			UriEditor.MultiEntriesHint = global::Resources.Localizer.Translate("[multiple web addresses configured]");
+			UriEditor.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("&URL").StripAccelerator(), global::Resources.Localizer.Translate("Enter a web page address."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This field is optional."), "");
 
-			_openEditorButton.SuperTip = ToolTipFactory.CreateToolTip(App.Logging.Localizer.Translate("Open in Browser"), App.Logging.Localizer.Translate("Click the button to open the URL in your default browser."), PageImages.ActionOpenInBrowser_32x32, "", "");
+			_openEditorButton.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("Open in Browser"), global::Resources.Localizer.Translate("Click the button to open the URL in your default browser."), PageImages.ActionOpenInBrowser_32x32, "", "");
 
 			FieldConfigurator.ConfigureDescriptionField(TextEditDescription, LayoutControlItemDescription);
 		}
@@ -113,8 +113,8 @@ namespace App.PortForwarding
 				case PageEditMode.Single:
 				case PageEditMode.BulkAdd:
 				{
-					((RepositoryItemTextEdit)UriEditor.Properties).NullValuePrompt = App.Logging.Localizer.Translate("Click '...' to add multiple URLs at once");
-					UriEditor.BrowseButton.SuperTip = ToolTipFactory.CreateToolTip(App.Logging.Localizer.Translate("&URL").StripAccelerator(), App.Logging.Localizer.Translate("Click '...' to add multiple URLs at once"), ResourceCatalog.StatusInformation_32x32, "", "");
+					((RepositoryItemTextEdit)UriEditor.Properties).NullValuePrompt = global::Resources.Localizer.Translate("Click '...' to add multiple URLs at once");
+					UriEditor.BrowseButton.SuperTip = ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("&URL").StripAccelerator(), global::Resources.Localizer.Translate("Click '...' to add multiple URLs at once"), ResourceCatalog.StatusInformation_32x32, "", "");
 					((RepositoryItemTextEdit)UriEditor.Properties).NullValuePromptShowForEmptyValue = true;
 					break;
 				}
@@ -196,7 +196,7 @@ namespace App.PortForwarding
 
 		public static string GetDisplayName()
 		{
-			return App.Logging.Localizer.Translate("Web Page");
+			return global::Resources.Localizer.Translate("Web Page");
 		}
 
 		public static Image GetIcon()
@@ -221,7 +221,7 @@ namespace App.PortForwarding
 				{
 					if (string.IsNullOrWhiteSpace(DisplayName.Text))
 					{
-						ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", Localizer.Translate("Display &Name").StripAccelerator());
+						ErrorMessage = Localizer.Format("'{0}' is a required field.", Localizer.Translate("Display &Name").StripAccelerator());
 						return false;
 					}
 
@@ -234,7 +234,7 @@ namespace App.PortForwarding
 					// length is tested.
 					if (DisplayName.Text.Trim().Length == 0)
 					{
-						ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", Localizer.Translate("Display &Name").StripAccelerator());
+						ErrorMessage = Localizer.Format("'{0}' is a required field.", Localizer.Translate("Display &Name").StripAccelerator());
 						return false;
 					}
 

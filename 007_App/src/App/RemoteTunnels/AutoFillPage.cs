@@ -195,45 +195,45 @@ namespace App.RemoteTunnels
             base.LoadLanguageAndResources();
 
             EmptySpaceItemInfo.Image = ResourceCatalog.PageAutoFill_48x48;
-            EmptySpaceItemInfo.Text = Localizer.GetString("Auto Fill allows you to map <b>credential properties</b> to form fields of a web page. This feature can be used to automatically log on to web pages or prepare a form based on credential properties.");
-            LayoutControlItem1URL.Text = Localizer.GetString("&URL").AppendColon();
-            TextEditURL.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&URL").StripAccelerator(), Localizer.GetString("You can provide a web page address (URL) where this credential should be used."),
-                ResourceCatalog.StatusInformation_32x32, Localizer.GetString(String.Empty), String.Empty);
+            EmptySpaceItemInfo.Text = Localizer.Translate("Auto Fill allows you to map <b>credential properties</b> to form fields of a web page. This feature can be used to automatically log on to web pages or prepare a form based on credential properties.");
+            LayoutControlItem1URL.Text = Localizer.Translate("&URL").AppendColon();
+            TextEditURL.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&URL").StripAccelerator(), Localizer.Translate("You can provide a web page address (URL) where this credential should be used."),
+                ResourceCatalog.StatusInformation_32x32, Localizer.Translate(String.Empty), String.Empty);
 
-            LayoutControlItemElements.Text = Localizer.GetString("&Elements").AppendColon();
-            ComboBoxEditElements.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Elements").StripAccelerator(), Localizer.GetString("This drop down shows the HTML elements on the web page (configured in the URL property of the main page) which can be used for the auto fill mapping."),
-                ResourceCatalog.StatusInformation_32x32, Localizer.GetString("In case the element cannot be found, the web page can be inspected manually using a browser and a jQuery selector can be entered."), String.Empty);
+            LayoutControlItemElements.Text = Localizer.Translate("&Elements").AppendColon();
+            ComboBoxEditElements.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Elements").StripAccelerator(), Localizer.Translate("This drop down shows the HTML elements on the web page (configured in the URL property of the main page) which can be used for the auto fill mapping."),
+                ResourceCatalog.StatusInformation_32x32, Localizer.Translate("In case the element cannot be found, the web page can be inspected manually using a browser and a jQuery selector can be entered."), String.Empty);
 
-            LayoutControlItemTyoe.Text = Localizer.GetString("&Type").AppendColon();
+            LayoutControlItemTyoe.Text = Localizer.Translate("&Type").AppendColon();
             ComboBoxEditType.Properties.Items.Clear();
-            ComboBoxEditType.Properties.Items.Add(Localizer.GetString("Fill"));
-            ComboBoxEditType.Properties.Items.Add(Localizer.GetString("Click"));
-            ComboBoxEditType.Properties.Items.Add(Localizer.GetString("Focus"));
+            ComboBoxEditType.Properties.Items.Add(Localizer.Translate("Fill"));
+            ComboBoxEditType.Properties.Items.Add(Localizer.Translate("Click"));
+            ComboBoxEditType.Properties.Items.Add(Localizer.Translate("Focus"));
             ComboBoxEditType.SelectedIndex = 0;
-            ComboBoxEditType.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Type"), Localizer.GetString("Select a mapping type for the selected element."),
-                ResourceCatalog.StatusInformation_32x32, Localizer.GetString(String.Empty), String.Empty);
+            ComboBoxEditType.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Type"), Localizer.Translate("Select a mapping type for the selected element."),
+                ResourceCatalog.StatusInformation_32x32, Localizer.Translate(String.Empty), String.Empty);
 
-            LayoutControlItemValue.Text = Localizer.GetString("&Value").AppendColon();
-            ButtonEditValue.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Value").StripAccelerator(), Localizer.GetString("Enter the value for the selected element."),
-                ResourceCatalog.StatusInformation_32x32, Localizer.GetString("Use the fly-out button to the right to see a list of replacement tokens (such as username or password)."), String.Empty);
+            LayoutControlItemValue.Text = Localizer.Translate("&Value").AppendColon();
+            ButtonEditValue.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Value").StripAccelerator(), Localizer.Translate("Enter the value for the selected element."),
+                ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Use the fly-out button to the right to see a list of replacement tokens (such as username or password)."), String.Empty);
 
             ButtonAdd.Image = ResourceCatalog.EditAdd_16x16;
-            ButtonAdd.Text = Localizer.GetString("&Add");
-            ButtonAdd.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Add").StripAccelerator(), "Click to create a new mapping for the selected HTML element.",
+            ButtonAdd.Text = Localizer.Translate("&Add");
+            ButtonAdd.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Add").StripAccelerator(), "Click to create a new mapping for the selected HTML element.",
                 ResourceCatalog.StatusInformation_32x32, String.Empty, String.Empty);
 
             ButtonRemove.Image = ResourceCatalog.EditDelete_16x16;
-            ButtonRemove.Text = Localizer.GetString("&Remove");
-            ButtonRemove.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Remove").StripAccelerator(), "Click to remove the selected mapping from the mappings table.",
+            ButtonRemove.Text = Localizer.Translate("&Remove");
+            ButtonRemove.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Remove").StripAccelerator(), "Click to remove the selected mapping from the mappings table.",
                 ResourceCatalog.StatusInformation_32x32, String.Empty, String.Empty);
 
-            GridColumnElement.Caption = Localizer.GetString("&Element").StripAccelerator();
-            GridColumnType.Caption = Localizer.GetString("&Type").StripAccelerator();
-            GridColumnValue.Caption = Localizer.GetString("&Value").StripAccelerator();
+            GridColumnElement.Caption = Localizer.Translate("&Element").StripAccelerator();
+            GridColumnType.Caption = Localizer.Translate("&Type").StripAccelerator();
+            GridColumnValue.Caption = Localizer.Translate("&Value").StripAccelerator();
 
-            CheckEditRetryAutoFillUntilSuccess.Text = Localizer.GetString("Retry &until success");
-            CheckEditRetryAutoFillUntilSuccess.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Retry &until success").StripAccelerator(), Localizer.GetString("If checked, DradaVik will retry to fill forms in subsequent requests until the auto fill is successful."),
-                ResourceCatalog.StatusInformation_32x32, Localizer.GetString("This setting can be useful if a web page is redirecting to the login page."), String.Empty);
+            CheckEditRetryAutoFillUntilSuccess.Text = Localizer.Translate("Retry &until success");
+            CheckEditRetryAutoFillUntilSuccess.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Retry &until success").StripAccelerator(), Localizer.Translate("If checked, DradaVik will retry to fill forms in subsequent requests until the auto fill is successful."),
+                ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This setting can be useful if a web page is redirecting to the login page."), String.Empty);
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -251,9 +251,9 @@ namespace App.RemoteTunnels
             string[] mapping = null;
             if (_currentObject is RoyalCredential)
             {
-                AddPageField("URL", Localizer.GetString("&URL"), "URL", false);
-                AddPageField("AutoFillMapping", Localizer.GetString("Mappings"), "AutoFillMapping", false);
-                AddPageField("RetryAutoFillUntilSuccess", Localizer.GetString("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
+                AddPageField("URL", Localizer.Translate("&URL"), "URL", false);
+                AddPageField("AutoFillMapping", Localizer.Translate("Mappings"), "AutoFillMapping", false);
+                AddPageField("RetryAutoFillUntilSuccess", Localizer.Translate("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
 
                 // The token menu is built per object type; credentials offer credential send-key
                 // items, while web connections offer items scoped to RoyalWebConnection.
@@ -271,8 +271,8 @@ namespace App.RemoteTunnels
                 // For web connections the AutoFillMapping field id is bound to the
                 // AutoFillMappingX property, so bulk-edit overrides still use the id
                 // "AutoFillMapping" in OnOverrideChanged.
-                AddPageField("AutoFillMapping", Localizer.GetString("Mappings"), "AutoFillMappingX", false);
-                AddPageField("RetryAutoFillUntilSuccess", Localizer.GetString("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
+                AddPageField("AutoFillMapping", Localizer.Translate("Mappings"), "AutoFillMappingX", false);
+                AddPageField("RetryAutoFillUntilSuccess", Localizer.Translate("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
 
                 TokenMenuItem.BuildBarItems(barManager, PopupMenuTokens, PluginManager.Instance.BuildSendKeyItems(false, true, new string[] { "RoyalWebConnection" }, false, false), null, addPopupMenuTextBoxOption);
 
@@ -347,7 +347,7 @@ namespace App.RemoteTunnels
 
         public static string GetPageTitle()
         {
-            return Localizer.GetString("Auto Fill");
+            return Localizer.Translate("Auto Fill");
         }
 
         public static Image GetPageIcon()
@@ -456,7 +456,7 @@ namespace App.RemoteTunnels
             {
                 if (string.IsNullOrWhiteSpace(CurrentUrl))
                 {
-                    MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetString("No URL is configured for the object."), Localizer.GetString("&URL").StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("No URL is configured for the object."), Localizer.Translate("&URL").StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     SetActiveControl();
                     return;
                 }
@@ -514,7 +514,7 @@ namespace App.RemoteTunnels
             {
                 // The enum name ReplaceValue is shown as the localized "Fill" so the grid matches
                 // the type combo; the other modes show their enum names.
-                e.DisplayText = Localizer.GetString("Fill");
+                e.DisplayText = Localizer.Translate("Fill");
             }
         }
 
@@ -561,7 +561,7 @@ namespace App.RemoteTunnels
             {
                 EnableAutoFillMappingGUI();
                 EventHub.Hub.SendException(Host.ObjectToEdit as RoyalObject, ex);
-                MessageBoxHelper.ShowMessageWithIconOwned(this, ex.Message, Localizer.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBoxHelper.ShowMessageWithIconOwned(this, ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -581,7 +581,7 @@ namespace App.RemoteTunnels
                     {
                         EventHub.Hub.AddLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, executedEx);
                         FillHTMLElementsComboBox();
-                        MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.GetString("An error occurred while retrieving or parsing Auto Fill elements: {0}."), executedEx.Message), Localizer.GetString("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.Translate("An error occurred while retrieving or parsing Auto Fill elements: {0}."), executedEx.Message), Localizer.Translate("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
                         return;
                     }
@@ -597,7 +597,7 @@ namespace App.RemoteTunnels
                     {
                         EventHub.Hub.AddLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, ex);
                         FillHTMLElementsComboBox();
-                        MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.GetString("An error occurred while retrieving or parsing Auto Fill elements: {0}."), ex.Message), Localizer.GetString("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.Translate("An error occurred while retrieving or parsing Auto Fill elements: {0}."), ex.Message), Localizer.Translate("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
                     }
                 }));

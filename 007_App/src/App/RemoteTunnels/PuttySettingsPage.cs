@@ -9,6 +9,7 @@ using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using UiHelpers;
+using Resources;
 
 namespace App.RemoteTunnels
 {
@@ -23,12 +24,12 @@ namespace App.RemoteTunnels
 		{
 			base.LoadLanguageAndResources();
 			this.EmptySpaceItemInfo.Image = PageImages.Putty_48x48;
-			this.EmptySpaceItemInfo.Text = Localizer.GetString("PuTTY is already included in DradaVik and will be created temporarily in the %TEMP% directory. In case you want to use a specific version of PuTTY, you can configure this plugin to use a specific executable.");
-			this.CheckEditSpecifyExecutable.Text = Localizer.GetString("&Use this PuTTY Executable").AppendColon();
-			this.LayoutControlItemViewerPath.Text = Localizer.GetString("E&xecutable").AppendColon();
-			this.ButtonEditViewerPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("E&xecutable").StripAccelerator(), Localizer.GetString("Enter the full path (or browse) for  putty.exe on your file system."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString(""), "");
-			this.SimpleButtonTightVNCHomepage.Text = Localizer.GetString("&PuTTY Homepage");
-			this.SimpleButtonTightVNCHomepage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&PuTTY Homepage").StripAccelerator(), Localizer.GetString("Click to open the PuTTY homepage."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString(""), "");
+			this.EmptySpaceItemInfo.Text = Localizer.Translate("PuTTY is already included in DradaVik and will be created temporarily in the %TEMP% directory. In case you want to use a specific version of PuTTY, you can configure this plugin to use a specific executable.");
+			this.CheckEditSpecifyExecutable.Text = Localizer.Translate("&Use this PuTTY Executable").AppendColon();
+			this.LayoutControlItemViewerPath.Text = Localizer.Translate("E&xecutable").AppendColon();
+			this.ButtonEditViewerPath.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("E&xecutable").StripAccelerator(), Localizer.Translate("Enter the full path (or browse) for  putty.exe on your file system."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+			this.SimpleButtonTightVNCHomepage.Text = Localizer.Translate("&PuTTY Homepage");
+			this.SimpleButtonTightVNCHomepage.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&PuTTY Homepage").StripAccelerator(), Localizer.Translate("Click to open the PuTTY homepage."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -94,11 +95,11 @@ namespace App.RemoteTunnels
 				DefaultExt = "exe",
 				Filter = string.Format(CultureInfo.CurrentCulture, "{0} (*.exe)|*.exe|{1} (*.*)|*.*", new object[]
 				{
-					Localizer.GetString("Applications"),
-					Localizer.GetString("All files")
+					Localizer.Translate("Applications"),
+					Localizer.Translate("All files")
 				}),
 				Multiselect = false,
-				Title = Localizer.GetString("Select PuTTY Executable")
+				Title = Localizer.Translate("Select PuTTY Executable")
 			};
 			// The stored path is expanded before the check, so a path with environment variables
 			// still opens the dialog in its folder. A missing file leaves the dialog's default

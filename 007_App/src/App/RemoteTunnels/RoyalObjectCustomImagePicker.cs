@@ -7,6 +7,7 @@ using DevExpress.XtraBars;
 using CytaTro.Utils;
 using gallelia.DradaVik.Events;
 using RoyalDocumentLibrary;
+using Resources;
 
 namespace App.RemoteTunnels
 {

@@ -10,12 +10,12 @@ namespace App.RemoteTunnels
 	{
 		public static string WithAppGuid(this string text)
 		{
-			return KeyedStringFormatter.smethod_0(text, TerminalPlugin.PluginGuid.ToString());
+			return KeyedStringFormatter.Translate(text, TerminalPlugin.PluginGuid.ToString());
 		}
 
 		public static string WithAppGuidFormat(this string text, params object[] args)
 		{
-			return KeyedStringFormatter.smethod_1(text, TerminalPlugin.PluginGuid.ToString(), args);
+			return KeyedStringFormatter.Format(text, TerminalPlugin.PluginGuid.ToString(), args);
 		}
 	}
 }

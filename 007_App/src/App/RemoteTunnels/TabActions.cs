@@ -342,40 +342,40 @@ namespace App.RemoteTunnels
 			// AllowRightClick is turned on here and for the Change, template, screenshot,
 			// clipboard and key-sequence items; the ConnectWithOptions entries keep the default of
 			// false.
-			this.Connect                             = new ActionItem(this.parentTab, "Connect", Localizer.smethod_0("Connect"), ResourceCatalog.ActionConnect_16x16, ResourceCatalog.ActionConnect_32x32, false, false)
+			this.Connect                             = new ActionItem(this.parentTab, "Connect", Localizer.Translate("Connect"), ResourceCatalog.ActionConnect_16x16, ResourceCatalog.ActionConnect_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
-			this.Disconnect                          = new ActionItem(this.parentTab, "Disconnect", Localizer.smethod_0("Disconnect"), ResourceCatalog.ActionDisconnect_16x16, ResourceCatalog.ActionDisconnect_32x32, false, false)
+			this.Disconnect                          = new ActionItem(this.parentTab, "Disconnect", Localizer.Translate("Disconnect"), ResourceCatalog.ActionDisconnect_16x16, ResourceCatalog.ActionDisconnect_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
-			this.Reconnect                           = new ActionItem(this.parentTab, "Reconnect", Localizer.smethod_0("Reconnect"), ResourceCatalog.ActionReconnect_16x16, ResourceCatalog.ActionReconnect_32x32, false, false)
+			this.Reconnect                           = new ActionItem(this.parentTab, "Reconnect", Localizer.Translate("Reconnect"), ResourceCatalog.ActionReconnect_16x16, ResourceCatalog.ActionReconnect_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
 			// The ConnectWithOptions item ids must stay identical to the CommandIds2 constants, or
 			// FindItem returns null and UpdateForSelection throws when it toggles the window-mode
 			// checks.
-			this.ConnectWithOptionsConnect           = new ActionItem(this.parentTab, "ConnectWithOptions;Connect", Localizer.smethod_0("Connect"), ResourceCatalog.ActionConnect_16x16, ResourceCatalog.ActionConnect_32x32, false, false);
-			this.ConnectWithOptionsConnectAdHoc      = new ActionItem(this.parentTab, "ConnectWithOptions;AdHoc", Localizer.smethod_0("Connect Ad Hoc"), ResourceCatalog.ActionConnect_16x16, ResourceCatalog.ActionConnect_32x32, false, false);
+			this.ConnectWithOptionsConnect           = new ActionItem(this.parentTab, "ConnectWithOptions;Connect", Localizer.Translate("Connect"), ResourceCatalog.ActionConnect_16x16, ResourceCatalog.ActionConnect_32x32, false, false);
+			this.ConnectWithOptionsConnectAdHoc      = new ActionItem(this.parentTab, "ConnectWithOptions;AdHoc", Localizer.Translate("Connect Ad Hoc"), ResourceCatalog.ActionConnect_16x16, ResourceCatalog.ActionConnect_32x32, false, false);
 			// The last two constructor arguments are isCheckItem true and isChecked false, so this
 			// is a toggle that starts unchecked. BeginGroup draws a separator before it.
-			this.ConnectWithOptionsPromptForCredentials              = new ActionItem(this.parentTab, "ConnectWithOptions;PromptForCredentials", Localizer.smethod_0("Prompt for Credentials"), ResourceCatalog.PageCredential_16x16, ResourceCatalog.PageCredential_32x32, true, false)
+			this.ConnectWithOptionsPromptForCredentials              = new ActionItem(this.parentTab, "ConnectWithOptions;PromptForCredentials", Localizer.Translate("Prompt for Credentials"), ResourceCatalog.PageCredential_16x16, ResourceCatalog.PageCredential_32x32, true, false)
 			{
 				BeginGroup = true
 			};
 			// This item and the next two are the window-mode check items. UpdateForSelection
 			// unchecks all three and then restores only the one that was invoked, so at most one
 			// stays checked.
-			this.ConnectWithOptionsEmbedded          = new ActionItem(this.parentTab, "ConnectWithOptions;WindowMode;Embedded", Localizer.smethod_0("Embedded"), ResourceCatalog.ActionEmbed_16x16, ResourceCatalog.ActionEmbed_32x32, true, false)
+			this.ConnectWithOptionsEmbedded          = new ActionItem(this.parentTab, "ConnectWithOptions;WindowMode;Embedded", Localizer.Translate("Embedded"), ResourceCatalog.ActionEmbed_16x16, ResourceCatalog.ActionEmbed_32x32, true, false)
 			{
 				BeginGroup = true
 			};
-			this.ConnectWithOptionsExternal          = new ActionItem(this.parentTab, "ConnectWithOptions;WindowMode;External", Localizer.smethod_0("External"), ResourceCatalog.ActionActivateWindow_16x16, ResourceCatalog.ActionActivateWindow_32x32, true, false);
+			this.ConnectWithOptionsExternal          = new ActionItem(this.parentTab, "ConnectWithOptions;WindowMode;External", Localizer.Translate("External"), ResourceCatalog.ActionActivateWindow_16x16, ResourceCatalog.ActionActivateWindow_32x32, true, false);
 			// Hidden by default, but UpdateForSelection still resolves this item by id and clears
 			// its check state, so it must remain registered even while invisible.
-			this.ConnectWithOptionsFullScreen        = new ActionItem(this.parentTab, "ConnectWithOptions;WindowMode;FullScreen", Localizer.smethod_0("Full Screen"), ResourceCatalog.ActionFullScreen_16x16, ResourceCatalog.ActionFullScreen_32x32, true, false)
+			this.ConnectWithOptionsFullScreen        = new ActionItem(this.parentTab, "ConnectWithOptions;WindowMode;FullScreen", Localizer.Translate("Full Screen"), ResourceCatalog.ActionFullScreen_16x16, ResourceCatalog.ActionFullScreen_32x32, true, false)
 			{
 				Visible = false
 			};
@@ -383,48 +383,48 @@ namespace App.RemoteTunnels
 			// ids. ActionGroup starts disabled until UpdateForSelection enables it.
 			this.PluginOptions                       = new ActionGroup(this.parentTab, this)
 			{
-				Caption = Localizer.smethod_0("Connect with Options"),
+				Caption = Localizer.Translate("Connect with Options"),
 				Id      = "ConnectWithOptions"
 			};
-			this.ChangeEmbedded                      = new ActionItem(this.parentTab, "Change;Embedded", Localizer.smethod_0("Embedded"), ResourceCatalog.ActionEmbed_16x16, ResourceCatalog.ActionEmbed_32x32, false, false)
+			this.ChangeEmbedded                      = new ActionItem(this.parentTab, "Change;Embedded", Localizer.Translate("Embedded"), ResourceCatalog.ActionEmbed_16x16, ResourceCatalog.ActionEmbed_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
-			this.ChangeExternal                      = new ActionItem(this.parentTab, "Change;External", Localizer.smethod_0("External"), ResourceCatalog.ActionActivateWindow_16x16, ResourceCatalog.ActionActivateWindow_32x32, false, false)
+			this.ChangeExternal                      = new ActionItem(this.parentTab, "Change;External", Localizer.Translate("External"), ResourceCatalog.ActionActivateWindow_16x16, ResourceCatalog.ActionActivateWindow_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
-			this.ChangeFullScreen                    = new ActionItem(this.parentTab, "Change;FullScreen", Localizer.smethod_0("Full Screen"), ResourceCatalog.ActionFullScreen_16x16, ResourceCatalog.ActionFullScreen_32x32, false, false)
+			this.ChangeFullScreen                    = new ActionItem(this.parentTab, "Change;FullScreen", Localizer.Translate("Full Screen"), ResourceCatalog.ActionFullScreen_16x16, ResourceCatalog.ActionFullScreen_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
 			this.PluginChangeCommands                = new ActionGroup(this.parentTab, this)
 			{
-				Caption = Localizer.smethod_0("Change"),
+				Caption = Localizer.Translate("Change"),
 				Id      = "Change"
 			};
-			this.ConnectUsingTemplate                = new ActionItem(this.parentTab, "ConnectUsingTemplate", Localizer.smethod_0("Connect using Template"), ResourceCatalog.ActionConnectUsingTemplate_16x16, ResourceCatalog.ActionConnectUsingTemplate_32x32, false, false)
+			this.ConnectUsingTemplate                = new ActionItem(this.parentTab, "ConnectUsingTemplate", Localizer.Translate("Connect using Template"), ResourceCatalog.ActionConnectUsingTemplate_16x16, ResourceCatalog.ActionConnectUsingTemplate_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
 			this.ShowTasksGroup                      = true;
 			// The caption is a format string with {0} replaced by a line break, so the label shows
 			// on two lines.
-			this.SaveScreenShot                      = new ActionItem(this.parentTab, "SaveScreenshot", Localizer.smethod_1("Save{0}Screenshot", new object[]
+			this.SaveScreenShot                      = new ActionItem(this.parentTab, "SaveScreenshot", Localizer.Format("Save{0}Screenshot", new object[]
 		{
 				Environment.NewLine
 		}), ResourceCatalog.ActionSaveScreenshot_16x16, ResourceCatalog.ActionSaveScreenshot_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
-			this.CopyScreenshotClipboard             = new ActionItem(this.parentTab, "ScreenshotToClipboard", Localizer.smethod_0("Screenshot to Clipboard"), ResourceCatalog.ActionScreenshotToClipboard_16x16, ResourceCatalog.ActionScreenshotToClipboard_32x32, false, false)
+			this.CopyScreenshotClipboard             = new ActionItem(this.parentTab, "ScreenshotToClipboard", Localizer.Translate("Screenshot to Clipboard"), ResourceCatalog.ActionScreenshotToClipboard_16x16, ResourceCatalog.ActionScreenshotToClipboard_32x32, false, false)
 			{
 				AllowRightClick = true
 			};
 			this.ShowClipboardGroup                  = true;
 			// Formatted twice with a newline; the outer pass only alters the result if the first
 			// pass leaves a {0} placeholder in it.
-			this.TypeClipboard                       = new ActionItem(this.parentTab, "TypeClipboard", Localizer.smethod_1(Localizer.smethod_1("Type{0}Clipboard", new object[]
+			this.TypeClipboard                       = new ActionItem(this.parentTab, "TypeClipboard", Localizer.Format(Localizer.Format("Type{0}Clipboard", new object[]
 			{
 				Environment.NewLine
 			}), new object[]
@@ -434,7 +434,7 @@ namespace App.RemoteTunnels
 			{
 				AllowRightClick = true
 			};
-			this.KeySequenceMenu                     = new ActionItem(this.parentTab, "KeySequenceMenu", Localizer.smethod_0("Key Sequence Tasks"), ResourceCatalog.ActionKeySequenceTaskFavorites_16x16, ResourceCatalog.ActionKeySequenceTaskFavorites_32x32, false, false)
+			this.KeySequenceMenu                     = new ActionItem(this.parentTab, "KeySequenceMenu", Localizer.Translate("Key Sequence Tasks"), ResourceCatalog.ActionKeySequenceTaskFavorites_16x16, ResourceCatalog.ActionKeySequenceTaskFavorites_32x32, false, false)
 			{
 				AllowRightClick = true
 			};

@@ -12,6 +12,7 @@ using DevExpress.XtraLayout;
 using CytaTro.Utils;
 using App.Pages;
 using App.Web.Pages;
+using Resources;
 
 namespace App.Resources
 {

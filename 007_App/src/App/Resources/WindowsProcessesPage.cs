@@ -77,9 +77,9 @@ namespace App.Resources
             // The first argument of each override is its id, and OnOverrideCheckedChanged compares
             // against the same literal strings. The third argument lists the connection properties
             // the override covers, comma separated. Colour covers both Color and ColorFromParent.
-            this.AddOverride("Color", Localizer.GetString("Color"), "Color,ColorFromParent", false);
-            this.AddOverride("Icon", Localizer.GetString("Icon"), "CustomImage", false);
-            this.AddOverride("Description", StringExtensions.StripAccelerator(Localizer.GetString("&Description")), "Description", false);
+            this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+            this.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+            this.AddOverride("Description", StringExtensions.StripAccelerator(Localizer.Translate("&Description")), "Description", false);
         }
 
         /// <summary>
@@ -91,17 +91,17 @@ namespace App.Resources
             base.LoadLanguageAndResources();
 
             this.EmptySpaceItemInfo.Image = (Image)App.Dialogs.WindowsProcessesResources.RoyalWindowsProcessesConnection_48x48;
-            this.EmptySpaceItemInfo.Text = App.ObjectMetadata.Localizer.GetString("The Windows Process view allows you to display running Windows Processes from one ore more computers. This connection type allows you to specify multiple different hosts. Use the '...' button next to the Computer Name field to enter multiple entries.");
-            this.LayoutControlItemDisplayName.Text = Localizer.GetString("Display &Name").AppendColon();
+            this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("The Windows Process view allows you to display running Windows Processes from one ore more computers. This connection type allows you to specify multiple different hosts. Use the '...' button next to the Computer Name field to enter multiple entries.");
+            this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
             this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = App.Dialogs.FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-            this.LayoutControlItemURI.Text = Localizer.GetString("&Computer Name").AppendColon();
+            this.LayoutControlItemURI.Text = Localizer.Translate("&Computer Name").AppendColon();
             this.LayoutControlItemURI.AppearanceItemCaption.Font = App.Dialogs.FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             this.UriEditor.HeaderImage = App.Dialogs.WindowsProcessesResources.RoyalWindowsProcessesConnection_48x48;
-            this.UriEditor.EntryType = App.ObjectMetadata.Localizer.GetString("computer names or IP addresses");
+            this.UriEditor.EntryType = global::Resources.Localizer.Translate("computer names or IP addresses");
             this.UriEditor.MultiEntriesHint = string.Empty;
             // The tooltip tells the user that computers are separated by semicolons, for example
             // "server1;server2".
-            this.UriEditor.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(App.ObjectMetadata.Localizer.GetString("&Computer Name").StripAccelerator(), Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", new object[]{Environment.NewLine}), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, Localizer.GetString("This is a required field."), "");
+            this.UriEditor.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(global::Resources.Localizer.Translate("&Computer Name").StripAccelerator(), Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", new object[]{Environment.NewLine}), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This is a required field."), "");
             FieldConfigurator.ConfigureDescriptionField(this.TextEditDescription, this.LayoutControlItemDescription);
         }
 
@@ -208,7 +208,7 @@ namespace App.Resources
 
         public static string GetPageTitle()
         {
-            return App.ObjectMetadata.Localizer.GetString("Windows Processes");
+            return global::Resources.Localizer.Translate("Windows Processes");
         }
 
         public static Image GetPageImage()
@@ -230,7 +230,7 @@ namespace App.Resources
                 case PageEditMode.BulkAdd:
                     if (this.UriEditor.Text.Trim().Length == 0 || this.UriEditor.Text == this.UriEditor.Properties.NullValuePrompt)
                     {
-                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.GetString("&Computer Name"))});
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name"))});
                         return false;
                     }
                     this.ErrorMessage = string.Empty;
@@ -243,7 +243,7 @@ namespace App.Resources
                 case PageEditMode.NameOnly:
                 if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
                 {
-                    this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.GetString("Display &Name"))});
+                    this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("Display &Name"))});
                     return false;
                 }
                 else
@@ -257,12 +257,12 @@ namespace App.Resources
                 default:
                     if (this.DisplayName.Text.Trim().Length == 0)
                     {
-                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.GetString("Display &Name"))});
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("Display &Name"))});
                         return false;
                     }
                     if (this.UriEditor.Text.Trim().Length == 0 || this.UriEditor.Text == this.UriEditor.Properties.NullValuePrompt)
                     {
-                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.GetString("&Computer Name"))});
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name"))});
                         return false;
                     }
                     else
@@ -318,7 +318,7 @@ namespace App.Resources
         /// </summary>
         private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
         {
-            this.Host.ShowPage(Localizer.GetString("Management Endpoint"));
+            this.Host.ShowPage(Localizer.Translate("Management Endpoint"));
         }
 
         /// <summary>
@@ -359,13 +359,13 @@ namespace App.Resources
             {
                 if (this.UriEditor.UriList.Count > 1)
                 {
-                    this.DisplayName.Text = Localizer.GetString("[automatically generated]");
+                    this.DisplayName.Text = Localizer.Translate("[automatically generated]");
                     this.DisplayName.Properties.ReadOnly = true;
                     this.EditMode = PageEditMode.BulkAdd;
                 }
                 else
                 {
-                    if (this.DisplayName.Text == Localizer.GetString("[automatically generated]"))
+                    if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
                     {
                         this.DisplayName.Text = this.UriEditor.Text;
                     }
@@ -386,7 +386,7 @@ namespace App.Resources
                 // With MultipleEntries every computer goes into one connection. A leftover marker
                 // is replaced with the computer text and the name is unlocked, but EditMode is not
                 // changed.
-                if (this.DisplayName.Text == Localizer.GetString("[automatically generated]"))
+                if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
                 {
                     this.DisplayName.Text = this.UriEditor.Text;
                 }

@@ -21,6 +21,7 @@ using App.Resources;
 using App.Web.Pages;
 using CsvImport;
 using UiHelpers;
+using Resources;
 
 namespace App.ServerConfiguration
 {
@@ -98,20 +99,20 @@ namespace App.ServerConfiguration
                     _performanceView.ToggleSelectedSeriesThickness();
                     break;
                 case "Export;Image":
-                    this.ExportView(PerformanceConnectionExportFileType.Image, Localizer.GetLocalized("Export Performance View to an Image File"),
-                        Localizer.GetLocalized("Configure the image format and the destination file."), PageImages.ActionExportImage_48x48);
+                    this.ExportView(PerformanceConnectionExportFileType.Image, Localizer.Translate("Export Performance View to an Image File"),
+                        Localizer.Translate("Configure the image format and the destination file."), PageImages.ActionExportImage_48x48);
                     break;
                 case "Eport;PDF":
-                    this.ExportView(PerformanceConnectionExportFileType.Pdf, Localizer.GetLocalized("Export Performance View to a PDF File"),
-                        Localizer.GetLocalized("Configure the the destination file."), PageImages.ActionExportPDF_48x48);
+                    this.ExportView(PerformanceConnectionExportFileType.Pdf, Localizer.Translate("Export Performance View to a PDF File"),
+                        Localizer.Translate("Configure the the destination file."), PageImages.ActionExportPDF_48x48);
                     break;
                 case "Export;HTML":
-                    this.ExportView(PerformanceConnectionExportFileType.Html, Localizer.GetLocalized("Export Performance View to an HTML File"),
-                        Localizer.GetLocalized("Configure the the destination file."), PageImages.ActionExportHTML_48x48);
+                    this.ExportView(PerformanceConnectionExportFileType.Html, Localizer.Translate("Export Performance View to an HTML File"),
+                        Localizer.Translate("Configure the the destination file."), PageImages.ActionExportHTML_48x48);
                     break;
                 case "Export;XLS":
-                    this.ExportView(PerformanceConnectionExportFileType.Xls, Localizer.GetLocalized("Export Performance View to an XLS File"),
-                        Localizer.GetLocalized("Configure the the destination file."), PageImages.ActionExportXLS_48x48);
+                    this.ExportView(PerformanceConnectionExportFileType.Xls, Localizer.Translate("Export Performance View to an XLS File"),
+                        Localizer.Translate("Configure the the destination file."), PageImages.ActionExportXLS_48x48);
                     break;
                 case "Export;CSV":
                     this.ExportPerformanceData();
@@ -169,7 +170,7 @@ namespace App.ServerConfiguration
                 if (!PerformancePlugin.HasCounterConfigured(this.PerformanceConnection))
                 {
                     args.Cancel = true;
-                    MessageBoxHelper.ShowMessageWithIcon(string.Format(Localizer.GetLocalizedFormat("There are no performance counters configured for this connection.{0}Edit the connection properties and add performance counters using the counters page.", Environment.NewLine), Environment.NewLine), Localizer.GetLocalized("Performance View"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBoxHelper.ShowMessageWithIcon(string.Format(Localizer.Format("There are no performance counters configured for this connection.{0}Edit the connection properties and add performance counters using the counters page.", Environment.NewLine), Environment.NewLine), Localizer.Translate("Performance View"), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 else
                 {
@@ -375,7 +376,7 @@ namespace App.ServerConfiguration
             PropertyDialog exportDialog = new PropertyDialog();
             exportDialog.HelpWizard.Visible = false;
             exportDialog.ObjectToEdit = exportRequest;
-            exportDialog.Text = Localizer.GetLocalized("Export");
+            exportDialog.Text = Localizer.Translate("Export");
             exportDialog.HeaderImage = ResourceCatalog.FileExport_48x48;
             exportDialog.NavigationVisible = false;
             exportDialog.ButtonBackNextVisible = false;
@@ -469,10 +470,10 @@ namespace App.ServerConfiguration
                 catch (Exception ex)
                 {
                     MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}.",
-                        Localizer.GetLocalized("An error occurred while exporting the performance view."),
+                        Localizer.Translate("An error occurred while exporting the performance view."),
                         Environment.NewLine,
                         ex.Message),
-                        Localizer.GetLocalized("Export"),
+                        Localizer.Translate("Export"),
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Information);
                     PluginManager.Instance.LogPluginEvent(
@@ -480,7 +481,7 @@ namespace App.ServerConfiguration
                         PerformanceConnection,
                         RoyalDocumentLibrary.RoyalLogEntry.Severities.Error,
                         "Plugin",
-                        Localizer.GetLocalized("An error occurred while exporting the performance view."),
+                        Localizer.Translate("An error occurred while exporting the performance view."),
                         "",
                         ex);
 

@@ -12,6 +12,7 @@ using App.ExternalApp.Pages;
 using App.PortForwarding;
 using App.Vnc.Pages;
 using UiHelpers;
+using Resources;
 
 namespace App.SimpleButtons
 {
@@ -65,32 +66,32 @@ namespace App.SimpleButtons
 
             EmptySpaceItemInfo.Image = ImageResources.PageAdvanced_48x48;
 
-            EmptySpaceItemInfo.Text = Localizer.GetString("Configure advanced settings, like automatic refresh, authentication, link and popup behavior, the browser size and more.");
+            EmptySpaceItemInfo.Text = Localizer.Translate("Configure advanced settings, like automatic refresh, authentication, link and popup behavior, the browser size and more.");
 
-            CheckEditUseBasicAuth.Text = Localizer.GetString("&Use Basic Authentication");
-            CheckEditUseBasicAuth.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Use Basic Authentication").StripAccelerator(), Localizer.GetString("If checked, the web browser will include the authentication header for basic authentication when requesting a web site."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString("This setting will be ignored if no credentials are set."), "");
+            CheckEditUseBasicAuth.Text = Localizer.Translate("&Use Basic Authentication");
+            CheckEditUseBasicAuth.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Use Basic Authentication").StripAccelerator(), Localizer.Translate("If checked, the web browser will include the authentication header for basic authentication when requesting a web site."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This setting will be ignored if no credentials are set."), "");
 
-            CheckEditIgnoreCertErrors.Text = Localizer.GetString("&Ignore Certificate Errors");
-            CheckEditIgnoreCertErrors.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Ignore Certificate Errors").StripAccelerator(), Localizer.GetString("If checked, the certificate errors are suppressed."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString(""), "");
+            CheckEditIgnoreCertErrors.Text = Localizer.Translate("&Ignore Certificate Errors");
+            CheckEditIgnoreCertErrors.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Ignore Certificate Errors").StripAccelerator(), Localizer.Translate("If checked, the certificate errors are suppressed."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 
-            CheckBoxOpenLinksExternal.Text = Localizer.GetString("&Open Links in Default Browser");
-            CheckBoxOpenLinksExternal.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Open Links in Default Browser").StripAccelerator(), Localizer.GetString("If checked, each clicked link will be opened in your default browser."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckBoxOpenLinksExternal.Text = Localizer.Translate("&Open Links in Default Browser");
+            CheckBoxOpenLinksExternal.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Open Links in Default Browser").StripAccelerator(), Localizer.Translate("If checked, each clicked link will be opened in your default browser."), ResourceCatalog.StatusInformation_32x32, "", "");
 
-            CheckEditOpenPopupsInDefaultBrowser.Text = Localizer.GetString("O&pen Popups in Default Browser");
-            CheckEditOpenPopupsInDefaultBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("O&pen Popups in Default Browser").StripAccelerator(), Localizer.GetString("If checked, popup windows will be opened in the default browser."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString("Web sites which requires authentication may prompt for credentials again."), "");
+            CheckEditOpenPopupsInDefaultBrowser.Text = Localizer.Translate("O&pen Popups in Default Browser");
+            CheckEditOpenPopupsInDefaultBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("O&pen Popups in Default Browser").StripAccelerator(), Localizer.Translate("If checked, popup windows will be opened in the default browser."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Web sites which requires authentication may prompt for credentials again."), "");
 
-            CheckEditShowToolbar.Text = string.Format(Localizer.GetString("S&how{0}Toolbar"), " ");
-            CheckEditShowToolbar.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("S&how Toolbar").StripAccelerator(), Localizer.GetString("If checked, a browser toolbar with basic commands and access to the URL is shown."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditShowToolbar.Text = string.Format(Localizer.Translate("S&how{0}Toolbar"), " ");
+            CheckEditShowToolbar.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("S&how Toolbar").StripAccelerator(), Localizer.Translate("If checked, a browser toolbar with basic commands and access to the URL is shown."), ResourceCatalog.StatusInformation_32x32, "", "");
 
             CheckBoxAutoRefresh.Text = Localizer.Format("&Auto{0}Refresh", new object[] { " " }).AppendColon();
-            CheckBoxAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Format("&Auto{0}Refresh", new object[] { " " }).StripAccelerator(), Localizer.GetString("If checked, the web page will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString("The minimum value is 5 seconds."), "");
-            SpinEditAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Auto Refresh Interval"), Localizer.GetString("The auto refresh interval in seconds."), ResourceCatalog.StatusInformation_32x32, Localizer.GetString("The minimum value is 5 seconds."), "");
+            CheckBoxAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Format("&Auto{0}Refresh", new object[] { " " }).StripAccelerator(), Localizer.Translate("If checked, the web page will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The minimum value is 5 seconds."), "");
+            SpinEditAutoRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Auto Refresh Interval"), Localizer.Translate("The auto refresh interval in seconds."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("The minimum value is 5 seconds."), "");
 
-            CheckBoxBrowserSize.Text = Localizer.GetString("&Custom Browser Size");
-            CheckBoxBrowserSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Custom Browser Size").StripAccelerator(), Localizer.GetString("If checked, you can specify a custom width or height for the web browser. This can be useful to test a web page at different screen resolutions."), ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckBoxBrowserSize.Text = Localizer.Translate("&Custom Browser Size");
+            CheckBoxBrowserSize.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Custom Browser Size").StripAccelerator(), Localizer.Translate("If checked, you can specify a custom width or height for the web browser. This can be useful to test a web page at different screen resolutions."), ResourceCatalog.StatusInformation_32x32, "", "");
 
-            LayoutControlItemWidth.Text = Localizer.GetString("&Width").AppendColon();
-            LayoutControlItemHeight.Text = Localizer.GetString("&Height").AppendColon();
+            LayoutControlItemWidth.Text = Localizer.Translate("&Width").AppendColon();
+            LayoutControlItemHeight.Text = Localizer.Translate("&Height").AppendColon();
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -100,15 +101,15 @@ namespace App.SimpleButtons
             // Each override id here must match a case in OnOverrideChanged, or toggling that
             // override will not enable or disable its editor. The third argument lists the
             // connection properties the override covers, comma separated.
-            SetOverride("UseBasicAuth", Localizer.GetString("&Use Basic Authentication").StripAccelerator(), "UseBasicAuth", false);
-            SetOverride("IgnoreCertificateErrors", Localizer.GetString("&Ignore Certificate Errors").StripAccelerator(), "IgnoreCertificateErrors", false);
-            SetOverride("OpenLinksInBrowser", Localizer.GetString("&Open Links in Default Browser").StripAccelerator(), "OpenLinksInBrowser", false);
-            SetOverride("OpenPopupsInBrowser", Localizer.GetString("O&pen Popups in Default Browser").StripAccelerator(), "OpenPopupsInBrowser", false);
-            SetOverride("ShowToolbar", Localizer.GetString("S&how Toolbar").StripAccelerator(), "ShowToolbar", false);
+            SetOverride("UseBasicAuth", Localizer.Translate("&Use Basic Authentication").StripAccelerator(), "UseBasicAuth", false);
+            SetOverride("IgnoreCertificateErrors", Localizer.Translate("&Ignore Certificate Errors").StripAccelerator(), "IgnoreCertificateErrors", false);
+            SetOverride("OpenLinksInBrowser", Localizer.Translate("&Open Links in Default Browser").StripAccelerator(), "OpenLinksInBrowser", false);
+            SetOverride("OpenPopupsInBrowser", Localizer.Translate("O&pen Popups in Default Browser").StripAccelerator(), "OpenPopupsInBrowser", false);
+            SetOverride("ShowToolbar", Localizer.Translate("S&how Toolbar").StripAccelerator(), "ShowToolbar", false);
             // One override covers both the flag and the interval, so bulk editing always writes
             // them together.
-            SetOverride("AutoRefresh", Localizer.GetString("&Auto Refresh").StripAccelerator(), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
-            SetOverride("BrowserSize", Localizer.GetString("&Custom Browser Size"), "BrowserWidth,BrowserHeight", false);
+            SetOverride("AutoRefresh", Localizer.Translate("&Auto Refresh").StripAccelerator(), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+            SetOverride("BrowserSize", Localizer.Translate("&Custom Browser Size"), "BrowserWidth,BrowserHeight", false);
 
             if (dataObject is RoyalWebConnection)
             {
@@ -147,7 +148,7 @@ namespace App.SimpleButtons
                 var dataObject2 = dataObject as Tuple<bool, int>;
 
                 EmptySpaceItemInfo.Image = ResourceCatalog.StatusInformation_32x32;
-                EmptySpaceItemInfo.Text = global::Resources.Localizer.GetString("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
+                EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
 
                 LayoutControlItemUseBasicAuth.Visibility = LayoutVisibility.Never;
                 LayoutControlItemIgnoreCertErrors.Visibility = LayoutVisibility.Never;
@@ -168,7 +169,7 @@ namespace App.SimpleButtons
                 var dataObject2 = dataObject as Tuple<bool, int, int>;
 
                 EmptySpaceItemInfo.Image = ResourceCatalog.StatusInformation_32x32;
-                EmptySpaceItemInfo.Text = global::Resources.Localizer.GetString("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
+                EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
 
                 LayoutControlItemUseBasicAuth.Visibility = LayoutVisibility.Never;
                 LayoutControlItemIgnoreCertErrors.Visibility = LayoutVisibility.Never;
@@ -261,7 +262,7 @@ namespace App.SimpleButtons
 
         public new static string GetPageName()
         {
-            return global::Resources.Localizer.GetString("Advanced");
+            return global::Resources.Localizer.Translate("Advanced");
         }
 
         public new static Image GetPageIcon()

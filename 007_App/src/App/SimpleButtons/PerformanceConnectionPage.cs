@@ -1,3 +1,4 @@
+using Resources;
 namespace App.SimpleButtons
 {
     using gallelia.DradaVik;
@@ -84,15 +85,15 @@ namespace App.SimpleButtons
         {
             base.LoadLanguageAndResources();
             this.EmptySpaceItemInfo.Image = PageImages.RoyalPerformanceConnection_48x48;
-            this.EmptySpaceItemInfo.Text = ns14.Localizer.Localize(@"The Performance View allows you to display one or more <b>performance counters</b> in a chart. This connection type allows you to specify multiple different hosts. Use the '...' button next to the Computer Name field to enter multiple entries.");
-            this.LayoutControlItemDisplayName.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.GetLocalizedString("Display &Name"));
+            this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate(@"The Performance View allows you to display one or more <b>performance counters</b> in a chart. This connection type allows you to specify multiple different hosts. Use the '...' button next to the Computer Name field to enter multiple entries.");
+            this.LayoutControlItemDisplayName.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Display &Name"));
             this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetItemCaptionRegularFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-            this.LayoutControlItemURI.Text = CytaTro.Utils.StringExtensions.AppendColon(ns14.Localizer.Localize("&Computer Name"));
+            this.LayoutControlItemURI.Text = CytaTro.Utils.StringExtensions.AppendColon(global::Resources.Localizer.Translate("&Computer Name"));
             this.LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.GetItemCaptionRegularFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             this.UriEditor.HeaderImage = PageImages.RoyalPerformanceConnection_48x48;
-            this.UriEditor.EntryType = ns14.Localizer.Localize("computer names or IP addresses");
+            this.UriEditor.EntryType = global::Resources.Localizer.Translate("computer names or IP addresses");
             this.UriEditor.MultiEntriesHint = string.Empty;
-            this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(ns14.Localizer.Localize("&Computer Name")), Localizer.GetLocalizedString("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", new object[] { Environment.NewLine }), ResourceCatalog.StatusInformation_32x32, Localizer.GetLocalizedString("This is a required field."), "");
+            this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Computer Name")), Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", new object[] { Environment.NewLine }), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This is a required field."), "");
             FieldConfigurator.ConfigureDescriptionField(this.TextEditDescription, this.LayoutControlItemDescription);
         }
 
@@ -133,9 +134,9 @@ namespace App.SimpleButtons
             // The third argument lists the property names the checkbox propagates, comma
             // separated. Color covers both Color and ColorFromParent, because both are written
             // back in UpdateObjectFromPage.
-            this.AddPropagatableOverrideCheckbox(cColor, Localizer.GetLocalizedString(cColor), @"Color,ColorFromParent", false);
-            this.AddPropagatableOverrideCheckbox(cIcon, Localizer.GetLocalizedString(cIcon), "CustomImage", false);
-            this.AddPropagatableOverrideCheckbox(cDescription, CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.GetLocalizedString("&Description")), cDescription, false);
+            this.AddPropagatableOverrideCheckbox(cColor, Localizer.Translate(cColor), @"Color,ColorFromParent", false);
+            this.AddPropagatableOverrideCheckbox(cIcon, Localizer.Translate(cIcon), "CustomImage", false);
+            this.AddPropagatableOverrideCheckbox(cDescription, CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Description")), cDescription, false);
             if (!(dataObject is RoyalPerformanceConnection))
             {
                 throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalPerformanceConnection\" object.", new object[] { dataObject.GetType().Name }));
@@ -221,7 +222,7 @@ namespace App.SimpleButtons
 
         public static string GetPageTitle()
         {
-            return ns14.Localizer.Localize("Performance View");
+            return global::Resources.Localizer.Translate("Performance View");
         }
 
         public static Image GetPageIcon()
@@ -242,12 +243,12 @@ namespace App.SimpleButtons
                 {
                     if (this.DisplayName.Text.Trim().Length == 0)
                     {
-                        this.ErrorMessage = Localizer.GetLocalizedString("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.GetLocalizedString("Display &Name")) });
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Display &Name")) });
                         return false;
                     }
                     if (this.UriEditor.Text.Trim().Length == 0)
                     {
-                        this.ErrorMessage = Localizer.GetLocalizedString("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.GetLocalizedString("&Computer Name")) });
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name")) });
                         return false;
                     }
                     // A changed name passes at once. An unchanged name, including an unchanged
@@ -260,7 +261,7 @@ namespace App.SimpleButtons
                     // well.
                     if ((this.UriEditor.Text.Trim().Length == 0) || (this.UriEditor.Text == UriEditor.Properties.NullValuePrompt))
                     {
-                        this.ErrorMessage = Localizer.GetLocalizedString("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.GetLocalizedString("&Computer Name")) });
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name")) });
                         return false;
                     }
                     this.ErrorMessage = string.Empty;
@@ -281,7 +282,7 @@ namespace App.SimpleButtons
                     // IsNullOrWhiteSpace, and the computer name is not required.
                     if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
                     {
-                        this.ErrorMessage = Localizer.GetLocalizedString("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.GetLocalizedString("Display &Name")) });
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Display &Name")) });
                         return false;
                     }
                     this.ErrorMessage = string.Empty;
@@ -329,7 +330,7 @@ namespace App.SimpleButtons
                 // for example "srv1;srv2" yields 2 entries.
                 if (this.UriEditor.UriList.Count > 1)
                 {
-                    this.DisplayName.Text = Localizer.GetLocalizedString("[automatically generated]");
+                    this.DisplayName.Text = Localizer.Translate("[automatically generated]");
                     this.DisplayName.Properties.ReadOnly = true;
                     base.EditMode = PageEditMode.BulkAdd;
                 }
@@ -337,7 +338,7 @@ namespace App.SimpleButtons
                 {
                     // Back to one host: the placeholder is replaced by the host text, but a name
                     // the user typed is kept.
-                    if (this.DisplayName.Text == Localizer.GetLocalizedString("[automatically generated]"))
+                    if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
                     {
                         this.DisplayName.Text = this.UriEditor.Text;
                     }
@@ -349,7 +350,7 @@ namespace App.SimpleButtons
             {
                 // Even without bulk switching, a leftover placeholder is replaced by the current
                 // host text and the name is unlocked.
-                if (this.DisplayName.Text == Localizer.GetLocalizedString("[automatically generated]"))
+                if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
                 {
                     this.DisplayName.Text = this.UriEditor.Text;
                 }

@@ -97,7 +97,7 @@ namespace App.SimpleButtons
         /// </summary>
         public static TokenMenuItem CreateCustomFieldsMenu(RoyalDocumentLibrary.RoyalBase royalBase, string prefix = "")
         {
-            TokenMenuItem customFieldsParent = new TokenMenuItem { DisplayName = Localizer.GetLocalized("Custom Fields") };
+            TokenMenuItem customFieldsParent = new TokenMenuItem { DisplayName = Localizer.Translate("Custom Fields") };
 
             string displayName = string.Empty;
             string customFieldNameProperty = string.Empty;

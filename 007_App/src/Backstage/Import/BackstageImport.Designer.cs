@@ -12,7 +12,7 @@ namespace Backstage.Import
         private LabelControl LabelDivider;
         private Panel PanelExport;
         private SplitContainer SplitContainerSave;
-        private ns33.Control24 BackstageViewLabelImport;
+        private ns33.SectionHeaderLabel BackstageViewLabelImport;
         private GalleryControlClient galleryControlClient1;
         public GalleryControl GalleryControlImport;
 
@@ -38,7 +38,7 @@ namespace Backstage.Import
             this.SplitContainerSave = new System.Windows.Forms.SplitContainer();
             this.GalleryControlImport = new DevExpress.XtraBars.Ribbon.GalleryControl();
             this.galleryControlClient1 = new DevExpress.XtraBars.Ribbon.GalleryControlClient();
-            this.BackstageViewLabelImport = new ns33.Control24();
+            this.BackstageViewLabelImport = new ns33.SectionHeaderLabel();
             ((System.ComponentModel.ISupportInitialize)(this.SplitContainerSave)).BeginInit();
             this.SplitContainerSave.Panel1.SuspendLayout();
             this.SplitContainerSave.Panel2.SuspendLayout();

@@ -3,7 +3,7 @@ using DevExpress.XtraEditors;
 using App.Logging;
 using CsvImport;
 using Resources;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik;
 
 namespace Backstage.Import
@@ -27,7 +27,7 @@ namespace Backstage.Import
         {
             base.RefreshTitle();
 
-            BackstageViewLabelImport.Text = Localizer.GetString("Import");
+            BackstageViewLabelImport.Text = Localizer.Translate("Import");
         }
 
         private void galleryControl1_ItemClick(object sender, GalleryItemClickEventArgs e)

@@ -6,19 +6,7 @@ using System.Windows.Forms;
 using App.Dashboard;
 using DevExpress.XtraBars.Ribbon;
 using ns6;
-using CytaTro.Desktop.Presentation;
-using CytaTro.Desktop.Utils;
-using CytaTro.Server.RoyalServer.Client.Common;
 using CytaTro.Utils;
-using RoyalDocument.Common.Data.DataSource;
-using RoyalDocument.Common.EntityProviderMapping;
-using RoyalDocument.Common.EntityProviders;
-using RoyalDocument.Common.Mapping;
-using RoyalDocument.Data.DataSource;
-using RoyalDocument.Desktop.Presentation;
-using RoyalDocument.Desktop.Presentation.Library;
-using RoyalDocumentInterface.Addons.ProductGroup;
-using RoyalDocumentInterface.Addons.Tag.TagMapping;
 using RoyalDocumentLibrary;
 
 namespace Backstage.Import

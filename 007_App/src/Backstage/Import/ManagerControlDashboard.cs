@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using gallelia.DradaVik.Events;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;

@@ -23,7 +23,7 @@ using ns6;
 using Resources;
 using RoyalDocumentLibrary;
 using UiHelpers;
-using Localizer = App.SimpleButtons.Localizer;
+using Localizer = Resources.Localizer;
 using ResourceLocalizer = Resources.Localizer;
 
 namespace Backstage.Import
@@ -145,17 +145,17 @@ namespace Backstage.Import
 
         public string Category
         {
-            get { return Localizer.GetString("Management"); }
+            get { return Localizer.Translate("Management"); }
         }
 
         public string PluginName
         {
-            get { return Localizer.GetString("Terminal Services"); }
+            get { return Localizer.Translate("Terminal Services"); }
         }
 
         public string Description
         {
-            get { return Localizer.GetString("Displays terminal services sessions from remote computers running terminal services."); }
+            get { return Localizer.Translate("Displays terminal services sessions from remote computers running terminal services."); }
         }
 
         public string Vendor
@@ -460,8 +460,8 @@ namespace Backstage.Import
                 Localizer.Format("Send{0}Message", Environment.NewLine), Images2.ActionMessage_16x16,
                 Images2.ActionMessage_32x32, false, false)
             {
-                Category = Localizer.GetString("Manage Sessions"),
-                Tooltip = Localizer.GetString("Sends a message to the selected terminal session(s)."),
+                Category = Localizer.Translate("Manage Sessions"),
+                Tooltip = Localizer.Translate("Sends a message to the selected terminal session(s)."),
                 TooltipFooter = ""
             };
 
@@ -469,10 +469,10 @@ namespace Backstage.Import
                 Localizer.Format("Reset{0}Session", Environment.NewLine), Images2.ActionResetSession_16x16,
                 Images2.ActionResetSession_32x32, false, false)
             {
-                Category = Localizer.GetString("Manage Sessions"),
-                Tooltip = Localizer.GetString("Resets the selected terminal session(s)."),
+                Category = Localizer.Translate("Manage Sessions"),
+                Tooltip = Localizer.Translate("Resets the selected terminal session(s)."),
                 TooltipFooter =
-                    Localizer.GetString(
+                    Localizer.Translate(
                         "Warning: Resetting the session is like a forced log off. Unsaved user data of the selected session may get lost.")
             };
 
@@ -480,92 +480,92 @@ namespace Backstage.Import
                 Localizer.Format("Restart{0}Server", Environment.NewLine),
                 Images2.ActionRestartServer_16x16, Images2.ActionRestartServer_32x32, false, false)
             {
-                Category = Localizer.GetString("Manage Sessions"),
-                Tooltip = Localizer.GetString("Restarts the server of the selected session."),
+                Category = Localizer.Translate("Manage Sessions"),
+                Tooltip = Localizer.Translate("Restarts the server of the selected session."),
                 TooltipFooter =
-                    Localizer.GetString(
+                    Localizer.Translate(
                         "Warning: Restarting the server will end all sessions of the server. Unsaved user data of those sessions may get lost.")
             };
 
             // The first boolean is true only for the items that show or hide something, which lets
             // them hold a checked state. UpdateActionStates sets that state for this item.
             optionAutoRefresh = new ActionItem(_ribbonPageTerminalServices, ToggleSamplingCommand,
-                ResourceLocalizer.Format("Auto{0}Refresh", Environment.NewLine),
+                Localizer.Format("Auto{0}Refresh", Environment.NewLine),
                 ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32,
                 true, false)
             {
-                Category = ResourceLocalizer.GetString("View"),
-                Tooltip = ResourceLocalizer.GetString("Toggle auto refresh on or off."),
+                Category = Localizer.Translate("View"),
+                Tooltip = Localizer.Translate("Toggle auto refresh on or off."),
                 TooltipFooter = ""
             };
 
             viewRefresh = new ActionItem(_ribbonPageTerminalServices, RefreshCommand,
-                ResourceLocalizer.GetString("Refresh"), ResourceCatalog.ViewRefresh_16x16,
+                Localizer.Translate("Refresh"), ResourceCatalog.ViewRefresh_16x16,
                 ResourceCatalog.ViewRefresh_32x32, false, false)
             {
-                Category = ResourceLocalizer.GetString("View"),
-                Tooltip = ResourceLocalizer.GetString("Refresh view."),
+                Category = Localizer.Translate("View"),
+                Tooltip = Localizer.Translate("Refresh view."),
                 TooltipFooter = ""
             };
 
             viewColumnChooser = new ActionItem(_ribbonPageTerminalServices, ShowColumnChooserCommand,
-                ResourceLocalizer.GetString("Column Chooser"), ResourceCatalog.ViewColumnChooser_16x16, ResourceCatalog.ViewColumnChooser_32x32,
+                Localizer.Translate("Column Chooser"), ResourceCatalog.ViewColumnChooser_16x16, ResourceCatalog.ViewColumnChooser_32x32,
                 true, false)
             {
-                Category = ResourceLocalizer.GetString("Columns"),
-                Tooltip = ResourceLocalizer.GetString("Shows or hides the column chooser."),
+                Category = Localizer.Translate("Columns"),
+                Tooltip = Localizer.Translate("Shows or hides the column chooser."),
                 TooltipFooter = ""
             };
 
             viewGroupBy = new ActionItem(_ribbonPageTerminalServices, ShowGroupByBoxCommand,
-                ResourceLocalizer.GetString("Group By Box"), ResourceCatalog.ViewGroupBy_16x16, ResourceCatalog.ViewGroupBy_32x32, true, false)
+                Localizer.Translate("Group By Box"), ResourceCatalog.ViewGroupBy_16x16, ResourceCatalog.ViewGroupBy_32x32, true, false)
             {
-                Category = ResourceLocalizer.GetString("Columns"),
-                Tooltip = ResourceLocalizer.GetString("Shows or hides the group by box."),
+                Category = Localizer.Translate("Columns"),
+                Tooltip = Localizer.Translate("Shows or hides the group by box."),
                 TooltipFooter = ""
             };
 
             viewBestFit = new ActionItem(_ribbonPageTerminalServices, BestFitCommand,
-                ResourceLocalizer.GetString("Best Fit All"), ResourceCatalog.ViewBestFit_16x16, ResourceCatalog.ViewBestFit_32x32, false, false)
+                Localizer.Translate("Best Fit All"), ResourceCatalog.ViewBestFit_16x16, ResourceCatalog.ViewBestFit_32x32, false, false)
             {
-                Category = ResourceLocalizer.GetString("Columns"),
+                Category = Localizer.Translate("Columns"),
                 Tooltip =
-                    ResourceLocalizer.GetString("Resizes the columns to the minimum width required to display the column's contents completely."),
+                    Localizer.Translate("Resizes the columns to the minimum width required to display the column's contents completely."),
                 TooltipFooter = ""
             };
 
             viewFind = new ActionItem(_ribbonPageTerminalServices, ShowFindPanelCommand,
-                ResourceLocalizer.GetString("Find Panel"), ResourceCatalog.ViewFind_16x16, ResourceCatalog.ViewFind_32x32,
+                Localizer.Translate("Find Panel"), ResourceCatalog.ViewFind_16x16, ResourceCatalog.ViewFind_32x32,
                 true, false)
             {
-                Category = ResourceLocalizer.GetString("Data"),
-                Tooltip = ResourceLocalizer.GetString("Shows or hides the find panel."),
+                Category = Localizer.Translate("Data"),
+                Tooltip = Localizer.Translate("Shows or hides the find panel."),
                 TooltipFooter = ""
             };
 
             viewAutoFilter = new ActionItem(_ribbonPageTerminalServices, ShowAutoFilterCommand,
-                ResourceLocalizer.GetString("Auto Filter"), ResourceCatalog.ViewAutoFilter_16x16, ResourceCatalog.ViewAutoFilter_32x32,
+                Localizer.Translate("Auto Filter"), ResourceCatalog.ViewAutoFilter_16x16, ResourceCatalog.ViewAutoFilter_32x32,
                 true, false)
             {
-                Category = ResourceLocalizer.GetString("Data"),
-                Tooltip = ResourceLocalizer.GetString("Shows or hides the auto filter row."),
+                Category = Localizer.Translate("Data"),
+                Tooltip = Localizer.Translate("Shows or hides the auto filter row."),
                 TooltipFooter = ""
             };
 
             viewFilterEditor = new ActionItem(_ribbonPageTerminalServices, ShowFilterEditorCommand,
-                ResourceLocalizer.GetString("Filter Editor"), ResourceCatalog.ViewFilterEditor_16x16,
+                Localizer.Translate("Filter Editor"), ResourceCatalog.ViewFilterEditor_16x16,
                 ResourceCatalog.ViewFilterEditor_32x32, false, false)
             {
-                Category = ResourceLocalizer.GetString("Data"),
-                Tooltip = ResourceLocalizer.GetString("Shows or hides the filter editor."),
+                Category = Localizer.Translate("Data"),
+                Tooltip = Localizer.Translate("Shows or hides the filter editor."),
                 TooltipFooter = ""
             };
 
             viewResetGrid = new ActionItem(_ribbonPageTerminalServices, ResetGridCommand,
-                ResourceLocalizer.GetString("Reset Customizations"), ResourceCatalog.ViewResetGrid_16x16, ResourceCatalog.ViewResetGrid_32x32, false, false)
+                Localizer.Translate("Reset Customizations"), ResourceCatalog.ViewResetGrid_16x16, ResourceCatalog.ViewResetGrid_32x32, false, false)
             {
-                Category = ResourceLocalizer.GetString("Grid View"),
-                Tooltip = ResourceLocalizer.GetString("Reset customizations (like grouping)."),
+                Category = Localizer.Translate("Grid View"),
+                Tooltip = Localizer.Translate("Reset customizations (like grouping)."),
                 TooltipFooter = ""
             };
 

@@ -180,25 +180,25 @@ namespace gallelia.DradaVik
 		            this.statusLicense.Glyph = null;
 		            this.statusLicense.ImageIndex = EventHub.Hub.GetSharedImageIndex(ResourceCatalog.ApplicationShareware_16x16,
 		                "ApplicationShareware");
-		            this.statusLicense.Caption = Localizer.GetString("Free Shareware License");
+		            this.statusLicense.Caption = Localizer.Translate("Free Shareware License");
 		            break;
 		        case LicenseState.LicenseType.Standard1Year:
-		            this.statusLicense.Caption = Localizer.GetString("Standard License");
+		            this.statusLicense.Caption = Localizer.Translate("Standard License");
 		            break;
 		        case LicenseState.LicenseType.Standard3Years:
-		            this.statusLicense.Caption = Localizer.GetString("Standard License");
+		            this.statusLicense.Caption = Localizer.Translate("Standard License");
 		            break;
 		        case LicenseState.LicenseType.SiteLicense1Year:
-		            this.statusLicense.Caption = Localizer.GetString("Site License");
+		            this.statusLicense.Caption = Localizer.Translate("Site License");
 		            break;
 		        case LicenseState.LicenseType.SiteLicense3Years:
-		            this.statusLicense.Caption = Localizer.GetString("Site License");
+		            this.statusLicense.Caption = Localizer.Translate("Site License");
 		            break;
 		        case LicenseState.LicenseType.GlobalLicense1Year:
-		            this.statusLicense.Caption = Localizer.GetString("Global License");
+		            this.statusLicense.Caption = Localizer.Translate("Global License");
 		            break;
 		        case LicenseState.LicenseType.GlobalLicense3Years:
-		            this.statusLicense.Caption = Localizer.GetString("Global License");
+		            this.statusLicense.Caption = Localizer.Translate("Global License");
 		            break;
 		    }
 
@@ -211,7 +211,7 @@ namespace gallelia.DradaVik
 				try
 				{
 					DateTime dateTime = LicenseValidator.GetExpiryDate(this.adHocText);
-					this.statusExpiration.Caption = "License " + string.Format(Localizer.FormatString("Expiration: {0}", new object[]
+					this.statusExpiration.Caption = "License " + string.Format(Localizer.Format("Expiration: {0}", new object[]
 					{
 						dateTime.ToString("yyyy-MM-dd")
 					}), new object[0]);
@@ -419,7 +419,7 @@ namespace gallelia.DradaVik
 		{
 			this.statusDownloadIndicator.Glyph = ImageHelper.ToDisabledImage(ResourceCatalog.ApplicationDownload_16x16);
 			this.statusDownloadIndicator.Visibility = BarItemVisibility.Always;
-			this.statusDownloadIndicator.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Update Download Progress"), Localizer.GetString("An update of DradaVik is being downloaded in the background. When DradaVik is closed, the downloaded update will be installed."), ResourceCatalog.ApplicationDownload_32x32, Localizer.GetString("Double-click to cancel the download."), "");
+			this.statusDownloadIndicator.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Update Download Progress"), Localizer.Translate("An update of DradaVik is being downloaded in the background. When DradaVik is closed, the downloaded update will be installed."), ResourceCatalog.ApplicationDownload_32x32, Localizer.Translate("Double-click to cancel the download."), "");
 		}
 		private void OnUpdateDownloadProgressChanged(object sender, UpdateEventArgs e)
 		{
@@ -436,7 +436,7 @@ namespace gallelia.DradaVik
 		private void OnUpdateDownloadCompleted(object sender, UpdateEventArgs e)
 		{
 			this.statusDownloadIndicator.Glyph = ResourceCatalog.ApplicationDownload_16x16;
-			this.statusDownloadIndicator.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Update Download Completed"), Localizer.GetString("An update of DradaVik has been downloaded and is ready for install. When DradaVik is closed, the update will be installed."), ResourceCatalog.ApplicationDownload_32x32, Localizer.GetString("Double-click to install the update now. DradaVik will be closed and restarted after the installation."), "");
+			this.statusDownloadIndicator.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Update Download Completed"), Localizer.Translate("An update of DradaVik has been downloaded and is ready for install. When DradaVik is closed, the update will be installed."), ResourceCatalog.ApplicationDownload_32x32, Localizer.Translate("Double-click to install the update now. DradaVik will be closed and restarted after the installation."), "");
 		}
 		private void OnUpdateDownloadFailed(object sender, UpdateEventArgs e)
 		{
@@ -451,7 +451,7 @@ namespace gallelia.DradaVik
 		}
 		private void OnServerUpdateAvailable(object sender, UpdateEventArgs e)
 		{
-			if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetString("An update of Royal Server is available. Do you want to open the download page?"), Localizer.GetString("Royal Server Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+			if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("An update of Royal Server is available. Do you want to open the download page?"), Localizer.Translate("Royal Server Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				BrowserLauncher.OpenUrl("http://www.product-downloads.example");
 			}
@@ -462,7 +462,7 @@ namespace gallelia.DradaVik
 			// 99 mean it is still running and may be cancelled.
 			if (EventHub.Hub.DradaVikUpdateManager.DownloadProgress == 100)
 			{
-				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetString("Do you want to close DradaVik and install the update now?"), Localizer.GetString("DradaVik Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("Do you want to close DradaVik and install the update now?"), Localizer.Translate("DradaVik Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 				{
 					return;
 				}
@@ -473,7 +473,7 @@ namespace gallelia.DradaVik
 			}
 			else if (EventHub.Hub.DradaVikUpdateManager.DownloadProgress < 100 && EventHub.Hub.DradaVikUpdateManager.DownloadProgress > -1)
 			{
-				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetString("An update of DradaVik is currently being downloaded. Do you want to cancel the download?"), Localizer.GetString("DradaVik Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("An update of DradaVik is currently being downloaded. Do you want to cancel the download?"), Localizer.Translate("DradaVik Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
 				{
 					return;
 				}

@@ -4,8 +4,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
-using gallelia.CytaTro.Utils;
-using gallelia.RoyalDocumentLibrary;
+using CytaTro.Utils;
+using RoyalDocumentLibrary;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
@@ -335,7 +335,7 @@ namespace gallelia.DradaVik
 			{
 				// In this call, flag is the "remember" checkbox passed by ref and flag2 means
 				// include sub-folders. Cancel aborts before anything is stored.
-				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to connect to all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to establish them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.GetString("Connect All in Folder"), Localizer.GetString("Remember this choice and do not show this message again."), ref flag, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to connect to all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to establish them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.Translate("Connect All in Folder"), Localizer.Translate("Remember this choice and do not show this message again."), ref flag, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
 				if (dialogResult == DialogResult.Cancel)
 				{
 					return;
@@ -379,22 +379,22 @@ namespace gallelia.DradaVik
 			}
 			if (list.Count == 0)
 			{
-				string text = Localizer.GetString("The selected folder didn't include any connection objects which can be connected.");
+				string text = Localizer.Translate("The selected folder didn't include any connection objects which can be connected.");
 				// The hint depends on whether the user was asked. If the dialog is still active
 				// they can answer Yes next time; if No was remembered, only the Options dialog can
 				// change it.
 				if (!flag2 && EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 				{
-					text = text + Environment.NewLine + Localizer.GetString("You may try to include connections from sub-folders as well.");
+					text = text + Environment.NewLine + Localizer.Translate("You may try to include connections from sub-folders as well.");
 				}
 				else
 				{
 					if (!flag2)
 					{
-						text = text + Environment.NewLine + Localizer.GetString("You may try to change the connect / disconnect all in folder behavior in the Options dialog and include connections from sub-folders as well.");
+						text = text + Environment.NewLine + Localizer.Translate("You may try to change the connect / disconnect all in folder behavior in the Options dialog and include connections from sub-folders as well.");
 					}
 				}
-				MessageBoxHelper.ShowMessageWithIconOwned(this, text, Localizer.GetString("Connect All in Folder"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBoxHelper.ShowMessageWithIconOwned(this, text, Localizer.Translate("Connect All in Folder"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 			EventHub.Hub.RaiseConnect(this, new ConnectionEventArgs
@@ -422,7 +422,7 @@ namespace gallelia.DradaVik
 			bool flag2 = false;
 			if (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 			{
-				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to disconnect all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to close them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.GetString("Disconnect All in Folder"), Localizer.GetString("Remember this choice and do not show this message again."), ref flag, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to disconnect all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to close them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.Translate("Disconnect All in Folder"), Localizer.Translate("Remember this choice and do not show this message again."), ref flag, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
 				if (dialogResult == DialogResult.Cancel)
 				{
 					return;
@@ -456,19 +456,19 @@ namespace gallelia.DradaVik
 			EventHub.Hub.RaiseDisconnect(this, list);
 			if (!flag3)
 			{
-				string text = Localizer.GetString("The selected folder didn't include any connection objects which can be disconnected.");
+				string text = Localizer.Translate("The selected folder didn't include any connection objects which can be disconnected.");
 				if (!flag2 && EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 				{
-					text = text + Environment.NewLine + Localizer.GetString("You may try to include connections from sub-folders as well.");
+					text = text + Environment.NewLine + Localizer.Translate("You may try to include connections from sub-folders as well.");
 				}
 				else
 				{
 					if (!flag2)
 					{
-						text = text + Environment.NewLine + Localizer.GetString("You may try to change the connect / disconnect all in folder behavior in the Options dialog and include connections from sub-folders as well.");
+						text = text + Environment.NewLine + Localizer.Translate("You may try to change the connect / disconnect all in folder behavior in the Options dialog and include connections from sub-folders as well.");
 					}
 				}
-				MessageBoxHelper.ShowMessageWithIconOwned(this, text, Localizer.GetString("Disconnect All in Folder"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBoxHelper.ShowMessageWithIconOwned(this, text, Localizer.Translate("Disconnect All in Folder"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
 			// The folder is reselected only after connections were actually disconnected.
@@ -520,7 +520,7 @@ namespace gallelia.DradaVik
 			string text = Localizer.Format("You are about to move an object from one document to another document. {0}To prevent duplicate object IDs, DradaVik will automatically save both documents after the move. {0}Do you want to continue?", new object[] { Environment.NewLine });
 			// Evaluation short-circuits, so the dialog is skipped once the user has opted out. The
 			// checkbox value is stored on both the cancel and continue paths.
-			if (!flag && MessageBoxHelper.ShowCheckedMessageFull(text.ToString(), Localizer.GetString("Prevent duplicate IDs"), Localizer.GetString("Don't show this message again."), ref flag, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Cancel)
+			if (!flag && MessageBoxHelper.ShowCheckedMessageFull(text.ToString(), Localizer.Translate("Prevent duplicate IDs"), Localizer.Translate("Don't show this message again."), ref flag, MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Cancel)
 			{
 				EventHub.Hub.Store.Options.DontShowMoveObjectWarning = flag;
 				e.Cancel = true;
@@ -567,12 +567,12 @@ namespace gallelia.DradaVik
 			switch (e.PromptReason)
 			{
 			case PromptReasons.CredentialNotFound:
-				title = Localizer.GetString("Credential not found");
-				descr = Localizer.GetString("Select a credential from the list below or specify username and password.");
+				title = Localizer.Translate("Credential not found");
+				descr = Localizer.Translate("Select a credential from the list below or specify username and password.");
 				break;
 			case PromptReasons.AmbiguousCredentialName:
-				title = Localizer.GetString("Multiple credentials found");
-				descr = Localizer.GetString("Select a credential from the list below.");
+				title = Localizer.Translate("Multiple credentials found");
+				descr = Localizer.Translate("Select a credential from the list below.");
 				break;
 			}
 			PropertyDialog propertyDialog = DialogFactory.CreateCredentialPickerDialog(text, (royalObject == null) ? string.Empty : royalObject.Name, title, descr, null);
@@ -681,7 +681,7 @@ namespace gallelia.DradaVik
 					{
 						Environment.NewLine,
 						((RoyalBase)document).Name
-					}), Localizer.GetString("Save changes"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3))
+					}), Localizer.Translate("Save changes"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3))
 					{
 					case DialogResult.Yes:
 						EventHub.Hub.RaiseDocumentAction(this, DocumentAction.SaveThisDocument, document);
@@ -696,7 +696,7 @@ namespace gallelia.DradaVik
 						return;
 					}
 				}
-				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.GetString("Locked documents must be unlocked with the 'Lockdown' password to remove the lockdown restrictions. Are you sure you want to lock the selected document?"), Localizer.GetString("&Lockdown").StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("Locked documents must be unlocked with the 'Lockdown' password to remove the lockdown restrictions. Are you sure you want to lock the selected document?"), Localizer.Translate("&Lockdown").StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
 				{
 					return;
 				}

@@ -42,7 +42,7 @@ namespace gallelia.DradaVik
       // warning was not shown.
       bool dontShowWarning = EventHub.Hub.Store.Options.DontShowSharedDocumentCredentialWarning;
       if (context.selectedObject is RoyalCredential && folder.GetDocument().SaveOption == RoyalSaveOption.Shared && !dontShowWarning)
-        MessageBoxHelper.ShowCheckedMessageFull(Localizer.TranslateFormat("The current document type is set to 'Shared (Merge File)'. Creating a credential {0}in a shared document allows users who have access to this document also access {0}this credential. Please make sure personal credentials are stored in personal documents.", new object[1]
+        MessageBoxHelper.ShowCheckedMessageFull(Localizer.Format("The current document type is set to 'Shared (Merge File)'. Creating a credential {0}in a shared document allows users who have access to this document also access {0}this credential. Please make sure personal credentials are stored in personal documents.", new object[1]
         {
           (object) Environment.NewLine
         }), Localizer.Translate("Information"), Localizer.Translate("Don't show this message again."), ref dontShowWarning, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -257,7 +257,7 @@ namespace gallelia.DradaVik
         if (RoyalObjectExtensions.HasMixedObjectTypes(objects) && !EventHub.Hub.Store.Options.DontShowMixedTypeBulkEditWarning)
         {
           bool flag = EventHub.Hub.Store.Options.DontShowMixedTypeBulkEditWarning;
-          MessageBoxHelper.ShowCheckedMessageWithIconOwned((IWin32Window) this, Localizer.TranslateFormat("You are about to open the bulk-edit dialog but your selection contains objects from different types.{0}You will only be able to bulk-edit common properties from those types.", new object[1]
+          MessageBoxHelper.ShowCheckedMessageWithIconOwned((IWin32Window) this, Localizer.Format("You are about to open the bulk-edit dialog but your selection contains objects from different types.{0}You will only be able to bulk-edit common properties from those types.", new object[1]
           {
             (object) Environment.NewLine
           }), Localizer.Translate("Bulk-Edit"), Localizer.Translate("Don't show this message again."), ref flag, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

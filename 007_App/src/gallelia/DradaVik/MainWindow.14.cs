@@ -1,3 +1,4 @@
+using Resources;
 namespace gallelia.DradaVik
 {
     using App.Dashboard;
@@ -462,7 +463,7 @@ namespace gallelia.DradaVik
                 // result is the same as with &&.
                 if ((EventHub.Hub.ShellSelectionManager.method_7().Count == 0) & flag)
                 {
-                    MessageBoxHelper.ShowMessageWithIcon(Localizer.smethod_0("You need to select a task context first. Select one or more connections as task context before executing a task."), Localizer.smethod_0("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("You need to select a task context first. Select one or more connections as task context before executing a task."), Localizer.Translate("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
@@ -484,7 +485,7 @@ namespace gallelia.DradaVik
                     // instead of running the task.
                     if ((royalTask_0 is RoyalKeySequenceTask) && ((list_1.Count == 0) || (list_1.Count<RoyalConnection>(c => (((((c is IRoyalProtocolConnection) | (c is RoyalLocalWindowsShell)) | (c is RoyalCommandConnection)) | (c is RoyalShellConnection)) | (c is RoyalVMwareHost)) | (c is RoyalWebPage)) == 0)))
                     {
-                        MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.smethod_1("Key sequence tasks can only be executed in context of one or more active connections.{0}Please select one or more active connections before executing a key sequence task.", new object[] { Environment.NewLine }), Localizer.smethod_0("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("Key sequence tasks can only be executed in context of one or more active connections.{0}Please select one or more active connections before executing a key sequence task.", new object[] { Environment.NewLine }), Localizer.Translate("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
@@ -541,7 +542,7 @@ namespace gallelia.DradaVik
                         if (stackItem != null)
                         {
                             stackItem.KeySequence = objectToEdit.Item1;
-                            stackItem.Name = Localizer.smethod_0("New Key Sequence Task");
+                            stackItem.Name = Localizer.Translate("New Key Sequence Task");
                             // Item2 asks for the task to be edited before it runs. If the task
                             // cannot be found in the store afterwards, the edit was abandoned, so
                             // nothing runs.
@@ -566,7 +567,7 @@ namespace gallelia.DradaVik
             }
             else
             {
-                MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.smethod_1("Key sequence tasks can only be executed in context of one or more active connections.{0}Please select one or more active connections before executing a key sequence task.", new object[] { Environment.NewLine }), Localizer.smethod_0("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("Key sequence tasks can only be executed in context of one or more active connections.{0}Please select one or more active connections before executing a key sequence task.", new object[] { Environment.NewLine }), Localizer.Translate("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 

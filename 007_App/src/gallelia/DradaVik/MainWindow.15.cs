@@ -330,7 +330,7 @@ namespace gallelia.DradaVik
             var connectedCount = 0;
             var connectionCount = 0;
             EventHub.Hub.Store.GetConnectionAndConnectedCount(ref connectionCount, ref connectedCount);
-            statusConnectionStats.Caption = Localizer.smethod_1("{0} of {1}", new object[]
+            statusConnectionStats.Caption = Localizer.Format("{0} of {1}", new object[]
             {
                 connectedCount,
                 connectionCount

@@ -120,8 +120,8 @@ namespace gallelia.DradaVik
             // Both texts go through the localizer. The caption drops its accelerator marker, so
             // the ampersand from the menu text never shows in the title bar.
             MessageBoxHelper.ShowMessageWithIconOwned(this, 
-                Localizer.smethod_0("Your version of DradaVik is up to date!"), 
-                Localizer.smethod_0("&Check for Updates").StripAccelerator(), 
+                Localizer.Translate("Your version of DradaVik is up to date!"), 
+                Localizer.Translate("&Check for Updates").StripAccelerator(), 
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Asterisk);
         }

@@ -259,7 +259,7 @@ namespace gallelia.DradaVik
 			if (MainWindow.isBetaBuild)
 			{
 				this.betaBadge.Image = ResourceCatalog.ApplicationBetaBadge;
-				this.statusExpiration.Caption = "Beta " + string.Format(Localizer.TranslateFormat("Expiration: {0}", new object[]
+				this.statusExpiration.Caption = "Beta " + string.Format(Localizer.Format("Expiration: {0}", new object[]
 				{
 					MainWindow.betaExpiryDate.ToString("yyyy-MM-dd")
 				}), new object[0]);
@@ -488,7 +488,7 @@ namespace gallelia.DradaVik
 		{
 			if (!File.Exists((string)sender))
 			{
-				if (MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.TranslateFormat("Cannot find the selected file '{0}'.{1}Do you want to remove the file from the recent file list?", new object[]
+				if (MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Format("Cannot find the selected file '{0}'.{1}Do you want to remove the file from the recent file list?", new object[]
 				{
 					sender,
 					Environment.NewLine

@@ -155,7 +155,7 @@ namespace gallelia.DradaVik
 		{
 			base.OnLoad(e);
 			this.ApplySkinChanges(null, null);
-			SplashScreen.SetStatus(Localizer.smethod_0("Restoring window settings").AppendTripleDots());
+			SplashScreen.SetStatus(Localizer.Translate("Restoring window settings").AppendTripleDots());
 			// The bounds are applied before the visibility check, so the check can move the window
 			// back onto a screen if the saved position is off screen.
 			base.Left = EventHub.Hub.Store.Options.PositionLeft;
@@ -265,7 +265,7 @@ namespace gallelia.DradaVik
 				// ConfirmClose. The check box can set it, which turns ConfirmClose off for later
 				// closes.
 				bool dontShowAgain = !EventHub.Hub.Store.Options.ConfirmClose;
-				if (!dontShowAgain && DialogResult.No == MessageBoxHelper.ShowCheckedMessageFullOwned(this, "Connections are still active. If you continue, all active connections will be disconnected. Do you want to continue?", "Close DradaVik", Localizer.smethod_0("Don't show this message again."), ref dontShowAgain, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
+				if (!dontShowAgain && DialogResult.No == MessageBoxHelper.ShowCheckedMessageFullOwned(this, "Connections are still active. If you continue, all active connections will be disconnected. Do you want to continue?", "Close DradaVik", Localizer.Translate("Don't show this message again."), ref dontShowAgain, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
 				{
 					e.Cancel = true;
 					// The check box choice is stored even when the close is canceled.
@@ -394,7 +394,7 @@ namespace gallelia.DradaVik
 			{
 				this.AddGettingStartedPanel();
 			}
-			SplashScreen.SetStatus(Localizer.smethod_0("Initialize Royal Passwords").AppendTripleDots());
+			SplashScreen.SetStatus(Localizer.Translate("Initialize Royal Passwords").AppendTripleDots());
 			EventHub.Hub.method_54();
 			// This is set after the layout restore so a restored layout cannot re-enable it.
 			this.DockPanelNavigation.Options.AllowDockAsTabbedDocument = false;
@@ -558,7 +558,7 @@ namespace gallelia.DradaVik
 					return;
 				}
 				propertyDialog.Dispose();
-				System.Windows.Forms.DialogResult dialogResult = XtraMessageBox.Show(Localizer.smethod_1(string.Concat(new string[]
+				System.Windows.Forms.DialogResult dialogResult = XtraMessageBox.Show(Localizer.Format(string.Concat(new string[]
 				{
 					"You canceled the password prompt for the Application document password. ",
 					"DradaVik can still be opened but all encrypted data (such as credential passwords){0} in the Application document will be reset. ",
@@ -570,7 +570,7 @@ namespace gallelia.DradaVik
 				}), new object[]
 				{
 					Environment.NewLine
-				}), Localizer.smethod_0("Application Document Password"), MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
+				}), Localizer.Translate("Application Document Password"), MessageBoxButtons.AbortRetryIgnore, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 				DialogResult dialogResult2 = dialogResult;
 				if (dialogResult2 != DialogResult.Abort)
 				{

@@ -247,11 +247,11 @@ namespace gallelia.DradaVik
 				// On Retry the whole method runs again, repeating the layout capture and the panel
 				// closing. Retrying can repeat as often as the user chooses, and Cancel drops the
 				// unsaved settings.
-				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.smethod_1("Couldn't save the configuration file: {0}.{1}{1}Do you want to retry to save the file? If you cancel, some of your recent settings may be lost.", new object[]
+				if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("Couldn't save the configuration file: {0}.{1}{1}Do you want to retry to save the file? If you cancel, some of your recent settings may be lost.", new object[]
 				{
 					ex.Message,
 					Environment.NewLine
-				}), Localizer.smethod_0("Error"), MessageBoxButtons.RetryCancel, MessageBoxIcon.Hand) == DialogResult.Retry)
+				}), Localizer.Translate("Error"), MessageBoxButtons.RetryCancel, MessageBoxIcon.Hand) == DialogResult.Retry)
 				{
 					this.SaveWindowState();
 				}

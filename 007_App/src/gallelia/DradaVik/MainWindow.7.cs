@@ -155,7 +155,7 @@ namespace gallelia.DradaVik {
 			// The crown icon is shown only with the Office 2007 ribbon style; other styles show no
 			// application icon.
 			this.RibbonMain.ApplicationIcon = ((this.RibbonMain.RibbonStyle == RibbonControlStyle.Office2007) ? ResourceCatalog.ApplicationCrown_24x24 : null);
-			this.RibbonMain.ApplicationButtonText = Localizer.GetString("FILE");
+			this.RibbonMain.ApplicationButtonText = Localizer.Translate("FILE");
 			EventHub.Hub.RaiseSkinChanged(this);
 		}
 
@@ -188,7 +188,7 @@ namespace gallelia.DradaVik {
 
 		private void OnRibbonLayoutInvalid(object sender, InvalidLayoutExceptionEventArgs e)
 		{
-			MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("An error occurred while restoring the ribbon layout.{1}The ribbon layout will be reset to the original layout.{1}{1}Error: {0}", new object[] { e.Exception.Message, Environment.NewLine }), Localizer.GetString("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("An error occurred while restoring the ribbon layout.{1}The ribbon layout will be reset to the original layout.{1}{1}Error: {0}", new object[] { e.Exception.Message, Environment.NewLine }), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			// Marking the error handled lets the ribbon fall back to its default layout instead of
 			// failing.
 			e.Handled = true;

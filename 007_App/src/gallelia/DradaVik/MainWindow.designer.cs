@@ -76,7 +76,7 @@ namespace gallelia.DradaVik
             objectType.AllowRightClickInMenu = false;
             objectType.Glyph = plugin.TemplateIcon16;
             objectType.LargeGlyph = plugin.TemplateIcon32;
-            objectType.SuperTip = CreateSuperTip(gallelia.DradaVik.Plugins.PluginManager.Instance.GetObjectTypeFullName(plugin.ObjectType), Resources.Localizer.TranslateFormat("Click to create a new {0} template.", new object[] { gallelia.DradaVik.Plugins.PluginManager.Instance.GetObjectTypeFullName(plugin.ObjectType).ToLower() }), plugin.TemplateIcon32, "");
+            objectType.SuperTip = CreateSuperTip(gallelia.DradaVik.Plugins.PluginManager.Instance.GetObjectTypeFullName(plugin.ObjectType), Resources.Localizer.Format("Click to create a new {0} template.", new object[] { gallelia.DradaVik.Plugins.PluginManager.Instance.GetObjectTypeFullName(plugin.ObjectType).ToLower() }), plugin.TemplateIcon32, "");
             var local = objectType;
             this.RibbonMain.Items.Add(local);
             local.ItemClick += new ItemClickEventHandler(this.OnNewTemplateClick);

@@ -15,11 +15,11 @@ namespace App.Connections.Model
 		/// The three texts are resolved by Localizer once, when the type is first used, and are
 		/// shared as plain mutable static fields.
 		/// </summary>
-		public static string InsertModeInfo = Localizer.GetString("The selected connection type allows you to enter multiple entries. Use the insert mode drop down to control whether DradaVik should create a single connection for all entries, or add a separate connection for each specified entry (bulk-add).");
+		public static string InsertModeInfo = Localizer.Translate("The selected connection type allows you to enter multiple entries. Use the insert mode drop down to control whether DradaVik should create a single connection for all entries, or add a separate connection for each specified entry (bulk-add).");
 
-		public static string BulkAddInfo = Localizer.GetString("DradaVik will create a separate connection for each line in the entries text box (bulk-add). Note: the display name can not be changed and is set automatically when you use bulk-add.");
+		public static string BulkAddInfo = Localizer.Translate("DradaVik will create a separate connection for each line in the entries text box (bulk-add). Note: the display name can not be changed and is set automatically when you use bulk-add.");
 
-		public static string MultipleEntriesInfo = Localizer.GetString("The selected connection type allows you to specify multiple entries. Use the entries text box to add, change or remove entries for this connection.");
+		public static string MultipleEntriesInfo = Localizer.Translate("The selected connection type allows you to specify multiple entries. Use the entries text box to add, change or remove entries for this connection.");
 
 		private Image headerImage;
 

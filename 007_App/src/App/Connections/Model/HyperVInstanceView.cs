@@ -14,7 +14,8 @@ using DevExpress.XtraGrid.Columns;
 using CytaTro.Server.RoyalServer;
 using RoyalDocumentLibrary;
 using UiHelpers;
-using Localizer = App.Ui.Painting.Localizer;
+using Resources;
+using Localizer = Resources.Localizer;
 using ResourceLocalizer = Resources.Localizer;
 using PluginImages = Resources.PluginImages;
 
@@ -523,7 +524,7 @@ namespace App.Connections.Model
                                    };
 
                     ManagementConnection.Execute(command, dict, 0, 0, EventHub.Hub.GetManagementEndpoint(Connection), true, "");
-                    var message = Localizer.TranslateFormat("The command {0} was issued on the following Hyper-V instances: {1}.", new[] { command, id });
+                    var message = Localizer.Format("The command {0} was issued on the following Hyper-V instances: {1}.", new[] { command, id });
                     PluginManager.Instance.LogPluginEvent(HyperVPlugin.PluginGuid, Connection, RoyalLogEntry.Severities.Information, "Plugin", message, "", null);
                 }
             }
@@ -531,8 +532,8 @@ namespace App.Connections.Model
             {
                 // Format placeholder {0} is the newline, so the result is the heading, the message
                 // and the full exception text, each on its own line.
-                var fulldetails = string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, ResourceLocalizer.Translate("An error occurred."), ex.Message, ex);
-                ShowError(RoyalLogEntry.Severities.Error, ResourceLocalizer.Translate("An error occurred."), ex.Message, string.Format("{1}{0}{2}", Environment.NewLine, ResourceLocalizer.Translate("An error occurred."), ex.Message), fulldetails, verboseErrors);
+                var fulldetails = string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, Localizer.Translate("An error occurred."), ex.Message, ex);
+                ShowError(RoyalLogEntry.Severities.Error, Localizer.Translate("An error occurred."), ex.Message, string.Format("{1}{0}{2}", Environment.NewLine, Localizer.Translate("An error occurred."), ex.Message), fulldetails, verboseErrors);
                 PluginManager.Instance.LogPluginEvent(HyperVPlugin.PluginGuid, Connection, RoyalLogEntry.Severities.Error, "Plugin", fulldetails, "", null);
             }
         }

@@ -180,10 +180,10 @@ namespace App.Connections.Model
 
             // The localized text puts a line break between the two words so the label wraps on the
             // ribbon. StripAccelerator then removes the ampersand marker.
-            autoRefreshItem = new ActionItem(tab, "Advanced;AutoRefresh", App.Logging.Localizer.LocalizeFormat("&Auto{0}Refresh", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, true, false)
+            autoRefreshItem = new ActionItem(tab, "Advanced;AutoRefresh", global::Resources.Localizer.Format("&Auto{0}Refresh", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, true, false)
             {
                 Category = Localizer.Translate("View"),
-                Tooltip = App.Logging.Localizer.Localize("If checked, the web page will be refreshed automatically.")
+                Tooltip = global::Resources.Localizer.Translate("If checked, the web page will be refreshed automatically.")
             };
 
             browserSizeItem = new ActionItem(tab, "Advanced;BrowserSize", Localizer.Translate("Browser Size"), PageImages.ActionBrowserSize_16x16, PageImages.ActionBrowserSize_32x32, true, false)
@@ -192,10 +192,10 @@ namespace App.Connections.Model
 				Tooltip = Localizer.Translate("Change the browser size.")
 			};
 
-			toolbarItem = new ActionItem(tab, "Advanced;BrowserToolbar", App.Logging.Localizer.LocalizeFormat("S&how{0}Toolbar", Environment.NewLine).StripAccelerator(), PageImages.ActionToolbar_16x16, PageImages.ActionToolbar_32x32, true, false)
+			toolbarItem = new ActionItem(tab, "Advanced;BrowserToolbar", global::Resources.Localizer.Format("S&how{0}Toolbar", Environment.NewLine).StripAccelerator(), PageImages.ActionToolbar_16x16, PageImages.ActionToolbar_32x32, true, false)
 			{
 				Category = Localizer.Translate("View"),
-				Tooltip = App.Logging.Localizer.Localize("Shows or hides the browser toolbar.")
+				Tooltip = global::Resources.Localizer.Translate("Shows or hides the browser toolbar.")
 			};
 
             autoFillItem = new ActionItem(tab, "Advanced;BrowserAutoFill", Localizer.Translate("Auto Fill"), ResourceCatalog.PageAutoFill_16x16, ResourceCatalog.PageAutoFill_32x32, false, false)
@@ -260,7 +260,7 @@ namespace App.Connections.Model
 		/// <value>
 		/// The category of this plugin.
 		/// </value>
-		public string Category { get { return App.Logging.Localizer.Localize("Web"); } }
+		public string Category { get { return global::Resources.Localizer.Translate("Web"); } }
 
 		/// <summary>
 		/// Gets the descriptive name of this plugin.
@@ -268,7 +268,7 @@ namespace App.Connections.Model
 		/// <value>
 		/// The descriptive name of the plugin.
 		/// </value>
-		public string PluginName { get { return App.Logging.Localizer.Localize("Web Page (based on Internet Explorer)"); } }
+		public string PluginName { get { return global::Resources.Localizer.Translate("Web Page (based on Internet Explorer)"); } }
 
 		/// <summary>
 		/// Gets the description of this plugin.
@@ -276,7 +276,7 @@ namespace App.Connections.Model
 		/// <value>
 		/// The description of the plugin.
 		/// </value>
-		public string Description { get { return App.Logging.Localizer.Localize("Displays web pages based on Internet Explorer."); } }
+		public string Description { get { return global::Resources.Localizer.Translate("Displays web pages based on Internet Explorer."); } }
 
 		/// <summary>
 		/// Gets the vendor of this plugin.

@@ -1,3 +1,4 @@
+using Resources;
 namespace App.Connections.Model
 {
     using App.Import.Settings2;
@@ -164,10 +165,10 @@ namespace App.Connections.Model
             PropertyDialog propertyDialog = new PropertyDialog();
             propertyDialog.HelpWizard.Visible = false;
             propertyDialog.ObjectToEdit = settings;
-            propertyDialog.Text = CategoryNameLocalizer.smethod_0("Windows Events View");
+            propertyDialog.Text = Localizer.Translate("Windows Events View");
             propertyDialog.HeaderImage = ResourceCatalog.ViewAutoRefresh_48x48;
-            propertyDialog.HeaderText = CytaTro.Utils.StringExtensions.StripAccelerator(CategoryNameLocalizer.smethod_0("&Auto Refresh (in sec.)"));
-            propertyDialog.HeaderSubText = CategoryNameLocalizer.smethod_0("If checked, the view will be refreshed automatically.");
+            propertyDialog.HeaderText = CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Auto Refresh (in sec.)"));
+            propertyDialog.HeaderSubText = Localizer.Translate("If checked, the view will be refreshed automatically.");
             propertyDialog.NavigationVisible = false;
             propertyDialog.ButtonBackNextVisible = false;
             propertyDialog.method_4(DisplayOptionsPage4.Create, DisplayOptionsPage4.GetTitle(), string.Empty, DisplayOptionsPage4.GetImage());

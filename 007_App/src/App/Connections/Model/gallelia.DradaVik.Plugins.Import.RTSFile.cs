@@ -172,7 +172,7 @@ namespace App.Connections.Model
             {
                 RoyalFolder tasksFolder = null;
                 tasksFolder = EventHub.Hub.Store.CreateNewRoyalObjectByName("RoyalFolder") as RoyalFolder;
-                tasksFolder.Name = global::Resources.Localizer.smethod_0("Imported Tasks");
+                tasksFolder.Name = global::Resources.Localizer.Translate("Imported Tasks");
                 tasksFolder.PositionNr = folderPosition;
                 // The tasks folder takes position 1, so category folders start at 3 and follow it.
                 folderPosition += 2;

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ns6;
-using ns15;
 using App.Extensions;
 using RoyalDocumentLibrary;
 using App.Import.Settings2;
@@ -69,22 +68,22 @@ namespace App.Export.Model{
             ExternalAppSettings = SettingsStorage.LoadSettings<ExternalAppPluginSettings>(PluginID, PluginName);
             ribbonTab.TabColor = Color.Orange;
             ribbonTab.TabActionItems.ChangeFullScreen.Visible = false;
-            var actionTabActionItem = new ActionItem(ribbonTab, OpenApplicationFolderCommand, Translator.smethod_0("Application Folder"), ImageResources.ActionOpenApplicationFolder_16x16, ImageResources.ActionOpenApplicationFolder_32x32)
+            var actionTabActionItem = new ActionItem(ribbonTab, OpenApplicationFolderCommand, Localizer.Translate("Application Folder"), ImageResources.ActionOpenApplicationFolder_16x16, ImageResources.ActionOpenApplicationFolder_32x32)
             {
-                Category = Translator.smethod_0("External Application"),
-                Tooltip = Translator.smethod_0("Opens the folder of the application."),
+                Category = Localizer.Translate("External Application"),
+                Tooltip = Localizer.Translate("Opens the folder of the application."),
                 TooltipFooter = String.Empty
             };
-            var actionTabActionItem2 = new ActionItem(ribbonTab, OpenWorkingDirectoryCommand, Translator.smethod_0("&Working Directory").StripAccelerator(), ImageResources.ActionOpenWorkingDirectory_16x16, ImageResources.ActionOpenWorkingDirectory_32x32)
+            var actionTabActionItem2 = new ActionItem(ribbonTab, OpenWorkingDirectoryCommand, Localizer.Translate("&Working Directory").StripAccelerator(), ImageResources.ActionOpenWorkingDirectory_16x16, ImageResources.ActionOpenWorkingDirectory_32x32)
             {
-                Category = Translator.smethod_0("External Application"),
+                Category = Localizer.Translate("External Application"),
                 Tooltip = "Opens the working directory.",
                 TooltipFooter = String.Empty
             };
-            var actionTabActionItem3 = new ActionItem(ribbonTab, StartUnattachedCommand, Translator.smethod_0("&Start Unattached").StripAccelerator(), ImageResources.ActionApplicationStart_16x16, ImageResources.ActionApplicationStart_32x32)
+            var actionTabActionItem3 = new ActionItem(ribbonTab, StartUnattachedCommand, Localizer.Translate("&Start Unattached").StripAccelerator(), ImageResources.ActionApplicationStart_16x16, ImageResources.ActionApplicationStart_32x32)
             {
-                Category = Translator.smethod_0("External Application"),
-                Tooltip = Translator.smethod_0("DradaVik starts the application without tracking the process."),
+                Category = Localizer.Translate("External Application"),
+                Tooltip = Localizer.Translate("DradaVik starts the application without tracking the process."),
                 TooltipFooter = String.Empty
             };
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(actionTabActionItem);
@@ -93,11 +92,11 @@ namespace App.Export.Model{
             // BeginGroup draws a separator, which sets the window action apart from the three
             // application actions above it. UpdateCommandState toggles this item, so it is kept in
             // a field.
-            systemMenuItem = new ActionItem(ribbonTab, SystemMenuCommand, Translator.smethod_0("System Menu"), ImageResources.ActionSystemMenu_16x16, ImageResources.ActionSystemMenu_32x32)
+            systemMenuItem = new ActionItem(ribbonTab, SystemMenuCommand, Localizer.Translate("System Menu"), ImageResources.ActionSystemMenu_16x16, ImageResources.ActionSystemMenu_32x32)
             {
                 BeginGroup = true,
-                Category = Translator.smethod_0("Window"),
-                Tooltip = Translator.smethod_0("Shows the system menu of the external application."),
+                Category = Localizer.Translate("Window"),
+                Tooltip = Localizer.Translate("Shows the system menu of the external application."),
                 TooltipFooter = String.Empty
             };
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(systemMenuItem);
@@ -128,17 +127,17 @@ namespace App.Export.Model{
 
         public string Category
         {
-            get { return Localizer.smethod_0("Applications"); }
+            get { return Localizer.Translate("Applications"); }
         }
 
         public string PluginName
         {
-            get { return Translator.smethod_0("External Application"); }
+            get { return Localizer.Translate("External Application"); }
         }
 
         public string Description
         {
-            get { return Translator.smethod_0("Integrates external applications (executables) into DradaVik."); }
+            get { return Localizer.Translate("Integrates external applications (executables) into DradaVik."); }
         }
 
         public string Vendor
@@ -337,11 +336,11 @@ namespace App.Export.Model{
                 {
                     // Every failure is caught and shown to the user as a message box. Nothing is
                     // rethrown to the hub.
-                    MessageBoxHelper.ShowMessageWithIcon(Translator.smethod_0("Failed to open the application folder: {0}").FormatWith(new object[]
+                    MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("Failed to open the application folder: {0}").FormatWith(new object[]
                                                                                                 {
                                                                                                     ex.Message
                                                                                                 }),
-                        Translator.smethod_0("Application Folder"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        Localizer.Translate("Application Folder"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }
@@ -356,11 +355,11 @@ namespace App.Export.Model{
                 }
                 catch (Exception ex2)
                 {
-                    MessageBoxHelper.ShowMessageWithIcon(Translator.smethod_0("Failed to open the working directory: {0}").FormatWith(new object[]
+                    MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("Failed to open the working directory: {0}").FormatWith(new object[]
                                                                                                 {
                                                                                                     ex2.Message
                                                                                                 }),
-                        Translator.smethod_0("&Working Directory").StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        Localizer.Translate("&Working Directory").StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }
@@ -380,11 +379,11 @@ namespace App.Export.Model{
                 }
                 catch (Exception ex3)
                 {
-                    MessageBoxHelper.ShowMessageWithIcon(Translator.smethod_0("Failed to start process: {0}").FormatWith(new object[]
+                    MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("Failed to start process: {0}").FormatWith(new object[]
                                                                                   {
                                                                                       ex3.Message
                                                                                   }),
-                        Translator.smethod_0("&Start Unattached").StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        Localizer.Translate("&Start Unattached").StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
             }

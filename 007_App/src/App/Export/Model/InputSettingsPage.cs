@@ -17,6 +17,7 @@ using App.ExternalApp.Pages;
 using App.ObjectMetadata;
 using DisplayOptions;
 using UiHelpers;
+using Resources;
 
 namespace App.Export.Model
 {
@@ -312,19 +313,19 @@ namespace App.Export.Model
 	        base.LoadLanguageAndResources();
 
             // This replaces the designer placeholder text at runtime with the localized string.
-            EmptySpaceItemInfo.Text = Localizer2.Tr("Configure keyboard and mouse settings for this UltraVNC connection. Set up mouse shape, mouse button behavior or view only mode (where keyboard and mouse input is disabled).");
+            EmptySpaceItemInfo.Text = Localizer.Translate("Configure keyboard and mouse settings for this UltraVNC connection. Set up mouse shape, mouse button behavior or view only mode (where keyboard and mouse input is disabled).");
             EmptySpaceItemInfo.Image = PageImages.PageInput_48x48;
 
-            CheckEditViewOnly.Text = Localizer2.Tr("&View Only");
-            CheckEditViewOnly.SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Tr("&View Only").StripAccelerator(), Localizer2.Tr("The remote session is a view only session and does not accept any mouse or keyboard input."), ResourceCatalog.StatusInformation_32x32, Localizer2.Tr(""), "");
+            CheckEditViewOnly.Text = Localizer.Translate("&View Only");
+            CheckEditViewOnly.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&View Only").StripAccelerator(), Localizer.Translate("The remote session is a view only session and does not accept any mouse or keyboard input."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 
-            CheckEditSwapMouseButtons.Text = Localizer2.Tr("&Swap Mouse Buttons");
-            CheckEditSwapMouseButtons.SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Tr("&Swap Mouse Buttons").StripAccelerator(), Localizer2.Tr("If checked, mouse buttons 2 and 3 will be swapped in the remote session."), ResourceCatalog.StatusInformation_32x32, Localizer2.Tr(""), "");
+            CheckEditSwapMouseButtons.Text = Localizer.Translate("&Swap Mouse Buttons");
+            CheckEditSwapMouseButtons.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Swap Mouse Buttons").StripAccelerator(), Localizer.Translate("If checked, mouse buttons 2 and 3 will be swapped in the remote session."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 
-            CheckEditEmulateThreeButtonMouse.Text = Localizer2.Tr("&Emulate Three Mouse Buttons");
-            CheckEditEmulateThreeButtonMouse.SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Tr("&Emulate Three Mouse Buttons").StripAccelerator(), Localizer2.Tr("Emulates three mouse buttons with 2-button click."), ResourceCatalog.StatusInformation_32x32, Localizer2.Tr(""), "");
+            CheckEditEmulateThreeButtonMouse.Text = Localizer.Translate("&Emulate Three Mouse Buttons");
+            CheckEditEmulateThreeButtonMouse.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Emulate Three Mouse Buttons").StripAccelerator(), Localizer.Translate("Emulates three mouse buttons with 2-button click."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 
-            LayoutControlItemMouseCursor.Text = Localizer2.Tr("&Mouse Cursor").AppendColon();
+            LayoutControlItemMouseCursor.Text = Localizer.Translate("&Mouse Cursor").AppendColon();
             // Clearing first keeps repeated loads from adding the items again.
             ComboBoxEditMouseCursor.Properties.Items.Clear();
             // The order of these entries is the stored integer value: 0 means track locally, 1
@@ -332,25 +333,25 @@ namespace App.Export.Model
             // and widen the limit in SetPageFromObject to match.
             ComboBoxEditMouseCursor.Properties.Items.AddRange(new object[]
 			                                                  	{
-			                                                  		Localizer2.Tr("Track remote cursor locally"), 
-                                                                    Localizer2.Tr("Let remote server deal with cursor"), 
-                                                                    Localizer2.Tr("Do not show remote cursor") 
+			                                                  		Localizer.Translate("Track remote cursor locally"), 
+                                                                    Localizer.Translate("Let remote server deal with cursor"), 
+                                                                    Localizer.Translate("Do not show remote cursor") 
 			                                                  	});
-            ComboBoxEditMouseCursor.SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Tr("&Mouse Cursor").StripAccelerator(), Localizer2.Tr("Configure how the mouse cursor is handled."), ResourceCatalog.StatusInformation_32x32, Localizer2.Tr(""), "");
+            ComboBoxEditMouseCursor.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Mouse Cursor").StripAccelerator(), Localizer.Translate("Configure how the mouse cursor is handled."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
                                                   
 
-            LayoutControlItemLocalCursorShape.Text = Localizer2.Tr("&Local Cursor Shape").AppendColon();
+            LayoutControlItemLocalCursorShape.Text = Localizer.Translate("&Local Cursor Shape").AppendColon();
             ComboBoxEditLocalCursorShape.Properties.Items.Clear();
             // The order of these entries is the stored LocalCursorShape value, 0 through 3. The
             // same rules apply as for the mouse cursor list.
             ComboBoxEditLocalCursorShape.Properties.Items.AddRange(new object[]														
 			                                                     	{
-			                                                     		Localizer2.Tr("Do not show"),
-                                                                        Localizer2.Tr("Normal dot"),
-                                                                        Localizer2.Tr("Arrow"),
-                                                                        Localizer2.Tr("Small dot"),
+			                                                     		Localizer.Translate("Do not show"),
+                                                                        Localizer.Translate("Normal dot"),
+                                                                        Localizer.Translate("Arrow"),
+                                                                        Localizer.Translate("Small dot"),
 			                                                     	});
-            ComboBoxEditLocalCursorShape.SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Tr("&Local Cursor Shape").StripAccelerator(), Localizer2.Tr("Configure the shape of the local cursor."), ResourceCatalog.StatusInformation_32x32, Localizer2.Tr(""), "");
+            ComboBoxEditLocalCursorShape.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Local Cursor Shape").StripAccelerator(), Localizer.Translate("Configure the shape of the local cursor."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -379,8 +380,8 @@ namespace App.Export.Model
 
             // The first and third arguments must equal one of the ControlId constants, because
             // UpdateControlsForOverride switches on that id.
-            CreateBulkEditMenuItem(ControlIdViewOnly, Localizer2.Tr("&View Only").StripAccelerator(), ControlIdViewOnly, false);
-            CreateBulkEditMenuItem(ControlIdSwapMouseButtons, Localizer2.Tr("&Swap Mouse Buttons").StripAccelerator(), ControlIdSwapMouseButtons, false);
+            CreateBulkEditMenuItem(ControlIdViewOnly, Localizer.Translate("&View Only").StripAccelerator(), ControlIdViewOnly, false);
+            CreateBulkEditMenuItem(ControlIdSwapMouseButtons, Localizer.Translate("&Swap Mouse Buttons").StripAccelerator(), ControlIdSwapMouseButtons, false);
             // For TightVNC the three-button option is hidden and gets no bulk edit item, so it
             // never receives an override. Only UltraVNC gets that item. Other plugins keep the
             // control visible but without a bulk edit item.
@@ -390,10 +391,10 @@ namespace App.Export.Model
             }
             else if (vncConnectionPlugin is UltraVncPlugin)
             {
-                CreateBulkEditMenuItem(ControlIdEmulateThreeMouseButtons, Localizer2.Tr("&Emulate Three Mouse Buttons").StripAccelerator(), ControlIdEmulateThreeMouseButtons, false);
+                CreateBulkEditMenuItem(ControlIdEmulateThreeMouseButtons, Localizer.Translate("&Emulate Three Mouse Buttons").StripAccelerator(), ControlIdEmulateThreeMouseButtons, false);
             }
-            CreateBulkEditMenuItem(ControlIdRemoteCursorMode, Localizer2.Tr("&Mouse Cursor").StripAccelerator(), ControlIdRemoteCursorMode, false);
-            CreateBulkEditMenuItem(ControlIdLocalCursorShape, Localizer2.Tr("&Local Cursor Shape").StripAccelerator(), ControlIdLocalCursorShape, false);
+            CreateBulkEditMenuItem(ControlIdRemoteCursorMode, Localizer.Translate("&Mouse Cursor").StripAccelerator(), ControlIdRemoteCursorMode, false);
+            CreateBulkEditMenuItem(ControlIdLocalCursorShape, Localizer.Translate("&Local Cursor Shape").StripAccelerator(), ControlIdLocalCursorShape, false);
         }
 
         public override void UpdateObjectFromPage(ref object dataObject)
@@ -428,7 +429,7 @@ namespace App.Export.Model
 
         public static string GetPageTitle()
         {
-            return Localizer2.Tr("Input");
+            return Localizer.Translate("Input");
 	    }
 
         public static Image GetPageImage()

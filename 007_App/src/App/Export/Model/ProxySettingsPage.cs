@@ -1,3 +1,4 @@
+using Resources;
 namespace App.Export.Model
 {
     using gallelia.DradaVik.Shell;

@@ -50,11 +50,11 @@ namespace App.Export.Model
                 catch (Exception ex)
                 {
                     var message =
-                        Localizer.smethod_1("Unable to perform import command for {0}: '{1}'.",
+                        Localizer.Format("Unable to perform import command for {0}: '{1}'.",
                             new object[] {rdpContent.FileName, ex.Message});
 
                     PluginManager.Instance.LogPluginEvent(RdpImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Warning, "Import", message, string.Empty, ex);
-                    XtraMessageBox.Show(message, Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    XtraMessageBox.Show(message, Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             return result;
@@ -141,7 +141,7 @@ namespace App.Export.Model
             catch (Exception)
             {
                 unknownProperties.Append(
-                    Localizer.smethod_1("Unknown property {0} with value {1} found in RDP file. DradaVik ignored this property.",
+                    Localizer.Format("Unknown property {0} with value {1} found in RDP file. DradaVik ignored this property.",
                         new object[] {propertyName, value.ToString()}));
             }
         }
@@ -183,12 +183,12 @@ namespace App.Export.Model
                 {
                     hasErrors = true;
                     PluginManager.Instance.LogPluginEvent(RdpImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Error, "Import",
-                        Localizer.smethod_0("Error"), ex.Message, ex);
+                        Localizer.Translate("Error"), ex.Message, ex);
                 }
             }
             if (hasErrors)
-                XtraMessageBox.Show(Localizer.smethod_0("An error occurred. View the log for more information."),
-                    Localizer.smethod_0("Error"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                XtraMessageBox.Show(Localizer.Translate("An error occurred. View the log for more information."),
+                    Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return settingsList;
         }
 
@@ -234,7 +234,7 @@ namespace App.Export.Model
             // Unknown settings are collected and written as one warning per file.
             if (unknownProperties.Length > 0)
                 PluginManager.Instance.LogPluginEvent(RdpImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Warning, "Import",
-                    Localizer.smethod_0("Unknown properties found."), unknownProperties.ToString(), null);
+                    Localizer.Translate("Unknown properties found."), unknownProperties.ToString(), null);
             return settings;
         }
 

@@ -153,17 +153,17 @@ namespace App.Export.Model
 		{
 			base.LoadLanguageAndResources();
 			this.EmptySpaceItemInfo.Image = ResourceCatalog.ViewFilter_48x48;
-			this.EmptySpaceItemInfo.Text = Localizer.smethod_0("Configure filter settings to display and work with a subset of records. For more control use the Advanced tab to specify a custom WQL based query.");
-			this.BarSubItemFieldName.Caption = Localizer.smethod_0("&Fields");
-			this.BarSubItemOperator.Caption = Localizer.smethod_0("&Operator");
-			this.BarSubItemEventTypes.Caption = Localizer.smethod_0("&Event Types");
-			this.BarButtonItemSyntaxHelp.Caption = Localizer.smethod_0("&Syntax Help");
-			this.BarButtonItemTestQuery.Caption = Localizer.smethod_0("&Test");
-			this.BarButtonItemError.Caption = Localizer.smethod_0("Error");
-			this.BarButtonItemWarning.Caption = Localizer.smethod_0("Warning");
-			this.BarButtonItemInformation.Caption = Localizer.smethod_0("Information");
-			this.BarButtonItemFailureAudit.Caption = Localizer.smethod_0("Failure Audit");
-			this.BarButtonItemSuccessAudit.Caption = Localizer.smethod_0("Success Audit");
+			this.EmptySpaceItemInfo.Text = Localizer.Translate("Configure filter settings to display and work with a subset of records. For more control use the Advanced tab to specify a custom WQL based query.");
+			this.BarSubItemFieldName.Caption = Localizer.Translate("&Fields");
+			this.BarSubItemOperator.Caption = Localizer.Translate("&Operator");
+			this.BarSubItemEventTypes.Caption = Localizer.Translate("&Event Types");
+			this.BarButtonItemSyntaxHelp.Caption = Localizer.Translate("&Syntax Help");
+			this.BarButtonItemTestQuery.Caption = Localizer.Translate("&Test");
+			this.BarButtonItemError.Caption = Localizer.Translate("Error");
+			this.BarButtonItemWarning.Caption = Localizer.Translate("Warning");
+			this.BarButtonItemInformation.Caption = Localizer.Translate("Information");
+			this.BarButtonItemFailureAudit.Caption = Localizer.Translate("Failure Audit");
+			this.BarButtonItemSuccessAudit.Caption = Localizer.Translate("Success Audit");
 		}
 
 		/// <summary>
@@ -391,13 +391,13 @@ namespace App.Export.Model
 					// ResponseErrorText verbatim.
 					if (e.Response.ResponseState == ResponseStates.Success)
 					{
-						MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.smethod_0("The query was successfully executed."), Localizer.smethod_0("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("The query was successfully executed."), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						return;
 					}
 					MessageBoxHelper.ShowMessageWithIconOwned(this, "An error occurred while executing the query: {0}".FormatWith(new object[]
 					{
 						e.Response.ResponseErrorText
-					}), Localizer.smethod_0("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					}), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			});
 			// Releases the helper after each handled response, so one test click uses exactly one

@@ -62,32 +62,32 @@ namespace App.ExternalApp.Pages
 			EmptySpaceItemInfo.Image = ImageResources.PageAdvanced_48x48;
 			// The designer fills in English defaults. These calls replace them with translated
 			// text at runtime.
-			EmptySpaceItemInfo.Text = Translator.Translate("Configure advanced settings for the external application, such as 'runas' behavior, timings and window title to look for when embedding external applications.");
+			EmptySpaceItemInfo.Text = Localizer.Translate("Configure advanced settings for the external application, such as 'runas' behavior, timings and window title to look for when embedding external applications.");
 
-			LayoutControlGroupOptions.Text = Translator.Translate("Options");
-			CheckEditUseCredentials.Text = Translator.Translate("&Use Credentials");
+			LayoutControlGroupOptions.Text = Localizer.Translate("Options");
+			CheckEditUseCredentials.Text = Localizer.Translate("&Use Credentials");
 			// StripAccelerator removes the '&' mnemonic so the tooltip title shows plain text.
-			CheckEditUseCredentials.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Use Credentials").StripAccelerator(), Translator.Translate("If checked, DradaVik will start the process running as the user configured in the Credential settings page."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("Ensure the user has the right to log on locally on this machine."), "");
-			CheckEditLoadProfile.Text = Translator.Translate("&Load Profile");
-			CheckEditLoadProfile.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Load Profile").StripAccelerator(), Translator.Translate("If checked, DradaVik will load the user profile for the configured credential."), ResourceCatalog.StatusInformation_32x32, "", "");
-			CheckEditStartUnattached.Text = Translator.Translate("&Start Unattached");
-			CheckEditStartUnattached.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Start Unattached").StripAccelerator(), Translator.Translate("If checked, DradaVik will not track (embed) the process of the application. The process will be started independently (like starting an application using a shortcut)."), ResourceCatalog.StatusInformation_32x32, "", "");
-			CheckEditStartHidden.Text = Translator.Translate("Start &Hidden");
-			CheckEditStartHidden.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("Start &Hidden").StripAccelerator(), Translator.Translate("DradaVik will start the process hidden so that the main window will not be shown until availble to embed into the tab."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("This setting should only be used when you plan to embed the external app in a tab."), "");
-			CheckEditKillOnClose.Text = Translator.Translate("&Kill on Disconnect");
-			CheckEditKillOnClose.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Kill on Disconnect").StripAccelerator(), Translator.Translate("DradaVik will kill the process when the external app connection is disconnected."), ResourceCatalog.StatusInformation_32x32, "", "");
+			CheckEditUseCredentials.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Use Credentials").StripAccelerator(), Localizer.Translate("If checked, DradaVik will start the process running as the user configured in the Credential settings page."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Ensure the user has the right to log on locally on this machine."), "");
+			CheckEditLoadProfile.Text = Localizer.Translate("&Load Profile");
+			CheckEditLoadProfile.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Load Profile").StripAccelerator(), Localizer.Translate("If checked, DradaVik will load the user profile for the configured credential."), ResourceCatalog.StatusInformation_32x32, "", "");
+			CheckEditStartUnattached.Text = Localizer.Translate("&Start Unattached");
+			CheckEditStartUnattached.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Start Unattached").StripAccelerator(), Localizer.Translate("If checked, DradaVik will not track (embed) the process of the application. The process will be started independently (like starting an application using a shortcut)."), ResourceCatalog.StatusInformation_32x32, "", "");
+			CheckEditStartHidden.Text = Localizer.Translate("Start &Hidden");
+			CheckEditStartHidden.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Start &Hidden").StripAccelerator(), Localizer.Translate("DradaVik will start the process hidden so that the main window will not be shown until availble to embed into the tab."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This setting should only be used when you plan to embed the external app in a tab."), "");
+			CheckEditKillOnClose.Text = Localizer.Translate("&Kill on Disconnect");
+			CheckEditKillOnClose.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Kill on Disconnect").StripAccelerator(), Localizer.Translate("DradaVik will kill the process when the external app connection is disconnected."), ResourceCatalog.StatusInformation_32x32, "", "");
 
-			layoutControlGroup1.Text = Translator.Translate("Process Tracking");
-			LayoutControlItemWindowTitleMatch.Text = Translator.Translate("Window &Title Match").AppendColon();
-			TextEditWindowTitleMatchString.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("Window &Title Match").StripAccelerator(), Translator.Translate("Enter the window title or part of the window title to identify the window DradaVik should embed into the tab."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("Optional: Leave empty if you want DradaVik to use the main window of the process."), "");
-			LayoutControlItemProcessNameToTrack.Text = Translator.Translate("&Process Name to Track").AppendColon();
-			TextEditProcessName.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Process Name to Track").StripAccelerator(), Translator.Translate("Enter the process name (other than the configured command) to identify the process DradaVik should track or embed into the tab."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("Optional: Leave empty if you want DradaVik to use the original process provided in the command field."), "");
-			LayoutControlItemCommandLineMatch.Text = Translator.Translate("&Command Line Match").AppendColon();
-			TextEditCommandLineMatch.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Command Line Match").StripAccelerator(), Translator.Translate("Enter the command line or part of the command line to identify the process DradaVik should track or embed into the tab."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("Optional: Leave empty if you want DradaVik to use the original process provided in the command field."), "");
-			LayoutControlItemMinWaitTime.Text = Translator.Translate("&Min. Wait Time").AppendColon();
-			SpinEditMinWaitTime.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("&Min. Wait Time").StripAccelerator(), Translator.Translate("The minimum amount of time (in seconds) to wait before DradaVik grabs the window of the external application."), ResourceCatalog.StatusInformation_32x32, "", "");
-			LayoutControlItemMaxWaitTime.Text = Translator.Translate("Ma&x. Wait Time").AppendColon();
-			SpinEditMaxWaitTime.SuperTip = ToolTipFactory.CreateToolTip(Translator.Translate("Ma&x. Wait Time").StripAccelerator(), Translator.Translate("The maximum amount of time (in seconds) to wait before DradaVik stops trying to  grab the window of the external application."), ResourceCatalog.StatusInformation_32x32, Translator.Translate("When the max. wait time expired, DradaVik will cancel the connection attempt."), "");
+			layoutControlGroup1.Text = Localizer.Translate("Process Tracking");
+			LayoutControlItemWindowTitleMatch.Text = Localizer.Translate("Window &Title Match").AppendColon();
+			TextEditWindowTitleMatchString.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Window &Title Match").StripAccelerator(), Localizer.Translate("Enter the window title or part of the window title to identify the window DradaVik should embed into the tab."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Optional: Leave empty if you want DradaVik to use the main window of the process."), "");
+			LayoutControlItemProcessNameToTrack.Text = Localizer.Translate("&Process Name to Track").AppendColon();
+			TextEditProcessName.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Process Name to Track").StripAccelerator(), Localizer.Translate("Enter the process name (other than the configured command) to identify the process DradaVik should track or embed into the tab."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Optional: Leave empty if you want DradaVik to use the original process provided in the command field."), "");
+			LayoutControlItemCommandLineMatch.Text = Localizer.Translate("&Command Line Match").AppendColon();
+			TextEditCommandLineMatch.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Command Line Match").StripAccelerator(), Localizer.Translate("Enter the command line or part of the command line to identify the process DradaVik should track or embed into the tab."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Optional: Leave empty if you want DradaVik to use the original process provided in the command field."), "");
+			LayoutControlItemMinWaitTime.Text = Localizer.Translate("&Min. Wait Time").AppendColon();
+			SpinEditMinWaitTime.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Min. Wait Time").StripAccelerator(), Localizer.Translate("The minimum amount of time (in seconds) to wait before DradaVik grabs the window of the external application."), ResourceCatalog.StatusInformation_32x32, "", "");
+			LayoutControlItemMaxWaitTime.Text = Localizer.Translate("Ma&x. Wait Time").AppendColon();
+			SpinEditMaxWaitTime.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Ma&x. Wait Time").StripAccelerator(), Localizer.Translate("The maximum amount of time (in seconds) to wait before DradaVik stops trying to  grab the window of the external application."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("When the max. wait time expired, DradaVik will cancel the connection attempt."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -107,16 +107,16 @@ namespace App.ExternalApp.Pages
 
 			// Registers one bulk-edit override per field. The caption reuses the control text
 			// without the '&' accelerator, so it reads the same as the checkbox or label.
-			RegisterPropertyOverride(CONST_STR_PropertyId_UseCredentials, Translator.Translate("&Use Credentials").StripAccelerator(), "UseCredentials", false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_LoadProfile, Translator.Translate("&Load Profile").StripAccelerator(), CONST_STR_PropertyId_LoadProfile, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_StartUnattached, Translator.Translate("&Start Unattached").StripAccelerator(), CONST_STR_PropertyId_StartUnattached, true);
-			RegisterPropertyOverride(CONST_STR_PropertyId_StartHidden, Translator.Translate("Start &Hidden").StripAccelerator(), CONST_STR_PropertyId_StartHidden, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_KillOnDisconnect, Translator.Translate("&Kill on Disconnect").StripAccelerator(), CONST_STR_PropertyId_KillOnDisconnect, true);
-			RegisterPropertyOverride(CONST_STR_PropertyId_WindowTitleMatch, Translator.Translate("Window &Title Match").StripAccelerator(), CONST_STR_PropertyId_WindowTitleMatch, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_ProcessNameToTrack, Translator.Translate("&Process Name to Track").StripAccelerator(), CONST_STR_PropertyId_ProcessNameToTrack, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_CommandLineMatch, Translator.Translate("&Command Line Match").StripAccelerator(), CONST_STR_PropertyId_CommandLineMatch, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_MinWaitTime, Translator.Translate("&Min. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MinWaitTime, true);
-			RegisterPropertyOverride(CONST_STR_PropertyId_MaxWaitTime, Translator.Translate("Ma&x. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MaxWaitTime, false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_UseCredentials, Localizer.Translate("&Use Credentials").StripAccelerator(), "UseCredentials", false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_LoadProfile, Localizer.Translate("&Load Profile").StripAccelerator(), CONST_STR_PropertyId_LoadProfile, false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_StartUnattached, Localizer.Translate("&Start Unattached").StripAccelerator(), CONST_STR_PropertyId_StartUnattached, true);
+			RegisterPropertyOverride(CONST_STR_PropertyId_StartHidden, Localizer.Translate("Start &Hidden").StripAccelerator(), CONST_STR_PropertyId_StartHidden, false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_KillOnDisconnect, Localizer.Translate("&Kill on Disconnect").StripAccelerator(), CONST_STR_PropertyId_KillOnDisconnect, true);
+			RegisterPropertyOverride(CONST_STR_PropertyId_WindowTitleMatch, Localizer.Translate("Window &Title Match").StripAccelerator(), CONST_STR_PropertyId_WindowTitleMatch, false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_ProcessNameToTrack, Localizer.Translate("&Process Name to Track").StripAccelerator(), CONST_STR_PropertyId_ProcessNameToTrack, false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_CommandLineMatch, Localizer.Translate("&Command Line Match").StripAccelerator(), CONST_STR_PropertyId_CommandLineMatch, false);
+			RegisterPropertyOverride(CONST_STR_PropertyId_MinWaitTime, Localizer.Translate("&Min. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MinWaitTime, true);
+			RegisterPropertyOverride(CONST_STR_PropertyId_MaxWaitTime, Localizer.Translate("Ma&x. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MaxWaitTime, false);
 
 			var rtsApp = (MiviToConnection) dataObject;
 
@@ -185,7 +185,7 @@ namespace App.ExternalApp.Pages
 
 		public static string GetPageName()
 		{
-			return Localizer.GetString("Advanced");
+			return Localizer.Translate("Advanced");
 		}
 
 		public static Image GetPageIcon()

@@ -234,7 +234,7 @@ namespace App.ExternalApp.Pages
                             AddExtension = true,
                             AutoUpgradeEnabled = true,
                             DefaultExt = "ans",
-                            Filter = string.Format("{0}|*.ans|{1}|*.*", StringGuidExtensions.WithAppGuid("ANSI Recording"), Localizer.smethod_0("All Files")),
+                            Filter = string.Format("{0}|*.ans|{1}|*.*", StringGuidExtensions.WithAppGuid("ANSI Recording"), Localizer.Translate("All Files")),
                             FileName = text,
                             Title = StringGuidExtensions.WithAppGuid("ANSI Recording"),
                             OverwritePrompt = true,
@@ -823,7 +823,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.Fingerprint = ssh.Fingerprint;
                     }
-                    else if (MessageBoxHelper.ShowMessageCore(this, StringGuidExtensions.WithAppGuid("The fingerprint from the server doesn't match the one saved for this connection. Do you want to continue?"), Localizer.smethod_0("Warning"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                    else if (MessageBoxHelper.ShowMessageCore(this, StringGuidExtensions.WithAppGuid("The fingerprint from the server doesn't match the one saved for this connection. Do you want to continue?"), Localizer.Translate("Warning"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         SSHConnection.EndTemporaryMode(false);
                         SSHConnection.Fingerprint = ssh.Fingerprint;
@@ -1364,7 +1364,7 @@ namespace App.ExternalApp.Pages
             if (e.ObjectsToEdit.FirstOrDefault(IsCurrentConnection) != null && e.Command == EditCommand.const_17 && !(ConnectionObject.Modified == connectionModified) && MessageBoxHelper.ShowMessageCore(this, StringGuidExtensions.WithAppGuidFormat("You have modified the connection properties of an active connection. Some settings (like font or color settings) can be applied while connected.{0}{0}Do you want to apply those settings now?", new object[]
 				{
 					Environment.NewLine
-				}), Localizer.smethod_0("Edit Properties"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.No)
+				}), Localizer.Translate("Edit Properties"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.No)
             {
                 if (terminal != null)
                 {

@@ -87,17 +87,17 @@ namespace App.ExternalApp.Pages
 
         public string Category
         {
-            get { return global::App.ObjectMetadata.Localizer.Localize("Management"); }
+            get { return global::Resources.Localizer.Translate("Management"); }
         }
 
         public string PluginName
         {
-            get { return global::App.ObjectMetadata.Localizer.Localize("Windows Processes"); }
+            get { return global::Resources.Localizer.Translate("Windows Processes"); }
         }
 
         public string Description
         {
-            get { return global::App.ObjectMetadata.Localizer.Localize("Displays running Windows processes from remote computers."); }
+            get { return global::Resources.Localizer.Translate("Displays running Windows processes from remote computers."); }
         }
 
         public string Vendor
@@ -394,13 +394,13 @@ namespace App.ExternalApp.Pages
                                             (
                                                 _commandRibbonContext,
                                                 TerminateProcessCommand,
-                                                global::App.ObjectMetadata.Localizer.Localize("Terminate Process"),
+                                                global::Resources.Localizer.Translate("Terminate Process"),
                                                 WindowsProcessesResources.ActionTerminateProcess_16x16,
                                                 WindowsProcessesResources.ActionTerminateProcess_32x32,
                                                 false,
                                                 false
                                             )
-            { Category = global::App.ObjectMetadata.Localizer.Localize("Terminate Process"), Tooltip = global::App.ObjectMetadata.Localizer.Localize("Terminates the selected process(es)"), TooltipFooter = "" };
+            { Category = global::Resources.Localizer.Translate("Terminate Process"), Tooltip = global::Resources.Localizer.Translate("Terminates the selected process(es)"), TooltipFooter = "" };
 
             // -------------------------------------------------------------------------------------
 
@@ -410,12 +410,12 @@ namespace App.ExternalApp.Pages
                                             (
                                                 _commandRibbonContext,
                                                 ToggleSamplingCommand,
-                                                Localizer.LocalizeFormat("Auto{0}Refresh", new object[] { Environment.NewLine }),
+                                                Localizer.Format("Auto{0}Refresh", new object[] { Environment.NewLine }),
                                                 ResourceCatalog.ViewAutoRefresh_16x16,
                                                 ResourceCatalog.ViewAutoRefresh_32x32,
                                                 true,
                                                 false
-                                            ) { Category = Localizer.Localize("View"), Tooltip = Localizer.Localize("Toggle auto refresh on or off."), TooltipFooter = "" };
+                                            ) { Category = Localizer.Translate("View"), Tooltip = Localizer.Translate("Toggle auto refresh on or off."), TooltipFooter = "" };
 
 
             // The boolean argument is false, as it is for the other plain actions.
@@ -423,12 +423,12 @@ namespace App.ExternalApp.Pages
                                        (
                                            _commandRibbonContext,
                                            RefreshCommand,
-                                           Localizer.Localize("Refresh"),
+                                           Localizer.Translate("Refresh"),
                                            ResourceCatalog.ViewRefresh_16x16,
                                            ResourceCatalog.ViewRefresh_32x32,
                                            false,
                                            false
-                                       ) { Category = Localizer.Localize("View"), Tooltip = Localizer.Localize("Refresh view."), TooltipFooter = "" };
+                                       ) { Category = Localizer.Translate("View"), Tooltip = Localizer.Translate("Refresh view."), TooltipFooter = "" };
 
             // -- COLUMNS --------------------------------------------------------------------------
 
@@ -436,37 +436,37 @@ namespace App.ExternalApp.Pages
                                                (
                                                    _commandRibbonContext,
                                                    ShowColumnChooserCommand,
-                                                   Localizer.Localize("Column Chooser"),
+                                                   Localizer.Translate("Column Chooser"),
                                                    ResourceCatalog.ViewColumnChooser_16x16,
                                                    ResourceCatalog.ViewColumnChooser_32x32,
                                                    true,
                                                    false
                                                )
-            { Category = Localizer.Localize("Columns"), Tooltip = Localizer.Localize("Shows or hides the column chooser."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Columns"), Tooltip = Localizer.Translate("Shows or hides the column chooser."), TooltipFooter = "" };
 
             _sharedActionToggleGroupByBox = new ActionItem
                                             (
                                                 _commandRibbonContext,
                                                 ShowGroupByBoxCommand,
-                                                Localizer.Localize("Group By Box"),
+                                                Localizer.Translate("Group By Box"),
                                                 ResourceCatalog.ViewGroupBy_16x16,
                                                 ResourceCatalog.ViewGroupBy_32x32,
                                                 true,
                                                 false
                                             )
-            { Category = Localizer.Localize("Columns"), Tooltip = Localizer.Localize("Shows or hides the group by box."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Columns"), Tooltip = Localizer.Translate("Shows or hides the group by box."), TooltipFooter = "" };
 
             _sharedActionBestFit = new ActionItem
                                    (
                                        _commandRibbonContext,
                                        BestFitCommand,
-                                       Localizer.Localize("Best Fit All"),
+                                       Localizer.Translate("Best Fit All"),
                                        ResourceCatalog.ViewBestFit_16x16,
                                        ResourceCatalog.ViewBestFit_32x32,
                                        false,
                                        false
                                    )
-            { Category = Localizer.Localize("Columns"), Tooltip = Localizer.Localize("Resizes the columns to the minimum width required to display the column's contents completely."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Columns"), Tooltip = Localizer.Translate("Resizes the columns to the minimum width required to display the column's contents completely."), TooltipFooter = "" };
 
             // -- DATA -----------------------------------------------------------------------------
 
@@ -474,37 +474,37 @@ namespace App.ExternalApp.Pages
                                            (
                                                _commandRibbonContext,
                                                ShowFindPanelCommand,
-                                               Localizer.Localize("Find Panel"),
+                                               Localizer.Translate("Find Panel"),
                                                ResourceCatalog.ViewFind_16x16,
                                                ResourceCatalog.ViewFind_32x32,
                                                true,
                                                false
                                            )
-            { Category = Localizer.Localize("Data"), Tooltip = Localizer.Localize("Shows or hides the find panel."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Data"), Tooltip = Localizer.Translate("Shows or hides the find panel."), TooltipFooter = "" };
 
             _sharedActionToggleAutoFilterRow = new ActionItem
                                                (
                                                    _commandRibbonContext,
                                                    ShowAutoFilterCommand,
-                                                   Localizer.Localize("Auto Filter"),
+                                                   Localizer.Translate("Auto Filter"),
                                                    ResourceCatalog.ViewAutoFilter_16x16,
                                                    ResourceCatalog.ViewAutoFilter_32x32,
                                                    true,
                                                    false
                                                )
-            { Category = Localizer.Localize("Data"), Tooltip = Localizer.Localize("Shows or hides the auto filter row."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Data"), Tooltip = Localizer.Translate("Shows or hides the auto filter row."), TooltipFooter = "" };
 
             _sharedActionToggleFilterEditor = new ActionItem
                                               (
                                                   _commandRibbonContext,
                                                   ShowFilterEditorCommand,
-                                                  Localizer.Localize("Filter Editor"),
+                                                  Localizer.Translate("Filter Editor"),
                                                   ResourceCatalog.ViewFilterEditor_16x16,
                                                   ResourceCatalog.ViewFilterEditor_32x32,
                                                   false,
                                                   false
                                               )
-            { Category = Localizer.Localize("Data"), Tooltip = Localizer.Localize("Shows or hides the filter editor."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Data"), Tooltip = Localizer.Translate("Shows or hides the filter editor."), TooltipFooter = "" };
 
             // -- GRID VIEW ------------------------------------------------------------------------
 
@@ -512,13 +512,13 @@ namespace App.ExternalApp.Pages
                                          (
                                              _commandRibbonContext,
                                              ResetGridCommand,
-                                             Localizer.Localize("Reset Customizations"),
+                                             Localizer.Translate("Reset Customizations"),
                                              ResourceCatalog.ViewResetGrid_16x16,
                                              ResourceCatalog.ViewResetGrid_32x32,
                                              false,
                                              false
                                          )
-            { Category = Localizer.Localize("Grid View"), Tooltip = Localizer.Localize("Reset customizations (like grouping)."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Grid View"), Tooltip = Localizer.Translate("Reset customizations (like grouping)."), TooltipFooter = "" };
 
             // -------------------------------------------------------------------------------------
 

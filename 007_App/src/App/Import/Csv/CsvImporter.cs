@@ -98,8 +98,8 @@ namespace App.Import.Csv
 					}
 					catch (Exception ex)
 					{
-						MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						PluginManager.Instance.LogPluginEvent(CsvImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Error, "Import", Localizer.smethod_0("An error occurred."), string.Empty, ex);
+						MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+						PluginManager.Instance.LogPluginEvent(CsvImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Error, "Import", Localizer.Translate("An error occurred."), string.Empty, ex);
 					}
 					dataTable.AcceptChanges();
 					result = dataTable;
@@ -107,8 +107,8 @@ namespace App.Import.Csv
 			}
 			catch (Exception ex2)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex2.Message), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				PluginManager.Instance.LogPluginEvent(CsvImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Error, "Import", Localizer.smethod_0("An error occurred."), string.Empty, ex2);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex2.Message), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				PluginManager.Instance.LogPluginEvent(CsvImportPlugin.PluginGuid, null, RoyalLogEntry.Severities.Error, "Import", Localizer.Translate("An error occurred."), string.Empty, ex2);
 				result = null;
 			}
 			return result;

@@ -60,7 +60,7 @@ namespace App.Import.Csv
 		{
 			get
 			{
-				return Localizer.smethod_0("Import");
+				return Localizer.Translate("Import");
 			}
 		}
 
@@ -68,7 +68,7 @@ namespace App.Import.Csv
 		{
 			get
 			{
-				return Localizer.smethod_0("mRemote File");
+				return Localizer.Translate("mRemote File");
 			}
 		}
 
@@ -76,7 +76,7 @@ namespace App.Import.Csv
 		{
 			get
 			{
-				return Localizer.smethod_0("Import an mRemote file (.xml file).");
+				return Localizer.Translate("Import an mRemote file (.xml file).");
 			}
 		}
 
@@ -156,7 +156,7 @@ namespace App.Import.Csv
 		{
 			get
 			{
-				return Localizer.smethod_0("mRemote File");
+				return Localizer.Translate("mRemote File");
 			}
 		}
 
@@ -164,7 +164,7 @@ namespace App.Import.Csv
 		{
 			get
 			{
-				return Localizer.smethod_0("mRemote XML File");
+				return Localizer.Translate("mRemote XML File");
 			}
 		}
 
@@ -225,7 +225,7 @@ namespace App.Import.Csv
 		{
 			get
 			{
-				return string.Format("{0} (*.xml)|*.xml", Localizer.smethod_0("mRemote files"));
+				return string.Format("{0} (*.xml)|*.xml", Localizer.Translate("mRemote files"));
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace App.Import.Csv
 			{
 				OpenFileDialog openFileDialog = new OpenFileDialog();
 				openFileDialog.Multiselect = false;
-				openFileDialog.Filter = FileOpenFilter + string.Format("|{0}|*.*", Localizer.smethod_0("All files"));
+				openFileDialog.Filter = FileOpenFilter + string.Format("|{0}|*.*", Localizer.Translate("All files"));
 				openFileDialog.FilterIndex = 0;
 
 				if (openFileDialog.ShowDialog(MainWindow.CurrentForm) != DialogResult.OK)
@@ -272,7 +272,7 @@ namespace App.Import.Csv
 					// The importer returns the folder it filled, and that folder is selected
 					// afterwards.
 					folder = mRemoteImportManager.Import(fileName, EventHub.Hub.Store, folder);
-					MessageBoxHelper.ShowMessageWithIcon(Localizer.smethod_0("The import was successful."), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("The import was successful."), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					refreshSelection = true;
 				}
 				catch(Exception ex)
@@ -283,17 +283,17 @@ namespace App.Import.Csv
 					if (ex.Message != "User abort!")
 					{
 						PluginManager.Instance.LogPluginEvent(PluginID, null, RoyalLogEntry.Severities.Error, 
-							"Import", string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), string.Empty, ex);
-						MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							"Import", string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), string.Empty, ex);
+						MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
 			}
 			catch(Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), 
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), 
 					"Import", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				PluginManager.Instance.LogPluginEvent(PluginID, null, RoyalLogEntry.Severities.Error, 
-					"Import", string.Format("{0} {1}", Localizer.smethod_0("An error occurred."), ex.Message), string.Empty, ex);
+					"Import", string.Format("{0} {1}", Localizer.Translate("An error occurred."), ex.Message), string.Empty, ex);
 			}
 
 			// Raised on success and on failure alike. After a failure, selection goes to the

@@ -45,9 +45,9 @@ namespace App.Import.Csv
 			this.InitializePageComponent();
 			// The token ids given here are the ids that ApplyOverrideChanged and
 			// PopupMenuBulkEdit_BeforePopup compare against, so they must stay in step.
-			base.AddTextTokenMapping("DashboardUseAppSettings", global::Resources.Localizer.GetString("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			base.AddTextTokenMapping("DashboardAutoShowEvents", global::Resources.Localizer.GetString("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
-			base.AddTextTokenMapping("DashboardShowDetailsPanel", global::Resources.Localizer.GetString("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
+			base.AddTextTokenMapping("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			base.AddTextTokenMapping("DashboardAutoShowEvents", global::Resources.Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
+			base.AddTextTokenMapping("DashboardShowDetailsPanel", global::Resources.Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
 			// Before the bulk-edit menu opens, its override items are refreshed to match the
 			// current configuration selection.
 			base.PopupMenuBulkEdit.BeforePopup += new CancelEventHandler(this.PopupMenuBulkEdit_BeforePopup);
@@ -71,7 +71,7 @@ namespace App.Import.Csv
 			// The checkbox is created here rather than in InitializePageComponent.
 			// SetPageFromObject, UpdateObjectFromPage and ApplyOverrideChanged all dereference it,
 			// so this method must run before any of them.
-			this.checkEditAutoShowData = this.DashboardControl.AddCheckOption(global::App.Resources.Localizer.GetString("Windows Services"), global::Resources.Localizer.GetString("&Automatically show data"), global::Resources.Localizer.GetString("If checked, the data is shown automatically."), "");
+			this.checkEditAutoShowData = this.DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Windows Services"), global::Resources.Localizer.Translate("&Automatically show data"), global::Resources.Localizer.Translate("If checked, the data is shown automatically."), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -130,7 +130,7 @@ namespace App.Import.Csv
 
         public static string GetPageTitle()
         {
-            return global::Resources.Localizer.GetString("Dashboard");
+            return global::Resources.Localizer.Translate("Dashboard");
         }
 
         public static System.Drawing.Image GetPageIcon()

@@ -27,7 +27,7 @@ namespace App.Import.Settings2
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
-			this.dashboardShowPageCheckEdit = this.DashboardControl.AddCheckOption(Localizer.TranslateWithInvariant("Web Page"), Localizer.TranslateWithInvariant("&Show Web Page in Dashboard"), Localizer.TranslateWithInvariant("If checked, DradaVik will load the configured web connection in the dashboard. This is useful if you just want to quickly look at some status page."), "");
+			this.dashboardShowPageCheckEdit = this.DashboardControl.AddCheckOption(Localizer.Translate("Web Page"), Localizer.Translate("&Show Web Page in Dashboard"), Localizer.Translate("If checked, DradaVik will load the configured web connection in the dashboard. This is useful if you just want to quickly look at some status page."), "");
 		}
 
 		/// <summary>
@@ -37,8 +37,8 @@ namespace App.Import.Settings2
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			this.AddOverrideMenuItem("DashboardUseAppSettings", Localizer.TranslateWithInvariant("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			this.AddOverrideMenuItem("DashboardShowPage", Localizer.TranslateWithInvariant("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
+			this.AddOverrideMenuItem("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			this.AddOverrideMenuItem("DashboardShowPage", Localizer.Translate("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
 			if (dataObject is RoyalWebConnection)
 			{
 				RoyalWebConnection connection = dataObject as RoyalWebConnection;
@@ -82,7 +82,7 @@ namespace App.Import.Settings2
 
 		public static string GetPageTitle()
 		{
-			return Localizer.TranslateWithInvariant("Dashboard");
+			return Localizer.Translate("Dashboard");
 		}
 
 		public static Image GetIcon()

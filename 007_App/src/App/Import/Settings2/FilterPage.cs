@@ -18,8 +18,9 @@ using App.ObjectMetadata;
 using App.Vnc.Pages;
 using App.Web.Pages;
 using UiHelpers;
-using Localizer = App.Resources.Localizer;
-using ResourceLocalizer = global::Resources.Localizer;
+using Resources;
+using Localizer = Resources.Localizer;
+using ResourceLocalizer = Resources.Localizer;
 
 namespace App.Import.Settings2
 {
@@ -28,7 +29,7 @@ namespace App.Import.Settings2
 		public FilterPage()
 		{
 			InitializeComponent();
-			method_1("AdvancedFilterString", Localizer.smethod_0("Advanced"), "AdvancedFilterString", false);
+			method_1("AdvancedFilterString", Localizer.Translate("Advanced"), "AdvancedFilterString", false);
 			SyntaxEditorWQL.Language = FastColoredTextBoxNS.Language.SQL;
 			// TextChanged is subscribed after InitializeComponent, so designer setup does not
 			// reach the handler.
@@ -39,14 +40,14 @@ namespace App.Import.Settings2
 		{
 			base.LoadLanguageAndResources();
 			EmptySpaceItemInfo.Image = ResourceCatalog.ViewFilter_48x48;
-			EmptySpaceItemInfo.Text = Localizer.smethod_0("Configure filter settings to display and work with a subset of records.");
-			BarSubItemFieldName.Caption = Localizer.smethod_0("&Fields");
-			BarSubItemOperator.Caption = Localizer.smethod_0("&Operator");
-			BarSubItemStatusTypes.Caption = Localizer.smethod_0("&State");
-			BarButtonItemSyntaxHelp.Caption = Localizer.smethod_0("&Syntax Help");
-			BarButtonItemTestQuery.Caption = Localizer.smethod_0("&Test");
-			BarButtonItemRunning.Caption = ResourceLocalizer.smethod_0("Running");
-			BarButtonItemStopped.Caption = ResourceLocalizer.smethod_0("Stopped");
+			EmptySpaceItemInfo.Text = Localizer.Translate("Configure filter settings to display and work with a subset of records.");
+			BarSubItemFieldName.Caption = Localizer.Translate("&Fields");
+			BarSubItemOperator.Caption = Localizer.Translate("&Operator");
+			BarSubItemStatusTypes.Caption = Localizer.Translate("&State");
+			BarButtonItemSyntaxHelp.Caption = Localizer.Translate("&Syntax Help");
+			BarButtonItemTestQuery.Caption = Localizer.Translate("&Test");
+			BarButtonItemRunning.Caption = Localizer.Translate("Running");
+			BarButtonItemStopped.Caption = Localizer.Translate("Stopped");
 		}
 
 		protected override void Dispose(bool disposing)
@@ -102,7 +103,7 @@ namespace App.Import.Settings2
 
 		public static string GetTitle()
 		{
-			return ResourceLocalizer.smethod_0("Filter");
+			return Localizer.Translate("Filter");
 		}
 
 		public static Image GetIcon()
@@ -114,7 +115,7 @@ namespace App.Import.Settings2
 		{
 			// With an empty or whitespace URI no helper is built and connectionHelper stays null,
 			// which the test button checks before executing.
-			string s = Host.method_6(Localizer.smethod_0("Windows Events"), "URI") as string;
+			string s = Host.method_6(Localizer.Translate("Windows Events"), "URI") as string;
             if (string.IsNullOrWhiteSpace(s))
 			{
 				return;
@@ -263,10 +264,10 @@ namespace App.Import.Settings2
 				}
 				if (e.Response.ResponseState == ResponseStates.Success)
 				{
-					MessageBoxHelper.ShowMessageWithIconOwned(this, ResourceLocalizer.smethod_0("The query was successfully executed."), ResourceLocalizer.smethod_0("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("The query was successfully executed."), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
 				}
-				MessageBoxHelper.ShowMessageWithIconOwned(this, "An error occurred while executing the query: {0}".FormatWith(e.Response.ResponseErrorText), ResourceLocalizer.smethod_0("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBoxHelper.ShowMessageWithIconOwned(this, "An error occurred while executing the query: {0}".FormatWith(e.Response.ResponseErrorText), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}));
 			// Each helper is used for a single request, so it is released once its response has
 			// been handled.

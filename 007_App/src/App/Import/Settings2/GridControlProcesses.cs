@@ -19,6 +19,7 @@ using App.ExternalApp.Pages;
 using App.Dashboard;
 using UiHelpers;
 using ns6;
+using Resources;
 using ResourceLocalizer = Resources.Localizer;
 
 namespace App.Import.Settings2
@@ -315,7 +316,7 @@ namespace App.Import.Settings2
                     // throws is written to the log as an error, not as issued.
                     this.ManagementConnection.Execute("TerminateProcess", parameters, 0, 0, EventHub.Hub.ForConnection(Connection), true, sComputerName);
 
-                    string sAffectedItems = Localizer.TranslateFormat("The command {0} was issued on the following Services: {1}.", "TerminateProcess", sCaption);
+                    string sAffectedItems = Localizer.Format("The command {0} was issued on the following Services: {1}.", "TerminateProcess", sCaption);
 
                     PluginManager.Instance.LogPluginEvent(WindowsProcessesPlugin.pluginGuid, this.Connection, RoyalLogEntry.Severities.Information, "Plugin", sAffectedItems, "", null);
                 }
@@ -325,8 +326,8 @@ namespace App.Import.Settings2
                 // Gives "An error occurred.", the exception message and the full exception text,
                 // each on its own line. This text goes to the plugin log, while the dialog gets
                 // its own versions.
-                var s = string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, ResourceLocalizer.Translate("An error occurred."), exception.Message, exception);
-                this.ShowError(RoyalLogEntry.Severities.Error, ResourceLocalizer.Translate("An error occurred."), exception.Message, string.Format("{1}{0}{2}", Environment.NewLine, ResourceLocalizer.Translate("An error occurred."), exception.Message), string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, ResourceLocalizer.Translate("An error occurred."), exception.Message, exception), this.verboseErrors);
+                var s = string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, Localizer.Translate("An error occurred."), exception.Message, exception);
+                this.ShowError(RoyalLogEntry.Severities.Error, Localizer.Translate("An error occurred."), exception.Message, string.Format("{1}{0}{2}", Environment.NewLine, Localizer.Translate("An error occurred."), exception.Message), string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, Localizer.Translate("An error occurred."), exception.Message, exception), this.verboseErrors);
                 PluginManager.Instance.LogPluginEvent(WindowsProcessesPlugin.pluginGuid, this.Connection, RoyalLogEntry.Severities.Error, "Plugin", s, "", null);
 
             }

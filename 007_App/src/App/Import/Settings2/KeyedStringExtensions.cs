@@ -11,7 +11,7 @@ namespace App.Import.Settings2
 	{
 		public static string ApplyKey(this string key)
 		{
-			return KeyedStringFormatter.smethod_0(key, RemoteDesktopPlugin.PluginGuid.ToString());
+			return KeyedStringFormatter.Translate(key, RemoteDesktopPlugin.PluginGuid.ToString());
 		}
 
 		/// <summary>
@@ -19,7 +19,7 @@ namespace App.Import.Settings2
 		/// </summary>
 		public static string ApplyKeyFormat(this string key, params object[] args)
 		{
-			return KeyedStringFormatter.smethod_1(key, RemoteDesktopPlugin.PluginGuid.ToString(), args);
+			return KeyedStringFormatter.Format(key, RemoteDesktopPlugin.PluginGuid.ToString(), args);
 		}
 	}
 }

@@ -102,17 +102,17 @@ namespace App.Import.Settings2
 
         public string Category
         {
-            get { return CategoryNameLocalizer.Localize("Monitoring"); }
+            get { return Localizer.Translate("Monitoring"); }
         }
 
         public string PluginName
         {
-            get { return CategoryNameLocalizer.Localize("Windows Events View"); }
+            get { return Localizer.Translate("Windows Events View"); }
         }
 
         public string Description
         {
-            get { return CategoryNameLocalizer.Localize("Displays Windows Events from remote computers."); }
+            get { return Localizer.Translate("Displays Windows Events from remote computers."); }
         }
 
         public string Vendor
@@ -422,24 +422,24 @@ namespace App.Import.Settings2
                                               (
                                                   _commandRibbonContext,
                                                   ToggleDetailsCommand,
-                                                  Localizer.Localize("Details Panel"),
+                                                  Localizer.Translate("Details Panel"),
                                                   ResourceCatalog.ViewDetailsPanel_16x16,
                                                   ResourceCatalog.ViewDetailsPanel_32x32,
                                                   true,
                                                   false
-                                              ) { Category = Localizer.Localize("View"), Tooltip = Localizer.Localize("Shows or hides the details panel."), TooltipFooter = "" };
+                                              ) { Category = Localizer.Translate("View"), Tooltip = Localizer.Translate("Shows or hides the details panel."), TooltipFooter = "" };
 
             // The label breaks across two lines by putting a newline between "Auto" and "Refresh".
             _sharedActionTogglAutoRefresh = new ActionItem
                 (
                     _commandRibbonContext,
                     ToggleSamplingCommand,
-                    Localizer.LocalizeFormat("Auto{0}Refresh", new object[] { Environment.NewLine }),
+                    Localizer.Format("Auto{0}Refresh", new object[] { Environment.NewLine }),
                     ResourceCatalog.ViewAutoRefresh_16x16,
                     ResourceCatalog.ViewAutoRefresh_32x32,
                     true,
                     false
-                ) { Category = Localizer.Localize("View"), Tooltip = Localizer.Localize("Toggle auto refresh on or off."), TooltipFooter = "" };
+                ) { Category = Localizer.Translate("View"), Tooltip = Localizer.Translate("Toggle auto refresh on or off."), TooltipFooter = "" };
 
 
             // The boolean argument is false, unlike the toggle items above, which pass true.
@@ -447,12 +447,12 @@ namespace App.Import.Settings2
                                        (
                                            _commandRibbonContext,
                                            RefreshCommand,
-                                           Localizer.Localize("Refresh"),
+                                           Localizer.Translate("Refresh"),
                                            ResourceCatalog.ViewRefresh_16x16,
                                            ResourceCatalog.ViewRefresh_32x32,
                                            false,
                                            false
-                                       ) { Category = Localizer.Localize("View"), Tooltip = Localizer.Localize("Refresh view."), TooltipFooter = "" };
+                                       ) { Category = Localizer.Translate("View"), Tooltip = Localizer.Translate("Refresh view."), TooltipFooter = "" };
 
             // -- COLUMNS --------------------------------------------------------------------------
 
@@ -460,37 +460,37 @@ namespace App.Import.Settings2
                                                (
                                                    _commandRibbonContext,
                                                    ShowColumnChooserCommand,
-                                                   Localizer.Localize("Column Chooser"),
+                                                   Localizer.Translate("Column Chooser"),
                                                    ResourceCatalog.ViewColumnChooser_16x16,
                                                    ResourceCatalog.ViewColumnChooser_32x32,
                                                    true,
                                                    false
                                                )
-            { Category = Localizer.Localize("Columns"), Tooltip = Localizer.Localize("Shows or hides the column chooser."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Columns"), Tooltip = Localizer.Translate("Shows or hides the column chooser."), TooltipFooter = "" };
 
             _sharedActionToggleGroupByBox = new ActionItem
                                             (
                                                 _commandRibbonContext,
                                                 ShowGroupByBoxCommand,
-                                                Localizer.Localize("Group By Box"),
+                                                Localizer.Translate("Group By Box"),
                                                 ResourceCatalog.ViewGroupBy_16x16,
                                                 ResourceCatalog.ViewGroupBy_32x32,
                                                 true,
                                                 false
                                             )
-            { Category = Localizer.Localize("Columns"), Tooltip = Localizer.Localize("Shows or hides the group by box."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Columns"), Tooltip = Localizer.Translate("Shows or hides the group by box."), TooltipFooter = "" };
 
             _sharedActionBestFit = new ActionItem
                                    (
                                        _commandRibbonContext,
                                        BestFitCommand,
-                                       Localizer.Localize("Best Fit All"),
+                                       Localizer.Translate("Best Fit All"),
                                        ResourceCatalog.ViewBestFit_16x16,
                                        ResourceCatalog.ViewBestFit_32x32,
                                        false,
                                        false
                                    )
-            { Category = Localizer.Localize("Columns"), Tooltip = Localizer.Localize("Resizes the columns to the minimum width required to display the column's contents completely."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Columns"), Tooltip = Localizer.Translate("Resizes the columns to the minimum width required to display the column's contents completely."), TooltipFooter = "" };
 
             // -- DATA -----------------------------------------------------------------------------
 
@@ -498,37 +498,37 @@ namespace App.Import.Settings2
                                            (
                                                _commandRibbonContext,
                                                ShowFindPanelCommand,
-                                               Localizer.Localize("Find Panel"),
+                                               Localizer.Translate("Find Panel"),
                                                ResourceCatalog.ViewFind_16x16,
                                                ResourceCatalog.ViewFind_32x32,
                                                true,
                                                false
                                            )
-            { Category = Localizer.Localize("Data"), Tooltip = Localizer.Localize("Shows or hides the find panel."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Data"), Tooltip = Localizer.Translate("Shows or hides the find panel."), TooltipFooter = "" };
 
             _sharedActionToggleAutoFilterRow = new ActionItem
                                                (
                                                    _commandRibbonContext,
                                                    ShowAutoFilterCommand,
-                                                   Localizer.Localize("Auto Filter"),
+                                                   Localizer.Translate("Auto Filter"),
                                                    ResourceCatalog.ViewAutoFilter_16x16,
                                                    ResourceCatalog.ViewAutoFilter_32x32,
                                                    true,
                                                    false
                                                )
-            { Category = Localizer.Localize("Data"), Tooltip = Localizer.Localize("Shows or hides the auto filter row."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Data"), Tooltip = Localizer.Translate("Shows or hides the auto filter row."), TooltipFooter = "" };
 
             _sharedActionToggleFilterEditor = new ActionItem
                                               (
                                                   _commandRibbonContext,
                                                   ShowFilterEditorCommand,
-                                                  Localizer.Localize("Filter Editor"),
+                                                  Localizer.Translate("Filter Editor"),
                                                   ResourceCatalog.ViewFilterEditor_16x16,
                                                   ResourceCatalog.ViewFilterEditor_32x32,
                                                   false,
                                                   false
                                               )
-            { Category = Localizer.Localize("Data"), Tooltip = Localizer.Localize("Shows or hides the filter editor."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Data"), Tooltip = Localizer.Translate("Shows or hides the filter editor."), TooltipFooter = "" };
 
             // -- GRID VIEW ------------------------------------------------------------------------
 
@@ -536,13 +536,13 @@ namespace App.Import.Settings2
                                          (
                                              _commandRibbonContext,
                                              ResetGridCommand,
-                                             Localizer.Localize("Reset Customizations"),
+                                             Localizer.Translate("Reset Customizations"),
                                              ResourceCatalog.ViewResetGrid_16x16,
                                              ResourceCatalog.ViewResetGrid_32x32,
                                              false,
                                              false
                                          )
-            { Category = Localizer.Localize("Grid View"), Tooltip = Localizer.Localize("Reset customizations (like grouping)."), TooltipFooter = "" };
+            { Category = Localizer.Translate("Grid View"), Tooltip = Localizer.Translate("Reset customizations (like grouping)."), TooltipFooter = "" };
 
             // -------------------------------------------------------------------------------------
 
@@ -584,17 +584,17 @@ namespace App.Import.Settings2
             switch (eventType)
             {
                 case "1":
-                    return Localizer.Localize("Error");
+                    return Localizer.Translate("Error");
                 case "2":
-                    return Localizer.Localize("Warning");
+                    return Localizer.Translate("Warning");
                 case "3":
-                    return Localizer.Localize("Information");
+                    return Localizer.Translate("Information");
                 case "4":
-                    return CategoryNameLocalizer.Localize("Failure Audit");
+                    return Localizer.Translate("Failure Audit");
                 case "5":
-                    return CategoryNameLocalizer.Localize("Success Audit");
+                    return Localizer.Translate("Success Audit");
                 default:
-                    return Localizer.Localize("Information");
+                    return Localizer.Translate("Information");
             }
         }
 

@@ -12,6 +12,7 @@ using gallelia.DradaVik.Plugins.Import.CSVFile;
 using gallelia.DradaVik.Shell;
 using CytaTro.Utils;
 using UiHelpers;
+using Resources;
 using Localizer = Resources.Localizer;
 
 namespace App.Performance.Settings2

@@ -43,7 +43,7 @@ namespace App.Performance.Settings2
       base.LoadLanguageAndResources();
       // The checkbox is created here, not in InitializeComponent, so SetPageFromObject and the
       // override handler need this method to have run first.
-      this.autoShowDataCheckEdit = this.DashboardControl.AddCheckOption(App.Ui.Painting.Localizer.smethod_0("Hyper-V"), Localizer.smethod_0("&Automatically show data"), Localizer.smethod_0("If checked, the data is shown automatically."), "");
+      this.autoShowDataCheckEdit = this.DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Hyper-V"), Localizer.Translate("&Automatically show data"), Localizer.Translate("If checked, the data is shown automatically."), "");
     }
     #endregion
 
@@ -54,8 +54,8 @@ namespace App.Performance.Settings2
       base.SetPageFromObject(dataObject);
       // The override id and the property name are the same string. The label has its accelerator
       // removed so it reads as plain text.
-      base.method_1("DashboardUseAppSettings", StringExtensions.StripAccelerator(Localizer.smethod_0("&Configuration")), "DashboardUseAppSettings", false);
-      base.method_1("DashboardAutoShowEvents", StringExtensions.StripAccelerator(Localizer.smethod_0("&Automatically show data")), "DashboardAutoShowEvents", false);
+      base.method_1("DashboardUseAppSettings", StringExtensions.StripAccelerator(Localizer.Translate("&Configuration")), "DashboardUseAppSettings", false);
+      base.method_1("DashboardAutoShowEvents", StringExtensions.StripAccelerator(Localizer.Translate("&Automatically show data")), "DashboardAutoShowEvents", false);
       if (dataObject is RoyalHyperVConnection)
       {
         RoyalHyperVConnection connection = dataObject as RoyalHyperVConnection;
@@ -101,7 +101,7 @@ namespace App.Performance.Settings2
 
     public static string GetPageName()
     {
-      return Localizer.smethod_0("Dashboard");
+      return Localizer.Translate("Dashboard");
     }
 
     public static Image GetPageIcon()

@@ -182,7 +182,7 @@ namespace App.Performance.Settings2
 			// and is rejected.
 			if (this.DisplayName.Text.Trim().Length == 0)
 			{
-				this.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[]
+				this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 				{
 					Localizer.Translate("Display &Name").StripAccelerator()
 				});

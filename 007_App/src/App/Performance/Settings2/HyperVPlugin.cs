@@ -23,7 +23,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using UiHelpers;
-using UiLocalizer = App.Ui.Painting.Localizer;
+using UiLocalizer = Resources.Localizer;
 using ResourceLocalizer = Resources.Localizer;
 
 namespace App.Performance.Settings2
@@ -135,7 +135,7 @@ namespace App.Performance.Settings2
         {
             get
             {
-                return UiLocalizer.smethod_0("Management");
+                return Localizer.Translate("Management");
             }
         }
 
@@ -143,7 +143,7 @@ namespace App.Performance.Settings2
         {
             get
             {
-                return UiLocalizer.smethod_0("Hyper-V");
+                return Localizer.Translate("Hyper-V");
             }
         }
 
@@ -154,7 +154,7 @@ namespace App.Performance.Settings2
         {
             get
             {
-                return UiLocalizer.smethod_0("Displays Hyper-V guest instances from remote Hyper-V hosts.");
+                return Localizer.Translate("Displays Hyper-V guest instances from remote Hyper-V hosts.");
             }
         }
 
@@ -584,113 +584,113 @@ namespace App.Performance.Settings2
             // Full screen connect and change are hidden on this tab.
             ribbonTab.TabActionItems.ConnectWithOptionsFullScreen.Visible = false;
             ribbonTab.TabActionItems.ChangeFullScreen.Visible = false;
-            startAction = new ActionItem(ribbonTab, StartInstance, UiLocalizer.smethod_0("Start"), PluginImages.ActionStart_16x16, PluginImages.ActionStart_32x32, false, false)
+            startAction = new ActionItem(ribbonTab, StartInstance, Localizer.Translate("Start"), PluginImages.ActionStart_16x16, PluginImages.ActionStart_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Manage Instance"),
-                Tooltip = ResourceLocalizer.smethod_0("Starts the selected Hyper-V instance(s)."),
+                Category = Localizer.Translate("Manage Instance"),
+                Tooltip = Localizer.Translate("Starts the selected Hyper-V instance(s)."),
                 TooltipFooter = ""
             };
 
-            stopAction = new ActionItem(ribbonTab, StopInstance, UiLocalizer.smethod_0("Stop"), PluginImages.ActionShutdown_16x16, PluginImages.ActionShutdown_32x32, false, false)
+            stopAction = new ActionItem(ribbonTab, StopInstance, Localizer.Translate("Stop"), PluginImages.ActionShutdown_16x16, PluginImages.ActionShutdown_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Manage Instance"),
-                Tooltip = ResourceLocalizer.smethod_0("Stops the selected Hyper-V instance(s)."),
+                Category = Localizer.Translate("Manage Instance"),
+                Tooltip = Localizer.Translate("Stops the selected Hyper-V instance(s)."),
                 TooltipFooter = ""
             };
 
-            pauseAction = new ActionItem(ribbonTab, PauseInstance, UiLocalizer.smethod_0("Pause"), PluginImages.ActionPause_16x16, PluginImages.ActionPause_32x32, false, false)
+            pauseAction = new ActionItem(ribbonTab, PauseInstance, Localizer.Translate("Pause"), PluginImages.ActionPause_16x16, PluginImages.ActionPause_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Manage Instance"),
-                Tooltip = ResourceLocalizer.smethod_0("Stops the selected Hyper-V instance(s)."),
+                Category = Localizer.Translate("Manage Instance"),
+                Tooltip = Localizer.Translate("Stops the selected Hyper-V instance(s)."),
                 TooltipFooter = ""
             };
 
             // Environment.NewLine is inserted into the label so the ribbon shows it on two lines,
             // as "Save" over "State". The same is done for the ad hoc connect and auto refresh
             // labels.
-            saveStateAction = new ActionItem(ribbonTab, SaveStateOfInstance, UiLocalizer.smethod_1("Save{0}State", new object[]
+            saveStateAction = new ActionItem(ribbonTab, SaveStateOfInstance, Localizer.Format("Save{0}State", new object[]
 			{
 				Environment.NewLine
 			}), PluginImages.ActionSaveState_16x16, PluginImages.ActionSaveState_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Manage Instance"),
-                Tooltip = ResourceLocalizer.smethod_0("Saves the state of the selected Hyper-V instance(s)."),
+                Category = Localizer.Translate("Manage Instance"),
+                Tooltip = Localizer.Translate("Saves the state of the selected Hyper-V instance(s)."),
                 TooltipFooter = ""
             };
 
-            connectAdHocAction = new ActionItem(ribbonTab, ConnectAdhocToInstance, ResourceLocalizer.smethod_1("Connect{0}Ad hoc", new object[]
+            connectAdHocAction = new ActionItem(ribbonTab, ConnectAdhocToInstance, Localizer.Format("Connect{0}Ad hoc", new object[]
 			{
 				Environment.NewLine
 			}), PluginImages.ActionConnect_16x16, PluginImages.ActionConnect_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Manage Instance"),
-                Tooltip = ResourceLocalizer.smethod_0("Connects to the selected Hyper-V instance or host using Remote Desktop."),
+                Category = Localizer.Translate("Manage Instance"),
+                Tooltip = Localizer.Translate("Connects to the selected Hyper-V instance or host using Remote Desktop."),
                 TooltipFooter = ""
             };
 
-            autoRefreshAction = new ActionItem(ribbonTab, ChangeToggleSampling, ResourceLocalizer.smethod_1("Auto{0}Refresh", new object[]
+            autoRefreshAction = new ActionItem(ribbonTab, ChangeToggleSampling, Localizer.Format("Auto{0}Refresh", new object[]
 			{
 				Environment.NewLine
 			}), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, true, false)
             {
-                Category = ResourceLocalizer.smethod_0("View"),
-                Tooltip = ResourceLocalizer.smethod_0("Toggle auto refresh on or off."),
+                Category = Localizer.Translate("View"),
+                Tooltip = Localizer.Translate("Toggle auto refresh on or off."),
                 TooltipFooter = ""
             };
 
-            refreshAction = new ActionItem(ribbonTab, ChangeRefresh, ResourceLocalizer.smethod_0("Refresh"), ResourceCatalog.ViewRefresh_16x16, ResourceCatalog.ViewRefresh_32x32, false, false)
+            refreshAction = new ActionItem(ribbonTab, ChangeRefresh, Localizer.Translate("Refresh"), ResourceCatalog.ViewRefresh_16x16, ResourceCatalog.ViewRefresh_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("View"),
-                Tooltip = ResourceLocalizer.smethod_0("Refresh view."),
+                Category = Localizer.Translate("View"),
+                Tooltip = Localizer.Translate("Refresh view."),
                 TooltipFooter = ""
             };
 
-            columnChooserAction = new ActionItem(ribbonTab, ChangeShowColumnChooser, ResourceLocalizer.smethod_0("Column Chooser"), ResourceCatalog.ViewColumnChooser_16x16, ResourceCatalog.ViewColumnChooser_32x32, true, false)
+            columnChooserAction = new ActionItem(ribbonTab, ChangeShowColumnChooser, Localizer.Translate("Column Chooser"), ResourceCatalog.ViewColumnChooser_16x16, ResourceCatalog.ViewColumnChooser_32x32, true, false)
             {
-                Category = ResourceLocalizer.smethod_0("Columns"),
-                Tooltip = ResourceLocalizer.smethod_0("Shows or hides the column chooser."),
+                Category = Localizer.Translate("Columns"),
+                Tooltip = Localizer.Translate("Shows or hides the column chooser."),
                 TooltipFooter = ""
             };
 
-            groupByBoxAction = new ActionItem(ribbonTab, ChangeShowGroupByBox, ResourceLocalizer.smethod_0("Group By Box"), ResourceCatalog.ViewGroupBy_16x16, ResourceCatalog.ViewGroupBy_32x32, true, false)
+            groupByBoxAction = new ActionItem(ribbonTab, ChangeShowGroupByBox, Localizer.Translate("Group By Box"), ResourceCatalog.ViewGroupBy_16x16, ResourceCatalog.ViewGroupBy_32x32, true, false)
             {
-                Category = ResourceLocalizer.smethod_0("Columns"),
-                Tooltip = ResourceLocalizer.smethod_0("Shows or hides the group by box."),
+                Category = Localizer.Translate("Columns"),
+                Tooltip = Localizer.Translate("Shows or hides the group by box."),
                 TooltipFooter = ""
             };
 
-            bestFitAction = new ActionItem(ribbonTab, ChangeBestFit, ResourceLocalizer.smethod_0("Best Fit All"), ResourceCatalog.ViewBestFit_16x16, ResourceCatalog.ViewBestFit_32x32, false, false)
+            bestFitAction = new ActionItem(ribbonTab, ChangeBestFit, Localizer.Translate("Best Fit All"), ResourceCatalog.ViewBestFit_16x16, ResourceCatalog.ViewBestFit_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Columns"),
-                Tooltip = ResourceLocalizer.smethod_0("Resizes the columns to the minimum width required to display the column's contents completely."),
+                Category = Localizer.Translate("Columns"),
+                Tooltip = Localizer.Translate("Resizes the columns to the minimum width required to display the column's contents completely."),
                 TooltipFooter = ""
             };
 
-            findPanelAction = new ActionItem(ribbonTab, ChangeShowFindPanel, ResourceLocalizer.smethod_0("Find Panel"), ResourceCatalog.ViewFind_16x16, ResourceCatalog.ViewFind_32x32, true, false)
+            findPanelAction = new ActionItem(ribbonTab, ChangeShowFindPanel, Localizer.Translate("Find Panel"), ResourceCatalog.ViewFind_16x16, ResourceCatalog.ViewFind_32x32, true, false)
             {
-                Category = ResourceLocalizer.smethod_0("Data"),
-                Tooltip = ResourceLocalizer.smethod_0("Shows or hides the find panel."),
+                Category = Localizer.Translate("Data"),
+                Tooltip = Localizer.Translate("Shows or hides the find panel."),
                 TooltipFooter = ""
             };
 
-            autoFilterAction = new ActionItem(ribbonTab, ChangeShowAutoFilter, ResourceLocalizer.smethod_0("Auto Filter"), ResourceCatalog.ViewAutoFilter_16x16, ResourceCatalog.ViewAutoFilter_32x32, true, false)
+            autoFilterAction = new ActionItem(ribbonTab, ChangeShowAutoFilter, Localizer.Translate("Auto Filter"), ResourceCatalog.ViewAutoFilter_16x16, ResourceCatalog.ViewAutoFilter_32x32, true, false)
             {
-                Category = ResourceLocalizer.smethod_0("Data"),
-                Tooltip = ResourceLocalizer.smethod_0("Shows or hides the auto filter row."),
+                Category = Localizer.Translate("Data"),
+                Tooltip = Localizer.Translate("Shows or hides the auto filter row."),
                 TooltipFooter = ""
             };
 
-            filterEditorAction = new ActionItem(ribbonTab, ChangeShowFilterEditor, ResourceLocalizer.smethod_0("Filter Editor"), ResourceCatalog.ViewFilterEditor_16x16, ResourceCatalog.ViewFilterEditor_32x32, false, false)
+            filterEditorAction = new ActionItem(ribbonTab, ChangeShowFilterEditor, Localizer.Translate("Filter Editor"), ResourceCatalog.ViewFilterEditor_16x16, ResourceCatalog.ViewFilterEditor_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Data"),
-                Tooltip = ResourceLocalizer.smethod_0("Shows or hides the filter editor."),
+                Category = Localizer.Translate("Data"),
+                Tooltip = Localizer.Translate("Shows or hides the filter editor."),
                 TooltipFooter = ""
             };
 
-            resetGridAction = new ActionItem(ribbonTab, ChangeResetGrid, ResourceLocalizer.smethod_0("Reset Customizations"), ResourceCatalog.ViewResetGrid_16x16, ResourceCatalog.ViewResetGrid_32x32, false, false)
+            resetGridAction = new ActionItem(ribbonTab, ChangeResetGrid, Localizer.Translate("Reset Customizations"), ResourceCatalog.ViewResetGrid_16x16, ResourceCatalog.ViewResetGrid_32x32, false, false)
             {
-                Category = ResourceLocalizer.smethod_0("Grid View"),
-                Tooltip = ResourceLocalizer.smethod_0("Reset customizations (like grouping)."),
+                Category = Localizer.Translate("Grid View"),
+                Tooltip = Localizer.Translate("Reset customizations (like grouping)."),
                 TooltipFooter = ""
             };
 

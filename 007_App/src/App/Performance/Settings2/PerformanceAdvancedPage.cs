@@ -15,6 +15,7 @@ using UiHelpers;
 using App.Pages;
 using App.Web.Pages;
 using App.Vnc.Pages;
+using Resources;
 
 namespace App.Performance.Settings2
 {
@@ -62,7 +63,7 @@ namespace App.Performance.Settings2
 
 		public static string GetPageTitle()
 		{
-            return Resources.Localizer.GetString("Advanced");
+            return global::Resources.Localizer.Translate("Advanced");
 		}
 
 		public static Image GetPageImage()
@@ -93,53 +94,53 @@ namespace App.Performance.Settings2
             base.LoadLanguageAndResources();
 
             this.EmptySpaceItemInfo.Image = PageImages.PageAdvanced_48x48;
-            this.EmptySpaceItemInfo.Text = Localizer.GetString("Configure advanced settings, like sampling rate, number of samples, legend, etc. for the performance view.");
+            this.EmptySpaceItemInfo.Text = Localizer.Translate("Configure advanced settings, like sampling rate, number of samples, legend, etc. for the performance view.");
 
             // The space goes in as a format argument, so "Details{0}&Panel" works as one lookup
             // key while the caption still reads "Details Panel".
             this.CheckEditShowCounterList.Text = Localizer.Format("Details{0}&Panel", new object[] { " " });
             this.CheckEditShowCounterList.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Format("Details{0}&Panel", new object[] { " " }).StripAccelerator(),
-	                Localizer.GetString("Whether or not to initially show the details panel showing a list of all counters configured to be collected."),
+	                Localizer.Translate("Whether or not to initially show the details panel showing a list of all counters configured to be collected."),
 	                ResourceCatalog.StatusInformation_32x32,
-	                Localizer.GetString("The details panel can always be shown or hidden using the Actions context tab."),
+	                Localizer.Translate("The details panel can always be shown or hidden using the Actions context tab."),
 	                string.Empty);
 
             this.CheckEditShowChartLegend.Text = Localizer.Format("Chart{0}&Legend", new object[] { " " });
             this.CheckEditShowChartLegend.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Format("Chart{0}&Legend", new object[] { " " }).StripAccelerator(),
-                    Localizer.GetString("Whether or not to initially show the chart legend."),
+                    Localizer.Translate("Whether or not to initially show the chart legend."),
                     ResourceCatalog.StatusInformation_32x32,
-                    Localizer.GetString("The chart legend can always be shown or hidden using the Actions context tab."),
+                    Localizer.Translate("The chart legend can always be shown or hidden using the Actions context tab."),
                     string.Empty);
 
-            this.CheckEditSampleAutomatically.Text = Localizer.GetString("&Sample Automatically");
-            this.CheckEditSampleAutomatically.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Sample Automatically").StripAccelerator(),
-                Localizer.GetString("Whether or not sampling is started immediately after the connect command."),
+            this.CheckEditSampleAutomatically.Text = Localizer.Translate("&Sample Automatically");
+            this.CheckEditSampleAutomatically.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Sample Automatically").StripAccelerator(),
+                Localizer.Translate("Whether or not sampling is started immediately after the connect command."),
                 ResourceCatalog.StatusInformation_32x32,
-               Localizer.GetString("Sampling can be paused or resumed at any time using the Actions context tab."),
+               Localizer.Translate("Sampling can be paused or resumed at any time using the Actions context tab."),
                string.Empty);
 
 		    // This replaces the designer caption "&Update Interval (sec.):", so the seconds unit
 		    // appears only in the tooltip.
-		    this.LayoutControlItemUpdateInterval.Text = Localizer.GetString("&Update Interval").AppendColon();
-		    this.SpinEditUpdateInterval.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Update Interval").StripAccelerator(),
-		        Localizer.GetString("The interval in seconds between each data point."),
+		    this.LayoutControlItemUpdateInterval.Text = Localizer.Translate("&Update Interval").AppendColon();
+		    this.SpinEditUpdateInterval.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Update Interval").StripAccelerator(),
+		        Localizer.Translate("The interval in seconds between each data point."),
                 ResourceCatalog.StatusInformation_32x32,
                 string.Empty,
                 string.Empty);
 
 
-		    this.layoutControlItem1.Text = Localizer.GetString("&Number Of Samples").AppendColon();
-		    this.SpinEditNumberOfSamples.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Number Of Samples").StripAccelerator(),
-		        Localizer.GetString("The number of samples to collect and show before DradaVik starts to overwrite the oldest samples."),
+		    this.layoutControlItem1.Text = Localizer.Translate("&Number Of Samples").AppendColon();
+		    this.SpinEditNumberOfSamples.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Number Of Samples").StripAccelerator(),
+		        Localizer.Translate("The number of samples to collect and show before DradaVik starts to overwrite the oldest samples."),
                 ResourceCatalog.StatusInformation_32x32,
                 string.Empty,
                 string.Empty);
 
-		    this.layoutControlItem2.Text = Localizer.GetString("Polling &Interval Strategy").AppendColon();
-		    this.ComboBoxEditPollingIntervalStrategy.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Polling &Interval Strategy").StripAccelerator(),
-		        Localizer.GetString("You can set the Polling Interval Strategy to <b>Per Server</b> (one thread per server), <b>Per Counter</b> (one thread per counter) or <b>Auto</b> (which is a combination that determines if Per Server or Per Counter is more helpful depending on the number of servers and counters"),
+		    this.layoutControlItem2.Text = Localizer.Translate("Polling &Interval Strategy").AppendColon();
+		    this.ComboBoxEditPollingIntervalStrategy.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Polling &Interval Strategy").StripAccelerator(),
+		        Localizer.Translate("You can set the Polling Interval Strategy to <b>Per Server</b> (one thread per server), <b>Per Counter</b> (one thread per counter) or <b>Auto</b> (which is a combination that determines if Per Server or Per Counter is more helpful depending on the number of servers and counters"),
                 ResourceCatalog.StatusInformation_32x32,
-                Localizer.GetString(TextLC.AdvancedPagePollingIntervalStrategyToolTip),
+                Localizer.Translate(TextLC.AdvancedPagePollingIntervalStrategyToolTip),
                 string.Empty);
 
 		    // The designer already adds untranslated items; clearing first keeps the list at
@@ -147,15 +148,15 @@ namespace App.Performance.Settings2
 		    this.ComboBoxEditPollingIntervalStrategy.Properties.Items.Clear();
 		    this.ComboBoxEditPollingIntervalStrategy.Properties.Items.AddRange(new object[]
 		    {
-		        Localizer.GetString("Auto"),
-		        Localizer.GetString("Per Server"),
-		        Localizer.GetString("Per Counter")
+		        Localizer.Translate("Auto"),
+		        Localizer.Translate("Per Server"),
+		        Localizer.Translate("Per Counter")
 		    });
 
             // The warning item is set to LayoutVisibility.Never in InitializeComponent, so this
             // text and image are loaded but never shown unless the item is made visible.
             this.LabelControlWarning.Appearance.Image = ResourceCatalog.StatusWarning_16x16;
-		    this.LabelControlWarning.Text = Localizer.GetString("Warning: these settings could cause performance issues.");
+		    this.LabelControlWarning.Text = Localizer.Translate("Warning: these settings could cause performance issues.");
         }
 
 	    public override void SetPageFromObject(object dataObject)
@@ -171,16 +172,16 @@ namespace App.Performance.Settings2
             this.SetTagHelper(ShowChartLegendOverride, Localizer.Format("Chart{0}&Legend", new object[] { " " }).StripAccelerator(),
                 ShowChartLegendOverride, false);
 
-            this.SetTagHelper(SampleAutomaticallyOverride, Localizer.GetString("&Sample Automatically").StripAccelerator(),
+            this.SetTagHelper(SampleAutomaticallyOverride, Localizer.Translate("&Sample Automatically").StripAccelerator(),
 		        SampleAutomaticallyOverride, true);
 
-		    this.SetTagHelper(UpdateIntervalOverride, Localizer.GetString("&Update Interval").StripAccelerator(),
+		    this.SetTagHelper(UpdateIntervalOverride, Localizer.Translate("&Update Interval").StripAccelerator(),
 		        UpdateIntervalOverride, false);
 
-		    this.SetTagHelper(NumberOfSamplesOverride, Localizer.GetString("&Number Of Samples").StripAccelerator(),
+		    this.SetTagHelper(NumberOfSamplesOverride, Localizer.Translate("&Number Of Samples").StripAccelerator(),
 		        NumberOfSamplesOverride, false);
 
-		    this.SetTagHelper(PollingIntervalStrategyOverride, Localizer.GetString("Polling &Interval Strategy").StripAccelerator(),
+		    this.SetTagHelper(PollingIntervalStrategyOverride, Localizer.Translate("Polling &Interval Strategy").StripAccelerator(),
 		        PollingIntervalStrategyOverride, false);
 
             // The overrides are registered before the type check, so the bulk-edit entries exist

@@ -24,7 +24,7 @@ using Resources;
 using App.Resources;
 using App.Vnc.Pages;
 using App.Dashboard;
-using Images4;
+using ns33;
 
 namespace App.Performance.Settings2
 {
@@ -171,11 +171,11 @@ namespace App.Performance.Settings2
 			// Each override covers a comma-separated list of properties, and OnOverrideChanged
 			// enables the matching controls by the same ID. FilterIDMode also covers both IDs, and
 			// FilterTimeRangeMode covers every time-range property.
-			this.RegisterOverride("FilterLog", CategoryNameLocalizer.smethod_0("&Event Log").StripAccelerator(), "FilterLog", false);
-			this.RegisterOverride("FilterLevel", CategoryNameLocalizer.smethod_0("&Event Log").StripAccelerator(), "FilterLevel", false);
-			this.RegisterOverride("FilterIDMode", CategoryNameLocalizer.smethod_0("Event &ID").StripAccelerator(), "FilterIDMode,FilterID1,FilterID2", false);
-			this.RegisterOverride("FilterTimeRangeMode", CategoryNameLocalizer.smethod_0("Time &Range").StripAccelerator(), "FilterTimeRangeMode,FilterTimeRangeRelativeValue,FilterTimeRangeRelativeUnit,FilterTimeRangeSpecificDateTimeFromEnabled,FilterTimeRangeSpecificDateTimeFrom,FilterTimeRangeSpecificDateTimeToEnabled,FilterTimeRangeSpecificDateTimeTo", false);
-			this.RegisterOverride("AdvancedFilterString", Localizer.smethod_0("Advanced"), "AdvancedFilterString", false);
+			this.RegisterOverride("FilterLog", Localizer.Translate("&Event Log").StripAccelerator(), "FilterLog", false);
+			this.RegisterOverride("FilterLevel", Localizer.Translate("&Event Log").StripAccelerator(), "FilterLevel", false);
+			this.RegisterOverride("FilterIDMode", Localizer.Translate("Event &ID").StripAccelerator(), "FilterIDMode,FilterID1,FilterID2", false);
+			this.RegisterOverride("FilterTimeRangeMode", Localizer.Translate("Time &Range").StripAccelerator(), "FilterTimeRangeMode,FilterTimeRangeRelativeValue,FilterTimeRangeRelativeUnit,FilterTimeRangeSpecificDateTimeFromEnabled,FilterTimeRangeSpecificDateTimeFrom,FilterTimeRangeSpecificDateTimeToEnabled,FilterTimeRangeSpecificDateTimeTo", false);
+			this.RegisterOverride("AdvancedFilterString", Localizer.Translate("Advanced"), "AdvancedFilterString", false);
 
 			this.imageCollection.AddImage(PluginResources.WindowsEventsAllLevels_16x16);
 			this.imageCollection.AddImage(PluginResources.WindowsEventsError_16x16);
@@ -219,7 +219,7 @@ namespace App.Performance.Settings2
 		/// FilterLog. The other entries are fixed names, offered before the endpoint's reply adds
 		/// more.
 		/// </summary>
-		readonly List<string> eventLogNames = new List<string>() {Localizer.smethod_0("All"), "Application", "Security", "System"};
+		readonly List<string> eventLogNames = new List<string>() {Localizer.Translate("All"), "Application", "Security", "System"};
 		/// <summary>
 		/// Stays empty until the first request is sent; replies are matched against it.
 		/// </summary>
@@ -230,51 +230,51 @@ namespace App.Performance.Settings2
 			base.LoadLanguageAndResources();
 			
 			this.EmptySpaceItemInfo.Image = ResourceCatalog.ViewFilter_48x48;
-			this.EmptySpaceItemInfo.Text = CategoryNameLocalizer.smethod_0("Configure filter settings to display and work with a subset of records. For more control use the Advanced tab to specify a custom WQL based query.");
+			this.EmptySpaceItemInfo.Text = Localizer.Translate("Configure filter settings to display and work with a subset of records. For more control use the Advanced tab to specify a custom WQL based query.");
 
-			this.LayoutControlGroupBasic.Text = (Localizer.smethod_0("Basic"));
-			this.LayoutControlGroupAdvanced.Text = (Localizer.smethod_0("Advanced"));
+			this.LayoutControlGroupBasic.Text = (Localizer.Translate("Basic"));
+			this.LayoutControlGroupAdvanced.Text = (Localizer.Translate("Advanced"));
 
-			this.LayoutControlItemLog.Text = CategoryNameLocalizer.smethod_0("&Event Log").AppendColon();
+			this.LayoutControlItemLog.Text = Localizer.Translate("&Event Log").AppendColon();
 
-			this.LayoutControlItemEventLevel.Text = CategoryNameLocalizer.smethod_0("E&vent Level").AppendColon();
+			this.LayoutControlItemEventLevel.Text = Localizer.Translate("E&vent Level").AppendColon();
 			// Only the descriptions change here. The item order set in the constructor carries the
 			// stored FilterLevel value, so it must stay the same.
-			this.ImageComboBoxEditEventLevel.Properties.Items[0].Description = (Localizer.smethod_0("All"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[1].Description = (Localizer.smethod_0("Error"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[2].Description = (Localizer.smethod_0("Warning"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[3].Description = (Localizer.smethod_0("Information"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[4].Description = (CategoryNameLocalizer.smethod_0("Failure Audit"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[5].Description = (CategoryNameLocalizer.smethod_0("Success Audit"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[0].Description = (Localizer.Translate("All"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[1].Description = (Localizer.Translate("Error"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[2].Description = (Localizer.Translate("Warning"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[3].Description = (Localizer.Translate("Information"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[4].Description = (Localizer.Translate("Failure Audit"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[5].Description = (Localizer.Translate("Success Audit"));
 
-			this.LayoutControlItemIDMode.Text = CategoryNameLocalizer.smethod_0("Event &ID").AppendColon();
+			this.LayoutControlItemIDMode.Text = Localizer.Translate("Event &ID").AppendColon();
 			// Items are cleared and re-added in a fixed order because FilterIDMode stores the
 			// index: 0 All, 1 Equals, 2 Between.
 			this.ComboBoxEditEventIDs.Properties.Items.Clear();
-			this.ComboBoxEditEventIDs.Properties.Items.Add(Localizer.smethod_0("All")); 
-			this.ComboBoxEditEventIDs.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Equals"));
-			this.ComboBoxEditEventIDs.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Between"));
+			this.ComboBoxEditEventIDs.Properties.Items.Add(Localizer.Translate("All")); 
+			this.ComboBoxEditEventIDs.Properties.Items.Add(Localizer.Translate("Equals"));
+			this.ComboBoxEditEventIDs.Properties.Items.Add(Localizer.Translate("Between"));
 
-			this.LabelControlAnd.Text = CategoryNameLocalizer.smethod_0("&and");
+			this.LabelControlAnd.Text = Localizer.Translate("&and");
 
 			// FilterTimeRangeMode stores the index: 0 Relative, 1 Specific, 2 None. UpdateLayout
 			// relies on the same numbers.
 			this.ComboBoxEditTimeRangeMode.Properties.Items.Clear(); 
-			this.ComboBoxEditTimeRangeMode.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Relative"));
-			this.ComboBoxEditTimeRangeMode.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Specific"));
-			this.ComboBoxEditTimeRangeMode.Properties.Items.Add(CategoryNameLocalizer.smethod_0("None"));
+			this.ComboBoxEditTimeRangeMode.Properties.Items.Add(Localizer.Translate("Relative"));
+			this.ComboBoxEditTimeRangeMode.Properties.Items.Add(Localizer.Translate("Specific"));
+			this.ComboBoxEditTimeRangeMode.Properties.Items.Add(Localizer.Translate("None"));
 
-			this.LayoutControlItemTimeRangeMode.Text = CategoryNameLocalizer.smethod_0("Time &Range").AppendColon();
+			this.LayoutControlItemTimeRangeMode.Text = Localizer.Translate("Time &Range").AppendColon();
 
-			this.LayoutControlItemRelativeValue.Text = CategoryNameLocalizer.smethod_0("&Last").AppendColon();
+			this.LayoutControlItemRelativeValue.Text = Localizer.Translate("&Last").AppendColon();
 			// FilterTimeRangeRelativeUnit stores the index: 0 minutes, 1 hours, 2 days.
 			this.ComboBoxEditRelativeUnit.Properties.Items.Clear(); 
-			this.ComboBoxEditRelativeUnit.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Minute(s)"));
-			this.ComboBoxEditRelativeUnit.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Hour(s)"));
-			this.ComboBoxEditRelativeUnit.Properties.Items.Add(CategoryNameLocalizer.smethod_0("Day(s)"));
+			this.ComboBoxEditRelativeUnit.Properties.Items.Add(Localizer.Translate("Minute(s)"));
+			this.ComboBoxEditRelativeUnit.Properties.Items.Add(Localizer.Translate("Hour(s)"));
+			this.ComboBoxEditRelativeUnit.Properties.Items.Add(Localizer.Translate("Day(s)"));
 
-			this.CheckEditFrom.Text = CategoryNameLocalizer.smethod_0("&from").AppendColon();
-			this.CheckEditTo.Text = CategoryNameLocalizer.smethod_0("&to").AppendColon();
+			this.CheckEditFrom.Text = Localizer.Translate("&from").AppendColon();
+			this.CheckEditTo.Text = Localizer.Translate("&to").AppendColon();
 
 			this.ComboBoxEditLogFile.SuperTip = ToolTipFactory.CreateToolTip("Event Log", "Select the Event Log to retrieve the events from.", ResourceCatalog.StatusInformation_32x32, "You may enter a custom Event Log name as well.", "");
 			this.ImageComboBoxEditEventLevel.SuperTip = ToolTipFactory.CreateToolTip("Event Level", "Whether or not to filter for a specific event level.", ResourceCatalog.StatusInformation_32x32, "To query multiple levels, select 'All' and specify a custom filter in the Advanced tab.", "");
@@ -295,26 +295,26 @@ namespace App.Performance.Settings2
 			this.BarButtonItemTestQuery.SuperTip = ToolTipFactory.CreateToolTip("Test", "Click to test if your query can be executed successfully.", PluginResources.ActionSyntaxCheck_32x32, "", "");
 			this.MemoEditFilterPreview.SuperTip = ToolTipFactory.CreateToolTip("Filter Preview", "Shows the 'where-clause' of the WMI query to be executed.", ResourceCatalog.StatusInformation_32x32, "", "");
 			
-			this.BarSubItemFieldName.Caption = CategoryNameLocalizer.smethod_0("&Fields");
-			this.BarSubItemOperator.Caption = CategoryNameLocalizer.smethod_0("&Operator");
-			this.BarSubItemEventTypes.Caption = CategoryNameLocalizer.smethod_0("E&vent Levels");
-			this.BarButtonItemSyntaxHelp.Caption = CategoryNameLocalizer.smethod_0("&Syntax Help");
-			this.BarButtonItemTestQuery.Caption = CategoryNameLocalizer.smethod_0("&Test");
+			this.BarSubItemFieldName.Caption = Localizer.Translate("&Fields");
+			this.BarSubItemOperator.Caption = Localizer.Translate("&Operator");
+			this.BarSubItemEventTypes.Caption = Localizer.Translate("E&vent Levels");
+			this.BarButtonItemSyntaxHelp.Caption = Localizer.Translate("&Syntax Help");
+			this.BarButtonItemTestQuery.Caption = Localizer.Translate("&Test");
 
-			this.BarButtonItemError.Caption = (Localizer.smethod_0("Error"));
-			this.BarButtonItemWarning.Caption =(Localizer.smethod_0("Warning"));
-			this.BarButtonItemInformation.Caption =(Localizer.smethod_0("Information"));
-			this.BarButtonItemFailureAudit.Caption = CategoryNameLocalizer.smethod_0("Failure Audit");
-			this.BarButtonItemSuccessAudit.Caption = CategoryNameLocalizer.smethod_0("Success Audit");
+			this.BarButtonItemError.Caption = (Localizer.Translate("Error"));
+			this.BarButtonItemWarning.Caption =(Localizer.Translate("Warning"));
+			this.BarButtonItemInformation.Caption =(Localizer.Translate("Information"));
+			this.BarButtonItemFailureAudit.Caption = Localizer.Translate("Failure Audit");
+			this.BarButtonItemSuccessAudit.Caption = Localizer.Translate("Success Audit");
 
 			// These replace the SuperTips assigned above, this time with localized title and text.
-			this.BarSubItemFieldName.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.smethod_0("&Fields").StripAccelerator(), CategoryNameLocalizer.smethod_0("Shows a list of available fields for the query."), PluginResources.ActionFieldInfo_32x32, "", "");
-			this.BarSubItemOperator.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.smethod_0("&Operator").StripAccelerator(), CategoryNameLocalizer.smethod_0("Shows a list of supported operators for the query."), PluginResources.ActionOperator_32x32, "", "");
-			this.BarSubItemEventTypes.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.smethod_0("E&vent Levels").StripAccelerator(), CategoryNameLocalizer.smethod_0("Shows a list of event levels which will be substituted with the corresponding event level IDs for the query."), PluginResources.WindowsEventsAllLevels_32x32, "", "");
-			this.BarButtonItemSyntaxHelp.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.smethod_0("&Syntax Help").StripAccelerator(), CategoryNameLocalizer.smethod_0("Online syntax documentation for WQL."), PluginResources.ActionHelp_32x32, "", "");
-			this.BarButtonItemTestQuery.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.smethod_0("&Test").StripAccelerator(), CategoryNameLocalizer.smethod_0("Click to test if your query can be executed successfully."), PluginResources.ActionSyntaxCheck_32x32, "", "");
-			this.LayoutControlItemFilterPreview.Text = CategoryNameLocalizer.smethod_0("Filter Preview");
-			this.MemoEditFilterPreview.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.smethod_0("Filter Preview"), CategoryNameLocalizer.smethod_0("Shows the 'where-clause' of the WMI query to be executed."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.BarSubItemFieldName.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Fields").StripAccelerator(), Localizer.Translate("Shows a list of available fields for the query."), PluginResources.ActionFieldInfo_32x32, "", "");
+			this.BarSubItemOperator.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Operator").StripAccelerator(), Localizer.Translate("Shows a list of supported operators for the query."), PluginResources.ActionOperator_32x32, "", "");
+			this.BarSubItemEventTypes.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("E&vent Levels").StripAccelerator(), Localizer.Translate("Shows a list of event levels which will be substituted with the corresponding event level IDs for the query."), PluginResources.WindowsEventsAllLevels_32x32, "", "");
+			this.BarButtonItemSyntaxHelp.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Syntax Help").StripAccelerator(), Localizer.Translate("Online syntax documentation for WQL."), PluginResources.ActionHelp_32x32, "", "");
+			this.BarButtonItemTestQuery.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Test").StripAccelerator(), Localizer.Translate("Click to test if your query can be executed successfully."), PluginResources.ActionSyntaxCheck_32x32, "", "");
+			this.LayoutControlItemFilterPreview.Text = Localizer.Translate("Filter Preview");
+			this.MemoEditFilterPreview.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Filter Preview"), Localizer.Translate("Shows the 'where-clause' of the WMI query to be executed."), ResourceCatalog.StatusInformation_32x32, "", "");
 
 		}
 
@@ -350,7 +350,7 @@ namespace App.Performance.Settings2
 
 			// The stored log name uses an empty string for all logs, and the page shows it as the
 			// localized "All". UpdateObjectFromPage and UpdatePreview map it back the same way.
-			this.ComboBoxEditLogFile.Text = royalWindowsEventsConnection.FilterLog == string.Empty ? Localizer.smethod_0("All") : royalWindowsEventsConnection.FilterLog;
+			this.ComboBoxEditLogFile.Text = royalWindowsEventsConnection.FilterLog == string.Empty ? Localizer.Translate("All") : royalWindowsEventsConnection.FilterLog;
 			this.ImageComboBoxEditEventLevel.SelectedIndex = royalWindowsEventsConnection.FilterLevel;
 			this.ComboBoxEditEventIDs.SelectedIndex = royalWindowsEventsConnection.FilterIDMode;
 			this.SpinEditID1.Value = royalWindowsEventsConnection.FilterID1;
@@ -396,7 +396,7 @@ namespace App.Performance.Settings2
 			RoyalWindowsEventsConnection c = (RoyalWindowsEventsConnection)dataObject;
 			// Inverse of the mapping in SetPageFromObject: the localized "All" is stored as an
 			// empty string.
-			c.FilterLog = (this.ComboBoxEditLogFile.Text == Localizer.smethod_0("All") ? string.Empty : this.ComboBoxEditLogFile.Text);
+			c.FilterLog = (this.ComboBoxEditLogFile.Text == Localizer.Translate("All") ? string.Empty : this.ComboBoxEditLogFile.Text);
 			c.FilterLevel = this.ImageComboBoxEditEventLevel.SelectedIndex;
 			c.FilterIDMode = this.ComboBoxEditEventIDs.SelectedIndex;
 			// Spin values are decimals; the int casts truncate toward zero.
@@ -432,7 +432,7 @@ namespace App.Performance.Settings2
 
 		public static string GetPageTitle()
 		{
-			return Localizer.smethod_0("Filter");
+			return Localizer.Translate("Filter");
 		}
 
 		public static Image GetPageIcon()
@@ -491,7 +491,7 @@ namespace App.Performance.Settings2
 		{
 			// Without a URI no helper is created and callers return early. The combo then holds
 			// only the fixed names, and Test does nothing.
-			string serverAddress = Host.method_6(CategoryNameLocalizer.smethod_0("Windows Events"), "URI") as string;
+			string serverAddress = Host.method_6(Localizer.Translate("Windows Events"), "URI") as string;
 
 			if (string.IsNullOrWhiteSpace(serverAddress)) return;
 
@@ -727,11 +727,11 @@ namespace App.Performance.Settings2
 				{
 					if (royalServerEventArgs.Response.ResponseState == ResponseStates.Ok)
 					{
-						MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, Localizer.smethod_0("The query was successfully executed."), Localizer.smethod_0("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+						MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, Localizer.Translate("The query was successfully executed."), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}
 					else
 					{
-						MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, "An error occurred while executing the query: {0}".FormatWith(royalServerEventArgs.Response.ResponseErrorText), Localizer.smethod_0("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, "An error occurred while executing the query: {0}".FormatWith(royalServerEventArgs.Response.ResponseErrorText), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					}
 				}
 			}));
@@ -748,7 +748,7 @@ namespace App.Performance.Settings2
 					
 			// The DateTime casts rely on both date editors holding a value; AllowNullInput is off
 			// for both. The localized "All" becomes an empty log name, as on save.
-			MemoEditFilterPreview.Text = WindowsEventsFilterStringGenerator.GenerateFilterString(this.ComboBoxEditLogFile.Text == Localizer.smethod_0("All") ? string.Empty : this.ComboBoxEditLogFile.Text, this.ImageComboBoxEditEventLevel.SelectedIndex, this.ComboBoxEditEventIDs.SelectedIndex, (int)this.SpinEditID1.Value, (int)this.SpinEditID2.Value, this.ComboBoxEditTimeRangeMode.SelectedIndex, this.ComboBoxEditRelativeUnit.SelectedIndex, (int)this.SpinEditRelativeValue.Value, this.CheckEditFrom.Checked, (DateTime)this.DateEditFrom.EditValue, this.CheckEditTo.Checked, (DateTime)this.DateEditTo.EditValue, this.SyntaxEditorWQL.Text);
+			MemoEditFilterPreview.Text = WindowsEventsFilterStringGenerator.GenerateFilterString(this.ComboBoxEditLogFile.Text == Localizer.Translate("All") ? string.Empty : this.ComboBoxEditLogFile.Text, this.ImageComboBoxEditEventLevel.SelectedIndex, this.ComboBoxEditEventIDs.SelectedIndex, (int)this.SpinEditID1.Value, (int)this.SpinEditID2.Value, this.ComboBoxEditTimeRangeMode.SelectedIndex, this.ComboBoxEditRelativeUnit.SelectedIndex, (int)this.SpinEditRelativeValue.Value, this.CheckEditFrom.Checked, (DateTime)this.DateEditFrom.EditValue, this.CheckEditTo.Checked, (DateTime)this.DateEditTo.EditValue, this.SyntaxEditorWQL.Text);
 		}
 
 		private void UpdateLayout()

@@ -15,6 +15,7 @@ using Localization;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 namespace App.Ui.Painting
 {

@@ -72,7 +72,7 @@ namespace App.Ui.Painting
 		{
 			get
 			{
-				return Localizer.smethod_0("Import");
+				return Localizer.Translate("Import");
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace App.Ui.Painting
 		{
 			get
 			{
-				return Localizer.smethod_0("Comma Separated File (.csv)");
+				return Localizer.Translate("Comma Separated File (.csv)");
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace App.Ui.Painting
 		{
 			get
 			{
-				return Localizer.smethod_0("Import data from comma separated files.");
+				return Localizer.Translate("Import data from comma separated files.");
 			}
 		}
 
@@ -168,7 +168,7 @@ namespace App.Ui.Painting
 		{
 			get
 			{
-				return Localizer.smethod_0("CSV &File").StripAccelerator();
+				return Localizer.Translate("CSV &File").StripAccelerator();
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace App.Ui.Painting
 		{
 			get
 			{
-				return Localizer.smethod_0("Comma Separated File");
+				return Localizer.Translate("Comma Separated File");
 			}
 		}
 
@@ -268,17 +268,17 @@ namespace App.Ui.Painting
 				// the failure.
 				PluginManager.Instance.LogPluginEvent(
 					this.PluginID, null, RoyalLogEntry.Severities.Info, "Import",
-					Localizer.smethod_1("Import was successful. {0} objects imported to {1}",
+					Localizer.Format("Import was successful. {0} objects imported to {1}",
 						num, propertyDialog.ParentFolder.Name), string.Empty, null);
-				MessageBoxHelper.ShowMessageWithIcon(Localizer.smethod_1("Import was successful. {0} objects imported to {1}", num, propertyDialog.ParentFolder.Name), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("Import was successful. {0} objects imported to {1}", num, propertyDialog.ParentFolder.Name), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				// Raised only when every record was added; the catch path skips it.
 				EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
 			}
 			catch (Exception ex)
 			{
 				PluginManager.Instance.LogPluginEvent(this.PluginID, null, RoyalLogEntry.Severities.Error,
-					"Import", Localizer.smethod_1("Import failed: {0}", ex.Message), string.Empty, ex);
-				MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, Localizer.smethod_1("Import failed: {0}", ex.Message), Localizer.smethod_0("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					"Import", Localizer.Format("Import failed: {0}", ex.Message), string.Empty, ex);
+				MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, Localizer.Format("Import failed: {0}", ex.Message), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 			finally
 			{
@@ -312,10 +312,10 @@ namespace App.Ui.Painting
 				ButtonBackNextVisible = true,
 				EditMode = PageEditMode.const_8,
 				ObjectToEdit = importSettings,
-				Text = Localizer.smethod_0("Import"),
+				Text = Localizer.Translate("Import"),
 				HeaderImage = ResourceCatalog.FileImport_48x48,
-				HeaderText = Localizer.smethod_0("Import from a .CSV File"),
-				HeaderSubText = Localizer.smethod_0("Specify the .csv file you want to import, the import rules and the destination folder.")
+				HeaderText = Localizer.Translate("Import from a .CSV File"),
+				HeaderSubText = Localizer.Translate("Specify the .csv file you want to import, the import rules and the destination folder.")
 			};
 			// The order of registration sets the wizard's page order. The dialog opens on the
 			// source page below.

@@ -69,11 +69,11 @@ namespace App.Ui.Painting
       // Each override id must match the string compared in OnOverrideChanged; the third argument
       // names the object properties the override covers. Color also covers ColorFromParent so that
       // both are handled together in bulk edit.
-      RegisterOverride("Color", Localizer.Localize("Color"), "Color,ColorFromParent", false);
-      RegisterOverride("Icon", Localizer.Localize("Icon"), "CustomImage", false);
+      RegisterOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+      RegisterOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
       // The same id names both the override and the property it covers.
       string descriptionId = "Description";
-      RegisterOverride(descriptionId, Localizer.Localize("&Description").StripAccelerator(), descriptionId, false);
+      RegisterOverride(descriptionId, Localizer.Translate("&Description").StripAccelerator(), descriptionId, false);
     }
 
     /// <summary>
@@ -84,17 +84,17 @@ namespace App.Ui.Painting
     {
       base.LoadLanguageAndResources();
       EmptySpaceItemInfo.Image = PluginResources.RoyalWindowsEventsConnection_48x48;
-      EmptySpaceItemInfo.Text = CategoryNameLocalizer.Localize("The Windows Events View allows you to display and analyze Windows Event Log entries. You may specify multiple different hosts and display the results in one consolidated view.");
-      LayoutControlItemDisplayName.Text = Localizer.Localize("Display &Name").AppendColon();
+      EmptySpaceItemInfo.Text = Localizer.Translate("The Windows Events View allows you to display and analyze Windows Event Log entries. You may specify multiple different hosts and display the results in one consolidated view.");
+      LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
       LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.ToBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-      LayoutControlItemURI.Text = Localizer.Localize("&Computer Name").AppendColon();
+      LayoutControlItemURI.Text = Localizer.Translate("&Computer Name").AppendColon();
       LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.ToBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
       UriEditor.HeaderImage = PluginResources.RoyalWindowsEventsConnection_48x48;
-      UriEditor.EntryType = CategoryNameLocalizer.Localize("computer names or IP addresses");
+      UriEditor.EntryType = Localizer.Translate("computer names or IP addresses");
       UriEditor.MultiEntriesHint = string.Empty;
       // The tooltip gives ';' as the separator between hosts, which matches the Combined mode set
       // in the constructor.
-      UriEditor.SuperTip = ToolTipFactory.CreateToolTip(CategoryNameLocalizer.Localize("&Computer Name").StripAccelerator(), Localizer.LocalizeFormat("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Localize("This is a required field."), "");
+      UriEditor.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Computer Name").StripAccelerator(), Localizer.Format("You can also enter multiple computers (server1;server2;...){0}{0}Click the browse button (...) for more options.", Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("This is a required field."), "");
       // The description caption and tooltip come from shared settings so that all pages match.
       FieldConfigurator.ConfigureDescriptionField(TextEditDescription, LayoutControlItemDescription);
     }
@@ -195,7 +195,7 @@ namespace App.Ui.Painting
 
     public static string GetDisplayName()
     {
-      return CategoryNameLocalizer.Localize("Windows Events");
+      return Localizer.Translate("Windows Events");
     }
 
     public static System.Drawing.Image GetPageIcon()
@@ -219,7 +219,7 @@ namespace App.Ui.Painting
             ErrorMessage = String.Empty;
             return true;
           }
-          ErrorMessage = Localizer.LocalizeFormat("'{0}' is a required field.", Localizer.Localize("&Computer Name").StripAccelerator());
+          ErrorMessage = Localizer.Format("'{0}' is a required field.", Localizer.Translate("&Computer Name").StripAccelerator());
           return false;
         // Imported and existing objects are always accepted here, without any field check.
         case PageEditMode.Imported:
@@ -231,7 +231,7 @@ namespace App.Ui.Painting
         {
           if (string.IsNullOrWhiteSpace(DisplayName.Text))
           {
-            ErrorMessage = Localizer.LocalizeFormat("'{0}' is a required field.", Localizer.Localize("Display &Name").StripAccelerator());
+            ErrorMessage = Localizer.Format("'{0}' is a required field.", Localizer.Translate("Display &Name").StripAccelerator());
             return false;
           }
           ErrorMessage = string.Empty;
@@ -241,7 +241,7 @@ namespace App.Ui.Painting
         {
           if (DisplayName.Text.Trim().Length == 0)
           {
-            ErrorMessage = Localizer.LocalizeFormat("'{0}' is a required field.", Localizer.Localize("Display &Name").StripAccelerator());
+            ErrorMessage = Localizer.Format("'{0}' is a required field.", Localizer.Translate("Display &Name").StripAccelerator());
             return false;
           }
           // Both name and host are required. The duplicate-name prompt is shown only when the name
@@ -255,7 +255,7 @@ namespace App.Ui.Painting
             }
             return RoyalObjectExtensions.ConfirmDuplicateName(this, ObjectToEdit as RoyalBase, DisplayName.Text);
           }
-          ErrorMessage = Localizer.LocalizeFormat("'{0}' is a required field.", Localizer.Localize("&Computer Name").StripAccelerator());
+          ErrorMessage = Localizer.Format("'{0}' is a required field.", Localizer.Translate("&Computer Name").StripAccelerator());
           return false;
         }
       }
@@ -301,7 +301,7 @@ namespace App.Ui.Painting
     /// </summary>
     private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
     {
-      Host.SelectPage(Localizer.Localize("Management Endpoint"));
+      Host.SelectPage(Localizer.Translate("Management Endpoint"));
     }
 
     /// <summary>
@@ -343,7 +343,7 @@ namespace App.Ui.Painting
       {
         if (UriEditor.UriList.Count > 1)
         {
-          DisplayName.Text = Localizer.Localize("[automatically generated]");
+          DisplayName.Text = Localizer.Translate("[automatically generated]");
           DisplayName.Properties.ReadOnly = true;
           EditMode = PageEditMode.BulkAdd;
         }
@@ -352,7 +352,7 @@ namespace App.Ui.Painting
           // Going back to one host restores a usable name only if the placeholder is still
           // showing, so a name the user typed is kept. Example: entering "a;b" and then "a" leaves
           // the name "a".
-          if (DisplayName.Text == Localizer.Localize("[automatically generated]"))
+          if (DisplayName.Text == Localizer.Translate("[automatically generated]"))
           {
             DisplayName.Text = UriEditor.Text;
           }
@@ -362,7 +362,7 @@ namespace App.Ui.Painting
       }
       else if (UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.Add && UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.Combined)
       {
-        if (DisplayName.Text == Localizer.Localize("[automatically generated]"))
+        if (DisplayName.Text == Localizer.Translate("[automatically generated]"))
         {
           DisplayName.Text = UriEditor.Text;
         }

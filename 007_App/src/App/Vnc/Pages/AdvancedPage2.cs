@@ -84,36 +84,36 @@ namespace App.Vnc.Pages
         public override void LoadLanguageAndResources()
         {
             ((LayoutControlItem)this.EmptySpaceItemInfo).Image = (Image)PageImages.PageAdvanced_48x48;
-            ((BaseLayoutItem)this.EmptySpaceItemInfo).Text = Localizer2.Translate("Configure advanced settings, such as encoding, compression, format and quality for the UltraVNC connection.");
-            ((BaseLayoutItem)this.LayoutControlItemEncoding).Text = Localizer2.Translate("&Encoding").AppendColon();
-            ((BaseEdit)this.ComboBoxEditEncoding).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("&Encoding").StripAccelerator(), Localizer2.Translate("Specify which encoding should be used for the VNC connection."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((BaseLayoutItem)this.LayoutControlItemScaleBy).Text = Localizer2.Translate("Scale &by").AppendColon();
-            ((BaseEdit)this.ComboBoxEditScaleBy).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("Scale &by").StripAccelerator(), Localizer2.Translate("Scales the remote display (in percent)."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((Control)this.CheckEditCompression).Text = Localizer2.Translate("C&ompression").AppendColon();
-            ((BaseEdit)this.CheckEditCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("C&ompression").StripAccelerator(), Localizer2.TranslateFormat("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}{0}Compression level is not available for all encodings.", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((BaseEdit)this.TrackBarControlCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("C&ompression").StripAccelerator(), Localizer2.TranslateFormat("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate("Compression level is not available for all encodings."), "");
+            ((BaseLayoutItem)this.EmptySpaceItemInfo).Text = Localizer.Translate("Configure advanced settings, such as encoding, compression, format and quality for the UltraVNC connection.");
+            ((BaseLayoutItem)this.LayoutControlItemEncoding).Text = Localizer.Translate("&Encoding").AppendColon();
+            ((BaseEdit)this.ComboBoxEditEncoding).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Encoding").StripAccelerator(), Localizer.Translate("Specify which encoding should be used for the VNC connection."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((BaseLayoutItem)this.LayoutControlItemScaleBy).Text = Localizer.Translate("Scale &by").AppendColon();
+            ((BaseEdit)this.ComboBoxEditScaleBy).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Scale &by").StripAccelerator(), Localizer.Translate("Scales the remote display (in percent)."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((Control)this.CheckEditCompression).Text = Localizer.Translate("C&ompression").AppendColon();
+            ((BaseEdit)this.CheckEditCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("C&ompression").StripAccelerator(), Localizer.Format("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}{0}Compression level is not available for all encodings.", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((BaseEdit)this.TrackBarControlCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("C&ompression").StripAccelerator(), Localizer.Format("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Compression level is not available for all encodings."), "");
             // Labels 0 and 1 are the two labels created in InitializeComponent, at values 0 and 9.
             // Changing that label list shifts these indexes.
-            this.TrackBarControlCompression.Properties.Labels[0].Label = Localizer2.Translate("fast");
-            this.TrackBarControlCompression.Properties.Labels[1].Label = Localizer2.Translate("best");
-            ((Control)this.CheckEditQuality).Text = Localizer2.Translate("&JPEG Quality").AppendColon();
-            ((BaseEdit)this.CheckEditQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("&JPEG Quality").StripAccelerator(), Localizer2.TranslateFormat("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((BaseEdit)this.TrackBarControlQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("&JPEG Quality").StripAccelerator(), Localizer2.TranslateFormat("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
+            this.TrackBarControlCompression.Properties.Labels[0].Label = Localizer.Translate("fast");
+            this.TrackBarControlCompression.Properties.Labels[1].Label = Localizer.Translate("best");
+            ((Control)this.CheckEditQuality).Text = Localizer.Translate("&JPEG Quality").AppendColon();
+            ((BaseEdit)this.CheckEditQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&JPEG Quality").StripAccelerator(), Localizer.Format("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((BaseEdit)this.TrackBarControlQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&JPEG Quality").StripAccelerator(), Localizer.Format("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
             // Same label indexes as the compression trackbar: 0 is the low end and 1 is 9.
-            this.TrackBarControlQuality.Properties.Labels[0].Label = Localizer2.Translate("poor");
-            this.TrackBarControlQuality.Properties.Labels[1].Label = Localizer2.Translate("best");
-            ((Control)this.CheckEditCopyRect).Text = Localizer2.Translate("Copy&Rect Encoding");
-            ((BaseEdit)this.CheckEditCopyRect).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("Copy&Rect Encoding").StripAccelerator(), Localizer2.Translate("The Copy Rectangle encoding is efficient when something is being moved. CopyRect could also be used to efficiently transmit a repeated pattern."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((Control)this.CheckEditEightBit).Text = Localizer2.Translate("&Limit to 256 Colors");
-            ((BaseEdit)this.CheckEditEightBit).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("&Limit to 256 Colors").StripAccelerator(), Localizer2.Translate("Check this option to force 256 color display. This should be used for slow connections with limited bandwidth."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((Control)this.CheckEditDisableClipboard).Text = Localizer2.Translate("&Disable Clipboard Redirection");
-            ((BaseEdit)this.CheckEditDisableClipboard).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("&Disable Clipboard Redirection").StripAccelerator(), Localizer2.Translate("If checked, clipboard content is not transferred."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((Control)this.CheckEditShareTheServer).Text = Localizer2.Translate("&Shared Session");
-            ((BaseEdit)this.CheckEditShareTheServer).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("&Shared Session").StripAccelerator(), Localizer2.Translate("Share the server with other viewers, i.e. allow several viewers to connect simultaneously to the server."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
-            ((Control)this.CheckEditDeiconify).Text = Localizer2.Translate("Deiconif&y on Remote Bell");
-            ((BaseEdit)this.CheckEditDeiconify).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("Deiconif&y on Remote Bell").StripAccelerator(), Localizer2.Translate("The VNC viewer window is restored if minimized when a remote bell event is raised."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate("Only works for external VNC viewers."), "");
-            ((Control)this.CheckEditNoToolbar).Text = Localizer2.Translate("Hide &Toolbar");
-            ((BaseEdit)this.CheckEditNoToolbar).SuperTip = ToolTipFactory.CreateToolTip(Localizer2.Translate("Hide &Toolbar").StripAccelerator(), Localizer2.Translate("No toolbar is shown in the VNC viewer area."), ResourceCatalog.StatusInformation_32x32, Localizer2.Translate(""), "");
+            this.TrackBarControlQuality.Properties.Labels[0].Label = Localizer.Translate("poor");
+            this.TrackBarControlQuality.Properties.Labels[1].Label = Localizer.Translate("best");
+            ((Control)this.CheckEditCopyRect).Text = Localizer.Translate("Copy&Rect Encoding");
+            ((BaseEdit)this.CheckEditCopyRect).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Copy&Rect Encoding").StripAccelerator(), Localizer.Translate("The Copy Rectangle encoding is efficient when something is being moved. CopyRect could also be used to efficiently transmit a repeated pattern."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((Control)this.CheckEditEightBit).Text = Localizer.Translate("&Limit to 256 Colors");
+            ((BaseEdit)this.CheckEditEightBit).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Limit to 256 Colors").StripAccelerator(), Localizer.Translate("Check this option to force 256 color display. This should be used for slow connections with limited bandwidth."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((Control)this.CheckEditDisableClipboard).Text = Localizer.Translate("&Disable Clipboard Redirection");
+            ((BaseEdit)this.CheckEditDisableClipboard).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Disable Clipboard Redirection").StripAccelerator(), Localizer.Translate("If checked, clipboard content is not transferred."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((Control)this.CheckEditShareTheServer).Text = Localizer.Translate("&Shared Session");
+            ((BaseEdit)this.CheckEditShareTheServer).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Shared Session").StripAccelerator(), Localizer.Translate("Share the server with other viewers, i.e. allow several viewers to connect simultaneously to the server."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((Control)this.CheckEditDeiconify).Text = Localizer.Translate("Deiconif&y on Remote Bell");
+            ((BaseEdit)this.CheckEditDeiconify).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Deiconif&y on Remote Bell").StripAccelerator(), Localizer.Translate("The VNC viewer window is restored if minimized when a remote bell event is raised."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Only works for external VNC viewers."), "");
+            ((Control)this.CheckEditNoToolbar).Text = Localizer.Translate("Hide &Toolbar");
+            ((BaseEdit)this.CheckEditNoToolbar).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Hide &Toolbar").StripAccelerator(), Localizer.Translate("No toolbar is shown in the VNC viewer area."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
         }
 
         /// <summary>
@@ -126,15 +126,15 @@ namespace App.Vnc.Pages
             // name. For some settings the third name differs from the id, for example "Quality"
             // pairs with "JpegQuality". The ids must match the constants that OnOverrideChanged
             // switches on.
-            this.AddOverride(OverrideEncoding, Localizer2.Translate("&Encoding").StripAccelerator(), OverrideEncoding, false);
-            this.AddOverride(OverrideScale, Localizer2.Translate("Scale &by").StripAccelerator(), OverrideScale, false);
-            this.AddOverride(OverrideCompression, Localizer2.Translate("C&ompression").StripAccelerator(), OverrideCompression, false);
-            this.AddOverride(OverrideQuality, Localizer2.Translate("&JPEG Quality").StripAccelerator(), "JpegQuality", false);
-            this.AddOverride(OverrideCopyRect, Localizer2.Translate("Copy&Rect Encoding").StripAccelerator(), OverrideCopyRect, false);
-            this.AddOverride(OverrideEightBit, Localizer2.Translate("&Limit to 256 Colors").StripAccelerator(), "EightBitMode", false);
-            this.AddOverride(OverrideDisableClipboard, Localizer2.Translate("&Disable Clipboard Redirection").StripAccelerator(), "DisableClipboardTransfer", false);
-            this.AddOverride(OverrideShareServer, Localizer2.Translate("&Shared Session").StripAccelerator(), "SharedConnection", false);
-            this.AddOverride(OverrideDeiconify, Localizer2.Translate("Deiconif&y on Remote Bell").StripAccelerator(), "DeiconifyOnBell", false);
+            this.AddOverride(OverrideEncoding, Localizer.Translate("&Encoding").StripAccelerator(), OverrideEncoding, false);
+            this.AddOverride(OverrideScale, Localizer.Translate("Scale &by").StripAccelerator(), OverrideScale, false);
+            this.AddOverride(OverrideCompression, Localizer.Translate("C&ompression").StripAccelerator(), OverrideCompression, false);
+            this.AddOverride(OverrideQuality, Localizer.Translate("&JPEG Quality").StripAccelerator(), "JpegQuality", false);
+            this.AddOverride(OverrideCopyRect, Localizer.Translate("Copy&Rect Encoding").StripAccelerator(), OverrideCopyRect, false);
+            this.AddOverride(OverrideEightBit, Localizer.Translate("&Limit to 256 Colors").StripAccelerator(), "EightBitMode", false);
+            this.AddOverride(OverrideDisableClipboard, Localizer.Translate("&Disable Clipboard Redirection").StripAccelerator(), "DisableClipboardTransfer", false);
+            this.AddOverride(OverrideShareServer, Localizer.Translate("&Shared Session").StripAccelerator(), "SharedConnection", false);
+            this.AddOverride(OverrideDeiconify, Localizer.Translate("Deiconif&y on Remote Bell").StripAccelerator(), "DeiconifyOnBell", false);
             // Only RoyalVNCConnection objects are accepted. Any other type throws with the actual
             // type name in the message.
             if (!(dataObject is RoyalVNCConnection))
@@ -180,7 +180,7 @@ namespace App.Vnc.Pages
                     return;
                 // The Hide Toolbar override is registered only for UltraVNC. The TightVNC branch
                 // hides that checkbox instead.
-                this.AddOverride(OverrideHideToolbar, Localizer2.Translate("Hide &Toolbar").StripAccelerator(), OverrideHideToolbar, false);
+                this.AddOverride(OverrideHideToolbar, Localizer.Translate("Hide &Toolbar").StripAccelerator(), OverrideHideToolbar, false);
                 this.ComboBoxEditEncoding.Properties.Items.AddRange((object[])UltraVncPlugin.GetEncodingNames().ToArray());
                 // An encoding that is not in the UltraVNC list falls back to "Auto".
                 this.ComboBoxEditEncoding.EditValue = (object)(UltraVncPlugin.GetEncodingNames().Contains(royalVncConnection.Encoding) ? royalVncConnection.Encoding : "Auto");

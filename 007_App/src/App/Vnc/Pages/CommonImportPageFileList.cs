@@ -30,21 +30,21 @@ namespace App.Vnc.Pages
 			base.LoadLanguageAndResources();
 
 			this.LabelInfo.Appearance.Image = ResourceCatalog.FileIconRDP_48x48;
-			this.LabelInfo.Text = Localizer.GetString("Add one or more .rdp files for import to the list below. To populate the list use the <b>Add</b> button. You can also scan directories for .rdp files using the split button. To remove files from the list, select them and click on <b>Remove</b>.");
+			this.LabelInfo.Text = Localizer.Translate("Add one or more .rdp files for import to the list below. To populate the list use the <b>Add</b> button. You can also scan directories for .rdp files using the split button. To remove files from the list, select them and click on <b>Remove</b>.");
 
-            this.DropDownButtonAdd.Text = Localizer.GetString("&Add");
-            this.DropDownButtonAdd.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Add").StripAccelerator(),
-                Localizer.GetString("Click to add one or more .rdp files. The drop down button also allows to pick a folder and scan for .rdp files."), ResourceCatalog.EditAdd_32x32, "", "");
-            this.ButtonRemove.Text = Localizer.GetString("&Remove");
-            this.ButtonRemove.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Remove").StripAccelerator(),
-                Localizer.GetString("Click to remove the selected file(s) from the list."), ResourceCatalog.EditAdd_32x32, "", "");
+            this.DropDownButtonAdd.Text = Localizer.Translate("&Add");
+            this.DropDownButtonAdd.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Add").StripAccelerator(),
+                Localizer.Translate("Click to add one or more .rdp files. The drop down button also allows to pick a folder and scan for .rdp files."), ResourceCatalog.EditAdd_32x32, "", "");
+            this.ButtonRemove.Text = Localizer.Translate("&Remove");
+            this.ButtonRemove.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Remove").StripAccelerator(),
+                Localizer.Translate("Click to remove the selected file(s) from the list."), ResourceCatalog.EditAdd_32x32, "", "");
 
             this.BarButtonItemFiles.Glyph = ResourceCatalog.FileIconRDP_16x16;
-            this.BarButtonItemFiles.Caption = Localizer.GetString("&Files...").StripAccelerator();
+            this.BarButtonItemFiles.Caption = Localizer.Translate("&Files...").StripAccelerator();
             this.BarButtonItemFolder.Glyph = ResourceCatalog.FolderClosed_16x16;
-            this.BarButtonItemFolder.Caption = Localizer.GetString("Folder").AppendTripleDots();
+            this.BarButtonItemFolder.Caption = Localizer.Translate("Folder").AppendTripleDots();
             this.BarButtonItemFolderSub.Glyph = ResourceCatalog.FolderClosed_16x16;
-            this.BarButtonItemFolderSub.Caption = Localizer.GetString("Folder incl. Subfolders").AppendTripleDots();
+            this.BarButtonItemFolderSub.Caption = Localizer.Translate("Folder incl. Subfolders").AppendTripleDots();
         }
 
         public override void SetPageFromObject(object dataObject)

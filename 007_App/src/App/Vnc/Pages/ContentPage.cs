@@ -7,6 +7,7 @@ using gallelia.DradaVik.Shell;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 // ReSharper disable once CheckNamespace
 namespace App.Vnc.Pages {
@@ -18,8 +19,8 @@ namespace App.Vnc.Pages {
         /// </summary>
         public ContentPage() {
             InitializeComponent();
-            NewOverride("UseCustomContent", Localizer.GetString("&Custom Content").StripAccelerator(), "UseCustomContent", false);
-            NewOverride( "Content", Localizer.GetString("Content"), "Content", false );
+            NewOverride("UseCustomContent", Localizer.Translate("&Custom Content").StripAccelerator(), "UseCustomContent", false);
+            NewOverride( "Content", Localizer.Translate("Content"), "Content", false );
             // Syncs the editor's enabled state with the checkbox once, since the designer sets
             // Checked without raising the handler here.
             CheckBoxUseContent_CheckedChanged(null,null);
@@ -39,11 +40,11 @@ namespace App.Vnc.Pages {
             base.LoadLanguageAndResources();
             // Change the property page information
             this.EmptySpaceItemInfo.Image = PageImages.PageCustomContent_48x48;
-            this.EmptySpaceItemInfo.Text = Localizer.GetString("Instead of opening a web page from an URL you can load the browser with a custom content. This can be used to host your own ActiveX control within the web browser (like a local installed VNC viewer).");
+            this.EmptySpaceItemInfo.Text = Localizer.Translate("Instead of opening a web page from an URL you can load the browser with a custom content. This can be used to host your own ActiveX control within the web browser (like a local installed VNC viewer).");
 
-            this.CheckBoxUseContent.Text = Localizer.GetString("&Custom Content");
-            this.CheckBoxUseContent.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("&Custom Content").StripAccelerator(), Localizer.GetString("Paste your HTML code into the textbox below which should be opened in the web browser."), 
-                ResourceCatalog.StatusInformation_32x32, Localizer.GetString("You can also use replacement tokens like $URI$ or $CustomField1$ etc. to insert values from those fields."), string.Empty);
+            this.CheckBoxUseContent.Text = Localizer.Translate("&Custom Content");
+            this.CheckBoxUseContent.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Custom Content").StripAccelerator(), Localizer.Translate("Paste your HTML code into the textbox below which should be opened in the web browser."), 
+                ResourceCatalog.StatusInformation_32x32, Localizer.Translate("You can also use replacement tokens like $URI$ or $CustomField1$ etc. to insert values from those fields."), string.Empty);
         }
 
         #endregion
@@ -89,7 +90,7 @@ namespace App.Vnc.Pages {
         }
 
         public static string GetContentTitle() {
-            return Localizer.GetString("&Custom Content").StripAccelerator();
+            return Localizer.Translate("&Custom Content").StripAccelerator();
         }
 
         public static Image GetContentIcon() {

@@ -10,6 +10,7 @@ using gallelia.DradaVik.Shell;
 using DevExpress.XtraLayout.Utils;
 using UiHelpers;
 using App.Web.Pages;
+using Resources;
 
 namespace App.Vnc.Pages
 {

@@ -23,29 +23,29 @@ namespace App.Vnc.Pages
         public DisplayOptionsPage3()
         {
             InitializeComponent();
-            method_1("AutoRefresh", global::Resources.Localizer.smethod_1("Auto{0}Refresh", " "), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
-            method_1("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("&Max. Column Width")), "MaxColumnWidth", false);
-            method_1("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("Show &Horizontal Lines")), "ShowHorizontalLines", false);
-            method_1("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("Show &Vertical Lines")), "ShowVerticalLines", false);
-            method_1("GetOwner", CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("Get &Process Owner")), "GetOwner", false);
+            method_1("AutoRefresh", global::Resources.Localizer.Format("Auto{0}Refresh", " "), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+            method_1("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Max. Column Width")), "MaxColumnWidth", false);
+            method_1("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Horizontal Lines")), "ShowHorizontalLines", false);
+            method_1("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Vertical Lines")), "ShowVerticalLines", false);
+            method_1("GetOwner", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Get &Process Owner")), "GetOwner", false);
         }
 
         public override void LoadLanguageAndResources()
         {
             base.LoadLanguageAndResources();
             EmptySpaceItemInfo.Image = App.Dialogs.WindowsProcessesResources.PageDisplayOptions_48x48;
-            EmptySpaceItemInfo.Text = App.ObjectMetadata.Localizer.smethod_0("Configure advanced settings, like automatic refresh, number of records to be shown or options for the grid view.");
-            CheckEditAutoRefreshEnabled.Text = CytaTro.Utils.StringExtensions.AppendColon(App.ObjectMetadata.Localizer.smethod_0("&Auto Refresh (in sec.)"));
-            CheckEditAutoRefreshEnabled.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("&Auto Refresh (in sec.)")), App.ObjectMetadata.Localizer.smethod_0("If checked, the view will be refreshed automatically."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
-            SpinEditIntervalSeconds.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("&Auto Refresh (in sec.)")), App.ObjectMetadata.Localizer.smethod_0("Auto refresh interval in seconds."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditMaxColumnWidth.Text = App.ObjectMetadata.Localizer.smethod_0("&Max. Column Width");
-            CheckEditMaxColumnWidth.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("&Max. Column Width")), App.ObjectMetadata.Localizer.smethod_0("If checked, the columns will use all available horizontal space."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, App.ObjectMetadata.Localizer.smethod_0("In this mode, no horizontal scrollbars are shown."), "");
-            CheckEditShowHorizontalGridLines.Text = App.ObjectMetadata.Localizer.smethod_0("Show &Horizontal Lines");
-            CheckEditShowHorizontalGridLines.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("Show &Horizontal Lines")), App.ObjectMetadata.Localizer.smethod_0("If checked, horizontal lines are shown in the grid."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditShowVerticalGridlines.Text = App.ObjectMetadata.Localizer.smethod_0("Show &Vertical Lines");
-            CheckEditShowVerticalGridlines.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("Show &Vertical Lines")), App.ObjectMetadata.Localizer.smethod_0("If checked, vertical lines are shown in the grid."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
-            CheckEditGetOwner.Text = App.ObjectMetadata.Localizer.smethod_0("Get &Process Owner");
-            CheckEditGetOwner.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(App.ObjectMetadata.Localizer.smethod_0("Get &Process Owner")), App.ObjectMetadata.Localizer.smethod_0("If checked, the process owner will be shown in the grid."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, App.ObjectMetadata.Localizer.smethod_0("Enabling this setting may impact the performance."), "");
+            EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("Configure advanced settings, like automatic refresh, number of records to be shown or options for the grid view.");
+            CheckEditAutoRefreshEnabled.Text = CytaTro.Utils.StringExtensions.AppendColon(global::Resources.Localizer.Translate("&Auto Refresh (in sec.)"));
+            CheckEditAutoRefreshEnabled.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Auto Refresh (in sec.)")), global::Resources.Localizer.Translate("If checked, the view will be refreshed automatically."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
+            SpinEditIntervalSeconds.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Auto Refresh (in sec.)")), global::Resources.Localizer.Translate("Auto refresh interval in seconds."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditMaxColumnWidth.Text = global::Resources.Localizer.Translate("&Max. Column Width");
+            CheckEditMaxColumnWidth.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Max. Column Width")), global::Resources.Localizer.Translate("If checked, the columns will use all available horizontal space."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, global::Resources.Localizer.Translate("In this mode, no horizontal scrollbars are shown."), "");
+            CheckEditShowHorizontalGridLines.Text = global::Resources.Localizer.Translate("Show &Horizontal Lines");
+            CheckEditShowHorizontalGridLines.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Horizontal Lines")), global::Resources.Localizer.Translate("If checked, horizontal lines are shown in the grid."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditShowVerticalGridlines.Text = global::Resources.Localizer.Translate("Show &Vertical Lines");
+            CheckEditShowVerticalGridlines.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Vertical Lines")), global::Resources.Localizer.Translate("If checked, vertical lines are shown in the grid."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, "", "");
+            CheckEditGetOwner.Text = global::Resources.Localizer.Translate("Get &Process Owner");
+            CheckEditGetOwner.SuperTip = UiHelpers.ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Get &Process Owner")), global::Resources.Localizer.Translate("If checked, the process owner will be shown in the grid."), App.Web.Pages.ResourceCatalog.StatusInformation_32x32, global::Resources.Localizer.Translate("Enabling this setting may impact the performance."), "");
         }
 
         public static DisplayOptionsPage3 Create()
@@ -55,7 +55,7 @@ namespace App.Vnc.Pages
 
         public static string GetPageName()
         {
-            return global::Resources.Localizer.smethod_0("Display Options");
+            return global::Resources.Localizer.Translate("Display Options");
         }
 
         public static System.Drawing.Image GetPageImage()
@@ -81,7 +81,7 @@ namespace App.Vnc.Pages
             {
                 var tuple = dataObject as System.Tuple<bool, int>;
                 EmptySpaceItemInfo.Image = App.Web.Pages.ResourceCatalog.StatusInformation_32x32;
-                EmptySpaceItemInfo.Text = global::Resources.Localizer.smethod_0("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
+                EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("Modifications are temporary and only effective while connected. To permanently change the configuration of the object, edit its properties.");
                 LayoutControlItemShowHorizontalGridlines.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 LayoutControlItemShowVerticalGridlines.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 LayoutControlItemMaxColumnWidth.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;

@@ -10,12 +10,12 @@ namespace App.Vnc.Pages
     {
         public static string Unprotect(this string text)
         {
-            return App.Resources.KeyedStringFormatter.Unprotect(text, TightVncPlugin.CachedPluginId.ToString());
+            return App.Resources.KeyedStringFormatter.Translate(text, TightVncPlugin.CachedPluginId.ToString());
         }
 
         public static string UnprotectFormat(this string text, params object[] args)
         {
-            return App.Resources.KeyedStringFormatter.UnprotectFormat(text, TightVncPlugin.CachedPluginId.ToString(), args);
+            return App.Resources.KeyedStringFormatter.Format(text, TightVncPlugin.CachedPluginId.ToString(), args);
         }
     }
 }

@@ -1,3 +1,4 @@
+using Resources;
 namespace App.Vnc.Pages
 {
 	using gallelia.DradaVik;
@@ -230,7 +231,7 @@ namespace App.Vnc.Pages
 			case PageEditMode.BulkAdd:
 				if (string.IsNullOrWhiteSpace(this.UriEditor.Text))
 				{
-					base.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[]
+					base.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 					{
 						StringExtensions2.Unprotect("&Computer Name").StripAccelerator()
 					});
@@ -241,7 +242,7 @@ namespace App.Vnc.Pages
 			case PageEditMode.NameOnly:
 				if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
 				{
-					base.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[]
+					base.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 					{
 						Localizer.Translate("Display &Name").StripAccelerator()
 					});
@@ -254,7 +255,7 @@ namespace App.Vnc.Pages
 				// IsNullOrWhiteSpace would not; both reject blank and whitespace-only names.
 				if (this.DisplayName.Text.Trim().Length == 0)
 				{
-					base.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[]
+					base.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 					{
 						Localizer.Translate("Display &Name").StripAccelerator()
 					});
@@ -262,7 +263,7 @@ namespace App.Vnc.Pages
 				}
 				if (string.IsNullOrWhiteSpace(this.UriEditor.Text))
 				{
-					base.ErrorMessage = Localizer.TranslateFormat("'{0}' is a required field.", new object[]
+					base.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 					{
 						StringExtensions2.Unprotect("&Computer Name").StripAccelerator()
 					});

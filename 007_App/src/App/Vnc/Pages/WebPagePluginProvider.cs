@@ -138,20 +138,20 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 		};
 		// The format argument puts a line break into the caption, and StripAccelerator is applied
 		// to the formatted result so the '&' marker is not shown in the label.
-		autoRefreshAction = new ActionItem(ribbonTab, "Advanced;AutoRefresh", App.Performance.Settings2.Localizer.TranslateFormat("&Auto{0}Refresh", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, isCheckable: true, hasBigIcon: false)
+		autoRefreshAction = new ActionItem(ribbonTab, "Advanced;AutoRefresh", global::Resources.Localizer.Format("&Auto{0}Refresh", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, isCheckable: true, hasBigIcon: false)
 		{
 			Category = Localizer.Translate("View"),
-			Tooltip = App.Performance.Settings2.Localizer.Translate("If checked, the web page will be refreshed automatically.")
+			Tooltip = global::Resources.Localizer.Translate("If checked, the web page will be refreshed automatically.")
 		};
 		browserSizeAction = new ActionItem(ribbonTab, "Advanced;BrowserSize", Localizer.Translate("Browser Size"), ImageResources.ActionBrowserSize_16x16, ImageResources.ActionBrowserSize_32x32, isCheckable: true, hasBigIcon: false)
 		{
 			Category = Localizer.Translate("View"),
 			Tooltip = Localizer.Translate("Change the browser size.")
 		};
-		toolbarAction = new ActionItem(ribbonTab, "Advanced;BrowserToolbar", App.Performance.Settings2.Localizer.TranslateFormat("S&how{0}Toolbar", Environment.NewLine).StripAccelerator(), ImageResources.ActionToolbar_16x16, ImageResources.ActionToolbar_32x32, isCheckable: true, hasBigIcon: false)
+		toolbarAction = new ActionItem(ribbonTab, "Advanced;BrowserToolbar", global::Resources.Localizer.Format("S&how{0}Toolbar", Environment.NewLine).StripAccelerator(), ImageResources.ActionToolbar_16x16, ImageResources.ActionToolbar_32x32, isCheckable: true, hasBigIcon: false)
 		{
 			Category = Localizer.Translate("View"),
-			Tooltip = App.Performance.Settings2.Localizer.Translate("Shows or hides the browser toolbar.")
+			Tooltip = global::Resources.Localizer.Translate("Shows or hides the browser toolbar.")
 		};
 		autoFillAction = new ActionItem(ribbonTab, "Advanced;BrowserAutoFill", Localizer.Translate("Auto Fill"), ResourceCatalog.PageAutoFill_16x16, ResourceCatalog.PageAutoFill_32x32, isCheckable: false, hasBigIcon: false)
 		{
@@ -197,9 +197,9 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 	/// </summary>
 	public string CommandArgumentId => "web;http;https";
 
-	public string Category => App.Performance.Settings2.Localizer.Translate("Web");
+	public string Category => global::Resources.Localizer.Translate("Web");
 
-	public string PluginName => App.Performance.Settings2.Localizer.Translate("Web Page (based on Chrome/Essential Objects)");
+	public string PluginName => global::Resources.Localizer.Translate("Web Page (based on Chrome/Essential Objects)");
 
 	public string Description => "Displays web pages based on Google Chrome rendering engine.";
 

@@ -13,6 +13,7 @@ using FastColoredTextBoxNS;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 namespace App.Web.Pages
 {

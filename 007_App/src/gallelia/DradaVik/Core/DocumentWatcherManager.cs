@@ -34,7 +34,7 @@ namespace gallelia.DradaVik.Core
         {
             SuperToolTip tooltip = new SuperToolTip();
 
-            ToolTipTitleItem titleItem = new ToolTipTitleItem { Text = Localizer.Localize("One or more files have been modified ouside of DradaVik.")  };
+            ToolTipTitleItem titleItem = new ToolTipTitleItem { Text = Localizer.Translate("One or more files have been modified ouside of DradaVik.")  };
             ToolTipItem itemItem = new ToolTipItem { Image = ResourceCatalog.FileSave_32x32 };
             itemItem.Appearance.Image = ResourceCatalog.FileSave_32x32;
             itemItem.Appearance.Options.UseImage = true;
@@ -46,10 +46,10 @@ namespace gallelia.DradaVik.Core
             foreach (DocumentWatcher watcher in WatcherCollection)
             {
                 if (watcher.IsModified)
-                    itemItem.Text += string.Format("{2}: {0}{1}", watcher.FileName, Environment.NewLine, Localizer.Localize("File"));
+                    itemItem.Text += string.Format("{2}: {0}{1}", watcher.FileName, Environment.NewLine, Localizer.Translate("File"));
             }
 
-            ToolTipTitleItem footerTitleItem = new ToolTipTitleItem { LeftIndent = 6, Text = Localizer.Localize("Double-click to save the document(s) and merge its content.") };
+            ToolTipTitleItem footerTitleItem = new ToolTipTitleItem { LeftIndent = 6, Text = Localizer.Translate("Double-click to save the document(s) and merge its content.") };
 
             tooltip.Items.Add(titleItem);
             tooltip.Items.Add(itemItem);

@@ -383,7 +383,7 @@ namespace gallelia.DradaVik.Events
                     null,
                     RoyalLogEntry.Severities.Debug,
                     "Group Policy",
-                    Localizer.GetString("Update check prevented by policy."),
+                    Localizer.Translate("Update check prevented by policy."),
                     string.Empty,
                     null );
 
@@ -430,7 +430,7 @@ namespace gallelia.DradaVik.Events
                         null,
                         RoyalLogEntry.Severities.Debug,
                         "Group Policy",
-                        Localizer.GetString("Beta update check prevented by policy."),
+                        Localizer.Translate("Beta update check prevented by policy."),
                         string.Empty,
                         null );
                     allowBetas = false;

@@ -1,4 +1,4 @@
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using Microsoft.Win32;
 using RoyalDocumentLibrary;
 using System;

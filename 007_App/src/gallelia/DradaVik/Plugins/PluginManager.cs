@@ -1,3 +1,4 @@
+using Resources;
 namespace gallelia.DradaVik.Plugins
 {
     using System.Windows.Forms;
@@ -411,8 +412,8 @@ namespace gallelia.DradaVik.Plugins
 
             pi.ShowParentFolder = !(royalObject is RoyalDocument);
 
-            pi.WindowTitle = "Add {0}".T(pi.WindowTitle).StripAccelerator();
-            pi.HeaderSubText = "Use this dialog to configure the new {0} settings.".T(pi.HeaderSubText);
+            pi.WindowTitle = "Add {0}".Translate(pi.WindowTitle).StripAccelerator();
+            pi.HeaderSubText = "Use this dialog to configure the new {0} settings.".Translate(pi.HeaderSubText);
 
             propertyDialog.SetPropertyPageInformation(pi);
 
@@ -438,8 +439,8 @@ namespace gallelia.DradaVik.Plugins
                                          HeaderImage = this.FindDashboardPluginFor(royalConnection).TemplateIcon48
                                      };
 
-            pi.WindowTitle = "Add {0}".T(pi.WindowTitle).StripAccelerator();
-            pi.HeaderSubText = "Use this dialog to configure the new {0} template.".T(pi.HeaderSubText);
+            pi.WindowTitle = "Add {0}".Translate(pi.WindowTitle).StripAccelerator();
+            pi.HeaderSubText = "Use this dialog to configure the new {0} template.".Translate(pi.HeaderSubText);
 
             propertyDialog.SetPropertyPageInformation(pi);
 
@@ -464,8 +465,8 @@ namespace gallelia.DradaVik.Plugins
                                          EditMode = PageEditMode.Edit
                                      };
 
-            pi.WindowTitle = "Edit Properties: {0}".T(royalObject.Name).StripAccelerator();
-            pi.HeaderSubText = "Use this dialog to modify the selected {0} settings.".T(pi.HeaderSubText);
+            pi.WindowTitle = "Edit Properties: {0}".Translate(royalObject.Name).StripAccelerator();
+            pi.HeaderSubText = "Use this dialog to modify the selected {0} settings.".Translate(pi.HeaderSubText);
             pi.ShowParentFolder = !(royalObject is RoyalDocument);
 
             propertyDialog.SetPropertyPageInformation(pi);
@@ -496,8 +497,8 @@ namespace gallelia.DradaVik.Plugins
                                          EditMode = PageEditMode.Existing
                                      };
 
-            pi.WindowTitle = "Edit Default Settings for {0}".T(pi.WindowTitle).StripAccelerator();
-            pi.HeaderSubText = "Use this dialog to modify the default settings.".T();
+            pi.WindowTitle = "Edit Default Settings for {0}".Translate(pi.WindowTitle).StripAccelerator();
+            pi.HeaderSubText = "Use this dialog to modify the default settings.".Translate();
 
             propertyDialog.SetPropertyPageInformation(pi);
 
@@ -529,8 +530,8 @@ namespace gallelia.DradaVik.Plugins
                                          HeaderImage = this.FindDashboardPluginFor(royalConnection).TemplateIcon48
                                      };
 
-            pi.WindowTitle = "Edit Properties: {0}".T(royalConnection.Name).StripAccelerator();
-            pi.HeaderSubText = "Use this dialog to modify the selected template settings.".T();
+            pi.WindowTitle = "Edit Properties: {0}".Translate(royalConnection.Name).StripAccelerator();
+            pi.HeaderSubText = "Use this dialog to modify the selected template settings.".Translate();
 
             propertyDialog.SetPropertyPageInformation(pi);
 
@@ -642,8 +643,8 @@ namespace gallelia.DradaVik.Plugins
 
                 pi.ShowParentFolder = true;
 
-                pi.WindowTitle = "Bulk-Edit: {0}".T();
-                pi.HeaderSubText = "Use this dialog to modify the selected {0} settings of multiple objects at the same time.".T(pi.HeaderSubText);
+                pi.WindowTitle = "Bulk-Edit: {0}".Translate();
+                pi.HeaderSubText = "Use this dialog to modify the selected {0} settings of multiple objects at the same time.".Translate(pi.HeaderSubText);
 
                 propertyDialog.EditMode = PageEditMode.Imported;
                 if (emptyFilter)
@@ -660,41 +661,41 @@ namespace gallelia.DradaVik.Plugins
         {
             var pi = new InternalPageSettings();
 
-            pi.PropertyPages.Add(new PageEntry(GeneralPage.CreateInstance, GeneralPage.GetTitle(), "&Options".T().StripAccelerator(), GeneralPage.GetIcon()));
+            pi.PropertyPages.Add(new PageEntry(GeneralPage.CreateInstance, GeneralPage.GetTitle(), "&Options".Translate().StripAccelerator(), GeneralPage.GetIcon()));
 
-            pi.PropertyPages.Add(new PageEntry(LicensePage.Create, LicensePage.GetTitle(), "&Options".T().StripAccelerator(), LicensePage.GetIcon()));
+            pi.PropertyPages.Add(new PageEntry(LicensePage.Create, LicensePage.GetTitle(), "&Options".Translate().StripAccelerator(), LicensePage.GetIcon()));
 
-            pi.PropertyPages.Add(new PageEntry(SecurityPage.CreatePage, SecurityPage.GetPageTitle(), "&Options".T().StripAccelerator(), SecurityPage.GetPageIcon()));
+            pi.PropertyPages.Add(new PageEntry(SecurityPage.CreatePage, SecurityPage.GetPageTitle(), "&Options".Translate().StripAccelerator(), SecurityPage.GetPageIcon()));
 
-            pi.PropertyPages.Add(new PageEntry(BrowserExtensions.CreateInstance, BrowserExtensions.GetPageTitle(), "&Options".T().StripAccelerator(), BrowserExtensions.GetPageIcon()));
+            pi.PropertyPages.Add(new PageEntry(BrowserExtensions.CreateInstance, BrowserExtensions.GetPageTitle(), "&Options".Translate().StripAccelerator(), BrowserExtensions.GetPageIcon()));
 
-            pi.PropertyPages.Add(new PageEntry(DeletedObjectsPage.Create, DeletedObjectsPage.GetTitle(), "&Options".T().StripAccelerator(), DeletedObjectsPage.GetIcon()));
-
-            pi.PropertyPages.Add(
-                new PageEntry(UserInterfacePage.Create, UserInterfacePage.GetPageTitle(), "User Interface".T(), UserInterfacePage.GetPageIcon()));
+            pi.PropertyPages.Add(new PageEntry(DeletedObjectsPage.Create, DeletedObjectsPage.GetTitle(), "&Options".Translate().StripAccelerator(), DeletedObjectsPage.GetIcon()));
 
             pi.PropertyPages.Add(
-                new PageEntry(BehaviorPage.CreatePage, BehaviorPage.GetTitle(), "User Interface".T(), BehaviorPage.GetIcon()));
+                new PageEntry(UserInterfacePage.Create, UserInterfacePage.GetPageTitle(), "User Interface".Translate(), UserInterfacePage.GetPageIcon()));
 
             pi.PropertyPages.Add(
-                new PageEntry(SortPage.CreatePage, SortPage.GetPageTitle(), "User Interface".T(), SortPage.GetPageIcon()));
-
-            pi.PropertyPages.Add(new PageEntry(ScreenshotPage.CreatePage, ScreenshotPage.GetPageTitle(), "User Interface".T(), ScreenshotPage.GetPageIcon()));
-
-            pi.PropertyPages.Add(new PageEntry(TabScanPage.CreatePage, TabScanPage.GetPageTitle(), "User Interface".T(), TabScanPage.GetPageIcon()));
-
-            pi.PropertyPages.Add(new PageEntry(LoggingPage.CreateInstance, LoggingPage.GetPageName(), "Advanced".T(), LoggingPage.GetIcon()));
+                new PageEntry(BehaviorPage.CreatePage, BehaviorPage.GetTitle(), "User Interface".Translate(), BehaviorPage.GetIcon()));
 
             pi.PropertyPages.Add(
-                new PageEntry(ErrorReportingPage.Create, ErrorReportingPage.GetPageTitle(), "Advanced".T(), ErrorReportingPage.GetPageIcon()));
+                new PageEntry(SortPage.CreatePage, SortPage.GetPageTitle(), "User Interface".Translate(), SortPage.GetPageIcon()));
 
-            pi.PropertyPages.Add(new PageEntry(ProxySettingsPage.CreatePage, ProxySettingsPage.GetPageTitle(), "Advanced".T(), ProxySettingsPage.GetPageIcon()));
+            pi.PropertyPages.Add(new PageEntry(ScreenshotPage.CreatePage, ScreenshotPage.GetPageTitle(), "User Interface".Translate(), ScreenshotPage.GetPageIcon()));
+
+            pi.PropertyPages.Add(new PageEntry(TabScanPage.CreatePage, TabScanPage.GetPageTitle(), "User Interface".Translate(), TabScanPage.GetPageIcon()));
+
+            pi.PropertyPages.Add(new PageEntry(LoggingPage.CreateInstance, LoggingPage.GetPageName(), "Advanced".Translate(), LoggingPage.GetIcon()));
+
+            pi.PropertyPages.Add(
+                new PageEntry(ErrorReportingPage.Create, ErrorReportingPage.GetPageTitle(), "Advanced".Translate(), ErrorReportingPage.GetPageIcon()));
+
+            pi.PropertyPages.Add(new PageEntry(ProxySettingsPage.CreatePage, ProxySettingsPage.GetPageTitle(), "Advanced".Translate(), ProxySettingsPage.GetPageIcon()));
 
             var header = new PageHeader(
                 ResourceCatalog.ApplicationOptions_48x48,
-                "&Options".T().StripAccelerator(),
-                "DradaVik Options".T(),
-                "Setup and configure the DradaVik application settings".T(),
+                "&Options".Translate().StripAccelerator(),
+                "DradaVik Options".Translate(),
+                "Setup and configure the DradaVik application settings".Translate(),
                 HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceOptions),
                 pi);
 
@@ -726,16 +727,16 @@ namespace gallelia.DradaVik.Plugins
 
                 pluginsRegistered.Add(item.ObjectType);
 
-                pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, this.GetObjectTypeShortName(item.ObjectType), "Connection Types".T(), item.DefaultIcon16, PluginPageEntry.PluginKind.Unspecified, item.ObjectType));
+                pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, this.GetObjectTypeShortName(item.ObjectType), "Connection Types".Translate(), item.DefaultIcon16, PluginPageEntry.PluginKind.Unspecified, item.ObjectType));
             }
 
-            pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, "Tasks".T(), "Tasks", ResourceCatalog.PageCommandTask_16x16, PluginPageEntry.PluginKind.Standard, string.Empty));
+            pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, "Tasks".Translate(), "Tasks", ResourceCatalog.PageCommandTask_16x16, PluginPageEntry.PluginKind.Standard, string.Empty));
 
-            pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, "Import".T(), "Import", ResourceCatalog.FileImport_16x16, PluginPageEntry.PluginKind.Advanced, string.Empty));
+            pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, "Import".Translate(), "Import", ResourceCatalog.FileImport_16x16, PluginPageEntry.PluginKind.Advanced, string.Empty));
 
-            pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, "Export".T(), "Export", ResourceCatalog.FileExport_16x16, PluginPageEntry.PluginKind.Custom, string.Empty));
+            pi.PropertyPages.Add(new PluginPageEntry(PluginConfigPage.Create, "Export".Translate(), "Export", ResourceCatalog.FileExport_16x16, PluginPageEntry.PluginKind.Custom, string.Empty));
 
-            var header = new PageHeader(ResourceCatalog.ApplicationPlugins_48x48, "Plugins".T(), "DradaVik Plugin Management".T(), "Setup and configure registered DradaVik plugins and their settings".T(), HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceConnectionPlugins), pi);
+            var header = new PageHeader(ResourceCatalog.ApplicationPlugins_48x48, "Plugins".Translate(), "DradaVik Plugin Management".Translate(), "Setup and configure registered DradaVik plugins and their settings".Translate(), HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceConnectionPlugins), pi);
 
             var propertyDialog = new PropertyDialog
                                      {
@@ -755,15 +756,15 @@ namespace gallelia.DradaVik.Plugins
 
             var header = new PageHeader(
                 plugin.PluginIcon48,
-                "Plugin Properties".T(),
+                "Plugin Properties".Translate(),
                 this.GetObjectTypeShortName(plugin.ObjectType) == "" ? plugin.PluginName : this.GetObjectTypeShortName(plugin.ObjectType),
-                "Displays plugin and vendor information".T(),
+                "Displays plugin and vendor information".Translate(),
                 plugin.HelpTopic,
                 pi);
 
             header.Plugin = plugin;
 
-            pi.PropertyPages.Add(new PluginPageEntry(PluginPropertyPage.Create, "Plugin Information".T(), string.Empty, plugin.DefaultIcon16, PluginPageEntry.PluginKind.Unspecified, string.Empty));
+            pi.PropertyPages.Add(new PluginPageEntry(PluginPropertyPage.Create, "Plugin Information".Translate(), string.Empty, plugin.DefaultIcon16, PluginPageEntry.PluginKind.Unspecified, string.Empty));
 
             var propertyDialog = new PropertyDialog
                                      {
@@ -791,7 +792,7 @@ namespace gallelia.DradaVik.Plugins
                 return null;
             }
 
-            var header = new PageHeader(ResourceCatalog.ApplicationOptions_48x48, "Plugin Settings".T(), plugin.PluginName, "Use this dialog to configure plugin specific settings".T(), plugin.HelpTopic, pluginSettings);
+            var header = new PageHeader(ResourceCatalog.ApplicationOptions_48x48, "Plugin Settings".Translate(), plugin.PluginName, "Use this dialog to configure plugin specific settings".Translate(), plugin.HelpTopic, pluginSettings);
 
             header.Plugin = plugin;
 
@@ -822,7 +823,7 @@ namespace gallelia.DradaVik.Plugins
                 return null;
             }
 
-            var header = new PageHeader(plugin.DefaultIcon48, "Dashboard Settings".T(), plugin.PluginName, "Use this dialog to configure the plugin default dashboard settings".T(), plugin.HelpTopic, pluginSettings)
+            var header = new PageHeader(plugin.DefaultIcon48, "Dashboard Settings".Translate(), plugin.PluginName, "Use this dialog to configure the plugin default dashboard settings".Translate(), plugin.HelpTopic, pluginSettings)
             {
                 Plugin = plugin
             };
@@ -848,9 +849,9 @@ namespace gallelia.DradaVik.Plugins
 
             var header = new PageHeader(
                 editorData.HeaderImage,
-                "Entry Editor".T(),
-                editorData.EditMode == PageEditMode.Single ? "Add Entries".T() : "Edit Entries".T(),
-                "Enter multiple entries ({0}) below".T(editorData.EntryType),
+                "Entry Editor".Translate(),
+                editorData.EditMode == PageEditMode.Single ? "Add Entries".Translate() : "Edit Entries".Translate(),
+                "Enter multiple entries ({0}) below".Translate(editorData.EntryType),
                 null,
                 pi);
 
@@ -925,7 +926,7 @@ namespace gallelia.DradaVik.Plugins
                 openFilterString.Append("|");
             }
 
-            openFilterString.Append("All files".T() + " (*.*)|*.*");
+            openFilterString.Append("All files".Translate() + " (*.*)|*.*");
 
             return openFilterString.ToString();
         }
@@ -1117,22 +1118,22 @@ namespace gallelia.DradaVik.Plugins
         {
             return new List<TokenMenuItem>
                        {
-                           new TokenMenuItem("Space".T(), "{SPACE}", string.Empty, null, false),
-                           new TokenMenuItem("Backspace".T(), "{BACKSPACE}", string.Empty, null, false),
-                           new TokenMenuItem("Break".T(), "{BREAK}", string.Empty, null, false),
-                           new TokenMenuItem("Delete".T(), "{DEL}", string.Empty, null, false),
-                           new TokenMenuItem("Esc".T(), "{ESC}", string.Empty, null, false),
-                           new TokenMenuItem("Cursor Up".T(), "{UP}", string.Empty, null, false),
-                           new TokenMenuItem("Cursor Down".T(), "{DOWN}", string.Empty, null, false),
-                           new TokenMenuItem("Cursor Left".T(), "{LEFT}", string.Empty, null, false),
-                           new TokenMenuItem("Cursor Right".T(), "{RIGHT}", string.Empty, null, false),
-                           new TokenMenuItem("End".T(), "{END}", string.Empty, null, false),
-                           new TokenMenuItem("Home".T(), "{HOME}", string.Empty, null, false),
-                           new TokenMenuItem("Page Up".T(), "{PAGEUP}", string.Empty, null, false),
-                           new TokenMenuItem("Page Down".T(), "{PAGEDOWN}", string.Empty, null, false),
-                           new TokenMenuItem("Pause".T(), "{PAUSE}", string.Empty, null, false),
-                           new TokenMenuItem("Print".T(), "{PRINT}", string.Empty, null, false),
-                           new TokenMenuItem("Scroll Lock".T(), "{SCROLL}", string.Empty, null, false),
+                           new TokenMenuItem("Space".Translate(), "{SPACE}", string.Empty, null, false),
+                           new TokenMenuItem("Backspace".Translate(), "{BACKSPACE}", string.Empty, null, false),
+                           new TokenMenuItem("Break".Translate(), "{BREAK}", string.Empty, null, false),
+                           new TokenMenuItem("Delete".Translate(), "{DEL}", string.Empty, null, false),
+                           new TokenMenuItem("Esc".Translate(), "{ESC}", string.Empty, null, false),
+                           new TokenMenuItem("Cursor Up".Translate(), "{UP}", string.Empty, null, false),
+                           new TokenMenuItem("Cursor Down".Translate(), "{DOWN}", string.Empty, null, false),
+                           new TokenMenuItem("Cursor Left".Translate(), "{LEFT}", string.Empty, null, false),
+                           new TokenMenuItem("Cursor Right".Translate(), "{RIGHT}", string.Empty, null, false),
+                           new TokenMenuItem("End".Translate(), "{END}", string.Empty, null, false),
+                           new TokenMenuItem("Home".Translate(), "{HOME}", string.Empty, null, false),
+                           new TokenMenuItem("Page Up".Translate(), "{PAGEUP}", string.Empty, null, false),
+                           new TokenMenuItem("Page Down".Translate(), "{PAGEDOWN}", string.Empty, null, false),
+                           new TokenMenuItem("Pause".Translate(), "{PAUSE}", string.Empty, null, false),
+                           new TokenMenuItem("Print".Translate(), "{PRINT}", string.Empty, null, false),
+                           new TokenMenuItem("Scroll Lock".Translate(), "{SCROLL}", string.Empty, null, false),
                            new TokenMenuItem("F1", "{F1}", string.Empty, null, false),
                            new TokenMenuItem("F2", "{F2}", string.Empty, null, false),
                            new TokenMenuItem("F3", "{F3}", string.Empty, null, false),
@@ -1145,9 +1146,9 @@ namespace gallelia.DradaVik.Plugins
                            new TokenMenuItem("F10", "{F10}", string.Empty, null, false),
                            new TokenMenuItem("F11", "{F11}", string.Empty, null, false),
                            new TokenMenuItem("F12", "{F12}", string.Empty, null, false),
-                           new TokenMenuItem("Left Windows Key".T(), "{LWIN}", string.Empty, null, false),
-                           new TokenMenuItem("Right Windows Key".T(), "{RWIN}", string.Empty, null, false),
-                           new TokenMenuItem("Insert".T(), "{INSERT}", string.Empty, null, false)
+                           new TokenMenuItem("Left Windows Key".Translate(), "{LWIN}", string.Empty, null, false),
+                           new TokenMenuItem("Right Windows Key".Translate(), "{RWIN}", string.Empty, null, false),
+                           new TokenMenuItem("Insert".Translate(), "{INSERT}", string.Empty, null, false)
                        };
         }
 
@@ -1155,18 +1156,18 @@ namespace gallelia.DradaVik.Plugins
         {
             return new List<TokenMenuItem>
                        {
-                           new TokenMenuItem("Hold Shift".T(), "{HOLD:SHIFT}", string.Empty, null, false),
-                           new TokenMenuItem("Release Shift".T(), "{RELEASE:SHIFT}", string.Empty, null, false),
-                           new TokenMenuItem("Hold Alt".T(), "{HOLD:ALT}", string.Empty, null, true),
-                           new TokenMenuItem("Release Alt".T(), "{RELEASE:ALT}", string.Empty, null, false),
-                           new TokenMenuItem("Hold Ctrl".T(), "{HOLD:CTRL}", string.Empty, null, true),
-                           new TokenMenuItem("Release Ctrl".T(), "{RELEASE:CTRL}", string.Empty, null, false),
-                           new TokenMenuItem("Hold Win".T(), "{HOLD:WIN}", string.Empty, null, true),
-                           new TokenMenuItem("Release Win".T(), "{RELEASE:WIN}", string.Empty, null, false),
-                           new TokenMenuItem("Start Uppercase".T(), "{START:UCASE}", string.Empty, null, false),
-                           new TokenMenuItem("End Uppercase".T(), "{END:UCASE}", string.Empty, null, false),
-                           new TokenMenuItem("Start Lowercase".T(), "{START:LCASE}", string.Empty, null, false),
-                           new TokenMenuItem("End Lowercase".T(), "{END:LCASE}", string.Empty, null, false),
+                           new TokenMenuItem("Hold Shift".Translate(), "{HOLD:SHIFT}", string.Empty, null, false),
+                           new TokenMenuItem("Release Shift".Translate(), "{RELEASE:SHIFT}", string.Empty, null, false),
+                           new TokenMenuItem("Hold Alt".Translate(), "{HOLD:ALT}", string.Empty, null, true),
+                           new TokenMenuItem("Release Alt".Translate(), "{RELEASE:ALT}", string.Empty, null, false),
+                           new TokenMenuItem("Hold Ctrl".Translate(), "{HOLD:CTRL}", string.Empty, null, true),
+                           new TokenMenuItem("Release Ctrl".Translate(), "{RELEASE:CTRL}", string.Empty, null, false),
+                           new TokenMenuItem("Hold Win".Translate(), "{HOLD:WIN}", string.Empty, null, true),
+                           new TokenMenuItem("Release Win".Translate(), "{RELEASE:WIN}", string.Empty, null, false),
+                           new TokenMenuItem("Start Uppercase".Translate(), "{START:UCASE}", string.Empty, null, false),
+                           new TokenMenuItem("End Uppercase".Translate(), "{END:UCASE}", string.Empty, null, false),
+                           new TokenMenuItem("Start Lowercase".Translate(), "{START:LCASE}", string.Empty, null, false),
+                           new TokenMenuItem("End Lowercase".Translate(), "{END:LCASE}", string.Empty, null, false),
                        };
         }
 
@@ -1174,8 +1175,8 @@ namespace gallelia.DradaVik.Plugins
         {
             var result = new List<TokenMenuItem>
                              {
-                                 new TokenMenuItem("&Username".T().StripAccelerator(), "this.UserName", "$", ResourceCatalog.CredentialCopyUsername_16x16, true),
-                                 new TokenMenuItem("&Password".T().StripAccelerator(), "this.Password", "$", ResourceCatalog.CredentialCopyPassword_16x16, false)
+                                 new TokenMenuItem("&Username".Translate().StripAccelerator(), "this.UserName", "$", ResourceCatalog.CredentialCopyUsername_16x16, true),
+                                 new TokenMenuItem("&Password".Translate().StripAccelerator(), "this.Password", "$", ResourceCatalog.CredentialCopyPassword_16x16, false)
                              };
 
             var credential = new RoyalCredential(EventHub.Hub.Store);
@@ -1212,32 +1213,32 @@ namespace gallelia.DradaVik.Plugins
 
             if (noskiptaskendevent)
             {
-                result.Add(new TokenMenuItem("Delay in ms {WAIT:5000}".T(), "{WAIT:5000}", string.Empty, null, false));
-                result.Add(new TokenMenuItem("&Tab".T().StripAccelerator(), "{TAB}", string.Empty, null, false));
-                result.Add(new TokenMenuItem("Enter".T(), "{ENTER}", string.Empty, null, false));
+                result.Add(new TokenMenuItem("Delay in ms {WAIT:5000}".Translate(), "{WAIT:5000}", string.Empty, null, false));
+                result.Add(new TokenMenuItem("&Tab".Translate().StripAccelerator(), "{TAB}", string.Empty, null, false));
+                result.Add(new TokenMenuItem("Enter".Translate(), "{ENTER}", string.Empty, null, false));
             }
 
             if (raiseEvent)
             {
-                result.Add(new TokenMenuItem("URI (Host or URL)".T(), "URI", "$", null, false));
+                result.Add(new TokenMenuItem("URI (Host or URL)".Translate(), "URI", "$", null, false));
 
                 if (includeCommonPlaceholders)
                 {
-                    result.Add(new TokenMenuItem("URIS (from multi-selection)".T(), "URIS", "$", null, false));
+                    result.Add(new TokenMenuItem("URIS (from multi-selection)".Translate(), "URIS", "$", null, false));
                 }
 
-                result.Add(new TokenMenuItem("Name (Display Name)".T(), "Name", "$", null, false));
-                result.Add(new TokenMenuItem("&Description".T().StripAccelerator(), "Description", "$", null, false));
+                result.Add(new TokenMenuItem("Name (Display Name)".Translate(), "Name", "$", null, false));
+                result.Add(new TokenMenuItem("&Description".Translate().StripAccelerator(), "Description", "$", null, false));
             }
 
             if (includeCredentials)
             {
-                result.Add(new TokenMenuItem("&Username".T().StripAccelerator(), "EffectiveUsername", "$", ResourceCatalog.CredentialCopyUsername_16x16, true));
-                result.Add(new TokenMenuItem("&Password".T().StripAccelerator(), "EffectivePassword", "$", ResourceCatalog.CredentialCopyPassword_16x16, false));
-                result.Add(new TokenMenuItem("Userdomain".T(), "EffectiveUserdomain", "$", null, false));
-                result.Add(new TokenMenuItem("Username without domain".T(), "EffectiveUsernameWithoutDomain", "$", null, false));
-                result.Add(new TokenMenuItem("&Key File".T().StripAccelerator(), "EffectiveKeyFile", "$", null, false));
-                result.Add(new TokenMenuItem("&Passphrase".T().StripAccelerator(), "EffectivePassphrase", "$", null, false));
+                result.Add(new TokenMenuItem("&Username".Translate().StripAccelerator(), "EffectiveUsername", "$", ResourceCatalog.CredentialCopyUsername_16x16, true));
+                result.Add(new TokenMenuItem("&Password".Translate().StripAccelerator(), "EffectivePassword", "$", ResourceCatalog.CredentialCopyPassword_16x16, false));
+                result.Add(new TokenMenuItem("Userdomain".Translate(), "EffectiveUserdomain", "$", null, false));
+                result.Add(new TokenMenuItem("Username without domain".Translate(), "EffectiveUsernameWithoutDomain", "$", null, false));
+                result.Add(new TokenMenuItem("&Key File".Translate().StripAccelerator(), "EffectiveKeyFile", "$", null, false));
+                result.Add(new TokenMenuItem("&Passphrase".Translate().StripAccelerator(), "EffectivePassphrase", "$", null, false));
             }
 
             var useTreeView = true;
@@ -1638,9 +1639,9 @@ namespace gallelia.DradaVik.Plugins
                 pi =
                     new PageHeader(
                         ResourceCatalog.FileIconRTSZ_48x48,
-                        "DradaVik Document".T(),
-                        "DradaVik Document Settings".T(),
-                        "DradaVik document".T(),
+                        "DradaVik Document".Translate(),
+                        "DradaVik Document Settings".Translate(),
+                        "DradaVik document".Translate(),
                         HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceDocument),
                         this.GetPropertyPageContainerInformationForDoc());
             }
@@ -1649,9 +1650,9 @@ namespace gallelia.DradaVik.Plugins
                 pi =
                     new PageHeader(
                         ResourceCatalog.FolderClosed_48x48,
-                        "Folder".T(),
-                        "Folder Settings".T(),
-                        "folder".T(),
+                        "Folder".Translate(),
+                        "Folder Settings".Translate(),
+                        "folder".Translate(),
                         HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceFolder),
                         this.GetPropertyPageContainerInformationForFolder());
 
@@ -1660,9 +1661,9 @@ namespace gallelia.DradaVik.Plugins
                     pi =
                         new PageHeader(
                             ResourceCatalog.EditPropertiesBulk_48x48,
-                            "Common Connection Settings".T(),
-                            "Common Connection Settings".T(),
-                            "common".T(),
+                            "Common Connection Settings".Translate(),
+                            "Common Connection Settings".Translate(),
+                            "common".Translate(),
                             HelpTopic.GetHelpTopic(HelpTopic.HelpPage.BulkOperations),
                             this.GetBulkPropertyPageInformation(false));
                 }
@@ -1671,9 +1672,9 @@ namespace gallelia.DradaVik.Plugins
                     pi =
                         new PageHeader(
                             ResourceCatalog.EditPropertiesBulk_48x48,
-                            "Common Settings".T(),
-                            "Common Settings".T(),
-                            "common".T(),
+                            "Common Settings".Translate(),
+                            "Common Settings".Translate(),
+                            "common".Translate(),
                             HelpTopic.GetHelpTopic(HelpTopic.HelpPage.BulkOperations),
                             this.GetBulkPropertyPageInformation(false));
                 }
@@ -1682,9 +1683,9 @@ namespace gallelia.DradaVik.Plugins
                     pi =
                         new PageHeader(
                             ResourceCatalog.EditPropertiesBulk_48x48,
-                            "Common Settings".T(),
-                            "Common Settings".T(),
-                            "common".T(),
+                            "Common Settings".Translate(),
+                            "Common Settings".Translate(),
+                            "common".Translate(),
                             HelpTopic.GetHelpTopic(HelpTopic.HelpPage.BulkOperations),
                             this.GetPropertyPageContainerInformationForConnection());
                 }
@@ -1694,9 +1695,9 @@ namespace gallelia.DradaVik.Plugins
                 pi =
                     new PageHeader(
                         ResourceCatalog.PageCredential_48x48,
-                        "&Credential".T().StripAccelerator(),
-                        "Credential Settings".T(),
-                        "credential".T(),
+                        "&Credential".Translate().StripAccelerator(),
+                        "Credential Settings".Translate(),
+                        "credential".Translate(),
                         HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceCredential),
                         this.GetPropertyPageContainerInformationForCredential());
             }
@@ -1705,9 +1706,9 @@ namespace gallelia.DradaVik.Plugins
                 pi =
                     new PageHeader(
                         ResourceCatalog.PageManagementEndpoint_48x48,
-                        "Management Endpoint".T(),
-                        "Management Endpoint Settings".T(),
-                        "management endpoint".T(),
+                        "Management Endpoint".Translate(),
+                        "Management Endpoint Settings".Translate(),
+                        "management endpoint".Translate(),
                         HelpTopic.GetHelpTopic(HelpTopic.HelpPage.ReferenceManagementEndpoint),
                         this.GetPropertyPageContainerInformationForManagementEndpoint());
             }
@@ -1819,7 +1820,7 @@ namespace gallelia.DradaVik.Plugins
         {
             return new PageVisibility
                        {
-                           PropertyPages = { new DashboardPageEntry(CredentialPage.Create, CredentialPage.GetPageTitle(), CredentialPage.GetPageTitle(), CredentialPage.GetPageIcon()), new DashboardPageEntry(PrivateKeyFilePage.Create, PrivateKeyFilePage.GetPageTitle(), CredentialPage.GetPageTitle(), PrivateKeyFilePage.GetPageIcon()), new DashboardPageEntry(AutoFillPage.Create, AutoFillPage.GetPageTitle(), "Web Page".T(), AutoFillPage.GetPageIcon()) }
+                           PropertyPages = { new DashboardPageEntry(CredentialPage.Create, CredentialPage.GetPageTitle(), CredentialPage.GetPageTitle(), CredentialPage.GetPageIcon()), new DashboardPageEntry(PrivateKeyFilePage.Create, PrivateKeyFilePage.GetPageTitle(), CredentialPage.GetPageTitle(), PrivateKeyFilePage.GetPageIcon()), new DashboardPageEntry(AutoFillPage.Create, AutoFillPage.GetPageTitle(), "Web Page".Translate(), AutoFillPage.GetPageIcon()) }
                        };
         }
         #endregion

@@ -43,7 +43,7 @@ namespace gallelia.DradaVik.Shell
             this.InitializeComponent();
             IntPtr systemMenu = GetSystemMenu(this.Handle, false);
             InsertMenu(systemMenu, 10, 0xc00, 0, string.Empty);
-            InsertMenu(systemMenu, 11, 0x400, 0x3eb, Localizer.smethod_0("Embed Connection"));
+            InsertMenu(systemMenu, 11, 0x400, 0x3eb, Localizer.Translate("Embed Connection"));
             this.IsDisconnecting = true;
             this.PreviousWindowState = FormWindowState.Normal;
             EventHub.Hub.DisplaySettingsChanged += new EventHandler<EventArgs>(this.OnDisplaySettingsChanged);

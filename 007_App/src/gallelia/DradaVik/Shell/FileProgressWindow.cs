@@ -214,12 +214,12 @@ namespace gallelia.DradaVik.Shell
          catch (System.UnauthorizedAccessException exUnauthorized)
          {
             exCaught = exUnauthorized;
-            errorHeader = Localizer.LocalizeFormat("You do not have access to the file '{0}'.", Document.FileName);
+            errorHeader = Localizer.Format("You do not have access to the file '{0}'.", Document.FileName);
          }
          catch (RoyalDocumentMismatchException exMismatchedMerge)
          {
             exCaught = exMismatchedMerge;
-            errorHeader = Localizer.Localize("Document ID different. Merge aborted.");
+            errorHeader = Localizer.Translate("Document ID different. Merge aborted.");
          }
          catch(RoyalDocumentEncryptionModeMismatchException)
          {
@@ -237,7 +237,7 @@ namespace gallelia.DradaVik.Shell
          catch (Exception saveEx)
          {
             exCaught = saveEx;
-            errorHeader = Localizer.LocalizeFormat("An unknown error occurred while saving the document '{0}'.", Document.FileName);
+            errorHeader = Localizer.Format("An unknown error occurred while saving the document '{0}'.", Document.FileName);
          }
 
          if (exCaught != null)

@@ -241,7 +241,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 {
                     // When detaching fails with a native error, the user is told and disconnect is
                     // set to false before base.DisconnectClient is called.
-                    MessageBoxHelper.ShowMessageWithIconOwned(this, "DradaVik couldn't embed the external application window: {1} (Error Code: {0}){2}One possible solution is to start DradaVik with elevated privileges.".FormatWith(new object[] { ExternalWindow.LastWin32Exception.NativeErrorCode.ToString(), ExternalWindow.LastWin32Exception.Message, Environment.NewLine }), Translator.smethod_0("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBoxHelper.ShowMessageWithIconOwned(this, "DradaVik couldn't embed the external application window: {1} (Error Code: {0}){2}One possible solution is to start DradaVik with elevated privileges.".FormatWith(new object[] { ExternalWindow.LastWin32Exception.NativeErrorCode.ToString(), ExternalWindow.LastWin32Exception.Message, Environment.NewLine }), Localizer.Translate("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     disconnect = false;
                     return;
                 }
@@ -264,7 +264,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 if (!TabDocument.IsActive || ((RoyalBase)ConnectionObject).TemporaryGet(() => ConnectionObject.DisplayMode) > 0)
                 {
                     bool flag = EventHub.Hub.Store.Options.DontShowActivateForScreenshotWarning;
-                    if (!flag && MessageBoxHelper.ShowCheckedMessageFull(Localizer.smethod_0("Screenshots are only available when the tab or window is shown on the screen. Do you want to activate your session?"), Localizer.smethod_0("Screenshot"), Localizer.smethod_0("Don't show this message again."), ref flag, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.No)
+                    if (!flag && MessageBoxHelper.ShowCheckedMessageFull(Localizer.Translate("Screenshots are only available when the tab or window is shown on the screen. Do you want to activate your session?"), Localizer.Translate("Screenshot"), Localizer.Translate("Don't show this message again."), ref flag, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.No)
                     {
                         EventHub.Hub.Store.Options.DontShowActivateForScreenshotWarning = flag;
                         return null;
@@ -338,7 +338,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             ExternalWindow.EmbedWindow();
             if (ExternalWindow.LastWin32Exception != null && ExternalWindow.LastWin32Exception.NativeErrorCode != 0)
             {
-                MessageBoxHelper.ShowMessageWithIconOwned(this, Translator.smethod_0("DradaVik couldn't embed the external application window: {1} (Error Code: {0}){2}One possible solution is to start DradaVik with elevated privileges.").FormatWith(new object[] { ExternalWindow.LastWin32Exception.NativeErrorCode.ToString(), ExternalWindow.LastWin32Exception.Message, Environment.NewLine }), Translator.smethod_0("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("DradaVik couldn't embed the external application window: {1} (Error Code: {0}){2}One possible solution is to start DradaVik with elevated privileges.").FormatWith(new object[] { ExternalWindow.LastWin32Exception.NativeErrorCode.ToString(), ExternalWindow.LastWin32Exception.Message, Environment.NewLine }), Localizer.Translate("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             ((RoyalBase)ConnectionObject).TemporaryAction(delegate
@@ -636,7 +636,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             // message before method_31 is called.
             if (ExternalWindow.LastException != null)
             {
-                MessageBoxHelper.ShowMessageWithIconOwned(this, Translator.smethod_0("An error occurred while starting the external application: {0}.").FormatWith(new object[] { ExternalWindow.LastException.Message }), Translator.smethod_0("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("An error occurred while starting the external application: {0}.").FormatWith(new object[] { ExternalWindow.LastException.Message }), Localizer.Translate("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             method_31(true);
         }

@@ -19,6 +19,7 @@ using App.Vnc.Pages;
 using App.SimpleButtons;
 using App.Dashboards;
 using App.Dashboard;
+using Resources;
 
 namespace gallelia.DradaVik.Plugins.Performance
 {

@@ -23,6 +23,7 @@ using App.Logging;
 using App.Dashboards;
 using App.Dashboard;
 using RoyalDocumentLibrary;
+using Resources;
 
 namespace gallelia.DradaVik.Plugins.Performance
 {
@@ -559,8 +560,8 @@ namespace gallelia.DradaVik.Plugins.Performance
 			}
 			catch (Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.smethod_0("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.smethod_0("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.smethod_0("An error occurred while exporting the performance view."), string.Empty, ex);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.Translate("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.Translate("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.Translate("An error occurred while exporting the performance view."), string.Empty, ex);
 			}
 		}
 
@@ -585,8 +586,8 @@ namespace gallelia.DradaVik.Plugins.Performance
 			}
 			catch (Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.smethod_0("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.smethod_0("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.smethod_0("An error occurred while exporting the performance view."), string.Empty, ex);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.Translate("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.Translate("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.Translate("An error occurred while exporting the performance view."), string.Empty, ex);
 			}
 		}
 
@@ -611,8 +612,8 @@ namespace gallelia.DradaVik.Plugins.Performance
 			}
 			catch (Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.smethod_0("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.smethod_0("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.smethod_0("An error occurred while exporting the performance view."), string.Empty, ex);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.Translate("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.Translate("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.Translate("An error occurred while exporting the performance view."), string.Empty, ex);
 			}
 		}
 
@@ -643,8 +644,8 @@ namespace gallelia.DradaVik.Plugins.Performance
 			}
 			catch (Exception ex)
 			{
-				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.smethod_0("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.smethod_0("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.smethod_0("An error occurred while exporting the performance view."), string.Empty, ex);
+				MessageBoxHelper.ShowMessageWithIcon(string.Format("{0}{1}{2}", Localizer.Translate("An error occurred while exporting the performance view."), Environment.NewLine, ex.Message), Localizer.Translate("Export"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				PluginManager.Instance.LogPluginEvent(PerformancePlugin.pluginGuid, null, RoyalLogEntry.Severities.Warning, "Export", Localizer.Translate("An error occurred while exporting the performance view."), string.Empty, ex);
 			}
 		}
 
@@ -1086,7 +1087,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 		public void ShowEmptyWarning(bool show)
 		{
 			((AppearanceObject)LabelControlEmptyCounterWarning.Appearance).Image = ResourceCatalog.StatusInformation_48x48;
-			((Control)LabelControlEmptyCounterWarning).Text = Localizer.smethod_0("No performance counters configured for this connection.");
+			((Control)LabelControlEmptyCounterWarning).Text = Localizer.Translate("No performance counters configured for this connection.");
 			if (show)
 			{
 				((Control)LabelControlEmptyCounterWarning).BringToFront();
@@ -1101,7 +1102,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 		public void ShowUnavailableWarning()
 		{
 			((AppearanceObject)LabelControlEmptyCounterWarning.Appearance).Image = ResourceCatalog.StatusWarning_48x48;
-			((Control)LabelControlEmptyCounterWarning).Text = Localizer.smethod_0("The configured performance counters aren't available. Make sure credentials and permissions are configured correctly.");
+			((Control)LabelControlEmptyCounterWarning).Text = Localizer.Translate("The configured performance counters aren't available. Make sure credentials and permissions are configured correctly.");
 			((Control)LabelControlEmptyCounterWarning).BringToFront();
 			((Control)LabelControlEmptyCounterWarning).Visible = true;
 		}

@@ -1,3 +1,4 @@
+using Resources;
 namespace gallelia.DradaVik.Plugins.Putty
 {
     using ActionGroups;

@@ -11,6 +11,7 @@ using DevExpress.XtraLayout;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Resources;
 
 #endregion
 

@@ -1,3 +1,4 @@
+using Resources;
 namespace gallelia.DradaVik.Plugins.Putty
 {
     using App.ExternalApp.Pages;
@@ -149,14 +150,14 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.CheckEditProxyConsiderProxyingLocalHostConnections.Text = Localizer.Translate("&Consider Proxying Local Host Connections");
             this.CheckEditProxyConsiderProxyingLocalHostConnections.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Consider Proxying Local Host Connections").StripAccelerator(), global::Resources.Localizer.Translate("Connections to the local host (the host name localhost, and any loopback IP address) are never proxied. You can change that by enabling this option."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
             this.LayoutControlItemProxyDoDNSLookupAtProxyEnd.Text = Localizer.Translate("&DNS Lookup at Proxy End").AppendColon();
-            this.ComboBoxEditProxyDoDNSLookupAtProxyEnd.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&DNS Lookup at Proxy End").StripAccelerator(), Localizer.TranslateFormat("No: PuTTY will do DNS resolution{0}Auto: PuTTY will resolve depending on the proxy mode.{0}Yes: PuTTY will always pass host names to the proxy.", new object[] { Environment.NewLine }), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            this.ComboBoxEditProxyDoDNSLookupAtProxyEnd.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&DNS Lookup at Proxy End").StripAccelerator(), Localizer.Format("No: PuTTY will do DNS resolution{0}Auto: PuTTY will resolve depending on the proxy mode.{0}Yes: PuTTY will always pass host names to the proxy.", new object[] { Environment.NewLine }), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
             // The order No, Auto, Yes maps to stored values 0, 1 and 2.
             this.ComboBoxEditProxyDoDNSLookupAtProxyEnd.Properties.Items.Clear();
             this.ComboBoxEditProxyDoDNSLookupAtProxyEnd.Properties.Items.Add(Localizer.Translate("No"));
             this.ComboBoxEditProxyDoDNSLookupAtProxyEnd.Properties.Items.Add(Localizer.Translate("Auto"));
             this.ComboBoxEditProxyDoDNSLookupAtProxyEnd.Properties.Items.Add(Localizer.Translate("Yes"));
             this.LayoutControlItemProxyTelnetOrLocalProxyCommand.Text = Localizer.Translate("&Telnet or Local Proxy Command").AppendColon();
-            this.TextEditProxyTelnetOrLocalProxyCommand.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Telnet or Local Proxy Command").StripAccelerator(), Localizer.TranslateFormat("You can use a command such as: %user\\n%pass\\nconnect %host %port\\n", new object[] { Environment.NewLine }), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            this.TextEditProxyTelnetOrLocalProxyCommand.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Telnet or Local Proxy Command").StripAccelerator(), Localizer.Format("You can use a command such as: %user\\n%pass\\nconnect %host %port\\n", new object[] { Environment.NewLine }), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
         }
 
         public override void SetPageFromObject(object dataObject)

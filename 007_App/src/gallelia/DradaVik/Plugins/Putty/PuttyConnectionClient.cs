@@ -20,6 +20,7 @@ using Rebex;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 using ItemState = Resources.ItemState;
 using ResourceLocalizer = Resources.Localizer;
 
@@ -250,7 +251,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             if (puttyConnection.LastException != null && puttyConnection.LastException.NativeErrorCode != 0)
             {
                 MessageBoxHelper.ShowMessageWithIconOwned(this,
-                    Localizer.smethod_1(
+                    Localizer.Format(
                         "DradaVik couldn't embed putty.exe: {1} (Error Code: {0}){2}This may happen when UAC is enabled or DradaVik wasn't started with elevated privileges.",
                         new object[]
                         {
@@ -289,9 +290,9 @@ namespace gallelia.DradaVik.Plugins.Putty
                 bool dontShowWarning = EventHub.Hub.Store.Options.DontShowActivateForScreenshotWarning;
                 if (!dontShowWarning &&
                     MessageBoxHelper.ShowCheckedMessageFull(
-                        Localizer.smethod_0("Screenshots are only available when the tab or window is shown on the screen. Do you want to activate your session?"),
-                        Localizer.smethod_0("Screenshot"),
-                        ResourceLocalizer.smethod_0("Don't show this message again."),
+                        Localizer.Translate("Screenshots are only available when the tab or window is shown on the screen. Do you want to activate your session?"),
+                        Localizer.Translate("Screenshot"),
+                        Localizer.Translate("Don't show this message again."),
                         ref dontShowWarning, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk,
                         MessageBoxDefaultButton.Button1) == DialogResult.No)
                 {
@@ -386,7 +387,7 @@ namespace gallelia.DradaVik.Plugins.Putty
                 else
                 {
                     MessageBoxHelper.ShowMessageWithIconOwned(this,
-                        Localizer.smethod_0("The configured custom PuTTY executable cannot be found. The built-in executable is used instead."),
+                        Localizer.Translate("The configured custom PuTTY executable cannot be found. The built-in executable is used instead."),
                         "PuTTY", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }

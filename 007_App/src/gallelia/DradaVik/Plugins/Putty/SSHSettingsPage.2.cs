@@ -15,6 +15,7 @@ using CytaTro.Utils;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using gallelia.DradaVik.Shell;
+using Resources;
 
 
 namespace gallelia.DradaVik.Plugins.Putty
@@ -254,9 +255,9 @@ namespace gallelia.DradaVik.Plugins.Putty
                 CheckFileExists = true,
                 CheckPathExists = true,
                 DefaultExt = "dll",
-                Filter = string.Format("{0} (*.dll)|*.dll|{1} (*.*)|*.*", Localizer.smethod_0("Dynamic link libraries"), Localizer.smethod_0("All files")),
+                Filter = string.Format("{0} (*.dll)|*.dll|{1} (*.*)|*.*", Localizer.Translate("Dynamic link libraries"), Localizer.Translate("All files")),
                 Multiselect = false,
-                Title = Localizer.smethod_0("&User-Supplied GSSAPI Library").StripAccelerator()
+                Title = Localizer.Translate("&User-Supplied GSSAPI Library").StripAccelerator()
             };
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
             {
@@ -289,7 +290,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             {
                 if (this.TextEditValue.Text.Contains(",") || this.TextEditValue.Text.Contains("="))
                 {
-                    MessageBoxHelper.ShowMessageWithButtonsOwned(this, Localizer.smethod_0("Invalid Value"), Localizer.smethod_0("You cannot enter ',' and '=' characters."), MessageBoxButtons.OK);
+                    MessageBoxHelper.ShowMessageWithButtonsOwned(this, Localizer.Translate("Invalid Value"), Localizer.Translate("You cannot enter ',' and '=' characters."), MessageBoxButtons.OK);
                     this.TextEditValue.Focus();
                     return;
                 }
@@ -338,9 +339,9 @@ namespace gallelia.DradaVik.Plugins.Putty
             {
                 CheckFileExists = true,
                 CheckPathExists = true,
-                Filter = string.Format("{0} (*.*)|*.*", Localizer.smethod_0("All files")),
+                Filter = string.Format("{0} (*.*)|*.*", Localizer.Translate("All files")),
                 Multiselect = false,
-                Title = Localizer.smethod_0("X Authority &File for Local Display").StripAccelerator()
+                Title = Localizer.Translate("X Authority &File for Local Display").StripAccelerator()
             };
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
             {

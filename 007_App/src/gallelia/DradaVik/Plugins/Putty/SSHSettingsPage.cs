@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using gallelia.DradaVik.PuttyLibrary;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using Resources;
 
 namespace gallelia.DradaVik.Plugins.Putty
 {

@@ -4,6 +4,7 @@ using DevExpress.XtraEditors;
 using CytaTro.Utils;
 using App.Web.Pages;
 using UiHelpers;
+using Resources;
 using StringLocalizer = Resources.Localizer;
 
 namespace gallelia.DradaVik.Plugins.Putty

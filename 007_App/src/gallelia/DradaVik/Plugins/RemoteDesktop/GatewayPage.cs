@@ -7,7 +7,7 @@ using App.Web.Pages;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Shell;
 using DevExpress.XtraEditors.Controls;
-using Images4;
+using ns33;
 using Resources;
 using CytaTro;
 using CytaTro.Utils;

@@ -12,7 +12,7 @@ using App.Import.Settings2;
 using App.Logging;
 using App.ObjectMetadata;
 using gallelia.DradaVik.Events;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using gallelia.DradaVik.Shell;
 using DevExpress.XtraBars.Docking2010.Views;
 using MSTSCLib;
@@ -23,6 +23,7 @@ using Resources;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using App.Web.Pages;
 
 namespace gallelia.DradaVik.Plugins.RemoteDesktop
 {
@@ -147,7 +148,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     if (!dontShowAnymore)
                         MessageBoxHelper.ShowCheckedMessageWithIconOwned(this, KeyedStringExtensions.ApplyKeyFormat("DradaVik could not connect using the remote desktop protocol. Verify the computer name or IP address.{0}This error has also been logged and can be found in the Log panel on the View tab.", new object[] { Environment.NewLine }),
                             KeyedStringExtensions.ApplyKey("Remote Desktop"),
-                            Localizer.smethod_0("Don't show this message again."),
+                            Localizer.Translate("Don't show this message again."),
                             ref dontShowAnymore,
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Warning);
@@ -280,7 +281,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     if (!dontShowAnymore)
                         result = MessageBoxHelper.ShowCheckedMessageFull(KeyedStringExtensions.ApplyKey("Remote desktop screenshots are only available when the remote desktop session is shown on the screen. Do you want to activate your session?"),
                                                                             KeyedStringExtensions.ApplyKey("Remote Desktop"),
-                                                                            Localizer.smethod_0("Don't show this message again."),
+                                                                            Localizer.Translate("Don't show this message again."),
                                                                             ref dontShowAnymore,
                                                                             MessageBoxButtons.YesNo,
                                                                             MessageBoxIcon.Information,

@@ -16,6 +16,7 @@ using ns6;
 using CytaTro.Server.RoyalServer;
 using RoyalDocumentLibrary;
 using UiHelpers;
+using Resources;
 
 namespace gallelia.DradaVik.Plugins.TerminalServices
 {
@@ -72,19 +73,19 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
             base.ApplyToolbarCaptions();
 
             sendMessageToolStripMenuItem.Glyph = Images2.ActionMessage_16x16;
-            sendMessageToolStripMenuItem.Caption = Localizer.GetString("Send Message");
-            sendMessageToolStripMenuItem.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Send Message"), Localizer.GetString("Sends a message to the selected terminal session(s)."), Images2.ActionMessage_32x32, "", "");
+            sendMessageToolStripMenuItem.Caption = Localizer.Translate("Send Message");
+            sendMessageToolStripMenuItem.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Send Message"), Localizer.Translate("Sends a message to the selected terminal session(s)."), Images2.ActionMessage_32x32, "", "");
 
             resetSessionToolStripMenuItem.Glyph = Images2.ActionResetSession_16x16;
-            resetSessionToolStripMenuItem.Caption = Localizer.GetString("Reset Session");
-            resetSessionToolStripMenuItem.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Reset Session"), Localizer.GetString("Resets the selected terminal session(s)."), Images2.ActionResetSession_32x32, "Warning: Resetting the session is like a forced log off. Unsaved user data of the selected session may get lost.", "");
+            resetSessionToolStripMenuItem.Caption = Localizer.Translate("Reset Session");
+            resetSessionToolStripMenuItem.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Reset Session"), Localizer.Translate("Resets the selected terminal session(s)."), Images2.ActionResetSession_32x32, "Warning: Resetting the session is like a forced log off. Unsaved user data of the selected session may get lost.", "");
 
             restartServerToolStripMenuItem.Glyph = Images2.ActionRestartServer_16x16;
-            restartServerToolStripMenuItem.Caption = Localizer.GetString("Restart Server");
-            restartServerToolStripMenuItem.SuperTip = ToolTipFactory.CreateToolTip(Localizer.GetString("Restart Server"), Localizer.GetString("Restarts the server of the selected session."), Images2.ActionResetSession_32x32, "Warning: Restarting the server will end all sessions of the server. Unsaved user data of those sessions may get lost.", "");
+            restartServerToolStripMenuItem.Caption = Localizer.Translate("Restart Server");
+            restartServerToolStripMenuItem.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Restart Server"), Localizer.Translate("Restarts the server of the selected session."), Images2.ActionResetSession_32x32, "Warning: Restarting the server will end all sessions of the server. Unsaved user data of those sessions may get lost.", "");
 
-            StatusSummary.ItemName = Localizer.GetString("Terminal Session(s)");
-            StatusSummary.ActiveName = Localizer.GetString("Active");
+            StatusSummary.ItemName = Localizer.Translate("Terminal Session(s)");
+            StatusSummary.ActiveName = Localizer.Translate("Active");
 
             // Index 0 is the disabled image and index 1 the normal one; OnSmartIcon relies on this
             // order to show inactive versus active sessions.
@@ -141,24 +142,24 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
         {
             base.OnViewInitialized();
 
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "WindowStationName", Caption = Localizer.GetString("Window Station Name"), ColumnEdit = _repositoryItemPictureEdit });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "UserName", Caption = Localizer.GetString("User Name") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "SessionId", Caption = Localizer.GetString("Session ID") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ConnectionState", Caption = Localizer.GetString("Connection State") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ClientName", Caption = Localizer.GetString("Client Name") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "IdleTime", Caption = Localizer.GetString("Idle Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "LoginTime", Caption = Localizer.GetString("Login Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ConnectTime", Caption = Localizer.GetString("Connect Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DisconnectTime", Caption = Localizer.GetString("Disconnect Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ClientIPAddress", Caption = Localizer.GetString("Client IP Address") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "LastInputTime", Caption = Localizer.GetString("Last Input Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DesktopWidth", Caption = Localizer.GetString("Desktop Width") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DesktopHeight", Caption = Localizer.GetString("Desktop Height") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ColorDepth", Caption = Localizer.GetString("Color Depth") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DomainName", Caption = Localizer.GetString("Domain Name") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "CurrentTime", Caption = Localizer.GetString("Current Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "BuildNumber", Caption = Localizer.GetString("Build Number") });
-            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "__ComputerName", Caption = Localizer.GetString("Computer Name") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "WindowStationName", Caption = Localizer.Translate("Window Station Name"), ColumnEdit = _repositoryItemPictureEdit });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "UserName", Caption = Localizer.Translate("User Name") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "SessionId", Caption = Localizer.Translate("Session ID") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ConnectionState", Caption = Localizer.Translate("Connection State") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ClientName", Caption = Localizer.Translate("Client Name") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "IdleTime", Caption = Localizer.Translate("Idle Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "LoginTime", Caption = Localizer.Translate("Login Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ConnectTime", Caption = Localizer.Translate("Connect Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DisconnectTime", Caption = Localizer.Translate("Disconnect Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ClientIPAddress", Caption = Localizer.Translate("Client IP Address") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "LastInputTime", Caption = Localizer.Translate("Last Input Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DesktopWidth", Caption = Localizer.Translate("Desktop Width") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DesktopHeight", Caption = Localizer.Translate("Desktop Height") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "ColorDepth", Caption = Localizer.Translate("Color Depth") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "DomainName", Caption = Localizer.Translate("Domain Name") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "CurrentTime", Caption = Localizer.Translate("Current Time"), DisplayFormat = { FormatString = "G", FormatType = FormatType.Custom } });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "BuildNumber", Caption = Localizer.Translate("Build Number") });
+            GridViewConnection.Columns.Add(new GridColumn() { FieldName = "__ComputerName", Caption = Localizer.Translate("Computer Name") });
 
             // Rows are matched on these three fields, so the same station name on another computer
             // or domain counts as a different session.
@@ -311,7 +312,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
         {
             verboseErrors = false;
             // Cancel is the default button, so pressing Enter does not reset sessions by accident.
-            if (MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.GetString("Are you sure you want to reset and forcefully log out all sessions?"), Localizer.GetString("Reset Session"), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK) return;
+            if (MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Are you sure you want to reset and forcefully log out all sessions?"), Localizer.Translate("Reset Session"), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK) return;
 
             ExecuteSessionCommand("ResetSessions");
         }
@@ -321,7 +322,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
         public void ConfirmRestartServer()
         {
             verboseErrors = false;
-            if (MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.GetString("Are you sure you want to restart the selected server?"), Localizer.GetString("Restart Server"), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK) return;
+            if (MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Are you sure you want to restart the selected server?"), Localizer.Translate("Restart Server"), MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.OK) return;
 
             ExecuteSessionCommand("RestartServer");
         }
@@ -414,8 +415,8 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
             {
                 // Layout: the localized "An error occurred." line, then the exception message,
                 // then the full exception text, each on its own line.
-                var caption = string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, global::Resources.Localizer.GetString("An error occurred."), exception.Message, exception);
-                ShowError(RoyalLogEntry.Severities.SEVERITY_ERROR, global::Resources.Localizer.GetString("An error occurred."), exception.Message, string.Format("{1}{0}{2}", Environment.NewLine, global::Resources.Localizer.GetString("An error occurred."), exception.Message), string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, global::Resources.Localizer.GetString("An error occurred."), exception.Message, exception.ToString()), verboseErrors);
+                var caption = string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, global::Resources.Localizer.Translate("An error occurred."), exception.Message, exception);
+                ShowError(RoyalLogEntry.Severities.SEVERITY_ERROR, global::Resources.Localizer.Translate("An error occurred."), exception.Message, string.Format("{1}{0}{2}", Environment.NewLine, global::Resources.Localizer.Translate("An error occurred."), exception.Message), string.Format("{1}{0}{2}{0}{3}", Environment.NewLine, global::Resources.Localizer.Translate("An error occurred."), exception.Message, exception.ToString()), verboseErrors);
                 PluginManager.Instance.LogPluginEvent(TerminalServicesPlugin.CachedPluginId, Connection, RoyalLogEntry.Severities.SEVERITY_ERROR, "Plugin", caption, "", null);
             }
         }
@@ -448,10 +449,10 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
 			result.HelpWizard.Visible = false;
             result.ObjectToEdit = props;
 
-            result.Text = Localizer.GetString("Send Message");
+            result.Text = Localizer.Translate("Send Message");
             result.HeaderImage = Images2.ActionMessage_48x48;
-            result.HeaderText = Localizer.GetString("Terminal Session Message");
-            result.HeaderSubText = Localizer.GetString("Send a message to the remote session(s)");
+            result.HeaderText = Localizer.Translate("Terminal Session Message");
+            result.HeaderSubText = Localizer.Translate("Send a message to the remote session(s)");
             // Single-page dialog, so navigation and back/next buttons are hidden.
             result.NavigationVisible = false;
             result.ButtonBackNextVisible = false;

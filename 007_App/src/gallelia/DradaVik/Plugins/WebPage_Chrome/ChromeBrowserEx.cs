@@ -23,9 +23,10 @@ using App.Web.Pages;
 using UiHelpers;
 using WebControl = EO.WebBrowser.WinForm.WebControl;
 using MenuItem = EO.WebBrowser.MenuItem;
-using SettingsLocalizer = App.Performance.Settings2.Localizer;
-using ResourceLocalizer = global::Resources.Localizer;
+using SettingsLocalizer = Resources.Localizer;
+using ResourceLocalizer = Resources.Localizer;
 using System.Drawing.Imaging;
+using Resources;
 
 namespace gallelia.DradaVik.Plugins.WebPage_Chrome
 {
@@ -461,163 +462,163 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
       switch (errorCode)
       {
         case ErrorCode.ResponseHeadersTooBig:
-          errorMessage = SettingsLocalizer.Translate("The headers section of the response is too large.");
+          errorMessage = Localizer.Translate("The headers section of the response is too large.");
           break;
         case ErrorCode.EmptyResponse:
-          errorMessage = SettingsLocalizer.Translate("The server closed the connection without sending any data.");
+          errorMessage = Localizer.Translate("The server closed the connection without sending any data.");
           break;
         case ErrorCode.MethodNotSupported:
-          errorMessage = SettingsLocalizer.Translate("The server did not support the request method.");
+          errorMessage = Localizer.Translate("The server did not support the request method.");
           break;
         case ErrorCode.InvalidChunkedEncoding:
-          errorMessage = SettingsLocalizer.Translate("Error in chunked transfer encoding.");
+          errorMessage = Localizer.Translate("Error in chunked transfer encoding.");
           break;
         case ErrorCode.InvalidResponse:
-          errorMessage = SettingsLocalizer.Translate("The server's response was invalid.");
+          errorMessage = Localizer.Translate("The server's response was invalid.");
           break;
         case ErrorCode.UnsafePort:
-          errorMessage = SettingsLocalizer.Translate("Attempting to load an URL with an unsafe port number.");
+          errorMessage = Localizer.Translate("Attempting to load an URL with an unsafe port number.");
           break;
         case ErrorCode.UnsafeRedirect:
-          errorMessage = SettingsLocalizer.Translate("Attempting to load an URL resulted in an unsafe redirect (e.g., a redirect to file:// is considered unsafe).");
+          errorMessage = Localizer.Translate("Attempting to load an URL resulted in an unsafe redirect (e.g., a redirect to file:// is considered unsafe).");
           break;
         case ErrorCode.TooManyRedirects:
-          errorMessage = SettingsLocalizer.Translate("Attempting to load an URL resulted in too many redirects.");
+          errorMessage = Localizer.Translate("Attempting to load an URL resulted in too many redirects.");
           break;
         case ErrorCode.InsecureResponse:
-          errorMessage = SettingsLocalizer.Translate("The server's response was insecure (e.g. there was a cert error).");
+          errorMessage = Localizer.Translate("The server's response was insecure (e.g. there was a cert error).");
           break;
         case ErrorCode.UnknownURLScheme:
-          errorMessage = SettingsLocalizer.Translate("The scheme of the URL is unknown.");
+          errorMessage = Localizer.Translate("The scheme of the URL is unknown.");
           break;
         case ErrorCode.DisallowedURLScheme:
-          errorMessage = SettingsLocalizer.Translate("The scheme of the URL is disallowed.");
+          errorMessage = Localizer.Translate("The scheme of the URL is disallowed.");
           break;
         case ErrorCode.InvalidURL:
-          errorMessage = SettingsLocalizer.Translate("The URL is invalid.");
+          errorMessage = Localizer.Translate("The URL is invalid.");
           break;
         case ErrorCode.CertInvalid:
-          errorMessage = SettingsLocalizer.Translate("The server responded with a certificate that is invalid.");
+          errorMessage = Localizer.Translate("The server responded with a certificate that is invalid.");
           break;
         case ErrorCode.CertRevoked:
-          errorMessage = SettingsLocalizer.Translate("The server responded with a certificate has been revoked.");
+          errorMessage = Localizer.Translate("The server responded with a certificate has been revoked.");
           break;
         case ErrorCode.CertUnableToCheckRevocation:
-          errorMessage = SettingsLocalizer.Translate("Revocation information for the security certificate for this site is not available.");
+          errorMessage = Localizer.Translate("Revocation information for the security certificate for this site is not available.");
           break;
         case ErrorCode.CertNoRevocationMechanism:
-          errorMessage = SettingsLocalizer.Translate("The certificate has no mechanism for determining if it is revoked.");
+          errorMessage = Localizer.Translate("The certificate has no mechanism for determining if it is revoked.");
           break;
         case ErrorCode.CertContainsErrors:
-          errorMessage = SettingsLocalizer.Translate("The server responded with a certificate that contains errors.");
+          errorMessage = Localizer.Translate("The server responded with a certificate that contains errors.");
           break;
         case ErrorCode.CertAuthorityInvalid:
-          errorMessage = SettingsLocalizer.Translate("The server responded with a certificate that is signed by an authority we don't trust.");
+          errorMessage = Localizer.Translate("The server responded with a certificate that is signed by an authority we don't trust.");
           break;
         case ErrorCode.CertDateInvalid:
-          errorMessage = SettingsLocalizer.Translate("The server responded with a certificate that, by our clock, appears to either not yet be valid or to have expired.");
+          errorMessage = Localizer.Translate("The server responded with a certificate that, by our clock, appears to either not yet be valid or to have expired.");
           break;
         case ErrorCode.CertCommonNameInvalid:
-          errorMessage = SettingsLocalizer.Translate("The server responded with a certificate whose common name did not match the host name.");
+          errorMessage = Localizer.Translate("The server responded with a certificate whose common name did not match the host name.");
           break;
         case ErrorCode.SSLNoRenegotiation:
-          errorMessage = SettingsLocalizer.Translate("The peer sent an SSL no_renegotiation alert message.");
+          errorMessage = Localizer.Translate("The peer sent an SSL no_renegotiation alert message.");
           break;
         case ErrorCode.NpnNegotiationFailed:
-          errorMessage = SettingsLocalizer.Translate("The request to negotiate an alternate protocol failed.");
+          errorMessage = Localizer.Translate("The request to negotiate an alternate protocol failed.");
           break;
         case ErrorCode.SocksConnectionHostUnreachable:
-          errorMessage = SettingsLocalizer.Translate("The SOCKS proxy server failed establishing connection to the target host because that host is unreachable.");
+          errorMessage = Localizer.Translate("The SOCKS proxy server failed establishing connection to the target host because that host is unreachable.");
           break;
         case ErrorCode.SocksConnectionFailed:
-          errorMessage = SettingsLocalizer.Translate("Failed establishing a connection to the SOCKS proxy server for a target host.");
+          errorMessage = Localizer.Translate("Failed establishing a connection to the SOCKS proxy server for a target host.");
           break;
         case ErrorCode.HostResolverQueueTooLarge:
-          errorMessage = SettingsLocalizer.Translate("There are too many pending DNS resolves, so a request in the queue was aborted.");
+          errorMessage = Localizer.Translate("There are too many pending DNS resolves, so a request in the queue was aborted.");
           break;
         case ErrorCode.ConnectionTimedOut:
-          errorMessage = SettingsLocalizer.Translate("A connection attempt timed out.");
+          errorMessage = Localizer.Translate("A connection attempt timed out.");
           break;
         case ErrorCode.SSLRenegotiationRequested:
-          errorMessage = SettingsLocalizer.Translate("The server requested a renegotiation (rehandshake).");
+          errorMessage = Localizer.Translate("The server requested a renegotiation (rehandshake).");
           break;
         case ErrorCode.SSLVersionOrCipherMismatch:
-          errorMessage = SettingsLocalizer.Translate("The client and server don't support a common SSL protocol version or cipher suite.");
+          errorMessage = Localizer.Translate("The client and server don't support a common SSL protocol version or cipher suite.");
           break;
         case ErrorCode.NoSSLVersionsEnabled:
-          errorMessage = SettingsLocalizer.Translate("No SSL protocol versions are enabled.");
+          errorMessage = Localizer.Translate("No SSL protocol versions are enabled.");
           break;
         case ErrorCode.TunnelConnectionFailed:
-          errorMessage = SettingsLocalizer.Translate("A tunnel connection through the proxy could not be established.");
+          errorMessage = Localizer.Translate("A tunnel connection through the proxy could not be established.");
           break;
         case ErrorCode.SSLClientAuthCertNeeded:
-          errorMessage = SettingsLocalizer.Translate("The server requested a client certificate for SSL client authentication.");
+          errorMessage = Localizer.Translate("The server requested a client certificate for SSL client authentication.");
           break;
         case ErrorCode.AddressUnreachable:
-          errorMessage = SettingsLocalizer.Translate("The IP address is unreachable. This usually means that there is no route to the specified host or network.");
+          errorMessage = Localizer.Translate("The IP address is unreachable. This usually means that there is no route to the specified host or network.");
           break;
         case ErrorCode.AddressInvalid:
-          errorMessage = SettingsLocalizer.Translate("The IP address or port number is invalid.");
+          errorMessage = Localizer.Translate("The IP address or port number is invalid.");
           break;
         case ErrorCode.SSLProtocolError:
-          errorMessage = SettingsLocalizer.Translate("An SSL protocol error occurred.");
+          errorMessage = Localizer.Translate("An SSL protocol error occurred.");
           break;
         case ErrorCode.InternetDisconnected:
-          errorMessage = SettingsLocalizer.Translate("The Internet connection has been lost.");
+          errorMessage = Localizer.Translate("The Internet connection has been lost.");
           break;
         case ErrorCode.NameNotResolved:
-          errorMessage = SettingsLocalizer.Translate("The host name could not be resolved.");
+          errorMessage = Localizer.Translate("The host name could not be resolved.");
           break;
         case ErrorCode.ConnectionFailed:
-          errorMessage = SettingsLocalizer.Translate("A connection attempt failed.");
+          errorMessage = Localizer.Translate("A connection attempt failed.");
           break;
         case ErrorCode.ConnectionAborted:
-          errorMessage = SettingsLocalizer.Translate("The connection was aborted.");
+          errorMessage = Localizer.Translate("The connection was aborted.");
           break;
         case ErrorCode.ConnectionRefused:
-          errorMessage = SettingsLocalizer.Translate("A connection attempt was refused.");
+          errorMessage = Localizer.Translate("A connection attempt was refused.");
           break;
         case ErrorCode.ConnectionReset:
-          errorMessage = SettingsLocalizer.Translate("The connection was reset.");
+          errorMessage = Localizer.Translate("The connection was reset.");
           break;
         case ErrorCode.ConnectionClosed:
-          errorMessage = SettingsLocalizer.Translate("The connection was closed.");
+          errorMessage = Localizer.Translate("The connection was closed.");
           break;
         case ErrorCode.NotImplemented:
-          errorMessage = SettingsLocalizer.Translate("The operation failed because of unimplemented functionality.");
+          errorMessage = Localizer.Translate("The operation failed because of unimplemented functionality.");
           break;
         case ErrorCode.AccessDenied:
-          errorMessage = SettingsLocalizer.Translate("Permission to access a resource, other than the network, was denied.");
+          errorMessage = Localizer.Translate("Permission to access a resource, other than the network, was denied.");
           break;
         case ErrorCode.Unexpected:
-          errorMessage = SettingsLocalizer.Translate("An unexpected error has ocurred.");
+          errorMessage = Localizer.Translate("An unexpected error has ocurred.");
           break;
         case ErrorCode.FileTooBig:
-          errorMessage = SettingsLocalizer.Translate("The file is too large.");
+          errorMessage = Localizer.Translate("The file is too large.");
           break;
         case ErrorCode.TimedOut:
-          errorMessage = SettingsLocalizer.Translate("An operation timed out.");
+          errorMessage = Localizer.Translate("An operation timed out.");
           break;
         case ErrorCode.FileNotFound:
-          errorMessage = SettingsLocalizer.Translate("The file or directory cannot be found.");
+          errorMessage = Localizer.Translate("The file or directory cannot be found.");
           break;
         case ErrorCode.InvalidHandle:
-          errorMessage = SettingsLocalizer.Translate("The handle or file descriptor is invalid.");
+          errorMessage = Localizer.Translate("The handle or file descriptor is invalid.");
           break;
         case ErrorCode.InvalidArgument:
-          errorMessage = SettingsLocalizer.Translate("An argument to the function is incorrect.");
+          errorMessage = Localizer.Translate("An argument to the function is incorrect.");
           break;
         case ErrorCode.Aborted:
-          errorMessage = SettingsLocalizer.Translate("The request was canceled.");
+          errorMessage = Localizer.Translate("The request was canceled.");
           break;
         case ErrorCode.Failed:
-          errorMessage = SettingsLocalizer.Translate("A generic failure occurred.");
+          errorMessage = Localizer.Translate("A generic failure occurred.");
           break;
         case ErrorCode.None:
-          errorMessage = SettingsLocalizer.Translate("No error occurred.");
+          errorMessage = Localizer.Translate("No error occurred.");
           break;
         default:
-          errorMessage = SettingsLocalizer.Translate("An unknown error occurred.");
+          errorMessage = Localizer.Translate("An unknown error occurred.");
           break;
       }
       return errorMessage;
@@ -634,23 +635,23 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
     {
       BarStaticItemCaption.Glyph = ImageResources.Chrome_16x16;
       BarStaticItemCaption.Appearance.Font = new Font(BarStaticItemCaption.Font, FontStyle.Bold);
-      BarStaticItemCaption.Caption = SettingsLocalizer.Translate("Web Page");
+      BarStaticItemCaption.Caption = Localizer.Translate("Web Page");
       BarButtonItemHome.Glyph = ImageResources.ActionHome_16x16;
       BarButtonItemHome.PaintStyle = BarItemPaintStyle.CaptionGlyph;
-      BarButtonItemHome.SuperTip = ToolTipFactory.CreateToolTip(ResourceLocalizer.Translate("Home"), ResourceLocalizer.Translate("Navigate to the configured web page address."), ImageResources.ActionHome_32x32, "", "");
+      BarButtonItemHome.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Home"), Localizer.Translate("Navigate to the configured web page address."), ImageResources.ActionHome_32x32, "", "");
       BarButtonItemBack.Glyph = ImageResources.ActionBack_16x16;
       BarButtonItemBack.PaintStyle = BarItemPaintStyle.CaptionGlyph;
-      BarButtonItemBack.SuperTip = ToolTipFactory.CreateToolTip(ResourceLocalizer.Translate("Back"), ResourceLocalizer.Translate("Go back in the browser history."), ImageResources.ActionBack_32x32, "", "");
+      BarButtonItemBack.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Back"), Localizer.Translate("Go back in the browser history."), ImageResources.ActionBack_32x32, "", "");
       BarButtonItemForward.Glyph = ImageResources.ActionForward_16x16;
       BarButtonItemForward.PaintStyle = BarItemPaintStyle.CaptionGlyph;
-      BarButtonItemForward.SuperTip = ToolTipFactory.CreateToolTip(ResourceLocalizer.Translate("Forward"), ResourceLocalizer.Translate("Go forward in the browser history."), ImageResources.ActionForward_32x32, "", "");
+      BarButtonItemForward.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Forward"), Localizer.Translate("Go forward in the browser history."), ImageResources.ActionForward_32x32, "", "");
       BarButtonItemRefresh.Glyph = ImageResources.ActionRefreshPage_16x16;
       BarButtonItemRefresh.PaintStyle = BarItemPaintStyle.CaptionGlyph;
-      BarButtonItemRefresh.SuperTip = ToolTipFactory.CreateToolTip(ResourceLocalizer.Translate("Reload"), ResourceLocalizer.Translate("Reload the current page."), ImageResources.ActionRefreshPage_32x32, "", "");
-      BarEditItemURL.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(ResourceLocalizer.Translate("&URL")), ResourceLocalizer.Translate("The current web page address."), ResourceCatalog.StatusInformation_32x32, "", "");
+      BarButtonItemRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Reload"), Localizer.Translate("Reload the current page."), ImageResources.ActionRefreshPage_32x32, "", "");
+      BarEditItemURL.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&URL")), Localizer.Translate("The current web page address."), ResourceCatalog.StatusInformation_32x32, "", "");
       BarButtonItemOpenInBrowser.Glyph = ImageResources.ActionOpenInBrowser_16x16;
       BarButtonItemOpenInBrowser.PaintStyle = BarItemPaintStyle.CaptionGlyph;
-      BarButtonItemOpenInBrowser.SuperTip = ToolTipFactory.CreateToolTip(ResourceLocalizer.Translate("Open in Browser"), ResourceLocalizer.Translate("Open the current web page address in the default browser."), ImageResources.ActionOpenInBrowser_32x32, "", "");
+      BarButtonItemOpenInBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Open in Browser"), Localizer.Translate("Open the current web page address in the default browser."), ImageResources.ActionOpenInBrowser_32x32, "", "");
     }
 
     #region WebView Events
@@ -733,21 +734,21 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
       // Stop is offered only while a page is loading.
       if (BrowserControl.WebView.IsLoading)
       {
-        e.Menu.Items.Add(new MenuItem(ResourceLocalizer.Translate("Stop"), CommandIds.Stop));
+        e.Menu.Items.Add(new MenuItem(Localizer.Translate("Stop"), CommandIds.Stop));
         e.Menu.Items.Add(new MenuItem { IsSeparator = true });
       }
 
-      e.Menu.Items.Add(new MenuItem(ResourceLocalizer.Translate("Back"), CommandIds.Back));
-      e.Menu.Items.Add(new MenuItem(ResourceLocalizer.Translate("Forward"), CommandIds.Forward));
-      e.Menu.Items.Add(new MenuItem(ResourceLocalizer.Translate("Reload"), CommandIds.Reload));
+      e.Menu.Items.Add(new MenuItem(Localizer.Translate("Back"), CommandIds.Back));
+      e.Menu.Items.Add(new MenuItem(Localizer.Translate("Forward"), CommandIds.Forward));
+      e.Menu.Items.Add(new MenuItem(Localizer.Translate("Reload"), CommandIds.Reload));
       e.Menu.Items.Add(new MenuItem { IsSeparator = true });
-      e.Menu.Items.Add(new MenuItem(ResourceLocalizer.Translate("View Source"), CommandIds.ViewSource));
+      e.Menu.Items.Add(new MenuItem(Localizer.Translate("View Source"), CommandIds.ViewSource));
       // Open in Default Browser appears only when the click was on a link, because the command
       // opens MenuInfo.LinkUrl.
       if (!string.IsNullOrEmpty(e.MenuInfo.LinkUrl))
       {
         e.Menu.Items.Add(new MenuItem { IsSeparator = true });
-        e.Menu.Items.Add(new MenuItem(SettingsLocalizer.Translate("Open in Default Browser"), cmdOpenInDefaultBrowser));
+        e.Menu.Items.Add(new MenuItem(Localizer.Translate("Open in Default Browser"), cmdOpenInDefaultBrowser));
       }
     }
 
@@ -775,7 +776,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
       }
       // When the user answers No, Continue is never called, so the page does not proceed past the
       // certificate error.
-      if (MessageBoxHelper.ShowMessageCore(this, string.Format(SettingsLocalizer.Translate("{0}{1}{1}Do you want to continue?"), ExplainErrorCode(e.ErrorCode), Environment.NewLine),
+      if (MessageBoxHelper.ShowMessageCore(this, string.Format(Localizer.Translate("{0}{1}{1}Do you want to continue?"), ExplainErrorCode(e.ErrorCode), Environment.NewLine),
                           "Certificate Error", MessageBoxButtons.YesNo,
                           MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1) == DialogResult.No)
         return;
@@ -889,7 +890,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
       // When the engine gives no message, the label shows Loading... or Ready, depending on the
       // load state.
       if (string.IsNullOrEmpty(message))
-        message = BrowserControl.WebView.IsLoading ? ResourceLocalizer.Translate("Loading...") : ResourceLocalizer.Translate("Ready");
+        message = BrowserControl.WebView.IsLoading ? Localizer.Translate("Loading...") : Localizer.Translate("Ready");
       LabelControlStatus.Text = message;
     }
 

@@ -299,30 +299,30 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
     {
       this.BarStaticItemCaption.Glyph = PageImages.InternetExplorer_16x16;
       this.BarStaticItemCaption.Appearance.Font = new System.Drawing.Font(BarStaticItemCaption.Font, System.Drawing.FontStyle.Bold);
-      this.BarStaticItemCaption.Caption = global::App.Logging.Localizer.Localize("Web Page");
+      this.BarStaticItemCaption.Caption = global::Resources.Localizer.Translate("Web Page");
 
 
       this.BarButtonItemHome.Glyph = PageImages.ActionHome_16x16;
       this.BarButtonItemHome.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-      this.BarButtonItemHome.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Localize("Home"), Localizer.Localize("Navigate to the configured web page address."), PageImages.ActionHome_32x32, "", "");
+      this.BarButtonItemHome.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Home"), Localizer.Translate("Navigate to the configured web page address."), PageImages.ActionHome_32x32, "", "");
 
       this.BarButtonItemBack.Glyph = PageImages.ActionBack_16x16;
       this.BarButtonItemBack.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-      this.BarButtonItemBack.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Localize("Back"), Localizer.Localize("Go back in the browser history."), PageImages.ActionBack_32x32, "", "");
+      this.BarButtonItemBack.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Back"), Localizer.Translate("Go back in the browser history."), PageImages.ActionBack_32x32, "", "");
 
       this.BarButtonItemForward.Glyph = PageImages.ActionForward_16x16;
       this.BarButtonItemForward.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-      this.BarButtonItemForward.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Localize("Forward"), Localizer.Localize("Go forward in the browser history."), PageImages.ActionForward_32x32, "", "");
+      this.BarButtonItemForward.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Forward"), Localizer.Translate("Go forward in the browser history."), PageImages.ActionForward_32x32, "", "");
 
       this.BarButtonItemRefresh.Glyph = PageImages.ActionRefreshPage_16x16;
       this.BarButtonItemRefresh.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-      this.BarButtonItemRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Localize("Reload"), Localizer.Localize("Reload the current page."), PageImages.ActionRefreshPage_32x32, "", "");
+      this.BarButtonItemRefresh.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Reload"), Localizer.Translate("Reload the current page."), PageImages.ActionRefreshPage_32x32, "", "");
 
-      this.BarEditItemUrl.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Localize( "&URL")), Localizer.Localize("The current web page address."), ResourceCatalog.StatusInformation_32x32, "", "");
+      this.BarEditItemUrl.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate( "&URL")), Localizer.Translate("The current web page address."), ResourceCatalog.StatusInformation_32x32, "", "");
 
       this.BarButtonItemOpenInBrowser.Glyph = PageImages.ActionOpenInBrowser_16x16;
       this.BarButtonItemOpenInBrowser.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionInMenu;
-      this.BarButtonItemOpenInBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Localize("Open in Browser"), Localizer.Localize("Open the current web page address in the default browser."), PageImages.ActionOpenInBrowser_32x32, "", "");
+      this.BarButtonItemOpenInBrowser.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Open in Browser"), Localizer.Translate("Open the current web page address in the default browser."), PageImages.ActionOpenInBrowser_32x32, "", "");
     }
 
     /// <summary>

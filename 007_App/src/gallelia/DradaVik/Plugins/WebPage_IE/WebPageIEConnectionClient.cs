@@ -95,13 +95,13 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                                         WebConnection.BrowserHeight)
                             };
 
-                        propertyDialog.Text = App.Logging.Localizer.smethod_0("Web Page Connection");
+                        propertyDialog.Text = global::Resources.Localizer.Translate("Web Page Connection");
                         propertyDialog.HelpWizard.Visible = false;
                         propertyDialog.HeaderImage = PageImages.ActionBrowserSize_48x48;
                         propertyDialog.HeaderText =
-                            App.Logging.Localizer.smethod_0("&Custom Browser Size").StripAccelerator();
+                            global::Resources.Localizer.Translate("&Custom Browser Size").StripAccelerator();
                         propertyDialog.HeaderSubText =
-                            App.Logging.Localizer.smethod_0(
+                            global::Resources.Localizer.Translate(
                                 "If checked, you can specify a custom width or height for the web browser.");
                         propertyDialog.NavigationVisible = false;
                         propertyDialog.ButtonBackNextVisible = false;
@@ -157,13 +157,13 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                                         WebConnection.AutoRefreshIntervalInSeconds)
                             };
 
-                        propertyDialog2.Text = App.Logging.Localizer.smethod_0("Web Page Connection");
+                        propertyDialog2.Text = global::Resources.Localizer.Translate("Web Page Connection");
                         propertyDialog2.HelpWizard.Visible = false;
                         propertyDialog2.HeaderImage = ResourceCatalog.ViewAutoRefresh_48x48;
                         propertyDialog2.HeaderText =
-                            App.Logging.Localizer.smethod_1("&Auto{0}Refresh", " ").StripAccelerator();
+                            global::Resources.Localizer.Format("&Auto{0}Refresh", " ").StripAccelerator();
                         propertyDialog2.HeaderSubText =
-                            App.Logging.Localizer.smethod_0(
+                            global::Resources.Localizer.Translate(
                                 "If checked, the web page will be refreshed automatically.");
                         propertyDialog2.NavigationVisible = false;
                         propertyDialog2.ButtonBackNextVisible = false;
@@ -310,10 +310,10 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                     EventHub.Hub.Store.Options.DontShowActivateForScreenshotWarning;
                 if (!dontShowActivateForScreenshotMessage &&
                     MessageBoxHelper.ShowCheckedMessageFullOwned(this,
-                        App.Logging.Localizer.smethod_0(
+                        global::Resources.Localizer.Translate(
                             "Screenshots are only available when the web page connection is shown on the screen. Do you want to activate your session?"),
-                        Resources.Localizer.smethod_0("Screenshot"),
-                        Resources.Localizer.smethod_0("Don't show this message again."),
+                        Resources.Localizer.Translate("Screenshot"),
+                        Resources.Localizer.Translate("Don't show this message again."),
                         ref dontShowActivateForScreenshotMessage, MessageBoxButtons.YesNo,
                         MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.No)
                 {

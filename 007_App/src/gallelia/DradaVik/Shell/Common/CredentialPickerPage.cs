@@ -1,3 +1,4 @@
+using Resources;
 namespace gallelia.DradaVik.Shell.Common
 {
     using gallelia.DradaVik.Events;

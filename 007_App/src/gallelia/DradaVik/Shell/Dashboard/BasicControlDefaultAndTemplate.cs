@@ -69,11 +69,11 @@ namespace gallelia.DradaVik.Shell.Dashboard
 
             // The label and tooltip texts are set again here from the localizer, replacing the
             // designer's literal text.
-            this.LabelControlAdHoc.Text = Localizer.TranslateOrDefault("&Ad Hoc Connect").AppendColon();
+            this.LabelControlAdHoc.Text = Localizer.Translate("&Ad Hoc Connect").AppendColon();
             this.ButtonEditAdHoc.Properties.Buttons[0].Image = ResourceCatalog.ActionConnect_16x16;
-            this.ButtonEditAdHoc.SuperTip = ToolTipFactory.CreateToolTip(Localizer.TranslateOrDefault("&Ad Hoc Connect").StripAccelerator(), Localizer.TranslateOrDefault(""), ResourceCatalog.ActionConnect_32x32, "", "");
-            this.SimpleButtonAddNew.Text = Localizer.TranslateOrDefault("Add Connection");
-            this.SimpleButtonAddNew.SuperTip = ToolTipFactory.CreateToolTip(Localizer.TranslateOrDefault("Add Connection").StripAccelerator(), Localizer.TranslateOrDefault(""), ResourceCatalog.ActionConnect_32x32, "", "");
+            this.ButtonEditAdHoc.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Ad Hoc Connect").StripAccelerator(), Localizer.Translate(""), ResourceCatalog.ActionConnect_32x32, "", "");
+            this.SimpleButtonAddNew.Text = Localizer.Translate("Add Connection");
+            this.SimpleButtonAddNew.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Add Connection").StripAccelerator(), Localizer.Translate(""), ResourceCatalog.ActionConnect_32x32, "", "");
         }
 
         #region UI Events

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using gallelia.DradaVik.Events.EventHub;
+using static gallelia.DradaVik.Events.EventHub;
 using RoyalDocumentLibrary;
 
 namespace gallelia.DradaVik.Shell.Dashboard

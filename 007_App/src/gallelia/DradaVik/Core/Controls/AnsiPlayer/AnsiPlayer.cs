@@ -93,23 +93,23 @@ namespace gallelia.DradaVik.Core.Controls.AnsiPlayer
                 case AnsiPlayer.ExportFormat.Text:
                     terminalCaptureFormat = Rebex.TerminalEmulation.TerminalCaptureFormat.Text;
                     saveFileDialog.DefaultExt = "txt";
-                    saveFileDialog.Filter = String.Format("{0}|*.txt|{1}|*.*", Localizer.TranslateWithLogging("Text files"), Localizer.TranslateWithLogging("All files"));
+                    saveFileDialog.Filter = String.Format("{0}|*.txt|{1}|*.*", Localizer.Translate("Text files"), Localizer.Translate("All files"));
 
                     break;
                 case AnsiPlayer.ExportFormat.Html:
                     terminalCaptureFormat = Rebex.TerminalEmulation.TerminalCaptureFormat.Html;
                     saveFileDialog.DefaultExt = "htm";
-                    saveFileDialog.Filter = String.Format("{0}|*.htm|{1}|*.*", Localizer.TranslateWithLogging("Html files"), Localizer.TranslateWithLogging("All files"));
+                    saveFileDialog.Filter = String.Format("{0}|*.htm|{1}|*.*", Localizer.Translate("Html files"), Localizer.Translate("All files"));
                     break;
                 case AnsiPlayer.ExportFormat.Bitmap:
                     terminalCaptureFormat = Rebex.TerminalEmulation.TerminalCaptureFormat.Bitmap;
                     saveFileDialog.DefaultExt = "bmp";
-                    saveFileDialog.Filter = String.Format("{0}|*.bmp|{1}|*.*", Localizer.TranslateWithLogging("Bitmap files"), Localizer.TranslateWithLogging("All files"));
+                    saveFileDialog.Filter = String.Format("{0}|*.bmp|{1}|*.*", Localizer.Translate("Bitmap files"), Localizer.Translate("All files"));
                     break;
                 case AnsiPlayer.ExportFormat.Png:
                     terminalCaptureFormat = Rebex.TerminalEmulation.TerminalCaptureFormat.Png;
                     saveFileDialog.DefaultExt = "png";
-                    saveFileDialog.Filter = String.Format("{0}|*.png|{1}|*.*", Localizer.TranslateWithLogging("Portable Network Graphic files"), Localizer.TranslateWithLogging("All files"));
+                    saveFileDialog.Filter = String.Format("{0}|*.png|{1}|*.*", Localizer.Translate("Portable Network Graphic files"), Localizer.Translate("All files"));
                     break;
                 default:
                     return;
@@ -143,7 +143,7 @@ namespace gallelia.DradaVik.Core.Controls.AnsiPlayer
             }
             catch (Exception ex)
             {
-                MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format("Could not export to file: {0}", ex.Message), Localizer.TranslateWithLogging("Export"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format("Could not export to file: {0}", ex.Message), Localizer.Translate("Export"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 EventHub.Hub.RaiseGeneratedEvent(null, RoyalLogEntry.Severities.Error, "Application", String.Format("Could not export to file: {0}", saveFileDialog.FileName), String.Empty, ex);
             }
             finally

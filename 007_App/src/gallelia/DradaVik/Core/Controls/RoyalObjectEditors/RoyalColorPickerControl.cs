@@ -152,18 +152,18 @@ namespace gallelia.DradaVik.Core.Controls.RoyalObjectEditors
             this.inheritItem = new GalleryItem
             {
                 Image = ImageHelper.CreateColorIcon(Color.Black, new Color()),
-                Caption = Localizer.GetString("Inherit from Parent"),
+                Caption = Localizer.Translate("Inherit from Parent"),
                 Tag = "Inherit"
             };
             this.resetItem = new GalleryItem
             {
                 Image = ImageHelper.CreateColorIcon(Color.Black, new Color()),
-                Caption = Localizer.GetString("&Reset").StripAccelerator(),
+                Caption = Localizer.Translate("&Reset").StripAccelerator(),
                 Tag = "Reset"
             };
             GalleryItemGroup galleryItemGroup = new GalleryItemGroup
             {
-                Caption = Localizer.GetString("&General").StripAccelerator(),
+                Caption = Localizer.Translate("&General").StripAccelerator(),
                 CaptionAlignment = GalleryItemGroupCaptionAlignment.Center
             };
             this.generalGallery = new GalleryControl
@@ -210,7 +210,7 @@ namespace gallelia.DradaVik.Core.Controls.RoyalObjectEditors
         {
             GalleryItemGroup galleryItemGroup = new GalleryItemGroup
             {
-                Caption = Localizer.GetString("Theme Colors"),
+                Caption = Localizer.Translate("Theme Colors"),
                 CaptionAlignment = GalleryItemGroupCaptionAlignment.Center
             };
             this.themeColorsGallery = new ThemeColorsCutomGalleryControl
@@ -241,7 +241,7 @@ namespace gallelia.DradaVik.Core.Controls.RoyalObjectEditors
         {
             GalleryItemGroup galleryItemGroup = new GalleryItemGroup
             {
-                Caption = Localizer.GetString("Standard Colors"),
+                Caption = Localizer.Translate("Standard Colors"),
                 CaptionAlignment = GalleryItemGroupCaptionAlignment.Center
             };
             this.standardColorsGallery = new StandardColorsCutomGalleryControl
@@ -273,7 +273,7 @@ namespace gallelia.DradaVik.Core.Controls.RoyalObjectEditors
             this.moreColorsItem = new GalleryItem
             {
                 Image = ResourceCatalog.PageUserInterface_16x16,
-                Caption = Localizer.GetString("More Colors").AppendTripleDots(),
+                Caption = Localizer.Translate("More Colors").AppendTripleDots(),
                 Tag = "More"
             };
             GalleryItemGroup galleryItemGroup = new GalleryItemGroup

@@ -1,0 +1,8 @@
+namespace gallelia.DradaVik.Shell
+{
+	using DevExpress.XtraEditors;
+
+	public class PropertyDialog : XtraForm
+	{
+	}
+}
