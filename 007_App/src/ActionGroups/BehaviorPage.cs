@@ -168,16 +168,16 @@ namespace ActionGroups
 		public override void SetPageFromObject(object dataObject)
 		{
 			PrireVeletting options = EventHub.Hub.Store.Options;
-			// Stored values pass through RangeHelper.EnsureInRange with a low bound, a high bound
+			// Stored values pass through RangeHelper.Clamp with a low bound, a high bound
 			// and a fallback before they become a SelectedIndex. The bounds and fallback are given
 			// per setting, and they are not derived from the item counts. If a list gains or loses
 			// entries, the numbers here must be revisited by hand. For example, Tabs has six items
 			// and uses a high bound of 5.
-			this.ComboBoxEditActiveConnections.SelectedIndex = RangeHelper.EnsureInRange(options.MouseDoubleClickModeActive, 0, 3, 2);
-			this.ComboBoxEditInactiveConnections.SelectedIndex = RangeHelper.EnsureInRange(options.MouseDoubleClickModeInactive, 0, 3, 2);
-			this.ComboBoxEditTabs.SelectedIndex = RangeHelper.EnsureInRange(options.MouseDoubleClickModeConnectionTabs, 0, 5, 0);
-			this.ComboBoxEditClosingTabs.SelectedIndex = RangeHelper.EnsureInRange(options.CloseTabActivationMode, 0, 2, 0);
-			this.ComboBoxEditConnectFolderBehavior.SelectedIndex = RangeHelper.EnsureInRange(options.ConnectAllInFolderBehavior, 0, 2, 0);
+			this.ComboBoxEditActiveConnections.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeActive, 0, 3, 2);
+			this.ComboBoxEditInactiveConnections.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeInactive, 0, 3, 2);
+			this.ComboBoxEditTabs.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeConnectionTabs, 0, 5, 0);
+			this.ComboBoxEditClosingTabs.SelectedIndex = RangeHelper.Clamp(options.CloseTabActivationMode, 0, 2, 0);
+			this.ComboBoxEditConnectFolderBehavior.SelectedIndex = RangeHelper.Clamp(options.ConnectAllInFolderBehavior, 0, 2, 0);
 			// The checkbox names and the option names are crossed.
 			// CheckEditTrackNavigationSelection maps to TrackTabSelectionInNavigation, and
 			// CheckEditTrackTabs maps to TrackNavigationSelectionInTabBar. Keep the pairs matched
@@ -189,8 +189,8 @@ namespace ActionGroups
 			// is. Checked means the tab is not closed.
 			this.CheckEditKeepTabsOpen.Checked = options.DontCloseTabOnRemoteDisconnect;
 			this.CheckEditKeepDashboard.Checked = options.ExternalWindowSelectDashboard;
-			this.ComboBoxEditTasks.SelectedIndex = RangeHelper.EnsureInRange(options.MouseDoubleClickModeTasks, 0, 2, 2);
-			this.ComboBoxEditCredentials.SelectedIndex = RangeHelper.EnsureInRange(options.MouseDoubleClickModeCredentials, 0, 3, 2);
+			this.ComboBoxEditTasks.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeTasks, 0, 2, 2);
+			this.ComboBoxEditCredentials.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeCredentials, 0, 3, 2);
 		}
 		/// <summary>
 		/// This writes straight into the shared options object and ignores dataObject. The raw

@@ -14,7 +14,7 @@ namespace ActionGroups
 		private System.ComponentModel.IContainer components;
 		private SplitContainerControl SplitContainerControlTasks;
 		private GridControlCommandTask CommandTaskDashboardGrid;
-		private GridControlCommandContext CommandTaskContextDashboardGrid;
+		private CommandTaskContextGridControl CommandTaskContextDashboardGrid;
 
 		public DashboardCommandTask()
 		{
@@ -56,7 +56,7 @@ namespace ActionGroups
 		{
 			this.SplitContainerControlTasks = new DevExpress.XtraEditors.SplitContainerControl();
 			this.CommandTaskDashboardGrid = new GridControlCommandTask();
-			this.CommandTaskContextDashboardGrid = new GridControlCommandContext();
+			this.CommandTaskContextDashboardGrid = new CommandTaskContextGridControl();
 			((System.ComponentModel.ISupportInitialize)(this.LayoutControlHint)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.SplitContainerControlTasks)).BeginInit();
 			this.SplitContainerControlTasks.SuspendLayout();

@@ -106,7 +106,7 @@ namespace ActionGroups
         private void ButtonEditViewerPath_Enter(object sender, EventArgs e)
         {
             // Selecting all on focus lets a typed path replace the old one at once.
-            TextEditHelper.SelectAll((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         private void ButtonEditViewerPath_ButtonClick(
@@ -127,9 +127,9 @@ namespace ActionGroups
             // The box text is expanded before the existence check, so a path stored with variables
             // still opens the dialog in its folder; a missing or empty path leaves the dialog's
             // default folder.
-            if (File.Exists(this.ButtonEditViewerPath.Text.Expand(null)))
+            if (File.Exists(this.ButtonEditViewerPath.Text.ExpandPath(null)))
             {
-                dlg.InitialDirectory = new FileInfo(this.ButtonEditViewerPath.Text.Expand(null)).Directory.FullName;
+                dlg.InitialDirectory = new FileInfo(this.ButtonEditViewerPath.Text.ExpandPath(null)).Directory.FullName;
             }
 
             if (dlg.ShowDialog(this) == DialogResult.OK)
@@ -174,7 +174,7 @@ namespace ActionGroups
 
         private void SimpleButtonKeePassHomepage_Click(object sender, EventArgs e)
         {
-            "http://keepass.info".Shell(string.Empty, true, "", false, "", "", false);
+            "http://keepass.info".RunExternal(string.Empty, true, "", false, "", "", false);
         }
 
         #endregion

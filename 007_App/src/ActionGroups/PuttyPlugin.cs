@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using ns5;
 using ns6;
+using App.ServerConfiguration;
 using App.Extensions;
 using RoyalDocumentLibrary;
 using App.RemoteTunnels;
@@ -218,7 +219,7 @@ namespace ActionGroups{
             get { return true; }
         }
 
-        public bool IsSshConnectionObject(RoyalBase royalBase_0)
+        public bool CanHandle(RoyalBase royalBase_0)
         {
             return royalBase_0 is RoyalSSHConnection;
         }
@@ -234,7 +235,7 @@ namespace ActionGroups{
         }
         #endregion
 
-        public PageVisibility CreateConnectionSettings()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             var tab = new PageVisibility
             {
@@ -276,12 +277,12 @@ namespace ActionGroups{
             return PuttySettings.ImportFields.Split(",".ToCharArray()[0]).ToList();
         }
 
-        public RibbonTab GetTab()
+        public RibbonTab GetActionsTab()
         {
             return ribbonTab;
         }
 
-        public void UpdateCommandState(List<RoyalBase> list_0, string string_2 = null, bool bool_0 = false)
+        public void UpdateActionStates(List<RoyalBase> list_0, string string_2 = null, bool bool_0 = false)
         {
             // Enabled only for exactly one connected terminal connection. Any other selection
             // disables it.
@@ -293,7 +294,7 @@ namespace ActionGroups{
             systemMenuItem.Enabled = false;
         }
 
-        public PresetPageSettings CreateSessionSettings()
+        public PresetPageSettings GetPluginSettings()
         {
             return new PresetPageSettings
             {
@@ -304,7 +305,7 @@ namespace ActionGroups{
             };
         }
 
-        public PresetPageSettings CreateDashboardPageSettings()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -338,7 +339,7 @@ namespace ActionGroups{
         }
 
         #region IPlugin
-        public bool ShouldAutoShowFiles(RoyalConnection royalConnection_0)
+        public bool IsDashboardHidden(RoyalConnection royalConnection_0)
         {
             var royalSSHConnection = royalConnection_0 as RoyalSSHConnection;
             if (royalSSHConnection == null)

@@ -142,8 +142,8 @@ namespace ActionGroups
                 EventHub.Hub.Store.CloseDocument(rdmDocument, true);
                 destinationFolder.IsExpanded = true;
 
-                EventHub.Hub.AddHistoryItem(this, ViewCommand.ImportCompleted);
-                EventHub.Hub.ShellSelectionManager.SelectObject(destinationFolder, ItemState.Failed, false, false);
+                EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+                EventHub.Hub.ShellSelectionManager.SelectItem(destinationFolder, ItemState.Failed, false, false);
             }
             catch (Exception ex)
             {
@@ -223,7 +223,7 @@ namespace ActionGroups
 
         public string ObjectType
         {
-            // Empty because this plugin defines no connection object type; IsSupportedObject
+            // Empty because this plugin defines no connection object type; CanHandle
             // always returns false as well.
             get { return String.Empty; }
         }
@@ -258,17 +258,17 @@ namespace ActionGroups
             get { return FileIcons.FileIconRDM_48x48; }
         }
 
-        public bool IsSupportedObject(RoyalDocumentLibrary.RoyalBase royalBase)
+        public bool CanHandle(RoyalDocumentLibrary.RoyalBase royalBase)
         {
             return false;
         }
 
-        public PageVisibility CreateOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return null;
         }
 
-        public PresetPageSettings CreateDefaultOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }

@@ -95,10 +95,10 @@ namespace ActionGroups
 			EmptySpaceItemInfo.Text = ("With an UltraVNC connection you can connect to remote computers supporting <b>VNC</b> and <b>Apple Remote Desktop</b>. The standard port for VNC connections is 5900.").Translate();
 
 			LayoutControlItemDisplayName1.Text = Localizer.Translate("Display &Name").AppendColon();
-			LayoutControlItemDisplayName1.AppearanceItemCaption.Font = FontHelper.BoldFont(LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
+			LayoutControlItemDisplayName1.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
 
 			layoutControlItem1.Text = "&Computer Name".Translate().AppendColon();
-			layoutControlItem1.AppearanceItemCaption.Font = FontHelper.BoldFont(LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
+			layoutControlItem1.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
 			UriEditor.EntryType = "computer names or IP addresses".Translate();
 			UriEditor.MultiEntriesHint = string.Empty;
 
@@ -125,14 +125,14 @@ namespace ActionGroups
 		{
 			base.SetPageFromObject(dataObject);
 
-			// The override ids must equal the constants compared in ApplyOverrideState. Otherwise
+			// The override ids must equal the constants compared in OnOverrideChanged. Otherwise
 			// toggling the checkbox in bulk edit will not enable or disable the matching editor.
 			// The third argument lists the object properties that each override covers.
-			SetOverrideCheckbox(StrColor, Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			SetOverrideCheckbox(StrIcon, Localizer.Translate("Icon"), "CustomImage", false);
-			SetOverrideCheckbox(StrPort, Localizer.Translate("P&ort").StripAccelerator(), StrPort, true);
-			SetOverrideCheckbox(StrDescription, Localizer.Translate("&Description").StripAccelerator(), StrDescription, true);
-			SetOverrideCheckbox(StrPhysicalAddress, Localizer.Translate("&MAC Address").StripAccelerator(), StrPhysicalAddress, false);
+			AddOverride(StrColor, Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			AddOverride(StrIcon, Localizer.Translate("Icon"), "CustomImage", false);
+			AddOverride(StrPort, Localizer.Translate("P&ort").StripAccelerator(), StrPort, true);
+			AddOverride(StrDescription, Localizer.Translate("&Description").StripAccelerator(), StrDescription, true);
+			AddOverride(StrPhysicalAddress, Localizer.Translate("&MAC Address").StripAccelerator(), StrPhysicalAddress, false);
 
 			// The page handles only RoyalVNCConnection. Any other object type raises an exception
 			// before any field is loaded.
@@ -161,7 +161,7 @@ namespace ActionGroups
 
 			// Loaded ports outside 1..65535 (for example 0 or 70000) are replaced by 5900, so the
 			// spin edit never receives a value beyond its MinValue/MaxValue of 1 and 65535.
-			SpinEditPort.Value = RangeHelper.EitherOr(connection.Port, 1, 0xffff, 5900);
+			SpinEditPort.Value = RangeHelper.Clamp(connection.Port, 1, 0xffff, 5900);
 			TextEditDescription.Text = connection.Description;
 			TextEditPhysicalAddress.Text = connection.PhysicalAddress;
 
@@ -249,12 +249,12 @@ namespace ActionGroups
 			base.DisableEditing();
 		}
 
-		public override void DisableEditingSession()
+		public override void EnterBulkEditMode()
 		{
 			DisplayName.Properties.ReadOnly = true;
 			UriEditor.Enabled = false;
 
-			base.DisableEditingSession();
+			base.EnterBulkEditMode();
 		}
 
 		public static VncPropertyPage Create()
@@ -276,7 +276,7 @@ namespace ActionGroups
 
 		#endregion
 
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			ErrorMessage = string.Empty;
 
@@ -347,9 +347,9 @@ namespace ActionGroups
 		/// Each bulk-edit override enables its editor only while the override is checked, so
 		/// unchecked fields stay untouched across the edited connections.
 		/// </summary>
-		protected override void ApplyOverrideState(BulkEditEventArgs moduleOverrideArgsEventArgs)
+		protected override void OnOverrideChanged(BulkEditEventArgs moduleOverrideArgsEventArgs)
 		{
-			base.ApplyOverrideState(moduleOverrideArgsEventArgs);
+			base.OnOverrideChanged(moduleOverrideArgsEventArgs);
 			var overId = moduleOverrideArgsEventArgs.Override.Id;
 			if (overId == StrColor)
 			{
@@ -383,7 +383,7 @@ namespace ActionGroups
 		/// </summary>
 		private void TextEditDescription_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.SetSelectAll((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void UriEditor_Enter(object sender, EventArgs e)
@@ -394,10 +394,10 @@ namespace ActionGroups
 			    UriEditor.Text == UriEditor.Properties.NullValuePrompt)
 			{
 				UriEditor.Text = DisplayName.Text;
-				TextEditHelper.SetSelectAll((TextEdit)sender);
+				TextEditHelper.SelectAllText((TextEdit)sender);
 				return;
 			}
-			TextEditHelper.SetSelectAll((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		/// <summary>

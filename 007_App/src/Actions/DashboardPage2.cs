@@ -44,8 +44,8 @@ namespace Actions
 			base.SetPageFromObject(dataObject);
 			// The final argument differs between the two overrides. The configuration override
 			// passes false and the auto-show override passes true.
-			RegisterOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			RegisterOverride("DashboardAutoShowFiles", StringGuidExtensions.WithAppGuid("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
+			AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			AddOverride("DashboardAutoShowFiles", StringGuidExtensions.WithAppGuid("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
 			if (dataObject is RoyalSSHConnection)
 			{
 				RoyalSSHConnection royalSSHConnection = dataObject as RoyalSSHConnection;
@@ -99,9 +99,9 @@ namespace Actions
 			return ResourceCatalog.PageDashboard_16x16;
 		}
 
-		protected override void UpdateAutoShowState()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateAutoShowState();
+			base.RefreshOverrideStates();
 			// The auto-show override is turned off while the default plugin settings are selected.
 			// This matches the skipped write in UpdateObjectFromPage.
 			SetOverrideEnabled(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowFiles");

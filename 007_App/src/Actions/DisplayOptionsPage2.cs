@@ -115,21 +115,21 @@ namespace Actions {
 			base.SetPageFromObject(dataObject);
 			// One override entry covers both refresh properties, so bulk edit always applies the
 			// flag and the interval together.
-			SetOverrideCheckbox("AutoRefresh",
+			AddOverride("AutoRefresh",
 				Localizer.Format("Auto{0}Refresh", new object[] {" "}),
 				"AutoRefresh,AutoRefreshIntervalInSeconds", false);
 			// Registered even though this page has no detail-panel control and OnOverrideChanged
 			// does not handle its id.
-			SetOverrideCheckbox("ShowDetailsPanel", Localizer.Translate("Show &Detail Panel").StripAccelerator(),
+			AddOverride("ShowDetailsPanel", Localizer.Translate("Show &Detail Panel").StripAccelerator(),
 				"ShowDetailsPanel", true);
-			SetOverrideCheckbox("MaxColumnWidth", Localizer.Translate("&Max. Column Width").StripAccelerator(),
+			AddOverride("MaxColumnWidth", Localizer.Translate("&Max. Column Width").StripAccelerator(),
 				"MaxColumnWidth", false);
-			SetOverrideCheckbox("ShowHorizontalLines",
+			AddOverride("ShowHorizontalLines",
 				Localizer.Translate("Show &Horizontal Lines").StripAccelerator(),
 				"ShowHorizontalLines", false);
-			SetOverrideCheckbox("ShowVerticalLines", Localizer.Translate("Show &Vertical Lines").StripAccelerator(),
+			AddOverride("ShowVerticalLines", Localizer.Translate("Show &Vertical Lines").StripAccelerator(),
 				"ShowVerticalLines", false);
-			SetOverrideCheckbox("PixelScrolling", Localizer.Translate("Pixel &Scrolling").StripAccelerator(),
+			AddOverride("PixelScrolling", Localizer.Translate("Pixel &Scrolling").StripAccelerator(),
 				"PixelScrolling", false);
 
 			// A saved connection loads all five settings and keeps every row visible.

@@ -24,7 +24,7 @@ namespace Actions
         private PanelControl PanelInfoBanner;
         private LabelControl LabelInfo;
         private LabelControl LabelHide;
-        private AdvancedPanelControl AdvancedPanelControlWrapper;
+        private BorderedPanelControl AdvancedPanelControlWrapper;
         #endregion
 
         #region Properties
@@ -132,7 +132,7 @@ namespace Actions
             this.PanelInfoBanner = new PanelControl();
             this.LabelInfo = new LabelControl();
             this.LabelHide = new LabelControl();
-            this.AdvancedPanelControlWrapper = new AdvancedPanelControl();
+            this.AdvancedPanelControlWrapper = new BorderedPanelControl();
             ((System.ComponentModel.ISupportInitialize)(this.PanelInfoBanner)).BeginInit();
             this.PanelInfoBanner.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AdvancedPanelControlWrapper)).BeginInit();

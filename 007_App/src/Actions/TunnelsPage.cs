@@ -573,9 +573,9 @@ namespace Actions
             CheckEditSSHLocalPortsAcceptConnectionsFromOtherHosts.Text = Localizer.Translate("&Local Ports accept Connections from other Hosts");
             // The last argument is the id of this tooltip. The local and remote ids differ only in
             // the word Local or Remote.
-            CheckEditSSHLocalPortsAcceptConnectionsFromOtherHosts.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Local Ports accept Connections from other Hosts")), Localizer.Translate("If checked, it allows you to set up local-to-remote port forwardings in such a way that machines other than your client PC can connect to the forwarded port (this also applies to dynamic SOCKS forwarding)."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "Tunnels.PuttySSHLocalPortAcceptConnectionsFromOtherHosts");
+            CheckEditSSHLocalPortsAcceptConnectionsFromOtherHosts.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Local Ports accept Connections from other Hosts")), Localizer.Translate("If checked, it allows you to set up local-to-remote port forwardings in such a way that machines other than your client PC can connect to the forwarded port (this also applies to dynamic SOCKS forwarding)."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "Tunnels.PuttySSHLocalPortAcceptConnectionsFromOtherHosts");
             CheckEditSSHRemotePortsAcceptConnectionsFromOtherHosts.Text = Localizer.Translate("&Remote Ports accept Connections from other Hosts");
-            CheckEditSSHRemotePortsAcceptConnectionsFromOtherHosts.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Remote Ports accept Connections from other Hosts")), Localizer.Translate("If checked, machines other than the SSH server machine can connect to the forwarded port."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "Tunnels.PuttySSHRemotePortAcceptConnectionsFromOtherHosts");
+            CheckEditSSHRemotePortsAcceptConnectionsFromOtherHosts.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Remote Ports accept Connections from other Hosts")), Localizer.Translate("If checked, machines other than the SSH server machine can connect to the forwarded port."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "Tunnels.PuttySSHRemotePortAcceptConnectionsFromOtherHosts");
             
             LayoutControlItemSourcePort.Text = Localizer.Translate("&Source Port").AppendColon();
             LayoutControlItemDestination.Text = Localizer.Translate("&Destination").AppendColon();
@@ -595,11 +595,11 @@ namespace Actions
         public override void SetPageFromObject(object dataObject)
         {
             base.SetPageFromObject(dataObject);
-            // These ids tie the page elements to the ApplyOverrideState cases and to the
+            // These ids tie the page elements to the OnOverrideChanged cases and to the
             // connection property names.
-            SetPageElement("SSHLocalPortsAcceptConnectionsFromOtherHosts", Localizer.Translate("&Local Ports accept Connections from other Hosts").StripAccelerator(), "SSHLocalPortsAcceptConnectionsFromOtherHosts", false);
-            SetPageElement("SSHRemotePortsAcceptConnectionsFromOtherHosts", Localizer.Translate("&Remote Ports accept Connections from other Hosts").StripAccelerator(), "SSHRemotePortsAcceptConnectionsFromOtherHosts", false);
-            SetPageElement("SSHForwardedPorts", "Forwarded Ports", "SSHForwardedPorts", false);
+            AddOverride("SSHLocalPortsAcceptConnectionsFromOtherHosts", Localizer.Translate("&Local Ports accept Connections from other Hosts").StripAccelerator(), "SSHLocalPortsAcceptConnectionsFromOtherHosts", false);
+            AddOverride("SSHRemotePortsAcceptConnectionsFromOtherHosts", Localizer.Translate("&Remote Ports accept Connections from other Hosts").StripAccelerator(), "SSHRemotePortsAcceptConnectionsFromOtherHosts", false);
+            AddOverride("SSHForwardedPorts", "Forwarded Ports", "SSHForwardedPorts", false);
 
             // The page works only on RoyalSSHConnection. Any other object stops loading with an
             // exception.
@@ -720,18 +720,18 @@ namespace Actions
         public override void RefreshAvailability()
         {
             base.RefreshAvailability();
-            string connectionType = Host.GetDefaultVariable(Localizer.Translate("Terminal"), "ConnectionType") as string;
+            string connectionType = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string;
             // The page is usable only when the terminal connection type starts with "ssh" and not
             // with "putty". The comparison ignores case. For example, "SSH" passes and "PuTTY"
             // does not.
             if (!connectionType.ToLower().StartsWith("putty") && connectionType.ToLower().StartsWith("ssh"))
             {
                 // An empty message with false clears any earlier unavailability notice.
-                ShowStatusMessage(string.Empty, null, false);
+                SetPageMessage(string.Empty, null, false);
             }
             else
             {
-                ShowStatusMessage(Localizer.Translate("Tunnels are not available because the current terminal connection is configured to use an existing PuTTY session or is configured to not use SSH."), null, true);
+                SetPageMessage(Localizer.Translate("Tunnels are not available because the current terminal connection is configured to use an existing PuTTY session or is configured to not use SSH."), null, true);
             }            
         }
 
@@ -754,12 +754,12 @@ namespace Actions
         }
 
         /// <summary>
-        /// The override ids here must match the element ids registered in SetPageElement. A
+        /// The override ids here must match the element ids registered in AddOverride. A
         /// mismatch leaves the control's enabled state unchanged during bulk edit.
         /// </summary>
-        protected override void ApplyOverrideState(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
-            base.ApplyOverrideState(eventArgs);
+            base.OnOverrideChanged(eventArgs);
             switch (eventArgs.Override.Id)
             {
                 case "SSHLocalPortsAcceptConnectionsFromOtherHosts":

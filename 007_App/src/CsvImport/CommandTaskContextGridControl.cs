@@ -41,7 +41,7 @@ namespace CsvImport
             // the value is inverted both here and in SaveSettings.
             BarCheckItemAutoClearFilter.Checked = !Hub.Store.Options.CommandTaskContextGridKeepFilterAfterSelectionHasChanged;
             BarCheckItemAutoSizeAllColumns.Checked = Hub.Store.Options.CommandTaskContextGridAutomaticallyBestFitAllColumns;
-            var barButton = new BarButtonItem(barManager_0, Localizer.Translate("Execute"))
+            var barButton = new BarButtonItem(barManager, Localizer.Translate("Execute"))
             {
                 Glyph = ResourceCatalog.ActionTaskExecute_16x16,
                 PaintStyle = BarItemPaintStyle.CaptionGlyph,
@@ -53,7 +53,7 @@ namespace CsvImport
             executeButton.ItemClick += ExecuteButton_ItemClick;
             // Puts Execute at position 2 of the bar's item links and starts a new group there, so
             // it is set apart from the items before it.
-            bar_0.ItemLinks.Insert(2, executeButton).BeginGroup = true;
+            toolBar.ItemLinks.Insert(2, executeButton).BeginGroup = true;
         }
 
         protected override void Dispose(bool disposing)
@@ -68,9 +68,9 @@ namespace CsvImport
             base.Dispose(disposing);
         }
 
-        protected override void UpdateTexts()
+        protected override void ApplyHeader()
         {
-            base.UpdateTexts();
+            base.ApplyHeader();
             BarStaticItemLabel.Glyph = ResourceCatalog.PageTasks_16x16;
             BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(BarStaticItemLabel.Font,
                 System.Drawing.FontStyle.Bold);
@@ -78,7 +78,7 @@ namespace CsvImport
             InfoBanner.BannerText = Localizer.Translate("The list below shows task context connections. Select one or more connections as context for the task and click on Execute.");
             // The stored grid layout is reapplied on each text update, after base.UpdateTexts has
             // rebuilt captions.
-            method_21(Hub.Store.Options.CommandTaskContextGridLayout);
+            RestoreLayoutFromXml(Hub.Store.Options.CommandTaskContextGridLayout);
         }
 
         /// <summary>
@@ -88,9 +88,9 @@ namespace CsvImport
         {
         }
 
-        public override void OnHide()
+        public override void DismissHint()
         {
-            base.OnHide();
+            base.DismissHint();
             Hub.Store.Options.DontShowTaskContextHint = true;
         }
 
@@ -115,7 +115,7 @@ namespace CsvImport
             for (int i = 0; GridViewRoyalObjects.IsValidRowHandle(i); i++)
             {
                 var id = GridViewRoyalObjects.GetRowCellValue(i, "ID");
-                if (id != null && Hub.ShellSelectionManager.method_7().FirstOrDefault(connection =>
+                if (id != null && Hub.ShellSelectionManager.GetSelectedConnections().FirstOrDefault(connection =>
                 {
                     Guid guid = connection.ID;
                     return guid.ToString() == id.ToString();
@@ -133,10 +133,10 @@ namespace CsvImport
             }
         }
 
-        protected override void SaveSettings()
+        protected override void SaveGridOptions()
         {
-            base.SaveSettings();
-            Hub.Store.Options.CommandTaskContextGridLayout = method_18();
+            base.SaveGridOptions();
+            Hub.Store.Options.CommandTaskContextGridLayout = SaveLayoutToXml();
             // Inverted back into the "keep filter" form the option stores.
             Hub.Store.Options.CommandTaskContextGridKeepFilterAfterSelectionHasChanged = !BarCheckItemAutoClearFilter.Checked;
             Hub.Store.Options.CommandTaskContextGridAutomaticallyBestFitAllColumns = BarCheckItemAutoSizeAllColumns.Checked;

@@ -78,7 +78,7 @@ namespace CsvImport
 
         private void InitializeComponent()
         {
-            this.HyperVPicker = new HyperVPickerControl();
+            this.HyperVPicker = new HyperVInstanceView();
             ((ISupportInitialize)this.PopupMenuBulkEdit).BeginInit();
             base.SuspendLayout();
             this.HyperVPicker.AutoSize = true;
@@ -103,6 +103,6 @@ namespace CsvImport
         }
 
         private IContainer components;
-        private HyperVPickerControl HyperVPicker;
+        private HyperVInstanceView HyperVPicker;
     }
 }

@@ -44,10 +44,10 @@ namespace DisplayOptions
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			base.RegisterOverride("DashboardUseAppSettings", Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			base.RegisterOverride("DashboardSampleAutomatically", global::Resources.Localizer.Translate("&Automatically start sampling").StripAccelerator(), "DashboardSampleAutomatically", true);
+			base.AddOverride("DashboardUseAppSettings", Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			base.AddOverride("DashboardSampleAutomatically", global::Resources.Localizer.Translate("&Automatically start sampling").StripAccelerator(), "DashboardSampleAutomatically", true);
 			// This label is not passed through the localizer, unlike the other two.
-			base.RegisterOverride("DashboardShowChartLegend", "&Show chart legend".StripAccelerator(), "DashboardShowChartLegend", false);
+			base.AddOverride("DashboardShowChartLegend", "&Show chart legend".StripAccelerator(), "DashboardShowChartLegend", false);
 			if (dataObject is RoyalPerformanceConnection)
 			{
 				RoyalPerformanceConnection performanceConnection = dataObject as RoyalPerformanceConnection;
@@ -107,9 +107,9 @@ namespace DisplayOptions
 			return ResourceCatalog.PageDashboard_16x16;
 		}
 
-		protected override void UpdateEnabledState()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateEnabledState();
+			base.RefreshOverrideStates();
 			// Overrides for the two options are enabled only while a non-default configuration is
 			// selected, in step with how UpdateObjectFromPage saves them.
 			base.SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardSampleAutomatically");
@@ -119,9 +119,9 @@ namespace DisplayOptions
 		/// <summary>
 		/// Each override's checked state enables its matching editor; unknown ids are ignored.
 		/// </summary>
-		protected override void OnOverrideCheckedChanged(BulkEditEventArgs e)
+		protected override void OnOverrideChanged(BulkEditEventArgs e)
 		{
-			base.OnOverrideCheckedChanged(e);
+			base.OnOverrideChanged(e);
 			string id;
 			if ((id = e.Override.Id) != null)
 			{

@@ -114,19 +114,19 @@ namespace DisplayOptions
     public override void SetPageFromObject(object dataObject)
     {
       base.SetPageFromObject(dataObject);
-      // Each id string here must match the case labels in OnOverrideStateChanged and the keys in
-      // RefreshTabEnabledState, or bulk-edit overrides for that setting will not reach its editor.
-      this.method_1("Font", StringGuidExtensions.WithAppGuid("&Font").StripAccelerator(), "Font", false);
-      this.method_1("FontSize", StringGuidExtensions.WithAppGuid("Font &Size").StripAccelerator(), "FontSize", false);
-      this.method_1("FontDisableStyles", StringGuidExtensions.WithAppGuid("&Disable Bold and Italic Styles").StripAccelerator(), "FontDisableStyles", false);
-      this.method_1("FontIsBold", StringGuidExtensions.WithAppGuid("Font is B&old").StripAccelerator(), "FontIsBold", false);
-      this.method_1("BlinkingTextMode", StringGuidExtensions.WithAppGuid("&Blinking Text").StripAccelerator(), "BlinkingTextMode", false);
-      this.method_1("SGRMode", StringGuidExtensions.WithAppGuid("SG&R Mode").StripAccelerator(), "SGRMode", false);
-      this.method_1("AutoAdjustTerminalSize", StringGuidExtensions.WithAppGuid("&Auto-Adjust Terminal Size").StripAccelerator(), "AutoAdjustTerminalSize", false);
-      this.method_1("ShowWindowTitle", StringGuidExtensions.WithAppGuid("Show &Window Title").StripAccelerator(), "ShowWindowTitle", false);
-      this.method_1("DataReceivedIndicator", StringGuidExtensions.WithAppGuid("Data Received &Indicator").StripAccelerator(), "DataReceivedIndicator", false);
-      this.method_1("InactivityIndicator", StringGuidExtensions.WithAppGuid("Indicator for Inactivit&y").StripAccelerator(), "InactivityIndicator", false);
-      this.method_1("InactivityIndicatorThreshold", StringGuidExtensions.WithAppGuid("Inactivity &Threshold").StripAccelerator(), "InactivityIndicatorThreshold", false);
+      // Each id string here must match the case labels in OnOverrideChanged and the keys in
+      // RefreshOverrideStates, or bulk-edit overrides for that setting will not reach its editor.
+      this.AddOverride("Font", StringGuidExtensions.WithAppGuid("&Font").StripAccelerator(), "Font", false);
+      this.AddOverride("FontSize", StringGuidExtensions.WithAppGuid("Font &Size").StripAccelerator(), "FontSize", false);
+      this.AddOverride("FontDisableStyles", StringGuidExtensions.WithAppGuid("&Disable Bold and Italic Styles").StripAccelerator(), "FontDisableStyles", false);
+      this.AddOverride("FontIsBold", StringGuidExtensions.WithAppGuid("Font is B&old").StripAccelerator(), "FontIsBold", false);
+      this.AddOverride("BlinkingTextMode", StringGuidExtensions.WithAppGuid("&Blinking Text").StripAccelerator(), "BlinkingTextMode", false);
+      this.AddOverride("SGRMode", StringGuidExtensions.WithAppGuid("SG&R Mode").StripAccelerator(), "SGRMode", false);
+      this.AddOverride("AutoAdjustTerminalSize", StringGuidExtensions.WithAppGuid("&Auto-Adjust Terminal Size").StripAccelerator(), "AutoAdjustTerminalSize", false);
+      this.AddOverride("ShowWindowTitle", StringGuidExtensions.WithAppGuid("Show &Window Title").StripAccelerator(), "ShowWindowTitle", false);
+      this.AddOverride("DataReceivedIndicator", StringGuidExtensions.WithAppGuid("Data Received &Indicator").StripAccelerator(), "DataReceivedIndicator", false);
+      this.AddOverride("InactivityIndicator", StringGuidExtensions.WithAppGuid("Indicator for Inactivit&y").StripAccelerator(), "InactivityIndicator", false);
+      this.AddOverride("InactivityIndicatorThreshold", StringGuidExtensions.WithAppGuid("Inactivity &Threshold").StripAccelerator(), "InactivityIndicatorThreshold", false);
       // The field registrations above run before this type check, so a wrong object type still
       // gets them before the exception; a null dataObject fails on GetType() instead of reaching
       // the message.
@@ -142,8 +142,8 @@ namespace DisplayOptions
       this.CheckEditIsBold.Checked = royalSshConnection.FontIsBold;
       // The upper bounds 5 and 1 match the last index of the six blinking-text items and the two
       // SGR items added in LoadLanguageAndResources.
-      this.ComboBoxEditBlinkingText.SelectedIndex = RangeHelper.smethod_0(royalSshConnection.BlinkingTextMode, 0, 5, 0);
-      this.ComboBoxEditSGRMode.SelectedIndex = RangeHelper.smethod_0(royalSshConnection.SGRMode, 0, 1, 0);
+      this.ComboBoxEditBlinkingText.SelectedIndex = RangeHelper.Clamp(royalSshConnection.BlinkingTextMode, 0, 5, 0);
+      this.ComboBoxEditSGRMode.SelectedIndex = RangeHelper.Clamp(royalSshConnection.SGRMode, 0, 1, 0);
       this.CheckEditAutoAdjustTerminalSize.Checked = royalSshConnection.AutoAdjustTerminalSize;
       this.CheckEditWindowTitle.Checked = royalSshConnection.ShowWindowTitle;
       this.CheckEditDataReceivedIndicator.Checked = royalSshConnection.DataReceivedIndicator;
@@ -188,7 +188,7 @@ namespace DisplayOptions
     /// Runs the same fixed-width check as the selection handler, but it blocks the page by
     /// returning false and setting ErrorMessage.
     /// </summary>
-    public override bool ValidateFont()
+    public override bool ValidatePage()
     {
       if (TerminalFont.IsSupportedFamily(this.FontEditTerminal.EditValue.ToString()))
         return true;
@@ -215,37 +215,37 @@ namespace DisplayOptions
     /// Marks the keys only for the tab now shown: the five Text settings or the six Advanced
     /// settings. If neither tab is selected, it returns after the reset call and marks none.
     /// </summary>
-    protected override void RefreshTabEnabledState()
+    protected override void RefreshOverrideStates()
     {
-      base.RefreshTabEnabledState();
-      this.method_8(false);
+      base.RefreshOverrideStates();
+      this.SetOverrideEnabled(false);
       if (this.TabbedControlGroupDisplayOptions.SelectedTabPage == this.LayoutControlGroupText)
       {
-        this.method_9(true, "Font");
-        this.method_9(true, "FontSize");
-        this.method_9(true, "FontDisableStyles");
-        this.method_9(true, "FontIsBold");
-        this.method_9(true, "BlinkingTextMode");
+        this.SetOverrideEnabled(true, "Font");
+        this.SetOverrideEnabled(true, "FontSize");
+        this.SetOverrideEnabled(true, "FontDisableStyles");
+        this.SetOverrideEnabled(true, "FontIsBold");
+        this.SetOverrideEnabled(true, "BlinkingTextMode");
       }
       else
       {
         if (this.TabbedControlGroupDisplayOptions.SelectedTabPage != this.LayoutControlGroupAdvanced)
           return;
-        this.method_9(true, "SGRMode");
-        this.method_9(true, "AutoAdjustTerminalSize");
-        this.method_9(true, "ShowWindowTitle");
-        this.method_9(true, "DataReceivedIndicator");
-        this.method_9(true, "InactivityIndicator");
-        this.method_9(true, "InactivityIndicatorThreshold");
+        this.SetOverrideEnabled(true, "SGRMode");
+        this.SetOverrideEnabled(true, "AutoAdjustTerminalSize");
+        this.SetOverrideEnabled(true, "ShowWindowTitle");
+        this.SetOverrideEnabled(true, "DataReceivedIndicator");
+        this.SetOverrideEnabled(true, "InactivityIndicator");
+        this.SetOverrideEnabled(true, "InactivityIndicatorThreshold");
       }
     }
 
     /// <summary>
     /// Enables an editor only while its override box is checked. Ids with no case here are ignored.
     /// </summary>
-    protected override void OnOverrideStateChanged(BulkEditEventArgs e)
+    protected override void OnOverrideChanged(BulkEditEventArgs e)
     {
-      base.OnOverrideStateChanged(e);
+      base.OnOverrideChanged(e);
             string index = e.Override.Id;
             switch (index)
       {
@@ -286,7 +286,7 @@ namespace DisplayOptions
     }
 
     /// <summary>
-    /// Only warns. The unsupported font stays selected, and ValidateFont rejects it later.
+    /// Only warns. The unsupported font stays selected, and ValidatePage rejects it later.
     /// </summary>
     private void FontEditTerminal_SelectedValueChanged(object sender, EventArgs e)
     {

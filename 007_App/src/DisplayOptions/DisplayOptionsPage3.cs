@@ -83,34 +83,34 @@ namespace DisplayOptions
             base.LoadLanguageAndResources();
             EmptySpaceItemInfo.Image = PageImages.PageDisplayOptions_48x48;
             EmptySpaceItemInfo.Text = KeyedStringExtensions.ApplyKey("Configure the display options, like color depth, desktop size and sizing mode for this Remote Desktop connection. Note that the desktop size and the color depth impacts memory consumption and bandwidth utilization.");
-            LayoutControlItemColorDepth.Text = StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Color Depth"));
-            ComboBoxColorDepth.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Color Depth")), KeyedStringExtensions.ApplyKey("The color depth (in bits per pixel) used for the connection."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("Higher color depth needs more bandwidth. If you are working with slow connections, reduce the color depth."), "");
+            LayoutControlItemColorDepth.Text = CytaTro.Utils.StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Color Depth"));
+            ComboBoxColorDepth.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Color Depth")), KeyedStringExtensions.ApplyKey("The color depth (in bits per pixel) used for the connection."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("Higher color depth needs more bandwidth. If you are working with slow connections, reduce the color depth."), "");
             LabelControlDesktopSize.Appearance.Image = PageImages.ActionSmartSizing_48x48;
             LabelControlDesktopSize.Text = KeyedStringExtensions.ApplyKey("You can set the desktop size to <b>fill the client area</b> ('Auto Expand' when embedded in the main window / 'Full Screen' in external window) or you specify a <b>custom desktop size</b>.");
-            LayoutControlItemDesktopSize.Text = StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Desktop Size"));
-            ComboBoxDesktopSize.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Desktop Size")), KeyedStringExtensions.ApplyKey("Select one of the predefined desktop sizes or specify your own desktop width and height."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("A large desktop size may decrease connection performance and increase memory usage."), "");
-            LayoutControlItemWidth.Text = StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Width"));
-            LayoutControlItemHeight.Text = StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Height"));
-            LayoutControlItemResizeMode.Text = StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Resize Mode"));
-            ComboBoxResizeMode.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Resize Mode")), KeyedStringExtensions.ApplyKey("Select the resize mode."), ResourceCatalog.StatusInformation_32x32, "", "");
+            LayoutControlItemDesktopSize.Text = CytaTro.Utils.StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Desktop Size"));
+            ComboBoxDesktopSize.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Desktop Size")), KeyedStringExtensions.ApplyKey("Select one of the predefined desktop sizes or specify your own desktop width and height."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("A large desktop size may decrease connection performance and increase memory usage."), "");
+            LayoutControlItemWidth.Text = CytaTro.Utils.StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Width"));
+            LayoutControlItemHeight.Text = CytaTro.Utils.StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Height"));
+            LayoutControlItemResizeMode.Text = CytaTro.Utils.StringExtensions.AppendColon(KeyedStringExtensions.ApplyKey("&Resize Mode"));
+            ComboBoxResizeMode.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Resize Mode")), KeyedStringExtensions.ApplyKey("Select the resize mode."), ResourceCatalog.StatusInformation_32x32, "", "");
         }
 
         public override void SetPageFromObject(object dataObject)
         {
             base.SetPageFromObject(dataObject);
             // The override ids registered here are the ones OnOverrideChanged switches on and
-            // UpdateFieldStates refers to; the third argument lists the connection properties each
+            // RefreshOverrideStates refers to; the third argument lists the connection properties each
             // override covers. DesktopSize covers both width and height.
-            AddOverride("ColorDepth", StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Color Depth")), "ColorDepth", false);
-            AddOverride("DesktopSize", StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Desktop Size")), "DesktopWidth,DesktopHeight", false);
-            AddOverride("DesktopWidth", StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Width")), "DesktopWidth", false);
-            AddOverride("DesktopHeight", StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Height")), "DesktopHeight", false);
-            AddOverride("ResizeMode", StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Resize Mode")), "SmartSizing,SmartReconnect", false);
+            AddOverride("ColorDepth", CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Color Depth")), "ColorDepth", false);
+            AddOverride("DesktopSize", CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Desktop Size")), "DesktopWidth,DesktopHeight", false);
+            AddOverride("DesktopWidth", CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Width")), "DesktopWidth", false);
+            AddOverride("DesktopHeight", CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Height")), "DesktopHeight", false);
+            AddOverride("ResizeMode", CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Resize Mode")), "SmartSizing,SmartReconnect", false);
             // This check runs after the overrides are registered, so a wrong object type fails
             // only once they have already been added.
             if (!(dataObject is RoyalRDSConnection))
             {
-                throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.", new object[] { dataObject.GetType().Name }));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.", new object[] { dataObject.GetType().Name }));
             }
             RoyalRDSConnection connection = (RoyalRDSConnection)dataObject;
             switch (connection.ColorDepth)
@@ -179,7 +179,7 @@ namespace DisplayOptions
             base.UpdateObjectFromPage(ref dataObject);
             if (!(dataObject is RoyalRDSConnection))
             {
-                throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.", new object[] { dataObject.GetType().Name }));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.", new object[] { dataObject.GetType().Name }));
             }
             RoyalRDSConnection connection = (RoyalRDSConnection)dataObject;
             switch (ComboBoxColorDepth.SelectedIndex)
@@ -251,9 +251,9 @@ namespace DisplayOptions
         /// The width and height overrides can be switched on only when something other than Auto
         /// Expand is selected in the desktop size list.
         /// </summary>
-        protected override void UpdateFieldStates()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateFieldStates();
+            base.RefreshOverrideStates();
             SetOverrideEnabled(ComboBoxDesktopSize.SelectedIndex > 0, "DesktopWidth");
             SetOverrideEnabled(ComboBoxDesktopSize.SelectedIndex > 0, "DesktopHeight");
         }

@@ -62,7 +62,7 @@ namespace DisplayOptions
         /// Returns the current id and then increments it, so the first call returns the starting
         /// value.
         /// </summary>
-        public int NextCommandId()
+        public int NextRibbonCommandId()
         {
             int value = this.RibbonCommandId;
             this.RibbonCommandId = value + 1;
@@ -103,7 +103,7 @@ namespace DisplayOptions
             this.actionTab.TabActionItems.PluginActions.ActionItems.Add(this.systemMenuAction);
 
             // The prompt-for-credentials option on the tab starts from the saved setting;
-            // SavePluginSettings writes it back.
+            // SaveSettings writes it back.
             this.actionTab.TabActionItems.ConnectWithOptionsPromptForCredentials.IsChecked = TightVncPlugin.CurrentSettings.PromptForCredentials;
         }
         #endregion
@@ -256,7 +256,7 @@ namespace DisplayOptions
             get { return true; }
         }
 
-        public bool CanHandleObject(RoyalBase obj)
+        public bool CanHandle(RoyalBase obj)
         {
             return obj is RoyalVNCConnection;
         }
@@ -266,14 +266,14 @@ namespace DisplayOptions
             return new TightVNCConnectionClient();
         }
 
-        public List<string> GetExportFieldNames()
+        public List<string> GetExportFields()
         {
             // The comma-separated setting is split without trimming, so spaces around names stay
             // in each entry, and an empty setting gives a single empty name.
             return TightVncPlugin.CurrentSettings.ExportFields.Split(",".ToCharArray()[0]).ToList();
         }
 
-        public List<string> GetImportFieldNames()
+        public List<string> GetImportFields()
         {
             return TightVncPlugin.CurrentSettings.ImportFields.Split(",".ToCharArray()[0]).ToList();
         }
@@ -283,7 +283,7 @@ namespace DisplayOptions
             return new TightVNCDashboard();
         }
 
-        public RibbonTab GetTabModel()
+        public RibbonTab GetActionsTab()
         {
             return this.actionTab;
         }
@@ -299,7 +299,7 @@ namespace DisplayOptions
         {
         }
 
-        public PageVisibility GetOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility()
             {
@@ -316,7 +316,7 @@ namespace DisplayOptions
             };
         }
 
-        public PresetPageSettings GetConnectionPropertyPages()
+        public PresetPageSettings GetPluginSettings()
         {
             return new PresetPageSettings()
             {
@@ -327,17 +327,17 @@ namespace DisplayOptions
             };
         }
 
-        public PresetPageSettings GetTemplatePropertyPages()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return null;
         }
 
-        public bool CanCreateFromConnection(RoyalConnection currentRoyalConnection)
+        public bool IsDashboardHidden(RoyalConnection currentRoyalConnection)
         {
             return false;
         }
 
-        public void SavePluginSettings()
+        public void SaveSettings()
         {
             // The checkbox state on the tab is copied into the settings before saving, because the
             // tab is where the user changes it.
@@ -582,7 +582,7 @@ namespace DisplayOptions
             int portValue;
             try
             {
-                string conString = gallelia.DradaVik.StringExtensions.ExpandToken(royalConnection.URI, royalConnection, credential, null, null);
+                string conString = RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(royalConnection.URI, royalConnection, credential, thisResolverObject: null, thisResolverObjectCreds: null);
                 hostValue = conString.GetHost();
                 portValue = conString.GetPort(royalConnection.Port);
 
@@ -598,7 +598,7 @@ namespace DisplayOptions
             // The effective credential is fetched a second time here; only its Password is passed
             // on, and it is used only when the connection has CredentialAutologon set.
             string commandArguments = BuildCommandLineArguments(royalConnection, hostValue, portValue, optionsFile, royalConnection.GetEffectiveCredential(false, string.Empty).Password);
-            BrowserLauncher.StartProcess(CurrentSettings.ViewerPath, commandArguments, string.Empty);
+            gallelia.DradaVik.StringExtensions.RunExternal(CurrentSettings.ViewerPath, commandArguments, true, string.Empty);
             Task.Factory.StartNew(() =>
             {
                 // The viewer is given the options file path on its command line, so the file must

@@ -213,31 +213,31 @@ namespace DisplayOptionsPages
 
             // Each setting gets its own bulk-edit override entry. The id, the first argument, must
             // match the case label in OnOverrideChanged and the name passed to
-            // SetPopupMenuCommandVisibility in UpdateFieldStates. A new setting needs all three
+            // SetOverrideEnabled in RefreshOverrideStates. A new setting needs all three
             // places updated with the same string, or its override will not show or will not
             // toggle its editor.
-            AddActionSettingToPopupMenu("Font", Localizer.Translate("&Font").StripAccelerator(), "Font", false);
-            AddActionSettingToPopupMenu("FontSize", Localizer.Translate("Font &Size").StripAccelerator(), "FontSize", false);
-            AddActionSettingToPopupMenu("FontIsBold", Localizer.Translate("Font is &Bold").StripAccelerator(), "FontIsBold", false);
-            AddActionSettingToPopupMenu("FontQuality", Localizer.Translate("Font &Quality").StripAccelerator(), "FontQuality", false);
-            AddActionSettingToPopupMenu("CursorAppearance", Localizer.Translate("C&ursor Appearance").StripAccelerator(), "CursorAppearance", false);
-            AddActionSettingToPopupMenu("HideMousePointerWhenTypingInWindow", Localizer.Translate("&Hide Mouse Pointer when Typing").StripAccelerator(), "HideMousePointerWhenTypingInWindow", false);
-            AddActionSettingToPopupMenu("BlinkCursor", Localizer.Translate("Blin&k Cursor").StripAccelerator(), "BlinkCursor", false);
-            AddActionSettingToPopupMenu("EnableBlinkingText", Localizer.Translate("&Enable Blinking Text").StripAccelerator(), "EnableBlinkingText", false);
-            AddActionSettingToPopupMenu("TerminalColumns", Localizer.Translate("Terminal &Columns").StripAccelerator(), "TerminalColumns", false);
-            AddActionSettingToPopupMenu("TerminalRows", Localizer.Translate("Terminal &Rows").StripAccelerator(), "TerminalRows", false);
-            AddActionSettingToPopupMenu("WindowResizeAction", Localizer.Translate("&Window Resize Action").StripAccelerator(), "WindowResizeAction", false);
-            AddActionSettingToPopupMenu("DisplayScrollbar", Localizer.Translate("&Display Scrollbar").StripAccelerator(), "DisplayScrollbar", false);
-            AddActionSettingToPopupMenu("SunkenEdgeBorder", Localizer.Translate("&Sunken-Edge Border").StripAccelerator(), "SunkenEdgeBorder", false);
-            AddActionSettingToPopupMenu("GapBetweenTextAndWindowEdge", Localizer.Translate("Gap between Te&xt and Window Edge").StripAccelerator(), "GapBetweenTextAndWindowEdge", false);
-            AddActionSettingToPopupMenu("WindowTitle", Localizer.Translate("&Window Title").StripAccelerator(), "WindowTitle", false);
-            AddActionSettingToPopupMenu("SeparateWindowAndIconTitles", Localizer.Translate("Separate Window and &Icon Titles").StripAccelerator(), "SeparateWindowAndIconTitles", false);
-            AddActionSettingToPopupMenu("WarnBeforeClosingWindow", Localizer.Translate("Warn before &closing Window").StripAccelerator(), "WarnBeforeClosingWindow", false);
-            AddActionSettingToPopupMenu("WindowClosesOnAltF4", Localizer.Translate("Close Window on Alt-F&4").StripAccelerator(), "WindowClosesOnAltF4", false);
-            AddActionSettingToPopupMenu("SystemMenuAppearsOnAltSpace", Localizer.Translate("Show S&ystem Menu on Alt-Space").StripAccelerator(), "SystemMenuAppearsOnAltSpace", false);
-            AddActionSettingToPopupMenu("SystemMenuAppearsOnAltAlone", Localizer.Translate("Show System &Menu on Alt Alone").StripAccelerator(), "SystemMenuAppearsOnAltAlone", false);
-            AddActionSettingToPopupMenu("EnsureWindowIsAlwaysOnTop", Localizer.Translate("Ensure Window is Always on &Top").StripAccelerator(), "EnsureWindowIsAlwaysOnTop", false);
-            AddActionSettingToPopupMenu("FullScreenOnAltEnter", Localizer.Translate("Full Screen on Alt-&Enter").StripAccelerator(), "FullScreenOnAltEnter", false);
+            AddOverride("Font", Localizer.Translate("&Font").StripAccelerator(), "Font", false);
+            AddOverride("FontSize", Localizer.Translate("Font &Size").StripAccelerator(), "FontSize", false);
+            AddOverride("FontIsBold", Localizer.Translate("Font is &Bold").StripAccelerator(), "FontIsBold", false);
+            AddOverride("FontQuality", Localizer.Translate("Font &Quality").StripAccelerator(), "FontQuality", false);
+            AddOverride("CursorAppearance", Localizer.Translate("C&ursor Appearance").StripAccelerator(), "CursorAppearance", false);
+            AddOverride("HideMousePointerWhenTypingInWindow", Localizer.Translate("&Hide Mouse Pointer when Typing").StripAccelerator(), "HideMousePointerWhenTypingInWindow", false);
+            AddOverride("BlinkCursor", Localizer.Translate("Blin&k Cursor").StripAccelerator(), "BlinkCursor", false);
+            AddOverride("EnableBlinkingText", Localizer.Translate("&Enable Blinking Text").StripAccelerator(), "EnableBlinkingText", false);
+            AddOverride("TerminalColumns", Localizer.Translate("Terminal &Columns").StripAccelerator(), "TerminalColumns", false);
+            AddOverride("TerminalRows", Localizer.Translate("Terminal &Rows").StripAccelerator(), "TerminalRows", false);
+            AddOverride("WindowResizeAction", Localizer.Translate("&Window Resize Action").StripAccelerator(), "WindowResizeAction", false);
+            AddOverride("DisplayScrollbar", Localizer.Translate("&Display Scrollbar").StripAccelerator(), "DisplayScrollbar", false);
+            AddOverride("SunkenEdgeBorder", Localizer.Translate("&Sunken-Edge Border").StripAccelerator(), "SunkenEdgeBorder", false);
+            AddOverride("GapBetweenTextAndWindowEdge", Localizer.Translate("Gap between Te&xt and Window Edge").StripAccelerator(), "GapBetweenTextAndWindowEdge", false);
+            AddOverride("WindowTitle", Localizer.Translate("&Window Title").StripAccelerator(), "WindowTitle", false);
+            AddOverride("SeparateWindowAndIconTitles", Localizer.Translate("Separate Window and &Icon Titles").StripAccelerator(), "SeparateWindowAndIconTitles", false);
+            AddOverride("WarnBeforeClosingWindow", Localizer.Translate("Warn before &closing Window").StripAccelerator(), "WarnBeforeClosingWindow", false);
+            AddOverride("WindowClosesOnAltF4", Localizer.Translate("Close Window on Alt-F&4").StripAccelerator(), "WindowClosesOnAltF4", false);
+            AddOverride("SystemMenuAppearsOnAltSpace", Localizer.Translate("Show S&ystem Menu on Alt-Space").StripAccelerator(), "SystemMenuAppearsOnAltSpace", false);
+            AddOverride("SystemMenuAppearsOnAltAlone", Localizer.Translate("Show System &Menu on Alt Alone").StripAccelerator(), "SystemMenuAppearsOnAltAlone", false);
+            AddOverride("EnsureWindowIsAlwaysOnTop", Localizer.Translate("Ensure Window is Always on &Top").StripAccelerator(), "EnsureWindowIsAlwaysOnTop", false);
+            AddOverride("FullScreenOnAltEnter", Localizer.Translate("Full Screen on Alt-&Enter").StripAccelerator(), "FullScreenOnAltEnter", false);
 
             RoyalSSHConnection sshConnection = (RoyalSSHConnection)dataObject;
 
@@ -250,10 +250,10 @@ namespace DisplayOptionsPages
             // in LoadLanguageAndResources. It goes through TakeWithin with 0 as the last argument
             // before it reaches SelectedIndex. If an item is added or removed, change this upper
             // bound and the item list together.
-            ComboBoxEditFontQuality.SelectedIndex = RangeHelper.TakeWithin(sshConnection.FontQuality, 0, 3, 0);
+            ComboBoxEditFontQuality.SelectedIndex = RangeHelper.Clamp(sshConnection.FontQuality, 0, 3, 0);
             // The range 0 to 2 matches the three cursor items: Block, Underline and Vertical line.
             // Index 0 is Block.
-            ComboBoxEditCursorAppearance.SelectedIndex = RangeHelper.TakeWithin(sshConnection.CursorAppearance, 0, 2, 0);
+            ComboBoxEditCursorAppearance.SelectedIndex = RangeHelper.Clamp(sshConnection.CursorAppearance, 0, 2, 0);
             CheckEditHideMousePointerWhenTypingInWindow.Checked = sshConnection.HideMousePointerWhenTypingInWindow;
             CheckEditCursorBlinks.Checked = sshConnection.BlinkCursor;
             CheckEditEnableBlinkingText.Checked = sshConnection.EnableBlinkingText;
@@ -261,7 +261,7 @@ namespace DisplayOptionsPages
             SpinEditTerminalRows.Value = sshConnection.TerminalRows;
             // The range 0 to 3 matches the four resize actions. The order of those items is the
             // stored format, so index 2 is always "Change font size".
-            ComboBoxEditWindowResizeAction.SelectedIndex = RangeHelper.TakeWithin(sshConnection.WindowResizeAction, 0, 3, 0);
+            ComboBoxEditWindowResizeAction.SelectedIndex = RangeHelper.Clamp(sshConnection.WindowResizeAction, 0, 3, 0);
             CheckEditDisplayScrollbar.Checked = sshConnection.DisplayScrollbar;
             CheckEditSunkenEdgeBorder.Checked = sshConnection.SunkenEdgeBorder;
             SpinEditGapBetweenTextAndWindowEdge.Value = sshConnection.GapBetweenTextAndWindowEdge;
@@ -330,22 +330,22 @@ namespace DisplayOptionsPages
         /// <summary>
         /// The page note is recomputed from the current bulk value of the terminal connection type.
         /// </summary>
-        public override void UpdatePageAvailability()
+        public override void RefreshAvailability()
         {
-            base.UpdatePageAvailability();
+            base.RefreshAvailability();
             // The page note appears when the bulk value of the "Terminal" ConnectionType, compared
             // in lower case, starts with "putty". The editors themselves are not disabled here;
             // only the note is set.
-            if ((Host.GetBulkValue(Localizer.Translate("Terminal"), "ConnectionType") as string).ToLower().StartsWith("putty"))
+            if ((Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string).ToLower().StartsWith("putty"))
             {
-                SetPageNote(Localizer.Translate("Display options are not available because the current terminal connection is configured to use an existing PuTTY session."), null, true);
+                SetPageMessage(Localizer.Translate("Display options are not available because the current terminal connection is configured to use an existing PuTTY session."), null, true);
             }
             else
             {
                 // With an empty note and false for the flag, any note left over from an earlier
                 // check is cleared. This happens when the connection type changes away from a
                 // PuTTY session.
-                SetPageNote("", null, false);
+                SetPageMessage("", null, false);
             }
         }
 
@@ -372,47 +372,47 @@ namespace DisplayOptionsPages
         /// Runs after the base class has updated field states. It narrows the bulk-edit menu to the
         /// selected tab.
         /// </summary>
-        protected override void UpdateFieldStates()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateFieldStates();
+            base.RefreshOverrideStates();
 
             // Every bulk-edit command is hidden first, and then only those for the selected tab
             // are shown again. As a result the popup menu lists only the settings visible on the
             // current tab.
-            DisablePopupMenuCommands(false);
+            SetOverrideEnabled(false);
 
             // The three branches match the three tab pages added to TabbedControlGroupMain. A new
             // tab needs its own branch, or none of its commands will appear in the menu.
             if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupFont)
             {
-                SetPopupMenuCommandVisibility(true, "Font");
-                SetPopupMenuCommandVisibility(true, "FontSize");
-                SetPopupMenuCommandVisibility(true, "FontIsBold");
-                SetPopupMenuCommandVisibility(true, "FontQuality");
-                SetPopupMenuCommandVisibility(true, "CursorAppearance");
-                SetPopupMenuCommandVisibility(true, "HideMousePointerWhenTypingInWindow");
-                SetPopupMenuCommandVisibility(true, "BlinkCursor");
-                SetPopupMenuCommandVisibility(true, "EnableBlinkingText");
+                SetOverrideEnabled(true, "Font");
+                SetOverrideEnabled(true, "FontSize");
+                SetOverrideEnabled(true, "FontIsBold");
+                SetOverrideEnabled(true, "FontQuality");
+                SetOverrideEnabled(true, "CursorAppearance");
+                SetOverrideEnabled(true, "HideMousePointerWhenTypingInWindow");
+                SetOverrideEnabled(true, "BlinkCursor");
+                SetOverrideEnabled(true, "EnableBlinkingText");
             }
             else if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupDisplay)
             {
-                SetPopupMenuCommandVisibility(true, "TerminalColumns");
-                SetPopupMenuCommandVisibility(true, "TerminalRows");
-                SetPopupMenuCommandVisibility(true, "WindowResizeAction");
-                SetPopupMenuCommandVisibility(true, "DisplayScrollbar");
-                SetPopupMenuCommandVisibility(true, "SunkenEdgeBorder");
-                SetPopupMenuCommandVisibility(true, "GapBetweenTextAndWindowEdge");
+                SetOverrideEnabled(true, "TerminalColumns");
+                SetOverrideEnabled(true, "TerminalRows");
+                SetOverrideEnabled(true, "WindowResizeAction");
+                SetOverrideEnabled(true, "DisplayScrollbar");
+                SetOverrideEnabled(true, "SunkenEdgeBorder");
+                SetOverrideEnabled(true, "GapBetweenTextAndWindowEdge");
             }
             else if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupExternal)
             {
-                SetPopupMenuCommandVisibility(true, "WindowTitle");
-                SetPopupMenuCommandVisibility(true, "SeparateWindowAndIconTitles");
-                SetPopupMenuCommandVisibility(true, "WarnBeforeClosingWindow");
-                SetPopupMenuCommandVisibility(true, "WindowClosesOnAltF4");
-                SetPopupMenuCommandVisibility(true, "SystemMenuAppearsOnAltSpace");
-                SetPopupMenuCommandVisibility(true, "SystemMenuAppearsOnAltAlone");
-                SetPopupMenuCommandVisibility(true, "EnsureWindowIsAlwaysOnTop");
-                SetPopupMenuCommandVisibility(true, "FullScreenOnAltEnter");
+                SetOverrideEnabled(true, "WindowTitle");
+                SetOverrideEnabled(true, "SeparateWindowAndIconTitles");
+                SetOverrideEnabled(true, "WarnBeforeClosingWindow");
+                SetOverrideEnabled(true, "WindowClosesOnAltF4");
+                SetOverrideEnabled(true, "SystemMenuAppearsOnAltSpace");
+                SetOverrideEnabled(true, "SystemMenuAppearsOnAltAlone");
+                SetOverrideEnabled(true, "EnsureWindowIsAlwaysOnTop");
+                SetOverrideEnabled(true, "FullScreenOnAltEnter");
             }
         }
 

@@ -93,12 +93,12 @@ namespace Images3
         {
             base.OnRefreshing();
 
-            var filter = new SerializableDictionary<string, string>();
+            var filter = new RUSerializableDictionary<string, string>();
             // The WHERE clause comes from the connection's filter settings; a cast that fails
             // passes null to the generator.
             filter.Add("WQLWhereClause", WindowsEventsFilterStringGenerator.GenerateFilterString(Connection as RoyalWindowsEventsConnection));
             // Row count comes from the MaxRecords temp property, 0 when unset.
-            ManagementConnection.Execute("GetEntries", filter, Connection.GetTempPropertyValue("MaxRecords", 0), 0, EventHub.Hub.GetConnectionTimeout(Connection));
+            ManagementConnection.Execute("GetEntries", filter, Connection.GetTempPropertyValue("MaxRecords", 0), 0, EventHub.Hub.IsUnmanagedConnection(Connection));
         }
 
         protected override void OnViewInitialized()

@@ -108,13 +108,13 @@ namespace Localization
 			switch (e.Item.Value.ToString())
 			{
 				case "SAVE":
-					EventHub.Hub.PublishProgramCommandEvent(this, DocumentAction.DocumentSave);
+					EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Save);
 					break;
 				case "SAVEAS":
-					EventHub.Hub.PublishProgramCommandEvent(this, DocumentAction.DocumentSaveAs);
+					EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.SaveAs);
 					break;
 				case "SAVEALL":
-					EventHub.Hub.PublishProgramCommandEvent(this, DocumentAction.DocumentSaveAll);
+					EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.SaveAll);
 					break;
 			}
 
@@ -128,7 +128,7 @@ namespace Localization
 			// would stop the sync command from being published.
 			if (e.Item.Caption == "Sync")
 			{
-				EventHub.Hub.PublishProgramCommandEvent(this, DocumentAction.DocumentSync);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Reload);
 			}
 
 			BackstageView.Ribbon.HideApplicationButtonContentControl();
@@ -143,7 +143,7 @@ namespace Localization
 			if (exportProvider == null)
 				return;
 
-			exportProvider.AddBackstageItems(EventHub.Hub.ShellSelectionManager.GetSelectedItems());
+			exportProvider.AddBackstageItems(EventHub.Hub.ShellSelectionManager.GetSelection());
 
 			BackstageView.Ribbon.HideApplicationButtonContentControl();
 		}

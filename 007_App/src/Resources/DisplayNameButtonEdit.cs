@@ -295,7 +295,7 @@ namespace Resources
             }
             catch (Exception ex)
             {
-                gallelia.DradaVik.Events.EventHub.Hub.LogMessage(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
+                gallelia.DradaVik.Events.EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
             }
             this.editorButtonImage.Image = img;
             this.ImagePickerCustomImage.ImageObject = img;
@@ -325,7 +325,7 @@ namespace Resources
                 }
                 catch (Exception ex)
                 {
-                    gallelia.DradaVik.Events.EventHub.Hub.LogMessage(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
+                    gallelia.DradaVik.Events.EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
                     return String.Empty;
                 }
                 
@@ -337,8 +337,8 @@ namespace Resources
         {
             // The own colour and the parent colour are assigned before the inherit flag. Each
             // setter redraws the swatch, so the last redraw uses the final state.
-            this.ColorPickerColor = color.FromHtmlString();
-            this.ColorPickerParentColor = parentColor.FromHtmlString();
+            this.ColorPickerColor = color.ToColor();
+            this.ColorPickerParentColor = parentColor.ToColor();
             this.ColorPickerInheritFromParent = inheritFromParent;
         }
 
@@ -375,7 +375,7 @@ namespace Resources
                 // The file's icon is requested at 16x16 to match the size of the button glyph.
                 // Environment variables in the path are expanded first, so a path stored with a
                 // %VAR% works here.
-                img = new Icon(NativeWindowMethods.GetStreamForImageFile(file), new Size(16, 16)).ToBitmap();
+                img = new Icon(NativeWindowMethods.GetAssociatedIcon(file), new Size(16, 16)).ToBitmap();
                 this.ImagePickerCustomImage.ImageObject = img;
                 this.editorButtonImage.Image = this.ImagePickerCustomImage.ImageObject;
                 this.hasCustomImage = true;
@@ -383,7 +383,7 @@ namespace Resources
             catch (Exception ex)
             {
                 MessageBoxHelper.ShowMessageWithIcon(ex.Message, "Error".Translate(), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                gallelia.DradaVik.Events.EventHub.Hub.LogMessage(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
+                gallelia.DradaVik.Events.EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
             }
         }
 
@@ -426,7 +426,7 @@ namespace Resources
             catch (Exception ex)
             {
                 MessageBoxHelper.ShowMessageWithIcon(ex.Message, "Error".Translate(), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                gallelia.DradaVik.Events.EventHub.Hub.LogMessage(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
+                gallelia.DradaVik.Events.EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
             }
         }
 
@@ -478,7 +478,7 @@ namespace Resources
                 catch (Exception ex)
                 {
                     MessageBoxHelper.ShowMessageWithIcon(ex.Message, "Error".Translate(), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    gallelia.DradaVik.Events.EventHub.Hub.LogMessage(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
+                    gallelia.DradaVik.Events.EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", ex.Message, "", ex);
                 }
             }
             of.Dispose();

@@ -34,7 +34,7 @@ namespace Resources
                 }
                 catch(System.Exception ex)
                 {
-                    EventHub.Hub.LogErrorED(null, RoyalLogEntry.Severities.Error, "Application",ex.Message, string.Empty, ex);
+                    EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application",ex.Message, string.Empty, ex);
                 }
                 finally
                 {

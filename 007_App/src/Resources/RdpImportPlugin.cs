@@ -116,7 +116,7 @@ namespace Resources
         /// Always false: this action is started from the import menu, never offered for an existing
         /// object.
         /// </summary>
-        public bool CanHandleObject(RoyalBase royalBase)
+        public bool CanHandle(RoyalBase royalBase)
         {
             return false;
         }
@@ -205,24 +205,24 @@ namespace Resources
                                             "Import", "{0} RDP connection(s) have been imported to {1}.".Translate(connectionsImported, folder.Name),
                                             string.Empty, null);
 
-            EventHub.Hub.RebuildTreeViewItems(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 
             // A single file opened into the ad hoc folder is selected and its editor opened
             // instead of showing a summary; if that one add failed, lastImportedConnection is null
             // here.
             if (folder == EventHub.Hub.Store.AdHocFolder && importedConnections.Count == 1)
             {
-                EventHub.Hub.ShellSelectionManager.SetObject(lastImportedConnection,
+                EventHub.Hub.ShellSelectionManager.SelectItem(lastImportedConnection,
                                                                     ItemState.Failed,
                                                                     false, false);
-                EventHub.Hub.RequestEditRoyalConnection(this, lastImportedConnection);
+                EventHub.Hub.RaiseEditCommandForObject(this, ns27.EditCommand.Edit, lastImportedConnection);
             }
             else
                 MessageBoxHelper.ShowMessageWithIcon("{0} RDP connection(s) have been imported to {1}.".Translate(connectionsImported, folder.Name),
                                "Import".Translate(), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        public PageVisibility GetPageSet()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return null;
         }
@@ -247,11 +247,11 @@ namespace Resources
             propertyDialog.HeaderSubText = "Specify the .rdp file(s) you want to import and the destination folder.".Translate();
             propertyDialog.AddPage(CommonImportPageFileList.Create, CommonImportPageFileList.GetTitle(), string.Empty, CommonImportPageFileList.GetIcon());
             propertyDialog.AddPage(ParentFolderPage.Create, ParentFolderPage.GetTitle(), string.Empty, ParentFolderPage.GetIcon());
-            propertyDialog.SetStartPage(CommonImportPageFileList.GetTitle());
+            propertyDialog.SelectPage(CommonImportPageFileList.GetTitle());
             return propertyDialog;
         }
 
-        public PresetPageSettings GetOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }

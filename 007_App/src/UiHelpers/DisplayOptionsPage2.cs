@@ -27,7 +27,7 @@ namespace UiHelpers
     {
         /// <summary>
         /// Each constant is used three ways: as the override id, as the property name passed to
-        /// SetObjectValue, and as the case label in OnOverrideChanged. Renaming one requires the
+        /// AddOverride, and as the case label in OnOverrideChanged. Renaming one requires the
         /// matching connection property name to change too.
         /// </summary>
         private const string DataCollectionMode = "DataCollectionMode";
@@ -155,21 +155,21 @@ namespace UiHelpers
             base.SetPageFromObject(dataObject);
             // This registers an override entry with its id, its visible caption without the
             // accelerator ampersand, and the connection property it covers.
-            SetObjectValue(DataCollectionMode, Localizer.Translate("&Scroll Mode").StripAccelerator(), DataCollectionMode, false);
-            SetObjectValue(ChartTitle, Localizer.Translate("&Chart Title").StripAccelerator(), ChartTitle, false);
-            SetObjectValue(VerticalAxis, Localizer.Translate("&Vertical Axis Caption").StripAccelerator(), VerticalAxis, false);
-            SetObjectValue(PointMarkerKind, Localizer.Translate("Point Marker T&ype").StripAccelerator(), PointMarkerKind, false);
-            SetObjectValue(PointMarkerSize, Localizer.Translate("Point Marker Si&ze").StripAccelerator(), PointMarkerSize, false);
-            SetObjectValue(ShowTimeAxisLabels, Localizer.Translate("Show &Time Axis Labels").StripAccelerator(), ShowTimeAxisLabels, false);
-            SetObjectValue(ShowHorizontalGrid, Localizer.Translate("Sho&w Horizontal Grid").StripAccelerator(), ShowHorizontalGrid, false);
-            SetObjectValue(ShowVerticalGrid, Localizer.Translate("Sh&ow Vertical Grid").StripAccelerator(), ShowVerticalGrid, false);
-            SetObjectValue(ShowVerticalScaleNumbers, Localizer.Translate("Show V&ertical Scale Numbers").StripAccelerator(), ShowVerticalScaleNumbers, false);
-            SetObjectValue(AutomaticVerticalScale, Localizer.Translate("A&utomatic Vertical Scale").StripAccelerator(), AutomaticVerticalScale, false);
-            SetObjectValue(MinVerticalScale, Localizer.Translate("Mi&n. Vertical Scale").StripAccelerator(), MinVerticalScale, false);
-            SetObjectValue(MaxVerticalScale, Localizer.Translate("Ma&x. Vertical Scale").StripAccelerator(), MaxVerticalScale, false);
+            AddOverride(DataCollectionMode, Localizer.Translate("&Scroll Mode").StripAccelerator(), DataCollectionMode, false);
+            AddOverride(ChartTitle, Localizer.Translate("&Chart Title").StripAccelerator(), ChartTitle, false);
+            AddOverride(VerticalAxis, Localizer.Translate("&Vertical Axis Caption").StripAccelerator(), VerticalAxis, false);
+            AddOverride(PointMarkerKind, Localizer.Translate("Point Marker T&ype").StripAccelerator(), PointMarkerKind, false);
+            AddOverride(PointMarkerSize, Localizer.Translate("Point Marker Si&ze").StripAccelerator(), PointMarkerSize, false);
+            AddOverride(ShowTimeAxisLabels, Localizer.Translate("Show &Time Axis Labels").StripAccelerator(), ShowTimeAxisLabels, false);
+            AddOverride(ShowHorizontalGrid, Localizer.Translate("Sho&w Horizontal Grid").StripAccelerator(), ShowHorizontalGrid, false);
+            AddOverride(ShowVerticalGrid, Localizer.Translate("Sh&ow Vertical Grid").StripAccelerator(), ShowVerticalGrid, false);
+            AddOverride(ShowVerticalScaleNumbers, Localizer.Translate("Show V&ertical Scale Numbers").StripAccelerator(), ShowVerticalScaleNumbers, false);
+            AddOverride(AutomaticVerticalScale, Localizer.Translate("A&utomatic Vertical Scale").StripAccelerator(), AutomaticVerticalScale, false);
+            AddOverride(MinVerticalScale, Localizer.Translate("Mi&n. Vertical Scale").StripAccelerator(), MinVerticalScale, false);
+            AddOverride(MaxVerticalScale, Localizer.Translate("Ma&x. Vertical Scale").StripAccelerator(), MaxVerticalScale, false);
 
             // Only RoyalPerformanceConnection objects can be shown. This check runs after the base
-            // call and the SetObjectValue registrations, so those steps still happen before a
+            // call and the AddOverride registrations, so those steps still happen before a
             // wrong type is rejected.
             if (!(dataObject is RoyalPerformanceConnection))
                 throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalPerformanceConnection\" object.".FormatWith((dataObject.GetType().Name)));
@@ -235,20 +235,20 @@ namespace UiHelpers
             royalPerformanceConnection.MaxVerticalScale = (int)SpinEditMaxVerticalScale.Value;
         }
 
-        protected override void OnSelectedTabPageChanged()
+        protected override void RefreshOverrideStates()
         {
-            base.OnSelectedTabPageChanged();
+            base.RefreshOverrideStates();
             // All override check boxes are hidden first, and then only the ones for fields on the
             // active tab are shown again. Without this step, overrides from the other tab would
             // stay visible.
-            UpdateControlVisibility(false);
+            SetOverrideEnabled(false);
             if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupChartTitleMarker)
             {
-                UpdateControlVisibility(true, DataCollectionMode);
-                UpdateControlVisibility(true, ChartTitle);
-                UpdateControlVisibility(true, VerticalAxis);
-                UpdateControlVisibility(true, PointMarkerKind);
-                UpdateControlVisibility(true, PointMarkerSize);
+                SetOverrideEnabled(true, DataCollectionMode);
+                SetOverrideEnabled(true, ChartTitle);
+                SetOverrideEnabled(true, VerticalAxis);
+                SetOverrideEnabled(true, PointMarkerKind);
+                SetOverrideEnabled(true, PointMarkerSize);
                 // Each tab shows only its own fields, so the method returns once the matching tab
                 // has been handled.
                 return;
@@ -256,13 +256,13 @@ namespace UiHelpers
 
             if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupGridlinesScale)
             {
-                UpdateControlVisibility(true, ShowTimeAxisLabels);
-                UpdateControlVisibility(true, ShowHorizontalGrid);
-                UpdateControlVisibility(true, ShowVerticalGrid);
-                UpdateControlVisibility(true, ShowVerticalScaleNumbers);
-                UpdateControlVisibility(true, AutomaticVerticalScale);
-                UpdateControlVisibility(true, MinVerticalScale);
-                UpdateControlVisibility(true, MaxVerticalScale);
+                SetOverrideEnabled(true, ShowTimeAxisLabels);
+                SetOverrideEnabled(true, ShowHorizontalGrid);
+                SetOverrideEnabled(true, ShowVerticalGrid);
+                SetOverrideEnabled(true, ShowVerticalScaleNumbers);
+                SetOverrideEnabled(true, AutomaticVerticalScale);
+                SetOverrideEnabled(true, MinVerticalScale);
+                SetOverrideEnabled(true, MaxVerticalScale);
                 return;
             }
         }
@@ -270,7 +270,7 @@ namespace UiHelpers
         /// <summary>
         /// In bulk edit, a field's editor is enabled only while its override is checked, so
         /// unchecked fields keep each connection's own value. The case labels must use the same ids
-        /// that SetObjectValue registered.
+        /// that AddOverride registered.
         /// </summary>
         protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {

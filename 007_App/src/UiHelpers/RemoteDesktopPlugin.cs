@@ -423,7 +423,7 @@ namespace UiHelpers
 			}
 		}
 
-		public bool IsRdsConnection(RoyalBase document)
+		public bool CanHandle(RoyalBase document)
 		{
 			return document is RoyalRDSConnection;
 		}
@@ -438,7 +438,7 @@ namespace UiHelpers
 			return new RemoteDesktopDashboard();
 		}
 
-		public PageVisibility CreateEditorDefinition()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return new PageVisibility
 			{
@@ -454,7 +454,7 @@ namespace UiHelpers
 					new DashboardPageEntry(DisplayOptionsPage3.Create, DisplayOptionsPage3.GetPageTitle(), RemoteDesktopPage.GetTitle(), DisplayOptionsPage3.GetPageImage()),
 					new DashboardPageEntry(AdvancedRdsPage.Create, AdvancedRdsPage.GetPageTitle(), AdvancedRdsPage.GetPageTitle(), AdvancedRdsPage.GetPageIcon()),
 					new DashboardPageEntry(GatewayPage.Create, GatewayPage.GetPageName(), AdvancedRdsPage.GetPageTitle(), GatewayPage.GetPageIcon()),
-					new DashboardPageEntry(HyperVPage.CreatePage, HyperVPage.GetPageName(), AdvancedRdsPage.GetPageTitle(), HyperVPage.GetPageImage()),
+					new DashboardPageEntry(HyperVPickerPage.Create, HyperVPickerPage.GetPageTitle(), AdvancedRdsPage.GetPageTitle(), HyperVPickerPage.GetPageIcon()),
 					new DashboardPageEntry(PerformancePage.Create, PerformancePage.GetTitle(), AdvancedRdsPage.GetPageTitle(), PerformancePage.GetIcon()),
 					new DashboardPageEntry(RedirectionPage.Create, RedirectionPage.GetPageName(), AdvancedRdsPage.GetPageTitle(), RedirectionPage.GetPageIcon()),
 					new DashboardPageEntry(InputPage.Create, InputPage.GetPageName(), AdvancedRdsPage.GetPageTitle(), InputPage.GetPageImage()),
@@ -478,7 +478,7 @@ namespace UiHelpers
 			return RemoteDesktopPlugin.RemoteDesktopSettings.ImportFields.Split(",".ToCharArray()[0]).ToList<string>();
 		}
 
-		public RibbonTab GetTab()
+		public RibbonTab GetActionsTab()
 		{
 			return this.ribbonTab;
 		}
@@ -523,7 +523,7 @@ namespace UiHelpers
 			}
 		}
 
-		public PresetPageSettings CreateSettingsDefinition()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return new PresetPageSettings
 			{
@@ -534,7 +534,7 @@ namespace UiHelpers
 			};
 		}
 
-		public PresetPageSettings CreateDashboardDefinition()
+		public PresetPageSettings GetPluginDashBoardSettings()
 		{
 			return new PresetPageSettings
 			{
@@ -545,7 +545,7 @@ namespace UiHelpers
 			};
 		}
 
-		public bool IsDashboardSessionInfoHidden(RoyalConnection connection)
+		public bool IsDashboardHidden(RoyalConnection connection)
 		{
 			RoyalRDSConnection royalRDSConnection = connection as RoyalRDSConnection;
 			if (royalRDSConnection == null)

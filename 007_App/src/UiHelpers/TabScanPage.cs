@@ -61,7 +61,7 @@ namespace UiHelpers
 			// The stored value is clamped to 1..3600 before it reaches the editor, falling back to
 			// 5 when out of range; this keeps a hand-edited or corrupt option from landing outside
 			// the spin edit's MinValue/MaxValue set in InitializeComponent_1.
-			this.SpinEditInterval.Value = (decimal)RangeHelper.EnsureInRange(gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TabScanInterval, 1, 3600, 5);
+			this.SpinEditInterval.Value = (decimal)RangeHelper.Clamp(gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TabScanInterval, 1, 3600, 5);
 		}
 
 		public override void UpdateObjectFromPage(ref object dataObject)

@@ -23,8 +23,8 @@ namespace UiHelpers
 			ToolTipItem toolTipItem = new ToolTipItem();
 			if (imageKey != string.Empty)
 			{
-				toolTipItem.Images = Hub.imageCollection_1;
-				toolTipItem.ImageIndex = Hub.method_45(image, imageKey);
+				toolTipItem.Images = Hub.LargeImages;
+				toolTipItem.ImageIndex = Hub.GetOrAddImageIndex(image, imageKey);
 			}
 			else
 			{

@@ -124,18 +124,18 @@ namespace ns14
 			{
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.".FormatWith(dataObject.GetType().Name));
 			}
-			// Each override id registered here must match the ids used in UpdateTabDependentStates
+			// Each override id registered here must match the ids used in RefreshOverrideStates
 			// and OnOverrideChanged, or its editor is never switched.
-			method_1("AuthenticationLevel", KeyedStringExtensions.ApplyKey("&Authentication Level").StripAccelerator(), "AuthenticationLevel", false);
-			method_1("NetworkLevelAuthentication", KeyedStringExtensions.ApplyKey("&Network Level Authentication").StripAccelerator(), "NetworkLevelAuthentication", false);
-			method_1("Compression", KeyedStringExtensions.ApplyKey("&Compression").StripAccelerator(), "Compression", false);
-			method_1("BitmapPersistence", KeyedStringExtensions.ApplyKey("&Bitmap Caching").StripAccelerator(), "BitmapPersistence", false);
-			method_1("PublicMode", KeyedStringExtensions.ApplyKey("&Public Mode").StripAccelerator(), "PublicMode", false);
-			method_1("AllowBackgroundInput", KeyedStringExtensions.ApplyKey("Background &Input").StripAccelerator(), "AllowBackgroundInput", false);
+			AddOverride("AuthenticationLevel", KeyedStringExtensions.ApplyKey("&Authentication Level").StripAccelerator(), "AuthenticationLevel", false);
+			AddOverride("NetworkLevelAuthentication", KeyedStringExtensions.ApplyKey("&Network Level Authentication").StripAccelerator(), "NetworkLevelAuthentication", false);
+			AddOverride("Compression", KeyedStringExtensions.ApplyKey("&Compression").StripAccelerator(), "Compression", false);
+			AddOverride("BitmapPersistence", KeyedStringExtensions.ApplyKey("&Bitmap Caching").StripAccelerator(), "BitmapPersistence", false);
+			AddOverride("PublicMode", KeyedStringExtensions.ApplyKey("&Public Mode").StripAccelerator(), "PublicMode", false);
+			AddOverride("AllowBackgroundInput", KeyedStringExtensions.ApplyKey("Background &Input").StripAccelerator(), "AllowBackgroundInput", false);
 			// One "Reconnect" override covers two properties, EnableAutoReconnect and
 			// MaxReconnectAttempts, because both are edited through the same spin editor.
-			method_1("Reconnect", KeyedStringExtensions.ApplyKey("&Automatic Reconnect").StripAccelerator(), "EnableAutoReconnect,MaxReconnectAttempts", false);
-			method_1("LoadBalanceInfo", KeyedStringExtensions.ApplyKey("&Load Balance Info").StripAccelerator(), "LoadBalanceInfo", true);
+			AddOverride("Reconnect", KeyedStringExtensions.ApplyKey("&Automatic Reconnect").StripAccelerator(), "EnableAutoReconnect,MaxReconnectAttempts", false);
+			AddOverride("LoadBalanceInfo", KeyedStringExtensions.ApplyKey("&Load Balance Info").StripAccelerator(), "LoadBalanceInfo", true);
 			RoyalRDSConnection royalRDSConnection = (RoyalRDSConnection)dataObject;
 			// The stored level is used directly as a combo index, so it must lie within the three
 			// items.
@@ -209,24 +209,24 @@ namespace ns14
 		/// Only the override ids of the selected tab are passed as true, so each tab handles its
 		/// own settings.
 		/// </summary>
-		protected override void UpdateTabDependentStates()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateTabDependentStates();
-			method_8(false);
+			base.RefreshOverrideStates();
+			SetOverrideEnabled(false);
 			// The Authentication tab owns the level and NLA settings.
 			if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupAuthentication)
 			{
-				method_9(true, "AuthenticationLevel");
-				method_9(true, "NetworkLevelAuthentication");
+				SetOverrideEnabled(true, "AuthenticationLevel");
+				SetOverrideEnabled(true, "NetworkLevelAuthentication");
 			}
 			else if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupConnection)
 			{
-				method_9(true, "Compression");
-				method_9(true, "BitmapPersistence");
-				method_9(true, "PublicMode");
-				method_9(true, "AllowBackgroundInput");
-				method_9(true, "Reconnect");
-				method_9(true, "LoadBalanceInfo");
+				SetOverrideEnabled(true, "Compression");
+				SetOverrideEnabled(true, "BitmapPersistence");
+				SetOverrideEnabled(true, "PublicMode");
+				SetOverrideEnabled(true, "AllowBackgroundInput");
+				SetOverrideEnabled(true, "Reconnect");
+				SetOverrideEnabled(true, "LoadBalanceInfo");
 			}
 		}
 

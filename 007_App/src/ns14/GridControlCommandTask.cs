@@ -48,7 +48,7 @@ namespace ns14
             this.BarStaticItemLabel.Caption = Localizer.Translate("Command Task");
             InfoBanner.BannerText = Localizer.Translate("The list below shows all objects which are configured to use the selected command task.");
             // The saved layout is applied after the base header is built.
-            UpdateBands(Hub.Store.Options.CommandTaskGridLayout);
+            RestoreLayoutFromXml(Hub.Store.Options.CommandTaskGridLayout);
         }
 
         public override void DismissHint()
@@ -67,10 +67,10 @@ namespace ns14
         /// The layout and toolbar choices are saved each time the context changes, so they survive
         /// a restart.
         /// </summary>
-        protected override void UpdateContextObjects()
+        protected override void SaveGridOptions()
         {
-            base.UpdateContextObjects();
-            Hub.Store.Options.CommandTaskGridLayout = this.GetGridLayout();
+            base.SaveGridOptions();
+            Hub.Store.Options.CommandTaskGridLayout = this.SaveLayoutToXml();
             Hub.Store.Options.CommandTaskGridKeepFilterAfterSelectionHasChanged = !BarCheckItemAutoClearFilter.Checked;
             Hub.Store.Options.CommandTaskGridAutomaticallyBestFitAllColumns = BarCheckItemAutoSizeAllColumns.Checked;
         }

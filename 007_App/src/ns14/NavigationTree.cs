@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.ViewInfo;
-using log4net;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -98,7 +97,7 @@ namespace ns14 {
             EventHub.Hub.ShellSelectionManager.SelectionChanged -= OnSelectionChanged;
             EventHub.Hub.ShellSelectionManager.NavigationPanelActivated -= OnNavigationPanelActivated;
             EventHub.Hub.ShellSelectionManager.NotifyNavigationTreeToSelectNode -= OnNotifyNavigationTreeToSelectNode;
-            EventHub.Hub.ShellCommandManager.popupMenu_0.CloseUp -= ContextMenu_CloseUp;
+            EventHub.Hub.ShellCommandManager.ItemContextMenu.CloseUp -= ContextMenu_CloseUp;
             if (disposing && components != null)
                 components.Dispose();
             base.Dispose(disposing);
@@ -124,7 +123,7 @@ namespace ns14 {
                 newFolder.Name = Resources.Localizer.Translate("New Folder");
                 folder.Add(newFolder, Guid.Empty, false, true);
 
-                EventHub.Hub.method_36(this, new ViewCommandEventArgs {
+                EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs {
                     Command = ViewCommand.ImportCompleted
                 });
 
@@ -137,7 +136,7 @@ namespace ns14 {
 
         public void SubscribeCloseUp() {
             if (this.TreeMode == NavigationTree.NavigationMode.Main) {
-                EventHub.Hub.ShellCommandManager.popupMenu_0.CloseUp += ContextMenu_CloseUp;
+                EventHub.Hub.ShellCommandManager.ItemContextMenu.CloseUp += ContextMenu_CloseUp;
             }
         }
 
@@ -154,7 +153,7 @@ namespace ns14 {
         public void RebuildTree(RoyalBase selectedObject, RoyalBase contextObject) {
             // The shared icon collection is filled on demand the first time it is found empty.
             if (this.SharedImageCollectionTreeIcons.ImageSource.Images.Count == 0)
-                EventHub.Hub.method_34(this);
+                EventHub.Hub.RaiseTreeIconsUpdates(this);
             this.BarCheckItemActive.Visibility = this.TreeMode == NavigationTree.NavigationMode.Main ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             this.BarCheckItemInactive.Visibility = this.TreeMode == NavigationTree.NavigationMode.Main ? DevExpress.XtraBars.BarItemVisibility.Always : DevExpress.XtraBars.BarItemVisibility.Never;
             this.TreeViewNavigation.BorderStyle = this.TreeMode == NavigationTree.NavigationMode.Document || this.TreeMode == NavigationTree.NavigationMode.Embedded ? BorderStyles.NoBorder : BorderStyles.Default;
@@ -173,7 +172,7 @@ namespace ns14 {
             foreach (RoyalDocument document in EventHub.Hub.Store.RoyalDocuments) {
                 // Every non-Application document is shown. In Document mode, though, only the
                 // document method_5 returns is shown.
-                if (document.DocumentType != "Application" && (this.TreeMode != NavigationMode.Document || (this.TreeMode == NavigationMode.Document && EventHub.Hub.ShellSelectionManager.method_5() == document))) {
+                if (document.DocumentType != "Application" && (this.TreeMode != NavigationMode.Document || (this.TreeMode == NavigationMode.Document && EventHub.Hub.ShellSelectionManager.GetSelectedDocument() == document))) {
                     AddDocumentNode(document, selectedObject, contextObject);
                 }
             }
@@ -270,9 +269,9 @@ namespace ns14 {
             this.TreeViewNavigation.OptionsBehavior.AllowPixelScrolling = EventHub.Hub.Store.Options.TreePixelScrolling ? DefaultBoolean.True : DefaultBoolean.False;
             // The custom tree font size is applied only at a scale factor of 1.0, so scaled
             // displays keep the system font.
-            if (TextEditHelper.smethod_14(this) == 1.0f) {
+            if (TextEditHelper.GetScaleFactor(this) == 1.0f) {
                 this.TreeViewNavigation.Appearance.Row.Font = new Font(this.TreeViewNavigation.Font.FontFamily, (float)EventHub.Hub.Store.Options.TreeFontSize);
-                this.TreeViewNavigation.RowHeight = TreeViewNavigation.Appearance.Row.FontHeight + ConnectionConstants.int_0;
+                this.TreeViewNavigation.RowHeight = TreeViewNavigation.Appearance.Row.FontHeight + ConnectionConstants.RowPadding;
             }
         }
 
@@ -340,24 +339,24 @@ namespace ns14 {
             }
             else {
                 base.SuspendLayout();
-                if (EventHub.Hub.ShellSelectionManager.method_7().Count == 0)
+                if (EventHub.Hub.ShellSelectionManager.GetSelectedConnections().Count == 0)
                 {
                     this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.Translate("Task Context"), Resources.Localizer.Translate("None"));
                 }
                 else
                 {
-                    if (EventHub.Hub.ShellSelectionManager.method_7().Count == 1)
+                    if (EventHub.Hub.ShellSelectionManager.GetSelectedConnections().Count == 1)
                     {
-                        this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.Translate("Task Context"), EventHub.Hub.ShellSelectionManager.method_7()[0].Name);
+                        this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1}", Resources.Localizer.Translate("Task Context"), EventHub.Hub.ShellSelectionManager.GetSelectedConnections()[0].Name);
                     }
                     else
                     {
                         this.LabelTaskContext.Text = string.Format("<b>{0}:</b><br>{1} and {2} more connection{3}.", new object[]
                         {
                             Resources.Localizer.Translate("Task Context"),
-                            EventHub.Hub.ShellSelectionManager.method_7()[0].Name,
-                            EventHub.Hub.ShellSelectionManager.method_7().Count - 1,
-                            EventHub.Hub.ShellSelectionManager.method_7().Count > 2 ? "s" : string.Empty
+                            EventHub.Hub.ShellSelectionManager.GetSelectedConnections()[0].Name,
+                            EventHub.Hub.ShellSelectionManager.GetSelectedConnections().Count - 1,
+                            EventHub.Hub.ShellSelectionManager.GetSelectedConnections().Count > 2 ? "s" : string.Empty
                         });
                     }
                 }
@@ -412,11 +411,11 @@ namespace ns14 {
             if (this.TreeMode != NavigationMode.Main) {
                 // Outside Main mode, a single shell selection is handed back to the command
                 // manager.
-                if (EventHub.Hub.ShellSelectionManager.method_6().Count != 1) {
+                if (EventHub.Hub.ShellSelectionManager.GetSelection().Count != 1) {
                     return;
                 }
-                RoyalBase obj = EventHub.Hub.ShellSelectionManager.method_6()[0];
-                EventHub.Hub.ShellCommandManager.method_2(new List<RoyalBase> {
+                RoyalBase obj = EventHub.Hub.ShellSelectionManager.GetSelection()[0];
+                EventHub.Hub.ShellCommandManager.UpdateRibbonState(new List<RoyalBase> {
                     obj
                 });
                 return;
@@ -440,7 +439,7 @@ namespace ns14 {
                 this.TreeViewNavigation.BeginUpdate();
                 int topVisibleNodeIndex = this.TreeViewNavigation.TopVisibleNodeIndex;
                 int leftCoord = this.TreeViewNavigation.LeftCoord;
-                EventHub.Hub.ShellSelectionManager.method_2(this.selectionBeforeContextMenu, ItemState.Failed, false, false);
+                EventHub.Hub.ShellSelectionManager.SelectItem(this.selectionBeforeContextMenu, ItemState.Failed, false, false);
                 this.TreeViewNavigation.TopVisibleNodeIndex = topVisibleNodeIndex;
                 this.TreeViewNavigation.LeftCoord = leftCoord;
                 this.TreeViewNavigation.EndUpdate();
@@ -452,7 +451,7 @@ namespace ns14 {
         #region Tree events
 
         void RepositoryItemButtonEditFilter_Enter(object sender, EventArgs e) {
-            TextEditHelper.smethod_13(sender as TextEdit);
+            TextEditHelper.SelectAllText(sender as TextEdit);
         }
 
         /// <summary>
@@ -584,7 +583,7 @@ namespace ns14 {
             if (RoyalObjectExtensions.ConfirmDuplicateName(this, objectByID, e.Value.ToString().Trim())) {
                 objectByID.Name = e.Value.ToString().Trim();
             }
-            EventHub.Hub.method_36(this, new ViewCommandEventArgs {
+            EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs {
                 Command = ViewCommand.ImportCompleted
             });
         }
@@ -627,7 +626,7 @@ namespace ns14 {
                         appearance_ItemEditVal.DrawString(e.Cache, e.CellText, textEditViewInfo.MaskBoxRect, new SolidBrush(skin.TranslateColor(System.Drawing.SystemColors.HighlightText)), appearance_ItemEditVal.GetTextOptions().GetStringFormat(e.EditViewInfo.DefaultTextOptions));
                     } else {
                         if (!String.IsNullOrWhiteSpace(e.Node["Color"].ToString()) && !e.Node["Color"].ToString().Contains("000000")) {
-                            appearance_ItemEditVal.DrawString(e.Cache, e.CellText, textEditViewInfo.MaskBoxRect, new SolidBrush(StringExtensions.smethod_1(e.Node["Color"].ToString(), Color.Black)), appearance_ItemEditVal.GetTextOptions().GetStringFormat(e.EditViewInfo.DefaultTextOptions));
+                            appearance_ItemEditVal.DrawString(e.Cache, e.CellText, textEditViewInfo.MaskBoxRect, new SolidBrush(gallelia.DradaVik.StringExtensions.ToColor(e.Node["Color"].ToString(), Color.Black)), appearance_ItemEditVal.GetTextOptions().GetStringFormat(e.EditViewInfo.DefaultTextOptions));
                         } else {
                             appearance_ItemEditVal.DrawString(e.Cache, e.CellText, textEditViewInfo.MaskBoxRect, new SolidBrush(skin.TranslateColor(System.Drawing.SystemColors.HighlightText)), appearance_ItemEditVal.GetTextOptions().GetStringFormat(e.EditViewInfo.DefaultTextOptions));
                         }
@@ -735,9 +734,9 @@ namespace ns14 {
                         // Enter on a connected connection calls method_26; any other object is
                         // passed to method_5 as a connection, which is null for non-connections.
                         if (objectByID is RoyalConnection && (objectByID as RoyalConnection).IsConnected) {
-                            EventHub.Hub.method_26(this, true, false);
+                            EventHub.Hub.RaiseFocusConnection(this, true, false);
                         } else {
-                            EventHub.Hub.method_5(this, objectByID as RoyalConnection);
+                            EventHub.Hub.RaiseConnectConnection(this, objectByID as RoyalConnection);
                         }
                     }
                     break;
@@ -781,7 +780,7 @@ namespace ns14 {
 
                 case Keys.Delete:
                     if (TreeMode == NavigationMode.Main || TreeMode == NavigationMode.Tasks || TreeMode == NavigationMode.Credentials) {
-                        EventHub.Hub.method_14(this, EditCommand.Delete);
+                        EventHub.Hub.RaiseEditCommandOf(this, EditCommand.Delete);
                     }
                     return;
 
@@ -822,7 +821,7 @@ namespace ns14 {
                     var value = treeListHitInfo.Node["ID"].ToString();
                     this.contextMenuNode = treeListHitInfo.Node;
                     TreeViewNavigation.InvalidateNode(this.contextMenuNode);
-                    EventHub.Hub.ShellSelectionManager.method_2(EventHub.Hub.Store.GetObjectByID(new Guid(value)), ItemState.Pending, true, true);
+                    EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.GetObjectByID(new Guid(value)), ItemState.Pending, true, true);
                     ShowContextMenu(e.Location, null);
 
                 }
@@ -865,7 +864,7 @@ namespace ns14 {
                 if (objectByID == null) {
                     return;
                 }
-                EventHub.Hub.method_32(this, objectByID);
+                EventHub.Hub.RaiseSelectionDoubleClicked(this, objectByID);
                 // The stored time is reset only when more than five system double-click intervals
                 // have passed since the last reset.
                 if (this.lastDoubleClickTime.AddMilliseconds((double)(SystemInformation.DoubleClickTime * 5)) < DateTime.UtcNow) {
@@ -910,7 +909,7 @@ namespace ns14 {
                 return;
             }
 
-            e.Appearance.ForeColor = StringExtensions.smethod_0(e.Node["Color"].ToString());
+            e.Appearance.ForeColor = gallelia.DradaVik.StringExtensions.ToColor(e.Node["Color"].ToString());
         }
 
         #endregion Tree events
@@ -1311,7 +1310,7 @@ namespace ns14 {
             this.PreviouslySelectedObject = selectedObject;
             this.contextMenuNode = null;
             if (notifySelectionManager && this.TreeMode == NavigationTree.NavigationMode.Main) {
-                EventHub.Hub.ShellSelectionManager.method_2(selectedObject, ItemState.Pending, selectionFlag, false);
+                EventHub.Hub.ShellSelectionManager.SelectItem(selectedObject, ItemState.Pending, selectionFlag, false);
             }
         }
 
@@ -1323,36 +1322,36 @@ namespace ns14 {
         private void ShowContextMenu(Point location, RoyalBase selectedObject = null) {
             switch (this.TreeMode) {
                 case NavigationMode.Main:
-                    if (EventHub.Hub.ShellSelectionManager.method_6().Count != 1) break;
-                    EventHub.Hub.ShellCommandManager.popupMenu_0.ShowPopup(TreeViewNavigation.PointToScreen(location));
+                    if (EventHub.Hub.ShellSelectionManager.GetSelection().Count != 1) break;
+                    EventHub.Hub.ShellCommandManager.ItemContextMenu.ShowPopup(TreeViewNavigation.PointToScreen(location));
                     break;
                 case NavigationMode.Credentials:
-                    EventHub.Hub.ShellCommandManager.method_2(new List<RoyalBase>
+                    EventHub.Hub.ShellCommandManager.UpdateRibbonState(new List<RoyalBase>
                     {
                         selectedObject
                     });
                     
-                    this.BarButtonItemWebPage.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_34.Enabled);
-                    this.BarButtonItemCredentialCopyUsername.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_32.Enabled);
-                    this.BarButtonItemCredentialCopyPassword.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_33.Enabled);
-                    this.BarButtonItemCredentialAdd.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_17.Enabled);
-                    this.BarButtonItemCredentialDuplicate.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_21.Enabled);
-                    this.BarButtonItemCredentialDelete.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_20.Enabled);
-                    this.BarButtonItemCredentialProperties.Enabled =  (EventHub.Hub.ShellCommandManager.barButtonItem_22.Enabled);
+                    this.BarButtonItemWebPage.Enabled =  (EventHub.Hub.ShellCommandManager.CopyCredentialUrlButton.Enabled);
+                    this.BarButtonItemCredentialCopyUsername.Enabled =  (EventHub.Hub.ShellCommandManager.CopyUsernameButton.Enabled);
+                    this.BarButtonItemCredentialCopyPassword.Enabled =  (EventHub.Hub.ShellCommandManager.CopyPasswordButton.Enabled);
+                    this.BarButtonItemCredentialAdd.Enabled =  (EventHub.Hub.ShellCommandManager.AddConfigRibbonButton.Enabled);
+                    this.BarButtonItemCredentialDuplicate.Enabled =  (EventHub.Hub.ShellCommandManager.DuplicateItemButton.Enabled);
+                    this.BarButtonItemCredentialDelete.Enabled =  (EventHub.Hub.ShellCommandManager.DeleteItemButton.Enabled);
+                    this.BarButtonItemCredentialProperties.Enabled =  (EventHub.Hub.ShellCommandManager.EditItemButton.Enabled);
                     this.PopupMenuCredentials.ShowPopup(TreeViewNavigation.PointToScreen(location));
                     break;
 
                 case NavigationMode.Tasks:
-                    EventHub.Hub.ShellCommandManager.method_2(new List<RoyalBase>
+                    EventHub.Hub.ShellCommandManager.UpdateRibbonState(new List<RoyalBase>
                     {
                         selectedObject
                     });
 
-                    this.BarButtonItemTaskExecute.Enabled = EventHub.Hub.ShellCommandManager.barButtonItem_35.Enabled;
-                    this.BarButtonItemTaskAdd.Enabled = EventHub.Hub.ShellCommandManager.ribbonPageGroup_1.Enabled;
-                    this.BarButtonItemTaskDuplicate.Enabled = EventHub.Hub.ShellCommandManager.barButtonItem_21.Enabled;
-                    this.BarButtonItemTaskDelete.Enabled = EventHub.Hub.ShellCommandManager.barButtonItem_20.Enabled;
-                    this.BarButtonItemTaskProperties.Enabled = EventHub.Hub.ShellCommandManager.barButtonItem_22.Enabled;
+                    this.BarButtonItemTaskExecute.Enabled = EventHub.Hub.ShellCommandManager.CopyTaskButton.Enabled;
+                    this.BarButtonItemTaskAdd.Enabled = EventHub.Hub.ShellCommandManager.ObjectToolsGroup.Enabled;
+                    this.BarButtonItemTaskDuplicate.Enabled = EventHub.Hub.ShellCommandManager.DuplicateItemButton.Enabled;
+                    this.BarButtonItemTaskDelete.Enabled = EventHub.Hub.ShellCommandManager.DeleteItemButton.Enabled;
+                    this.BarButtonItemTaskProperties.Enabled = EventHub.Hub.ShellCommandManager.EditItemButton.Enabled;
 
                     this.PopupMenuTasks.ShowPopup(TreeViewNavigation.PointToScreen(location));
                     break;
@@ -1623,9 +1622,9 @@ namespace ns14 {
             // ImportCompleted. In Main mode the shell selection then follows it too.
             e.Effect = DragDropEffects.None;
             RefreshTree(this.PreviouslySelectedObject);
-            EventHub.Hub.method_36(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
+            EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
             if (this.TreeMode == NavigationMode.Main) {
-                EventHub.Hub.ShellSelectionManager.method_2(this.PreviouslySelectedObject, ItemState.Failed, false, false);
+                EventHub.Hub.ShellSelectionManager.SelectItem(this.PreviouslySelectedObject, ItemState.Failed, false, false);
             }
         }
 
@@ -1658,7 +1657,7 @@ namespace ns14 {
 
         private void BarButtonItemWebPage_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_6(this, new ConnectionEventArgs { CommandId = "ConnectWebPageForCredential", Connections = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs { CommandId = "ConnectWebPageForCredential", Connections = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void PopupMenuCredentials_CloseUp(object sender, EventArgs e)
@@ -1670,37 +1669,37 @@ namespace ns14 {
 
         private void BarButtonItemCredentialCopyUsername_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.CopyUsername, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.CopyUserName, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemCredentialCopyPassword_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.CopyPassword, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.CopyPassword, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemCredentialAdd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13( this, new EditCommandEventArgs { Command = EditCommand.AddCredential, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand( this, new EditCommandEventArgs { Command = EditCommand.AddCredential, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemCredentialDuplicate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.Duplicate, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.Duplicate, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemCredentialDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13( this, new EditCommandEventArgs { Command = EditCommand.Delete, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand( this, new EditCommandEventArgs { Command = EditCommand.Delete, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemCredentialProperties_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.Properties, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.Edit, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemCredentialNavigateTo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.ShellSelectionManager.method_2(EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())), ItemState.Failed, false, false);
+            EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())), ItemState.Failed, false, false);
         }
 
 
@@ -1728,33 +1727,33 @@ namespace ns14 {
 
         private void BarButtonItemTaskExecute_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.ExecuteTask, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.ExecuteTask, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemTaskAdd_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.AddTask, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) },
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.AddTask, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) },
                 ReferenceObject = EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) });
         }
 
         private void BarButtonItemTaskDuplicate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.Duplicate, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.Duplicate, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemTaskDelete_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.Delete, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.Delete, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemTaskProperties_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_13(this, new EditCommandEventArgs { Command = EditCommand.Properties, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
+            EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs { Command = EditCommand.Edit, ObjectsToEdit = new System.Collections.Generic.List<RoyalBase> { EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())) } });
         }
 
         private void BarButtonItemTaskNavigateTo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.ShellSelectionManager.method_2(EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())), ItemState.Failed, false, false);
+            EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.GetObjectByID(new System.Guid(contextMenuNode["ID"].ToString())), ItemState.Failed, false, false);
         }
 
 

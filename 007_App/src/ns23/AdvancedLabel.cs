@@ -215,12 +215,12 @@ namespace ns23
             {
                 if (PressedLink.Link.Trim().ToLower() == "[support]")
                 {
-                    var data = string.Format(ConnectionConstants.string_9, Assembly.GetExecutingAssembly().GetName().Version, MainWindow.ContactInfo);
-                    BrowserLauncher.smethod_0(data);
+                    var data = string.Format(ConnectionConstants.DradaVikContactUsEmailLinkTemplate, Assembly.GetExecutingAssembly().GetName().Version, MainWindow.ContactInfo);
+                    BrowserLauncher.Open(data);
                 }
                 else if (PressedLink.Link.Trim().ToLower() == "[temp]")
                 {
-                    var tempFolderName = StringExtensions.smethod_6("%temp%");
+                    var tempFolderName = gallelia.DradaVik.StringExtensions.ExpandEnvironmentVariables("%temp%");
                     System.Diagnostics.Process.Start(tempFolderName);
                 }
                 else

@@ -43,8 +43,8 @@ namespace ns23 {
         public override void SetPageFromObject(object dataObject) {
             base.SetPageFromObject(dataObject);
             // Add Overrides
-            NewOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            NewOverride("DashboardShowPage", Localizer.Translate("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
+            AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            AddOverride("DashboardShowPage", Localizer.Translate("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
 
             if (dataObject is RoyalWebConnection) {
                 RoyalWebConnection connection = dataObject as RoyalWebConnection;
@@ -102,8 +102,8 @@ namespace ns23 {
         #endregion
 
 
-        protected override void CollectOverrides() {
-            base.CollectOverrides();
+        protected override void RefreshOverrideStates() {
+            base.RefreshOverrideStates();
             // The per-connection flag can be bulk edited only when the connection does not use the
             // plugin defaults.
             SetOverrideEnabled(this.DashboardControl.IsDefaultPluginSettingsSelected == false, "DashboardShowPage");

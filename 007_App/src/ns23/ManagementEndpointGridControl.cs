@@ -73,7 +73,7 @@ namespace ns23
 			BarCheckItemAutoClearFilter.Checked = ! EventHub.Hub.Store.Options.ManagementEndpointGridKeepFilterAfterSelectionHasChanged;
 			BarCheckItemAutoSizeAllColumns.Checked = EventHub.Hub.Store.Options.ManagementEndpointGridAutomaticallyBestFitAllColumns;
 
-			barButtonItemTest = new BarButtonItem(BarManager, Localizer.Translate("Test Management Endpoint"))
+			barButtonItemTest = new BarButtonItem(barManager, Localizer.Translate("Test Management Endpoint"))
 			                 {
 			                 	Glyph = null,
 			                 	PaintStyle = BarItemPaintStyle.Caption,
@@ -84,7 +84,7 @@ namespace ns23
 
 			// The button goes in at link index 2 with a group separator, so the bar must already
 			// hold at least two links.
-			Bar.ItemLinks.Insert(2, barButtonItemTest).BeginGroup = true;
+			toolBar.ItemLinks.Insert(2, barButtonItemTest).BeginGroup = true;
 		}
 
 		protected override void Dispose(bool disposing)
@@ -104,9 +104,9 @@ namespace ns23
 			base.Dispose(disposing);
 		}
 		
-		protected override void ApplyLabelStyle()
+		protected override void ApplyHeader()
 		{
-			base.ApplyLabelStyle();
+			base.ApplyHeader();
 
 			BarStaticItemLabel.Glyph = ResourceCatalog.PageManagementEndpoint_16x16;
 			BarStaticItemLabel.Appearance.Font = new Font(BarStaticItemLabel.Font, FontStyle.Bold);
@@ -117,9 +117,9 @@ namespace ns23
 			RestoreLayoutFromXml(EventHub.Hub.Store.Options.ManagementEndpointGridLayout);
 		}
 
-		public override void DismissCredentialHint()
+		public override void DismissHint()
 		{
-			base.DismissCredentialHint();
+			base.DismissHint();
 
 			EventHub.Hub.Store.Options.DontShowManagementEndpointAssignmentHint = true;
 		}
@@ -181,7 +181,7 @@ namespace ns23
 			// control's thread.
 			TextEditHelper.InvokeIfRequired(this, new MethodInvoker(() =>
 			                                      {
-			                                              if (e.Response.ResponseState == ResponseStates.Successful)
+			                                              if (e.Response.ResponseState == ResponseStates.Success)
 			                                              {
 			                                                      MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("The configured Management Endpoint was successfully tested."), Localizer.Translate("Management Endpoint"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			                                              }

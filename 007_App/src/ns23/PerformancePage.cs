@@ -161,24 +161,24 @@ namespace ns23
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.".FormatWith(dataObject.GetType().Name));
 			}
 			// Registers each setting for bulk-edit override handling. The first argument is the
-			// override id that ApplyOverrideEnabledState matches on, so the strings must match
+			// override id that OnOverrideChanged matches on, so the strings must match
 			// exactly.
-			method_1("NetworkConnectionType", KeyedStringExtensions.ApplyKey("Connection Speed"), "NetworkConnectionType", false);
-			method_1("AllowTextCursorBlinking", KeyedStringExtensions.ApplyKey("&Text Cursor Blinking").StripAccelerator(), "AllowTextCursorBlinking", true);
-			method_1("AllowMouseCursorShadow", KeyedStringExtensions.ApplyKey("&Mouse Cursor Shadow").StripAccelerator(), "AllowMouseCursorShadow", false);
-			method_1("AllowWallpaper", KeyedStringExtensions.ApplyKey("&Desktop Background").StripAccelerator(), "AllowWallpaper", false);
-			method_1("AllowFontSmoothing", KeyedStringExtensions.ApplyKey("&Font Smoothing").StripAccelerator(), "AllowFontSmoothing", false);
-			method_1("AllowDesktopComposition", KeyedStringExtensions.ApplyKey("Desktop &Composition (Aero)").StripAccelerator(), "AllowDesktopComposition", false);
-			method_1("AllowFullWindowDrag", KeyedStringExtensions.ApplyKey("&Show Window Contents while Dragging").StripAccelerator(), "AllowFullWindowDrag", false);
-			method_1("AllowMenuAnimations", KeyedStringExtensions.ApplyKey("M&enu Animations").StripAccelerator(), "AllowMenuAnimations", false);
-			method_1("AllowThemes", KeyedStringExtensions.ApplyKey("&Visual Styles").StripAccelerator(), "AllowThemes", false);
-			method_1("RedirectDirectX", KeyedStringExtensions.ApplyKey("Direct&X").StripAccelerator(), "RedirectDirectX", false);
-			method_1("BandwidthDetection", KeyedStringExtensions.ApplyKey("&Bandwidth Detection").StripAccelerator(), "BandwidthDetection", false);
-			method_1("CacheSize", KeyedStringExtensions.ApplyKey("Cache Si&ze").StripAccelerator(), "CacheSize", true);
+			AddOverride("NetworkConnectionType", KeyedStringExtensions.ApplyKey("Connection Speed"), "NetworkConnectionType", false);
+			AddOverride("AllowTextCursorBlinking", KeyedStringExtensions.ApplyKey("&Text Cursor Blinking").StripAccelerator(), "AllowTextCursorBlinking", true);
+			AddOverride("AllowMouseCursorShadow", KeyedStringExtensions.ApplyKey("&Mouse Cursor Shadow").StripAccelerator(), "AllowMouseCursorShadow", false);
+			AddOverride("AllowWallpaper", KeyedStringExtensions.ApplyKey("&Desktop Background").StripAccelerator(), "AllowWallpaper", false);
+			AddOverride("AllowFontSmoothing", KeyedStringExtensions.ApplyKey("&Font Smoothing").StripAccelerator(), "AllowFontSmoothing", false);
+			AddOverride("AllowDesktopComposition", KeyedStringExtensions.ApplyKey("Desktop &Composition (Aero)").StripAccelerator(), "AllowDesktopComposition", false);
+			AddOverride("AllowFullWindowDrag", KeyedStringExtensions.ApplyKey("&Show Window Contents while Dragging").StripAccelerator(), "AllowFullWindowDrag", false);
+			AddOverride("AllowMenuAnimations", KeyedStringExtensions.ApplyKey("M&enu Animations").StripAccelerator(), "AllowMenuAnimations", false);
+			AddOverride("AllowThemes", KeyedStringExtensions.ApplyKey("&Visual Styles").StripAccelerator(), "AllowThemes", false);
+			AddOverride("RedirectDirectX", KeyedStringExtensions.ApplyKey("Direct&X").StripAccelerator(), "RedirectDirectX", false);
+			AddOverride("BandwidthDetection", KeyedStringExtensions.ApplyKey("&Bandwidth Detection").StripAccelerator(), "BandwidthDetection", false);
+			AddOverride("CacheSize", KeyedStringExtensions.ApplyKey("Cache Si&ze").StripAccelerator(), "CacheSize", true);
 			RoyalRDSConnection royalRDSConnection = (RoyalRDSConnection)dataObject;
 			// Stored values outside the seven combo entries (0..6) fall back to 0, the blank
 			// entry. With a blank preset the check boxes loaded below are left as stored.
-			ComboBoxPerformance.SelectedIndex = RangeHelper.EnsureRange(royalRDSConnection.NetworkConnectionType, 0, 6, 0);
+			ComboBoxPerformance.SelectedIndex = RangeHelper.Clamp(royalRDSConnection.NetworkConnectionType, 0, 6, 0);
 			// The check boxes are loaded after the preset index. Selecting a preset above raises
 			// SelectedValueChanged and overwrites the boxes, so these lines must come last to
 			// restore the stored per-option values. Reversing the order would replace saved
@@ -195,7 +195,7 @@ namespace ns23
 			CheckEditBandwidthDetection.Checked = royalRDSConnection.BandwidthDetection;
 			// Cache size is clamped to the three combo entries (0..2); anything else loads as 0,
 			// Full.
-			ComboBoxEditCacheSize.SelectedIndex = RangeHelper.EnsureRange(royalRDSConnection.CacheSize, 0, 2, 0);
+			ComboBoxEditCacheSize.SelectedIndex = RangeHelper.Clamp(royalRDSConnection.CacheSize, 0, 2, 0);
 		}
 
 		public override void UpdateObjectFromPage(ref object dataObject)
@@ -234,9 +234,9 @@ namespace ns23
 		/// Enables or disables the editor that belongs to an override id, following the state of
 		/// that override's check box. Ids that are not listed are ignored.
 		/// </summary>
-		protected override void ApplyOverrideEnabledState(BulkEditEventArgs args)
+		protected override void OnOverrideChanged(BulkEditEventArgs args)
 		{
-			base.ApplyOverrideEnabledState(args);
+			base.OnOverrideChanged(args);
 			string id = args.Override.Id;
 			// NetworkConnectionType is handled after the chain, at the end of the method. Every
 			// other known id returns early.

@@ -67,8 +67,8 @@ namespace ns23
             // Divides by the theme scaling factor so the window matches the image after DPI
             // scaling; e.g. a 600 px image at factor 1.2 gives 500 px.
             this.ClientSize = new Size(
-                (int)Math.Round(this._panelControlSplash.ContentImage.Size.Width / TextEditHelper.GetThemeScalingFactor(this)),
-                (int)Math.Round(this._panelControlSplash.ContentImage.Size.Height / TextEditHelper.GetThemeScalingFactor(this))
+                (int)Math.Round(this._panelControlSplash.ContentImage.Size.Width / TextEditHelper.GetScaleFactor(this)),
+                (int)Math.Round(this._panelControlSplash.ContentImage.Size.Height / TextEditHelper.GetScaleFactor(this))
                 );
 
             //Fade splash screen in

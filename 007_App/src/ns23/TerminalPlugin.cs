@@ -83,7 +83,7 @@ namespace ns23
 			}
 		}
 
-		public int GetNextRibbonCommandId()
+		public int NextRibbonCommandId()
 		{
 			// Returns the current id and then advances it, so the first call returns the starting
 			// value. For example, if RibbonCommandId is 5, this returns 5 and leaves 6.
@@ -469,7 +469,7 @@ namespace ns23
 		/// Only RoyalSSHConnection instances count. This type is used for Telnet and serial
 		/// connections as well.
 		/// </summary>
-		public bool IsSshConnection(RoyalBase royalBase)
+		public bool CanHandle(RoyalBase royalBase)
 		{
 			return royalBase is RoyalSSHConnection;
 		}
@@ -489,7 +489,7 @@ namespace ns23
 		/// so Display Options and Colors nest under the terminal connection page, and Input, Serial
 		/// Port, Proxy and Logging nest under the Advanced page.
 		/// </summary>
-		public PageVisibility CreatePluginCapabilities()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			var pageVisibility = new PageVisibility();
 			pageVisibility.CredentialsVisible = true;
@@ -524,7 +524,7 @@ namespace ns23
 			return SharedSettings.ImportFields.Split(",".ToCharArray()).ToList<string>();
 		}
 
-		public RibbonTab GetTabDefinition()
+		public RibbonTab GetActionsTab()
 		{
 			return tab;
 		}
@@ -587,7 +587,7 @@ namespace ns23
 			recordSessionItem.IsChecked = sshConnection.TemporaryGet(() => sshConnection.RecordStartOnConnect);
 		}
 
-		public PresetPageSettings CreateTerminalOptions()
+		public PresetPageSettings GetPluginSettings()
 		{
 			var presetPageSettings = new PresetPageSettings();
 			presetPageSettings.PropertyPages.Add(new PluginPageEntry(TerminalSettingsPage.CreateInstance, TerminalSettingsPage.GetPanelName(), string.Empty, TerminalConnectionPage.GetPageIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType));
@@ -608,14 +608,14 @@ namespace ns23
 			};
 		}
 
-		public PresetPageSettings CreateDashboardOptions()
+		public PresetPageSettings GetPluginDashBoardSettings()
 		{
 			var presetPageSettings = new PresetPageSettings();
 			presetPageSettings.PropertyPages.Add(new PluginPageEntry(DashboardPage2.Create, DashboardPage2.GetPageName(), string.Empty, TerminalConnectionPage.GetPageIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType));
 			return presetPageSettings;
 		}
 
-		public bool ShouldSkipAutoShowFiles(RoyalConnection royalConnection)
+		public bool IsDashboardHidden(RoyalConnection royalConnection)
 		{
 			var sshConnection = royalConnection as RoyalSSHConnection;
 			if (sshConnection == null)

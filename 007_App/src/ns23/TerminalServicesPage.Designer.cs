@@ -11,6 +11,8 @@ namespace ns23
 	using App.PortForwarding;
 	using System.Drawing;
 	using System.Windows.Forms;
+	using UiHelpers;
+	using App.Dialogs;
 
 	internal class TerminalServicesPage : PropertyPageBase
 	{
@@ -68,10 +70,10 @@ namespace ns23
 			this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("The Terminal Services View allows you to display all Terminal sessions. You may specify multiple different machine names and display the results in one consolidated view.");
 
 			this.LayoutControlItemDisplayName.Text = CytaTro.Utils.StringExtensions.AppendColon(Resources.Localizer.Translate("Display &Name"));
-			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = App.Dialogs.FontHelper.ImportantFontBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = App.Dialogs.FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 
 			LayoutControlItemURI.Text = CytaTro.Utils.StringExtensions.AppendColon(Resources.Localizer.Translate("&Computer Name"));
-			LayoutControlItemURI.AppearanceItemCaption.Font = App.Dialogs.FontHelper.ImportantFontBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			LayoutControlItemURI.AppearanceItemCaption.Font = App.Dialogs.FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 
 			this.UriEditor.HeaderImage = App.Resources.Images2.RoyalTerminalServicesConnection_48x48;
 			this.UriEditor.EntryType = global::Resources.Localizer.Translate("computer names or IP addresses");
@@ -85,9 +87,9 @@ namespace ns23
 		{
 			base.SetPageFromObject(dataObject);
 
-			AddGroupToBulkEdit(cColorGroup, Resources.Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			AddGroupToBulkEdit(cIconGroup, Resources.Localizer.Translate("Icon"), "CustomImage", false);
-			AddGroupToBulkEdit(cDescriptionGroup, CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("&Description")), cDescriptionGroup, false);
+			AddOverride(cColorGroup, Resources.Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			AddOverride(cIconGroup, Resources.Localizer.Translate("Icon"), "CustomImage", false);
+			AddOverride(cDescriptionGroup, CytaTro.Utils.StringExtensions.StripAccelerator(Resources.Localizer.Translate("&Description")), cDescriptionGroup, false);
 
 			if (!(dataObject is RoyalTerminalServicesConnection))
 			{
@@ -137,7 +139,7 @@ namespace ns23
 			rdpConnection.Description = TextEditDescription.Text;
 		}
 
-		public override object GetPropertyValue(string propertyName)
+		public override object GetFieldValue(string propertyName)
 		{
 			if (propertyName == "URI")
 			{
@@ -149,18 +151,18 @@ namespace ns23
 			}
 		}
 
-		public override void SetReadOnlyState()
+		public override void DisableEditing()
 		{
 			this.UriEditor.Enabled = false;
 			DisplayName.Properties.ReadOnly = true;
-			base.SetReadOnlyState();
+			base.DisableEditing();
 		}
 
-		public override void SetDisabledState()
+		public override void EnterBulkEditMode()
 		{
 			this.UriEditor.Enabled = false;
 			DisplayName.Properties.ReadOnly = true;
-			base.SetDisabledState();
+			base.EnterBulkEditMode();
 		}
 
 		public static TerminalServicesPage Create()
@@ -178,7 +180,7 @@ namespace ns23
 			return App.Resources.Images2.RoyalTerminalServicesConnection_16x16;
 		}
 
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			ErrorMessage = string.Empty;
 
@@ -677,12 +679,12 @@ namespace ns23
 
 		private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
 		{
-			this.Host.ConfigureManagementEndpoint(Resources.Localizer.Translate("Management Endpoint"));
+			this.Host.SelectPage(Resources.Localizer.Translate("Management Endpoint"));
 		}
 
 		private void TextEditDescription_Enter(object sender, EventArgs e)
 		{
-			UiHelpers.TextEditHelper.SelectAllTextAfterTabFocus((TextEdit)sender);
+			UiHelpers.TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void UriEditor_Enter(object sender, System.EventArgs e)
@@ -690,11 +692,11 @@ namespace ns23
 			if (this.UriEditor.Text.Trim().Length == 0 || this.UriEditor.Text == this.UriEditor.Properties.NullValuePrompt)
 			{
 				this.UriEditor.Text = DisplayName.Text;
-				UiHelpers.TextEditHelper.SelectAllTextAfterTabFocus((TextEdit)sender);
+				UiHelpers.TextEditHelper.SelectAllText((TextEdit)sender);
 			}
 			else
 			{
-				UiHelpers.TextEditHelper.SelectAllTextAfterTabFocus((TextEdit)sender);
+				UiHelpers.TextEditHelper.SelectAllText((TextEdit)sender);
 			}
 		}
 

@@ -15,7 +15,7 @@ namespace ns23
     internal class WindowsEventsDashboard : DashboardBase
     {
         private IContainer dashboardComponents;
-        private Control2 EventGridDashboard;
+        private Images3.EventLogControl EventGridDashboard;
 
         public WindowsEventsDashboard()
         {
@@ -60,7 +60,7 @@ namespace ns23
 
         private void InitializeComponent_1()
         {
-            this.EventGridDashboard = new Control2();
+            this.EventGridDashboard = new Images3.EventLogControl();
             ((System.ComponentModel.ISupportInitialize)this.LayoutControlHint).BeginInit();
             this.SuspendLayout();
             this.EventGridDashboard.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -27,7 +27,7 @@ namespace ns27
 	internal class AdvancedSettingsPage : PropertyPageBase
 	{
 		/// <summary>
-		/// Override ids used both in RegisterOverride and in the OnOverrideChanged switch; the two
+		/// Override ids used both in AddOverride and in the OnOverrideChanged switch; the two
 		/// must stay identical.
 		/// </summary>
 		private const string OverrideEncoding = "Encoding";
@@ -132,15 +132,15 @@ namespace ns27
 			// this call then throws. The first argument must match the Override* constants, since
 			// OnOverrideChanged switches on that id; the third argument names the connection
 			// property.
-			this.RegisterOverride("Encoding", StringExtensions2.Unprotect("&Encoding").StripAccelerator(), "Encoding", false);
-			this.RegisterOverride("Scale", StringExtensions2.Unprotect("Scale &by").StripAccelerator(), "Scale", false);
-			this.RegisterOverride("Compression", StringExtensions2.Unprotect("C&ompression").StripAccelerator(), "Compression", false);
-			this.RegisterOverride("Quality", StringExtensions2.Unprotect("&JPEG Quality").StripAccelerator(), "JpegQuality", false);
-			this.RegisterOverride("CopyRect", StringExtensions2.Unprotect("Copy&Rect Encoding").StripAccelerator(), "CopyRect", false);
-			this.RegisterOverride("EightBit", StringExtensions2.Unprotect("&Limit to 256 Colors").StripAccelerator(), "EightBitMode", false);
-			this.RegisterOverride("DisableClipboard", StringExtensions2.Unprotect("&Disable Clipboard Redirection").StripAccelerator(), "DisableClipboardTransfer", false);
-			this.RegisterOverride("ShareServer", StringExtensions2.Unprotect("&Shared Session").StripAccelerator(), "SharedConnection", false);
-			this.RegisterOverride("Deiconify", StringExtensions2.Unprotect("Deiconif&y on Remote Bell").StripAccelerator(), "DeiconifyOnBell", false);
+			this.AddOverride("Encoding", StringExtensions2.Unprotect("&Encoding").StripAccelerator(), "Encoding", false);
+			this.AddOverride("Scale", StringExtensions2.Unprotect("Scale &by").StripAccelerator(), "Scale", false);
+			this.AddOverride("Compression", StringExtensions2.Unprotect("C&ompression").StripAccelerator(), "Compression", false);
+			this.AddOverride("Quality", StringExtensions2.Unprotect("&JPEG Quality").StripAccelerator(), "JpegQuality", false);
+			this.AddOverride("CopyRect", StringExtensions2.Unprotect("Copy&Rect Encoding").StripAccelerator(), "CopyRect", false);
+			this.AddOverride("EightBit", StringExtensions2.Unprotect("&Limit to 256 Colors").StripAccelerator(), "EightBitMode", false);
+			this.AddOverride("DisableClipboard", StringExtensions2.Unprotect("&Disable Clipboard Redirection").StripAccelerator(), "DisableClipboardTransfer", false);
+			this.AddOverride("ShareServer", StringExtensions2.Unprotect("&Shared Session").StripAccelerator(), "SharedConnection", false);
+			this.AddOverride("Deiconify", StringExtensions2.Unprotect("Deiconif&y on Remote Bell").StripAccelerator(), "DeiconifyOnBell", false);
 			// The page only handles RoyalVNCConnection; any other object type is rejected with its
 			// type name in the message.
 			if (!(dataObject is RoyalVNCConnection))
@@ -187,7 +187,7 @@ namespace ns27
 			// unknown stored encoding falls back to "Auto".
 			if (plugin is UltraVncPlugin)
 			{
-				this.RegisterOverride("HideToolbar", StringExtensions2.Unprotect("Hide &Toolbar").StripAccelerator(), "HideToolbar", false);
+				this.AddOverride("HideToolbar", StringExtensions2.Unprotect("Hide &Toolbar").StripAccelerator(), "HideToolbar", false);
 				this.ComboBoxEditEncoding.Properties.Items.AddRange(UltraVncPlugin.GetEncodingNames().ToArray<string>());
 				if (UltraVncPlugin.GetEncodingNames().Contains(royalVNCConnection.Encoding))
 				{

@@ -72,21 +72,21 @@ namespace ns27
             base.Dispose(disposing);
         }
 
-        protected override void ApplyCaptionsAndLayout()
+        protected override void ApplyHeader()
         {
-            base.ApplyCaptionsAndLayout();
+            base.ApplyHeader();
             this.BarStaticItemLabel.Glyph = ResourceCatalog.PageCredential_16x16;
             this.BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(this.BarStaticItemLabel.Font, FontStyle.Bold);
             this.BarStaticItemLabel.Caption = Localizer.Translate("&Credential").StripAccelerator();
             this.InfoBanner.BannerText = Localizer.Translate("The list below shows all objects which are configured to use the selected credential.");
             // The saved grid layout is restored after the captions are set, so the stored column
             // settings are applied last.
-            this.RestoreLayout(EventHub.Hub.Store.Options.CredentialGridLayout);
+            this.RestoreLayoutFromXml(EventHub.Hub.Store.Options.CredentialGridLayout);
         }
 
-        public override void DismissAssignmentHint()
+        public override void DismissHint()
         {
-            base.DismissAssignmentHint();
+            base.DismissHint();
             // Setting this option makes the constructor hide the banner for every later credential
             // grid.
             EventHub.Hub.Store.Options.DontShowCredentialAssignmentHint = true;
@@ -102,7 +102,7 @@ namespace ns27
         protected override void SaveGridOptions()
         {
             base.SaveGridOptions();
-            EventHub.Hub.Store.Options.CredentialGridLayout = this.GetLayout();
+            EventHub.Hub.Store.Options.CredentialGridLayout = this.SaveLayoutToXml();
             // Stored inverted to match the way the constructor reads it.
             EventHub.Hub.Store.Options.CredentialGridKeepFilterAfterSelectionHasChanged = !this.BarCheckItemAutoClearFilter.Checked;
             EventHub.Hub.Store.Options.CredentialGridAutomaticallyBestFitAllColumns = this.BarCheckItemAutoSizeAllColumns.Checked;
@@ -113,7 +113,7 @@ namespace ns27
             // The click sends a single-item list with ContextObject, which the
             // OnHintVisibilityChanged method in DashboardCredential keeps set to the current
             // credential.
-            EventHub.Hub.RaiseConnectEvent(this, new ConnectionEventArgs()
+            EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs()
             {
                 CommandId = "ConnectWebPageForCredential",
                 Connections = new List<RoyalBase>() { this.ContextObject }

@@ -20,6 +20,7 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using RoyalDocumentLibrary;
+using RoyalDocumentLibrary.Utils;
 using CytaTro.Utils;
 using Resources;
 
@@ -90,7 +91,7 @@ namespace ns27
 
         private void EventHub_ViewCommandExecute(object sender, ViewCommandEventArgs e)
         {
-            if (e.Command != ViewCommand.ToggleProperties)
+            if (e.Command != ViewCommand.Properties)
                 return;
 
             // Exceptions during a refresh are swallowed, so a failure leaves the previous rows in
@@ -367,15 +368,15 @@ namespace ns27
 
             // Metacharacters are resolved against the selected connection, which is null when the
             // selection is not a connection.
-            BrowserLauncher.Run(command.HandleMetacharacters(selectedConnection, null, null, null));
+            BrowserLauncher.Open(command.ResolveTokens(selectedConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
         }
 
 
         private void BarButtonItemEdit_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.RaiseEditCommandRequest(
+            EventHub.Hub.RaiseEditCommandForObject(
                     this,
-                    EditCommand.EditProperties,
+                    EditCommand.Edit,
                     SelectedObject,
                     null,
                     "");
@@ -395,7 +396,7 @@ namespace ns27
             }
             catch (Exception ex)
             {
-                EventHub.Hub.postApplicationLog(this.SelectedObject, RoyalLogEntry.Severities.Error, "Application"
+                EventHub.Hub.WriteLogEntry(this.SelectedObject, RoyalLogEntry.Severities.Error, "Application"
                     , "Couldn't copy value to clipboard: {0}".FormatWith(ex.Message), string.Empty, ex);
             }
         }

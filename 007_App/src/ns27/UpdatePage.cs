@@ -92,7 +92,7 @@ namespace ns27
                     // DownloadURL carries no query string of its own.
                     string[] strArray = new string[] { this.versionInfo.DownloadURL, '?'.ToString(), "random", '='.ToString(), random.Next(65000).ToString() };
                     string url = string.Concat(strArray);
-                    url.OpenUrlWithPath(string.Empty, true, "", false, "", "", false);
+                    url.RunExternal(string.Empty, true, "", false, "", "", false);
                     break;
                 }
                 case 2:
@@ -125,7 +125,7 @@ namespace ns27
             // clicked link, opens in the default browser and is cancelled here.
             if (!this.isLoading)
             {
-                e.Url.ToString().OpenUrlWithPath(string.Empty, true, "", false, "", "", false);
+                e.Url.ToString().RunExternal(string.Empty, true, "", false, "", "", false);
                 e.Cancel = true;
             }
         }

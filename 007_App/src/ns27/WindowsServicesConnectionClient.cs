@@ -22,7 +22,7 @@ namespace ns27
 	/// </summary>
 	internal class WindowsServicesConnectionClient : ConnectionClientBase
 	{
-		private Control1 servicesControl;
+		private WindowsServicesControl servicesControl;
 		private System.ComponentModel.IContainer components;
 
         #region Properties
@@ -58,12 +58,12 @@ namespace ns27
 
 		#region Command handling
 		/// <summary>
-		/// Every command is dropped unless method_12 accepts the shell's current selection,
+		/// Every command is dropped unless IsActiveConnection accepts the shell's current selection,
 		/// including commands that would go to the base class.
 		/// </summary>
-		protected override void OnActionCommand(ActionsTabEventArgs e)
+		protected override void OnActionsTabCommand(ActionsTabEventArgs e)
 		{
-			if (!method_12(EventHub.Hub.ShellSelectionManager.method_6()))
+			if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
 				return;
 
 			switch (e.CommandId)
@@ -88,55 +88,55 @@ namespace ns27
 					servicesControl.DetailsPanelVisible = !servicesControl.DetailsPanelVisible;
 					break;
 				default:
-					base.OnActionCommand(e);
+					base.OnActionsTabCommand(e);
 					break;
 			}
 		}
 
 		private void servicesControl_UpdateActionMenu(object sender, EventArgs e)
 		{
-			method_16();
+			UpdateActions();
 		}
 
         /// <summary>
         /// This handler, OnConnected and OnDisconnected all route their work through
-        /// TextEditHelper.smethod_6 with this control.
+        /// TextEditHelper.InvokeIfRequired with this control.
         /// </summary>
         private void servicesControl_InitialQueryFailed(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_6(this, HandleInitialQueryFailed);
+            TextEditHelper.InvokeIfRequired(this, HandleInitialQueryFailed);
         }
 		#endregion
 
-		protected override void OnConnected(DeferredConnectionManager.ConnectionManagerEventArgs e)
+		protected override void OnConnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
 		{
-			base.OnConnected(e);
+			base.OnConnecting(e);
 
-			TextEditHelper.smethod_6(this, SetUpAfterConnect);
+			TextEditHelper.InvokeIfRequired(this, SetUpAfterConnect);
 		}
 
-		protected override void OnDisconnected(DeferredConnectionManager.ConnectionManagerEventArgs e)
+		protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
 		{
-			base.OnDisconnected(e);
+			base.OnDisconnecting(e);
 
-			TextEditHelper.smethod_6(this, CleanUpAfterDisconnect);
+			TextEditHelper.InvokeIfRequired(this, CleanUpAfterDisconnect);
 		}
 
-		protected override void Connect(RoyalConnection connection, string arguments = "", RoyalCredential credential = null)
+		protected override void OnConnectionAssigned(RoyalConnection connection, string arguments = "", RoyalCredential credential = null)
 		{
-			base.Connect(connection, arguments, credential);
+			base.OnConnectionAssigned(connection, arguments, credential);
 		}
 
-		protected override void OnInitialize()
+		protected override void OnAfterLoad()
 		{
-			base.OnInitialize(); ;
+			base.OnAfterLoad(); ;
 		}
 
 		public void RefreshView()
 		{
 			servicesControl.RefreshData(false);
 
-			method_28();
+			SetConnected();
 		}
 
 		/// <summary>
@@ -145,7 +145,7 @@ namespace ns27
 		/// </summary>
 		private void CreateServicesControl()
 		{
-			servicesControl = new Control1
+			servicesControl = new WindowsServicesControl
 			{
 				Dock = DockStyle.Fill,
 				DetailsPanelVisible = WindowsServicesConnection.TemporaryGet<bool>(GetShowDetailsPanel)
@@ -192,19 +192,19 @@ namespace ns27
                 ObjectToEdit     = settings,
                 Text             = Localizer.Translate("Windows Services"),
                 HeaderImage      = ResourceCatalog.ViewAutoRefresh_48x48,
-                HeaderText       = StringExtensions.StripAccelerator(Localizer.Translate("&Auto Refresh (in sec.)")),
+                HeaderText       = CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Auto Refresh (in sec.)")),
                 HeaderSubText    = Localizer.Translate("If checked, the view will be refreshed automatically."),
                 NavigationVisible = false,
                 ButtonBackNextVisible = false
             };
             dialog.HelpWizard.Visible = false;
 
-            dialog.method_4(DisplayOptionsPage2.Create, 
+            dialog.AddPage(DisplayOptionsPage2.Create, 
                                          DisplayOptionsPage2.GetPageTitle(),
                                          string.Empty, 
                                          DisplayOptionsPage2.GetPageIcon());
 
-            dialog.method_2(DisplayOptionsPage2.GetPageTitle());
+            dialog.SelectPage(DisplayOptionsPage2.GetPageTitle());
 
             return dialog;
 		}
@@ -278,7 +278,7 @@ namespace ns27
 
         private void HandleInitialQueryFailed()
         {
-			method_31(false);
+			Disconnect(false);
         }
 
 		private void SetUpAfterConnect()
@@ -304,8 +304,8 @@ namespace ns27
 
 		private void ConnectIfEmbedded()
 		{
-            if (WindowsServicesConnection.DisplayMode == RoyalConnection.ConnectionDisplayMode.Embedded)
-				vmethod_3(IsReconnecting);
+            if (WindowsServicesConnection.DisplayMode == 1)
+				ShowExternalWindow(IsReconnecting);
 		}
 
 		#endregion

@@ -167,30 +167,30 @@ namespace ns33
                 throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.".FormatWith(dataObject.GetType().Name));
 
             // Bulk edit customization
-            SetBulkEditOption("ColorScheme", StringGuidExtensions.WithAppGuid("&Color Scheme").StripAccelerator(), "ColorScheme", false);
-            SetBulkEditOption("CustomPalette0NormalBlack", $"{StringGuidExtensions.WithAppGuid("&Black").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette0NormalBlack", true);
-            SetBulkEditOption("CustomPalette1NormalRed", $"{StringGuidExtensions.WithAppGuid("&Red").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette1NormalRed", false);
-            SetBulkEditOption("CustomPalette2NormalGreen", $"{StringGuidExtensions.WithAppGuid("&Green").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette2NormalGreen", false);
-            SetBulkEditOption("CustomPalette3NormalYellow", $"{StringGuidExtensions.WithAppGuid("&Yellow").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette3NormalYellow", false);
-            SetBulkEditOption("CustomPalette4NormalBlue", $"{StringGuidExtensions.WithAppGuid("Bl&ue").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette4NormalBlue", false);
-            SetBulkEditOption("CustomPalette5NormalMagenta", $"{StringGuidExtensions.WithAppGuid("&Magenta").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette5NormalMagenta", false);
-            SetBulkEditOption("CustomPalette6NormalCyan", $"{StringGuidExtensions.WithAppGuid("Cya&n").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette6NormalCyan", false);
-            SetBulkEditOption("CustomPalette7NormalWhite", $"{StringGuidExtensions.WithAppGuid("&White").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette7NormalWhite", false);
-            SetBulkEditOption("CustomPalette8BrightBlack", $"{StringGuidExtensions.WithAppGuid("&Black").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette8BrightBlack", true);
-            SetBulkEditOption("CustomPalette9BrightRed", $"{StringGuidExtensions.WithAppGuid("&Red").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette9BrightRed", false);
-            SetBulkEditOption("CustomPalette10BrightGreen", $"{StringGuidExtensions.WithAppGuid("&Green").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette10BrightGreen", false);
-            SetBulkEditOption("CustomPalette11BrightYellow", $"{StringGuidExtensions.WithAppGuid("&Yellow").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette11BrightYellow", false);
-            SetBulkEditOption("CustomPalette12BrightBlue", $"{StringGuidExtensions.WithAppGuid("Bl&ue").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette12BrightBlue", false);
-            SetBulkEditOption("CustomPalette13BrightMagenta", $"{StringGuidExtensions.WithAppGuid("&Magenta").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette13BrightMagenta", false);
-            SetBulkEditOption("CustomPalette14BrightCyan", $"{StringGuidExtensions.WithAppGuid("Cya&n").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette14BrightCyan", false);
-            SetBulkEditOption("CustomPalette15BrightWhite", $"{StringGuidExtensions.WithAppGuid("&White").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette15BrightWhite", false);
-            SetBulkEditOption("BackColor", StringGuidExtensions.WithAppGuid("B&ackground").StripAccelerator(), "BackColor", true);
-            SetBulkEditOption("ForeColor", StringGuidExtensions.WithAppGuid("Te&xt").StripAccelerator(), "ForeColor", false);
-            SetBulkEditOption("BoldColor", StringGuidExtensions.WithAppGuid("B&old").StripAccelerator(), "BoldColor", false);
-            SetBulkEditOption("FaintColor", StringGuidExtensions.WithAppGuid("&Faint").StripAccelerator(), "FaintColor", false);
-            SetBulkEditOption("ItalicColor", StringGuidExtensions.WithAppGuid("&Italic").StripAccelerator(), "ItalicColor", false);
-            SetBulkEditOption("SingleUnderlineColor", StringGuidExtensions.WithAppGuid("&Underline").StripAccelerator(), "SingleUnderlineColor", false);
-            SetBulkEditOption("DoubleUnderlineColor", StringGuidExtensions.WithAppGuid("&Dbl. Underl.").StripAccelerator(), "DoubleUnderlineColor", false);
+            AddOverride("ColorScheme", StringGuidExtensions.WithAppGuid("&Color Scheme").StripAccelerator(), "ColorScheme", false);
+            AddOverride("CustomPalette0NormalBlack", $"{StringGuidExtensions.WithAppGuid("&Black").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette0NormalBlack", true);
+            AddOverride("CustomPalette1NormalRed", $"{StringGuidExtensions.WithAppGuid("&Red").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette1NormalRed", false);
+            AddOverride("CustomPalette2NormalGreen", $"{StringGuidExtensions.WithAppGuid("&Green").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette2NormalGreen", false);
+            AddOverride("CustomPalette3NormalYellow", $"{StringGuidExtensions.WithAppGuid("&Yellow").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette3NormalYellow", false);
+            AddOverride("CustomPalette4NormalBlue", $"{StringGuidExtensions.WithAppGuid("Bl&ue").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette4NormalBlue", false);
+            AddOverride("CustomPalette5NormalMagenta", $"{StringGuidExtensions.WithAppGuid("&Magenta").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette5NormalMagenta", false);
+            AddOverride("CustomPalette6NormalCyan", $"{StringGuidExtensions.WithAppGuid("Cya&n").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette6NormalCyan", false);
+            AddOverride("CustomPalette7NormalWhite", $"{StringGuidExtensions.WithAppGuid("&White").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Normal Colors").StripAccelerator()})", "CustomPalette7NormalWhite", false);
+            AddOverride("CustomPalette8BrightBlack", $"{StringGuidExtensions.WithAppGuid("&Black").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette8BrightBlack", true);
+            AddOverride("CustomPalette9BrightRed", $"{StringGuidExtensions.WithAppGuid("&Red").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette9BrightRed", false);
+            AddOverride("CustomPalette10BrightGreen", $"{StringGuidExtensions.WithAppGuid("&Green").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette10BrightGreen", false);
+            AddOverride("CustomPalette11BrightYellow", $"{StringGuidExtensions.WithAppGuid("&Yellow").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette11BrightYellow", false);
+            AddOverride("CustomPalette12BrightBlue", $"{StringGuidExtensions.WithAppGuid("Bl&ue").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette12BrightBlue", false);
+            AddOverride("CustomPalette13BrightMagenta", $"{StringGuidExtensions.WithAppGuid("&Magenta").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette13BrightMagenta", false);
+            AddOverride("CustomPalette14BrightCyan", $"{StringGuidExtensions.WithAppGuid("Cya&n").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette14BrightCyan", false);
+            AddOverride("CustomPalette15BrightWhite", $"{StringGuidExtensions.WithAppGuid("&White").StripAccelerator()} ({StringGuidExtensions.WithAppGuid("&Bright Colors").StripAccelerator()})", "CustomPalette15BrightWhite", false);
+            AddOverride("BackColor", StringGuidExtensions.WithAppGuid("B&ackground").StripAccelerator(), "BackColor", true);
+            AddOverride("ForeColor", StringGuidExtensions.WithAppGuid("Te&xt").StripAccelerator(), "ForeColor", false);
+            AddOverride("BoldColor", StringGuidExtensions.WithAppGuid("B&old").StripAccelerator(), "BoldColor", false);
+            AddOverride("FaintColor", StringGuidExtensions.WithAppGuid("&Faint").StripAccelerator(), "FaintColor", false);
+            AddOverride("ItalicColor", StringGuidExtensions.WithAppGuid("&Italic").StripAccelerator(), "ItalicColor", false);
+            AddOverride("SingleUnderlineColor", StringGuidExtensions.WithAppGuid("&Underline").StripAccelerator(), "SingleUnderlineColor", false);
+            AddOverride("DoubleUnderlineColor", StringGuidExtensions.WithAppGuid("&Dbl. Underl.").StripAccelerator(), "DoubleUnderlineColor", false);
 
             // Setting properties
             var connection = (RoyalSSHConnection)dataObject;
@@ -281,7 +281,7 @@ namespace ns33
         /// <summary>
         /// Override to validate manually the entries in this page.
         /// </summary>
-        public override bool ValidateColors()
+        public override bool ValidatePage()
         {
             // Only the custom scheme (index 2) is checked. The ANSI palette and monochrome pass
             // without parsing any palette text.
@@ -339,7 +339,7 @@ namespace ns33
         }
 
         /// <summary>
-        /// Returns the error message set by ValidateColors().
+        /// Returns the error message set by ValidatePage().
         /// </summary>
         public override string GetErrorMessage()
         {
@@ -411,7 +411,7 @@ namespace ns33
         {
             // Writing the hex text fires EditValueChanged, which redraws this editor's swatch and
             // every style-combo swatch.
-            _buttonEditColor.Text = "{0}".FormatWith(gallelia.DradaVik.StringExtensions.ToHtmlString(e.Color));
+            _buttonEditColor.Text = "{0}".FormatWith(gallelia.DradaVik.StringExtensions.ToHtmlColor(e.Color));
         }
 
         private void SimpleButtonReset_Click(object sender, EventArgs e)
@@ -558,32 +558,32 @@ namespace ns33
         /// In bulk edit the same scheme rules apply as for visibility. Palette options are
         /// available except with monochrome, and text-style options only with the custom scheme.
         /// </summary>
-        protected override void UpdateRequiredFields()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateRequiredFields();
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette0NormalBlack");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette1NormalRed");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette2NormalGreen");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette3NormalYellow");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette4NormalBlue");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette5NormalMagenta");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette6NormalCyan");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette7NormalWhite");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette8BrightBlack");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette9BrightRed");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette10BrightGreen");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette11BrightYellow");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette12BrightBlue");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette13BrightMagenta");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette14BrightCyan");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette15BrightWhite");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "BackColor");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "ForeColor");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "BoldColor");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "FaintColor");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "ItalicColor");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "SingleUnderlineColor");
-            SetBulkEditOptionEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "DoubleUnderlineColor");
+            base.RefreshOverrideStates();
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette0NormalBlack");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette1NormalRed");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette2NormalGreen");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette3NormalYellow");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette4NormalBlue");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette5NormalMagenta");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette6NormalCyan");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette7NormalWhite");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette8BrightBlack");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette9BrightRed");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette10BrightGreen");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette11BrightYellow");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette12BrightBlue");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette13BrightMagenta");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette14BrightCyan");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex != 1, "CustomPalette15BrightWhite");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "BackColor");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "ForeColor");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "BoldColor");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "FaintColor");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "ItalicColor");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "SingleUnderlineColor");
+            SetOverrideEnabled(ComboBoxEditColorScheme.SelectedIndex == 2, "DoubleUnderlineColor");
         }
 
         /// <summary>

@@ -50,7 +50,7 @@ namespace ns33
         protected override List<RoyalBase> BuildDashboardObjects()
         {
             // The dashboard objects come from the grid, not from the dashboard itself.
-            return this.CredentialDashboardGrid.GetDashboardObjects();
+            return this.CredentialDashboardGrid.GetSelectedObjects();
         }
 
         private void InitializeComponent()

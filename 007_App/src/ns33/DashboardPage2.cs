@@ -62,10 +62,10 @@ namespace ns33
 
             // Both override ids must match the cases in OnOverrideChanged and the id passed to
             // SetOverrideEnabled; a mismatch leaves that control's enabled state unmanaged.
-            SetOverrideFromObject("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(),
+            AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(),
                                   "DashboardUseAppSettings", false);
 
-            SetOverrideFromObject("DashboardAutoShowEvents", Localizer.Translate("&Automatically show data").StripAccelerator(),
+            AddOverride("DashboardAutoShowEvents", Localizer.Translate("&Automatically show data").StripAccelerator(),
                                   "DashboardAutoShowEvents", true);
 
             // A Terminal Services connection gets its own configuration selector and flag; any
@@ -127,9 +127,9 @@ namespace ns33
             return ResourceCatalog.PageDashboard_16x16;
         }
         
-        protected override void UpdateEnabledStates()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateEnabledStates();
+            base.RefreshOverrideStates();
             // The auto-show override is only offered in bulk editing while a connection-specific
             // configuration is selected, matching the save rule that ignores the flag under the
             // default.

@@ -284,12 +284,12 @@ namespace ns33
       // The status bar checkbox is worded as "hide", while the option stores "show". The value is
       // inverted on load and again on save.
       CheckEditHideStatusBar.Checked = !EventHub.Hub.Store.Options.ShowStatusBar;
-      // The form glass index is passed through RangeHelper.LimitValue with the bounds 0 and 2
+      // The form glass index is passed through RangeHelper.Clamp with the bounds 0 and 2
       // before it selects an item. Those bounds match the three items added in
       // LoadLanguageAndResources: 0 Disabled, 1 Enabled, 2 Automatic. The stored integer is
       // therefore the item position. Reordering the items would change what every saved value
       // means.
-      ComboBoxEditAllowFormGlass.SelectedIndex = RangeHelper.LimitValue(EventHub.Hub.Store.Options.AllowFormGlass, 0, 2, 1);
+      ComboBoxEditAllowFormGlass.SelectedIndex = RangeHelper.Clamp(EventHub.Hub.Store.Options.AllowFormGlass, 0, 2, 1);
       CheckEditIncludeUriInTreeSearch.Checked = EventHub.Hub.Store.Options.IncludeUriInTreeSearch;
       CheckEditIncludeDescriptionInTreeSearch.Checked = EventHub.Hub.Store.Options.IncludeDescriptionInTreeSearch;
       CheckEditShowTooltipsInTree.Checked = EventHub.Hub.Store.Options.ShowTooltipsInTree;

@@ -68,7 +68,7 @@ namespace ns33 {
             try {
                 // Marshals the refresh to the UI thread because the browser control may only be
                 // touched there.
-                TextEditHelper.InvokeEx(this, (MethodInvoker)RefreshDashboardData);
+                TextEditHelper.InvokeIfRequired(this, (MethodInvoker)RefreshDashboardData);
             }
             catch (Exception ex) {
                 // Re-enables the view on failure, since DocumentCompleted will not fire to do it.
@@ -97,10 +97,10 @@ namespace ns33 {
             if (this.WebConnection == null) return;
             this.WebBrowserDashboard.Caption = this.WebConnection.Name;
             if (this.WebConnection.UseCustomContent) {
-                this.WebBrowserDashboard.LoadHtml(gallelia.DradaVik.StringExtensions.ReplaceTokens(this.WebConnection.Content, this.WebConnection, null, null, null));
+                this.WebBrowserDashboard.LoadHtml(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(this.WebConnection.Content, this.WebConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
             }
             else {
-                this.WebBrowserDashboard.Navigate(gallelia.DradaVik.StringExtensions.ReplaceTokens(this.WebConnection.URI, this.WebConnection, null, null, null), "", "");
+                this.WebBrowserDashboard.Navigate(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(this.WebConnection.URI, this.WebConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), "", "");
             }
         }
         #endregion

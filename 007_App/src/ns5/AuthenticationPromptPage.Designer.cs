@@ -71,10 +71,10 @@ namespace ns5
 				LayoutControlItemGenericPrompt.Text = tuple2.Item3;
 				if ((dataObject as Tuple<string, bool, string>).Item2)
 				{
-					TextEditHelper.SetPasswordMode(ButtonEditGenericPrompt);
+					TextEditHelper.SetPasswordChar(ButtonEditGenericPrompt, true);
 					return;
 				}
-				TextEditHelper.SetPlainTextMode(ButtonEditGenericPrompt);
+				TextEditHelper.SetPasswordChar(ButtonEditGenericPrompt, false);
 				ButtonEditGenericPrompt.Properties.Buttons[0].Visible = false;
 				return;
 			}
@@ -102,9 +102,9 @@ namespace ns5
 			}));
 		}
 
-		public override void ValidatePage()
+		public override void RefreshAvailability()
 		{
-			base.ValidatePage();
+			base.RefreshAvailability();
 			if (string.IsNullOrWhiteSpace(TextBoxUsername.Text))
 			{
 				TextBoxUsername.Focus();

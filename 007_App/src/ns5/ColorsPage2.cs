@@ -1329,41 +1329,41 @@ namespace ns5
 		{
 			base.SetPageFromObject(dataObject);
 			// Each bulk-edit override is registered under the same id as the RoyalSSHConnection
-			// property it covers. UpdateEnabledStates and OnOverrideChanged look overrides up by
+			// property it covers. RefreshOverrideStates and OnOverrideChanged look overrides up by
 			// these ids, so all three lists must change together.
-			SetDefaultValue("UseBackgroundColourToEraseScreen", Localizer.Translate("&Use Background Color to Erase Screen").StripAccelerator(), "UseBackgroundColourToEraseScreen", false);
-			SetDefaultValue("AllowTerminalToSpecifyANSIColours", Localizer.Translate("&Allow Terminal to Specify ANSI Colors").StripAccelerator(), "AllowTerminalToSpecifyANSIColours", false);
-			SetDefaultValue("AllowTerminalToUseXterm256ColourMode", Localizer.Translate("Allow Terminal to Use &xterm 256-Color Mode").StripAccelerator(), "AllowTerminalToUseXterm256ColourMode", false);
-			SetDefaultValue("BoldedTextIsADifferentColour", Localizer.Translate("&Bold Text is a Different Color").StripAccelerator(), "BoldedTextIsADifferentColour", false);
-			SetDefaultValue("AttemptToUseLogicalPalettes", Localizer.Translate("Attempt to Use Logical &Palette").StripAccelerator(), "AttemptToUseLogicalPalettes", false);
-			SetDefaultValue("UseSystemColours", Localizer.Translate("Use S&ystem Colors").StripAccelerator(), "UseSystemColours", false);
+			AddOverride("UseBackgroundColourToEraseScreen", Localizer.Translate("&Use Background Color to Erase Screen").StripAccelerator(), "UseBackgroundColourToEraseScreen", false);
+			AddOverride("AllowTerminalToSpecifyANSIColours", Localizer.Translate("&Allow Terminal to Specify ANSI Colors").StripAccelerator(), "AllowTerminalToSpecifyANSIColours", false);
+			AddOverride("AllowTerminalToUseXterm256ColourMode", Localizer.Translate("Allow Terminal to Use &xterm 256-Color Mode").StripAccelerator(), "AllowTerminalToUseXterm256ColourMode", false);
+			AddOverride("BoldedTextIsADifferentColour", Localizer.Translate("&Bold Text is a Different Color").StripAccelerator(), "BoldedTextIsADifferentColour", false);
+			AddOverride("AttemptToUseLogicalPalettes", Localizer.Translate("Attempt to Use Logical &Palette").StripAccelerator(), "AttemptToUseLogicalPalettes", false);
+			AddOverride("UseSystemColours", Localizer.Translate("Use S&ystem Colors").StripAccelerator(), "UseSystemColours", false);
 			// The display name combines the field label with its tab name, for example "Default
 			// Foreground (Normal Colors)". This tells apart the fields that share a label on the
 			// Normal and Bright tabs.
-			SetDefaultValue("ColorDefaultForeground", string.Format("{0} ({1})", Localizer.Translate("Default &Foreground").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorDefaultForeground", false);
-			SetDefaultValue("ColorDefaultBackground", string.Format("{0} ({1})", Localizer.Translate("Default B&ackground").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorDefaultBackground", false);
-			SetDefaultValue("ColorCursorText", string.Format("{0} ({1})", Localizer.Translate("Cursor Te&xt").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorCursorText", false);
-			SetDefaultValue("ColorCursorColour", string.Format("{0} ({1})", Localizer.Translate("Cur&sor Color").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorCursorColour", false);
+			AddOverride("ColorDefaultForeground", string.Format("{0} ({1})", Localizer.Translate("Default &Foreground").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorDefaultForeground", false);
+			AddOverride("ColorDefaultBackground", string.Format("{0} ({1})", Localizer.Translate("Default B&ackground").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorDefaultBackground", false);
+			AddOverride("ColorCursorText", string.Format("{0} ({1})", Localizer.Translate("Cursor Te&xt").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorCursorText", false);
+			AddOverride("ColorCursorColour", string.Format("{0} ({1})", Localizer.Translate("Cur&sor Color").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "ColorCursorColour", false);
 			// The last argument is true only for the two Black palette entries, 0 and 8. All other
 			// registrations pass false.
-			SetDefaultValue("CustomPalette0NormalBlack", string.Format("{0} ({1})", Localizer.Translate("&Black").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette0NormalBlack", true);
-			SetDefaultValue("CustomPalette1NormalRed", string.Format("{0} ({1})", Localizer.Translate("&Red").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette1NormalRed", false);
-			SetDefaultValue("CustomPalette2NormalGreen", string.Format("{0} ({1})", Localizer.Translate("&Green").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette2NormalGreen", false);
-			SetDefaultValue("CustomPalette3NormalYellow", string.Format("{0} ({1})", Localizer.Translate("&Yellow").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette3NormalYellow", false);
-			SetDefaultValue("CustomPalette4NormalBlue", string.Format("{0} ({1})", Localizer.Translate("Bl&ue").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette4NormalBlue", false);
-			SetDefaultValue("CustomPalette5NormalMagenta", string.Format("{0} ({1})", Localizer.Translate("&Magenta").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette5NormalMagenta", false);
-			SetDefaultValue("CustomPalette6NormalCyan", string.Format("{0} ({1})", Localizer.Translate("Cya&n").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette6NormalCyan", false);
-			SetDefaultValue("CustomPalette7NormalWhite", string.Format("{0} ({1})", Localizer.Translate("&White").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette7NormalWhite", false);
-			SetDefaultValue("ColorDefaultBoldForeground", string.Format("{0} ({1})", Localizer.Translate("Default &Foreground").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "ColorDefaultBoldForeground", false);
-			SetDefaultValue("ColorDefaultBoldBackground", string.Format("{0} ({1})", Localizer.Translate("Default B&ackground").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "ColorDefaultBoldBackground", false);
-			SetDefaultValue("CustomPalette8BrightBlack", string.Format("{0} ({1})", Localizer.Translate("&Black").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette8BrightBlack", true);
-			SetDefaultValue("CustomPalette9BrightRed", string.Format("{0} ({1})", Localizer.Translate("&Red").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette9BrightRed", false);
-			SetDefaultValue("CustomPalette10BrightGreen", string.Format("{0} ({1})", Localizer.Translate("&Green").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette10BrightGreen", false);
-			SetDefaultValue("CustomPalette11BrightYellow", string.Format("{0} ({1})", Localizer.Translate("&Yellow").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette11BrightYellow", false);
-			SetDefaultValue("CustomPalette12BrightBlue", string.Format("{0} ({1})", Localizer.Translate("Bl&ue").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette12BrightBlue", false);
-			SetDefaultValue("CustomPalette13BrightMagenta", string.Format("{0} ({1})", Localizer.Translate("&Magenta").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette13BrightMagenta", false);
-			SetDefaultValue("CustomPalette14BrightCyan", string.Format("{0} ({1})", Localizer.Translate("Cya&n").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette14BrightCyan", false);
-			SetDefaultValue("CustomPalette15BrightWhite", string.Format("{0} ({1})", Localizer.Translate("&White").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette15BrightWhite", false);
+			AddOverride("CustomPalette0NormalBlack", string.Format("{0} ({1})", Localizer.Translate("&Black").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette0NormalBlack", true);
+			AddOverride("CustomPalette1NormalRed", string.Format("{0} ({1})", Localizer.Translate("&Red").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette1NormalRed", false);
+			AddOverride("CustomPalette2NormalGreen", string.Format("{0} ({1})", Localizer.Translate("&Green").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette2NormalGreen", false);
+			AddOverride("CustomPalette3NormalYellow", string.Format("{0} ({1})", Localizer.Translate("&Yellow").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette3NormalYellow", false);
+			AddOverride("CustomPalette4NormalBlue", string.Format("{0} ({1})", Localizer.Translate("Bl&ue").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette4NormalBlue", false);
+			AddOverride("CustomPalette5NormalMagenta", string.Format("{0} ({1})", Localizer.Translate("&Magenta").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette5NormalMagenta", false);
+			AddOverride("CustomPalette6NormalCyan", string.Format("{0} ({1})", Localizer.Translate("Cya&n").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette6NormalCyan", false);
+			AddOverride("CustomPalette7NormalWhite", string.Format("{0} ({1})", Localizer.Translate("&White").StripAccelerator(), Localizer.Translate("&Normal Colors").StripAccelerator()), "CustomPalette7NormalWhite", false);
+			AddOverride("ColorDefaultBoldForeground", string.Format("{0} ({1})", Localizer.Translate("Default &Foreground").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "ColorDefaultBoldForeground", false);
+			AddOverride("ColorDefaultBoldBackground", string.Format("{0} ({1})", Localizer.Translate("Default B&ackground").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "ColorDefaultBoldBackground", false);
+			AddOverride("CustomPalette8BrightBlack", string.Format("{0} ({1})", Localizer.Translate("&Black").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette8BrightBlack", true);
+			AddOverride("CustomPalette9BrightRed", string.Format("{0} ({1})", Localizer.Translate("&Red").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette9BrightRed", false);
+			AddOverride("CustomPalette10BrightGreen", string.Format("{0} ({1})", Localizer.Translate("&Green").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette10BrightGreen", false);
+			AddOverride("CustomPalette11BrightYellow", string.Format("{0} ({1})", Localizer.Translate("&Yellow").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette11BrightYellow", false);
+			AddOverride("CustomPalette12BrightBlue", string.Format("{0} ({1})", Localizer.Translate("Bl&ue").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette12BrightBlue", false);
+			AddOverride("CustomPalette13BrightMagenta", string.Format("{0} ({1})", Localizer.Translate("&Magenta").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette13BrightMagenta", false);
+			AddOverride("CustomPalette14BrightCyan", string.Format("{0} ({1})", Localizer.Translate("Cya&n").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette14BrightCyan", false);
+			AddOverride("CustomPalette15BrightWhite", string.Format("{0} ({1})", Localizer.Translate("&White").StripAccelerator(), Localizer.Translate("&Bright Colors").StripAccelerator()), "CustomPalette15BrightWhite", false);
 			// The overrides above are registered before the type check, so they exist even when
 			// this method throws.
 			if (!(dataObject is RoyalSSHConnection))
@@ -1414,7 +1414,7 @@ namespace ns5
 			}
 			RoyalSSHConnection royalSSHConnection = (RoyalSSHConnection)dataObject;
 			// All fields are written back unconditionally, including colour text that has not been
-			// validated. ValidateColors has to be called separately to reject bad colours.
+			// validated. ValidatePage has to be called separately to reject bad colours.
 			royalSSHConnection.UseBackgroundColourToEraseScreen = CheckEditUseBackgroundColourToEraseScreen.Checked;
 			royalSSHConnection.AllowTerminalToSpecifyANSIColours = CheckEditAllowTerminalToSpecifyANSIColours.Checked;
 			royalSSHConnection.AllowTerminalToUseXterm256ColourMode = CheckEditAllowTerminalToUseXterm256ColourMode.Checked;
@@ -1450,17 +1450,17 @@ namespace ns5
 			base.RefreshAvailability();
 			// The page is disabled for any connection type whose name starts with "putty",
 			// ignoring case. The type is read from the "Terminal" page through Host.
-			if ((Host.GetValue(Localizer.Translate("Terminal"), "ConnectionType") as string).ToLower().StartsWith("putty"))
+			if ((Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string).ToLower().StartsWith("putty"))
 			{
-				ShowDisabledCategoryMessage(Localizer.Translate("Colors are not available because the current terminal connection is configured to use an existing PuTTY session."), null, true);
+				SetPageMessage(Localizer.Translate("Colors are not available because the current terminal connection is configured to use an existing PuTTY session."), null, true);
 				return;
 			}
 			// Any other connection type clears the disabled message. This lets the page recover
 			// when the connection type is switched back.
-			ShowDisabledCategoryMessage(string.Empty, null, false);
+			SetPageMessage(string.Empty, null, false);
 		}
 
-		public override bool ValidateColors()
+		public override bool ValidatePage()
 		{
 			// Before each parse, text is set to the label of the field about to be checked. When a
 			// parse throws, the catch can then name the field that failed.
@@ -1559,53 +1559,53 @@ namespace ns5
 			return PageImages.PageColors_16x16;
 		}
 
-		protected override void UpdateEnabledStates()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateEnabledStates();
+			base.RefreshOverrideStates();
 			// Every override is hidden first, and then only the ones for the selected tab are
 			// shown. Without the reset, overrides from a previously selected tab would stay
 			// visible.
-			SetBulkEditOverridesVisible(false);
+			SetOverrideEnabled(false);
 			// The selected tab is compared by reference with the three groups placed in
 			// TabbedControlGroupColors. A tab outside these three leaves every override hidden.
 			if (TabbedControlGroupColors.SelectedTabPage == LayoutControlGroupColorUsage)
 			{
-				SetBulkEditOverrideVisible(true, "UseBackgroundColourToEraseScreen");
-				SetBulkEditOverrideVisible(true, "AllowTerminalToSpecifyANSIColours");
-				SetBulkEditOverrideVisible(true, "AllowTerminalToUseXterm256ColourMode");
-				SetBulkEditOverrideVisible(true, "BoldedTextIsADifferentColour");
-				SetBulkEditOverrideVisible(true, "AttemptToUseLogicalPalettes");
-				SetBulkEditOverrideVisible(true, "UseSystemColours");
+				SetOverrideEnabled(true, "UseBackgroundColourToEraseScreen");
+				SetOverrideEnabled(true, "AllowTerminalToSpecifyANSIColours");
+				SetOverrideEnabled(true, "AllowTerminalToUseXterm256ColourMode");
+				SetOverrideEnabled(true, "BoldedTextIsADifferentColour");
+				SetOverrideEnabled(true, "AttemptToUseLogicalPalettes");
+				SetOverrideEnabled(true, "UseSystemColours");
 				return;
 			}
 			if (TabbedControlGroupColors.SelectedTabPage == LayoutControlGroupNormal)
 			{
-				SetBulkEditOverrideVisible(true, "ColorDefaultForeground");
-				SetBulkEditOverrideVisible(true, "ColorDefaultBackground");
-				SetBulkEditOverrideVisible(true, "ColorCursorText");
-				SetBulkEditOverrideVisible(true, "ColorCursorColour");
-				SetBulkEditOverrideVisible(true, "CustomPalette0NormalBlack");
-				SetBulkEditOverrideVisible(true, "CustomPalette1NormalRed");
-				SetBulkEditOverrideVisible(true, "CustomPalette2NormalGreen");
-				SetBulkEditOverrideVisible(true, "CustomPalette3NormalYellow");
-				SetBulkEditOverrideVisible(true, "CustomPalette4NormalBlue");
-				SetBulkEditOverrideVisible(true, "CustomPalette5NormalMagenta");
-				SetBulkEditOverrideVisible(true, "CustomPalette6NormalCyan");
-				SetBulkEditOverrideVisible(true, "CustomPalette7NormalWhite");
+				SetOverrideEnabled(true, "ColorDefaultForeground");
+				SetOverrideEnabled(true, "ColorDefaultBackground");
+				SetOverrideEnabled(true, "ColorCursorText");
+				SetOverrideEnabled(true, "ColorCursorColour");
+				SetOverrideEnabled(true, "CustomPalette0NormalBlack");
+				SetOverrideEnabled(true, "CustomPalette1NormalRed");
+				SetOverrideEnabled(true, "CustomPalette2NormalGreen");
+				SetOverrideEnabled(true, "CustomPalette3NormalYellow");
+				SetOverrideEnabled(true, "CustomPalette4NormalBlue");
+				SetOverrideEnabled(true, "CustomPalette5NormalMagenta");
+				SetOverrideEnabled(true, "CustomPalette6NormalCyan");
+				SetOverrideEnabled(true, "CustomPalette7NormalWhite");
 				return;
 			}
 			if (TabbedControlGroupColors.SelectedTabPage == LayoutControlGroupBright)
 			{
-				SetBulkEditOverrideVisible(true, "ColorDefaultBoldForeground");
-				SetBulkEditOverrideVisible(true, "ColorDefaultBoldBackground");
-				SetBulkEditOverrideVisible(true, "CustomPalette8BrightBlack");
-				SetBulkEditOverrideVisible(true, "CustomPalette9BrightRed");
-				SetBulkEditOverrideVisible(true, "CustomPalette10BrightGreen");
-				SetBulkEditOverrideVisible(true, "CustomPalette11BrightYellow");
-				SetBulkEditOverrideVisible(true, "CustomPalette12BrightBlue");
-				SetBulkEditOverrideVisible(true, "CustomPalette13BrightMagenta");
-				SetBulkEditOverrideVisible(true, "CustomPalette14BrightCyan");
-				SetBulkEditOverrideVisible(true, "CustomPalette15BrightWhite");
+				SetOverrideEnabled(true, "ColorDefaultBoldForeground");
+				SetOverrideEnabled(true, "ColorDefaultBoldBackground");
+				SetOverrideEnabled(true, "CustomPalette8BrightBlack");
+				SetOverrideEnabled(true, "CustomPalette9BrightRed");
+				SetOverrideEnabled(true, "CustomPalette10BrightGreen");
+				SetOverrideEnabled(true, "CustomPalette11BrightYellow");
+				SetOverrideEnabled(true, "CustomPalette12BrightBlue");
+				SetOverrideEnabled(true, "CustomPalette13BrightMagenta");
+				SetOverrideEnabled(true, "CustomPalette14BrightCyan");
+				SetOverrideEnabled(true, "CustomPalette15BrightWhite");
 			}
 		}
 
@@ -1617,7 +1617,7 @@ namespace ns5
 			base.OnOverrideChanged(eventArgs);
 			string id = eventArgs.Override.Id;
 			// An id with no case here is ignored. A new field needs a case here, a SetDefaultValue
-			// call and a SetBulkEditOverrideVisible call.
+			// call and a SetOverrideEnabled call.
 			switch (id)
 			{
 				case "UseBackgroundColourToEraseScreen":
@@ -1729,7 +1729,7 @@ namespace ns5
 			// index 0 is always the swatch button.
 			buttonEdit.Properties.Buttons[0].Kind = DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph;
 			buttonEdit.Properties.Buttons[0].EnableImageTransparency = false;
-			// The swatch is built from whatever text is in the editor, even before ValidateColors
+			// The swatch is built from whatever text is in the editor, even before ValidatePage
 			// has checked it.
 			buttonEdit.Properties.Buttons[0].Image = ImageHelper.CreateColorIconFromHtml(buttonEdit.Text, default(Color));
 		}

@@ -19,7 +19,7 @@ namespace ns5
 {
 	/// <summary>
 	/// Property page that collects one password for several kinds of data object; SetPageFromObject
-	/// decides the prompt text and how IsPasswordValid checks the entry, and UpdateObjectFromPage
+	/// decides the prompt text and how ValidatePage checks the entry, and UpdateObjectFromPage
 	/// writes the entry back to the same kind of object.
 	/// </summary>
 	internal class PasswordPromptPage : PropertyPageBase
@@ -192,11 +192,11 @@ namespace ns5
 					((Control)this.GroupPassword).Text = Localizer.Translate("Authentication Prompt").AppendColon();
 					if ((dataObject as Tuple<string, bool>).Item2)
 					{
-						TextEditHelper.ApplySecretPromptStyle(this.ButtonEditPassword);
+						TextEditHelper.SetPasswordChar(this.ButtonEditPassword, true);
 					}
 					else
 					{
-						TextEditHelper.ApplyPlainPromptStyle(this.ButtonEditPassword);
+						TextEditHelper.SetPasswordChar(this.ButtonEditPassword, false);
 					}
 					this.PasswordHash = string.Empty;
 					((Control)this.GroupCachePassword).Visible = false;
@@ -208,7 +208,7 @@ namespace ns5
 					((Control)this.GroupPassword).Text = Localizer.Translate("Enter Password").AppendColon();
 					this.PasswordHash = this.Document.LockdownPasswordHash;
 					((Control)this.GroupCachePassword).Visible = false;
-					// Marks this page as a lockdown prompt so IsPasswordValid calls
+					// Marks this page as a lockdown prompt so ValidatePage calls
 					// VerifyLockdownPassword instead of the document security interface.
 					this.bool_0 = true;
 					return;
@@ -290,9 +290,9 @@ namespace ns5
 		/// Selecting all lets a retyped password replace a rejected attempt instead of adding to
 		/// it.
 		/// </summary>
-		public override void FocusPassword()
+		public override void RefreshAvailability()
 		{
-			base.FocusPassword();
+			base.RefreshAvailability();
 			((Control)this.ButtonEditPassword).Focus();
 			((BaseEdit)this.ButtonEditPassword).SelectAll();
 		}
@@ -303,7 +303,7 @@ namespace ns5
 		/// entry; with no Document the entry is hashed and compared; otherwise the lockdown flag
 		/// picks the document check.
 		/// </summary>
-		public override bool IsPasswordValid()
+		public override bool ValidatePage()
 		{
 			if (this.royalEventArgs_0 != null)
 			{
@@ -336,9 +336,9 @@ namespace ns5
 		/// An empty string means the entry passed; the page is expected to stay open while a
 		/// message is returned.
 		/// </summary>
-		public override string GetValidationError()
+		public override string GetErrorMessage()
 		{
-			if (!this.IsPasswordValid())
+			if (!this.ValidatePage())
 			{
 				return Localizer.Translate("The password you entered is incorrect. Please try again.");
 			}
@@ -347,7 +347,7 @@ namespace ns5
 
 		private void ButtonEditPassword_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.PrepareOnEnter((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void PasswordPromptPage_Enter(object sender, EventArgs e)
@@ -492,7 +492,7 @@ namespace ns5
 			((Control)this.ButtonEditPassword).Size = new System.Drawing.Size(396, 20);
 			((Control)this.ButtonEditPassword).TabIndex = 1;
 			// PrepareOnEnter runs each time the field gets focus, including the focus given by
-			// FocusPassword and by PasswordPromptPage_Enter.
+			// RefreshAvailability and by PasswordPromptPage_Enter.
 			this.ButtonEditPassword.Enter += new EventHandler(this.ButtonEditPassword_Enter);
 			base.Appearance.Font = new System.Drawing.Font("Segoe UI", 9f);
 			base.Appearance.Options.UseFont = true;

@@ -98,7 +98,7 @@ namespace ns5
 				{
 					return;
 				}
-				gallelia.DradaVik.StringExtensions.smethod_10(gallelia.DradaVik.StringExtensions.smethod_4(base.ExternalWindow.Command, this.VNCConnection, null, null, null), gallelia.DradaVik.StringExtensions.smethod_4(base.ExternalWindow.Arguments, this.VNCConnection, null, null, null), true, gallelia.DradaVik.StringExtensions.smethod_4(base.ExternalWindow.WorkingDirectory, this.VNCConnection, null, null, null), false, base.EffectiveCredential.Username, base.EffectiveCredential.Password, false);
+				gallelia.DradaVik.StringExtensions.RunExternal(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(base.ExternalWindow.Command, this.VNCConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(base.ExternalWindow.Arguments, this.VNCConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), true, RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(base.ExternalWindow.WorkingDirectory, this.VNCConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), false, base.EffectiveCredential.Username, base.EffectiveCredential.Password, false);
 				flag = true;
 				if (base.TabDocument != null)
 				{
@@ -111,11 +111,11 @@ namespace ns5
 			{
 				return;
 			}
-			TextEditHelper.smethod_6(this, delegate
+			TextEditHelper.InvokeIfRequired(this, delegate
 			{
 				// Any display mode above zero is passed as true; mode 1 also refreshes the
 				// external window.
-				this.ExternalWindow.method_2((this.ConnectionObject.TemporaryGet(() => this.ConnectionObject.DisplayMode)) > 0, false);
+				this.ExternalWindow.StartAsync((this.ConnectionObject.TemporaryGet(() => this.ConnectionObject.DisplayMode)) > 0, false);
 				if (this.ConnectionObject.TemporaryGet(() => this.ConnectionObject.DisplayMode) == 1)
 				{
 					this.UpdateExternalWindow(false, false);
@@ -123,17 +123,17 @@ namespace ns5
 			});
 		}
 
-		protected override void OnClosing(CancelEventArgs e)
+		protected override void OnBeforeConnect(CancelEventArgs e)
 		{
 			// Closing is refused while the viewer is not configured.
 			if (!TightVncPlugin.EnsureViewerConfigured())
 			{
 				e.Cancel = true;
 			}
-			base.OnClosing(e);
+			base.OnBeforeConnect(e);
 		}
 
-		protected override void OnDisconnecting(CancelEventArgs e)
+		protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
 		{
 			// Runs before the base disconnect; the path is empty until a connect has built the
 			// file.
@@ -144,7 +144,7 @@ namespace ns5
 		protected override void OnActionsTabCommand(ActionsTabEventArgs e)
 		{
 			// Commands are handled only while the current shell selection passes the base check.
-			if (!base.method_12(EventHub.Hub.ShellSelectionManager.method_6()))
+			if (!base.IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
 			{
 				return;
 			}
@@ -152,7 +152,7 @@ namespace ns5
 			// default command handling.
 			if (e.CommandId == "Show;SysMenu")
 			{
-				NativeWindowMethods.smethod_4(base.ExternalWindow.WindowHandle, base.Handle, e.PopupLocation);
+				NativeWindowMethods.ShowSystemMenu(base.ExternalWindow.WindowHandle, base.Handle, e.PopupLocation);
 				return;
 			}
 			base.OnActionsTabCommand(e);
@@ -199,7 +199,7 @@ namespace ns5
 		{
 			try
 			{
-				string resolvedUri = gallelia.DradaVik.StringExtensions.smethod_4(this.VNCConnection.URI, base.ConnectionObject, base.EffectiveCredential, null, null);
+				string resolvedUri = RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(this.VNCConnection.URI, base.ConnectionObject, base.EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null);
 				// Host and port are read from the URI after its tokens are resolved; the
 				// configured port is passed to GetPort as the fallback.
 				base.Uri = CytaTro.Utils.StringExtensions.GetHost(resolvedUri);

@@ -58,9 +58,9 @@ namespace ns6
             }
             // Registers the two bulk-edit overrides; the Color override covers both Color and
             // ColorFromParent, so one switch governs the pair. Ids must match the strings tested
-            // in OnOverrideCheckedChanged.
-            this.AddPropertyOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-            this.AddPropertyOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
+            // in OnOverrideChanged.
+            this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+            this.AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
             // The name field shows a fixed notice instead of a name, since names cannot be set for
             // many entries at once.
             this.TextBoxFolderName.Text = Localizer.Translate("[cannot be changed in bulk-edit mode]");
@@ -86,12 +86,12 @@ namespace ns6
             Royalbase1.Description = this.TextBoxDescription.Text;
         }
 
-        public override void ApplyReadOnly()
+        public override void DisableEditing()
         {
             // The name field is forced read-only before the base applies read-only to the rest of
             // the page.
             this.TextBoxFolderName.Properties.ReadOnly = true;
-            base.ApplyReadOnly();
+            base.DisableEditing();
         }
         public static BulkEditMainPage CreatePage()
         {
@@ -107,16 +107,16 @@ namespace ns6
         }
         private void TextBoxDescription_Enter(object sender, EventArgs e)
         {
-            TextEditHelper.SelectAll((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         /// <summary>
         /// Enables each editor only while its override is checked. Ids other than "Color" and
         /// "Description" are ignored.
         /// </summary>
-        protected override void OnOverrideCheckedChanged(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
-            base.OnOverrideCheckedChanged(eventArgs);
+            base.OnOverrideChanged(eventArgs);
             string Text = eventArgs.Override.Id;
             if (Text== "Color")
             {

@@ -65,7 +65,7 @@ namespace ns6
                 Localizer.Translate("Create a task for <b>manual execution</b> or link them to <b>connections or folders</b>. Connections can be configured to execute tasks before a connection is established or after a connection is closed.");
             this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
             this.LayoutControlItemDisplayName.AppearanceItemCaption.Font =
-                FontHelper.GetPropertyFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+                FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             FieldConfigurator.ConfigureDescriptionField(this.TextBoxDescription, this.LayoutControlItemDescription);
             this.CheckBoxContext.Text = Localizer.Translate("Sho&w in favorite tasks menu");
             this.CheckBoxContext.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Sho&w in favorite tasks menu").StripAccelerator(),
@@ -127,14 +127,14 @@ namespace ns6
             royalTask.NoConfirmationRequired = this.CheckBoxConfirm.Checked;
         }
 
-        public override void ApplyHostDefaults()
+        public override void RefreshAvailability()
         {
-            base.ApplyHostDefaults();
+            base.RefreshAvailability();
             // The command line and working directory come from another page through the host and
             // may be null; each null becomes an empty string so Path.Combine does not throw. For
             // example, a directory "C:\Tools" and command "run.exe" give "C:\Tools\run.exe".
-            string text = (string)base.Host.GetValue("Command", "CommandLine");
-            string text2 = (string)base.Host.GetValue("Command", "WorkingDirectory");
+            string text = (string)base.Host.GetInformationFromOtherPropertyPage("Command", "CommandLine");
+            string text2 = (string)base.Host.GetInformationFromOtherPropertyPage("Command", "WorkingDirectory");
             this.DisplayName.ImagePickerPath = System.IO.Path.Combine(text2 ?? string.Empty, text ?? string.Empty);
         }
 
@@ -153,11 +153,11 @@ namespace ns6
             return CommandImages.RoyalCommandTask_16x16;
         }
 
-        public override bool Validate()
+        public override bool ValidatePage()
         {
             this.ErrorMessage = string.Empty;
             // A read-only name cannot be edited, so validation passes without checking it;
-            // MakeReadOnly sets this flag before calling the base.
+            // DisableEditing sets this flag before calling the base.
             if (this.DisplayName.Properties.ReadOnly)
             {
                 return true;
@@ -182,10 +182,10 @@ namespace ns6
             return this.ErrorMessage;
         }
 
-        public override void MakeReadOnly()
+        public override void DisableEditing()
         {
             this.DisplayName.Properties.ReadOnly = true;
-            base.MakeReadOnly();
+            base.DisableEditing();
         }
 
         private void TextBoxDescription_Enter(object sender, EventArgs e)

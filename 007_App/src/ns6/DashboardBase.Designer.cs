@@ -51,7 +51,7 @@ namespace ns6
         public void ActivateDashboardObjects()
         {
             PluginManager.Instance.ShowActionsForObject(this.CurrentDashboardObject, string.Empty, true);
-            EventHub.Hub.ShellSelectionManager.method_3(this.GetDashboardObjects(), ItemState.Completed, true, false);
+            EventHub.Hub.ShellSelectionManager.SetSelection(this.GetDashboardObjects(), ItemState.Completed, true, false);
         }
 
         private void EmptyDashboardHint_ItemClicked(object sender, HintItemEventArgs e)
@@ -175,12 +175,12 @@ namespace ns6
 
         protected virtual void ConnectDashboardObject()
         {
-            EventHub.Hub.method_5(this, this.CurrentDashboardObject as RoyalConnection);
+            EventHub.Hub.RaiseConnectConnection(this, this.CurrentDashboardObject as RoyalConnection);
         }
 
         protected virtual void EditDashboardProperties()
         {
-            EventHub.Hub.method_15(this, EditCommand.const_17, this.CurrentDashboardObject, null, string.Empty);
+            EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, this.CurrentDashboardObject, null, string.Empty);
         }
 
         protected virtual List<RoyalBase> BuildDashboardObjects()
@@ -197,7 +197,7 @@ namespace ns6
                 if ((plugin != null) && !((RoyalConnection) this.CurrentDashboardObject).IsDefaultSetting && !((RoyalConnection) this.CurrentDashboardObject).IsConnectionTemplate)
                 {
                     this.EmptyDashboardHint.method_2(plugin.DefaultIcon48, string.Format(Localizer.Translate("{0} is configured to not show the dashboard content by default. Select from the options below:"), this.CurrentDashboardObject.Name));
-                    this.SetHintVisible(plugin.imethod_12(this.CurrentDashboardObject as RoyalConnection));
+                    this.SetHintVisible(plugin.IsDashboardHidden(this.CurrentDashboardObject as RoyalConnection));
                 }
                 else
                 {

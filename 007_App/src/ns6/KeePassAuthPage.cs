@@ -257,11 +257,11 @@ namespace ns6
 
 
 
-		public override void InitializePage()
+		public override void RefreshAvailability()
 
 		{
 
-			base.InitializePage();
+			base.RefreshAvailability();
 
 		}
 
@@ -271,7 +271,7 @@ namespace ns6
 		/// The page never blocks saving. A combination with no source checked is still accepted
 		/// here.
 		/// </summary>
-		public override bool IsPageValid()
+		public override bool ValidatePage()
 
 		{
 

@@ -78,8 +78,8 @@ namespace ns6
 			// must equal the matching enum value; 0 ("None") also disables the paired direction
 			// editor.
 			AddSortCriteria(Localizer.Translate("None"), 0);
-			AddSortCriteria(StringExtensions.StripAccelerator(Localizer.Translate("Display &Name")), 1);
-			AddSortCriteria(StringExtensions.StripAccelerator(Localizer.Translate("Object &Type")), 2);
+			AddSortCriteria(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Display &Name")), 1);
+			AddSortCriteria(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Object &Type")), 2);
 			AddSortCriteria(Localizer.Translate("Created"), 3);
 			AddSortCriteria(Localizer.Translate("Modified"), 4);
 			// Custom fields 1 to 10 get ids 101 to 110, e.g. field 3 becomes 103, keeping them
@@ -140,13 +140,13 @@ namespace ns6
 		{
 			base.LoadLanguageAndResources();
 			// The "&1" to "&3" suffixes give each criteria label its own keyboard accelerator.
-			LayoutControlItemSortCriteria1.Text = Localizer.Translate("Sort Criteria") + StringExtensions.AppendColon(" &1");
-			LayoutControlItemSortCriteria2.Text = Localizer.Translate("Sort Criteria") + StringExtensions.AppendColon(" &2");
-			LayoutControlItemSortCriteria3.Text = Localizer.Translate("Sort Criteria") + StringExtensions.AppendColon(" &3");
+			LayoutControlItemSortCriteria1.Text = Localizer.Translate("Sort Criteria") + CytaTro.Utils.StringExtensions.AppendColon(" &1");
+			LayoutControlItemSortCriteria2.Text = Localizer.Translate("Sort Criteria") + CytaTro.Utils.StringExtensions.AppendColon(" &2");
+			LayoutControlItemSortCriteria3.Text = Localizer.Translate("Sort Criteria") + CytaTro.Utils.StringExtensions.AppendColon(" &3");
 			CheckBoxApplyToSubfolders.Text = Localizer.Translate("&Apply to subfolders");
-			CheckBoxApplyToSubfolders.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Apply to subfolders")), Localizer.Translate("When checked, all containing subfolders are sorted as well."), ResourceCatalog.StatusInformation_32x32, "", "");
+			CheckBoxApplyToSubfolders.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Apply to subfolders")), Localizer.Translate("When checked, all containing subfolders are sorted as well."), ResourceCatalog.StatusInformation_32x32, "", "");
 			CheckBoxSetAsDefault.Text = Localizer.Translate("&Save as default sort setting");
-			CheckBoxSetAsDefault.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Save as default sort setting")), Localizer.Translate("When checked, the sort values are saved for the next time you execute the sort command or when you open the sort dialog."), ResourceCatalog.StatusInformation_32x32, "", "");
+			CheckBoxSetAsDefault.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Save as default sort setting")), Localizer.Translate("When checked, the sort values are saved for the next time you execute the sort command or when you open the sort dialog."), ResourceCatalog.StatusInformation_32x32, "", "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -156,7 +156,7 @@ namespace ns6
 			{
 				if (!(dataObject is PrireVeletting))
 				{
-					throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"PrireVeletting\" object.", dataObject.GetType().Name));
+					throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"PrireVeletting\" object.", dataObject.GetType().Name));
 				}
 				LayoutControlItemSetAsDefault.ContentVisible = false;
 				LayoutControlItemApplyToSubfolders.ContentVisible = false;
@@ -166,7 +166,7 @@ namespace ns6
 			{
 				if (!(dataObject is RoyalStore.SortArgument))
 				{
-					throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"SortArgument\" object.", dataObject.GetType().Name));
+					throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"SortArgument\" object.", dataObject.GetType().Name));
 				}
 				LayoutControlItemSetAsDefault.ContentVisible = true;
 				LayoutControlItemApplyToSubfolders.ContentVisible = true;

@@ -69,11 +69,11 @@ namespace App.ButtonPainting {
 			DisplayName.ResetButtons();
 			// Registers the bulk-edit overrides; the last string lists the object properties each
 			// override covers, e.g. "Color" covers both Color and ColorFromParent.
-			method_1("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			method_1("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			method_1("UserName", Localizer.Translate("&Username").StripAccelerator(), "UserName", false);
-			method_1("Password", Localizer.Translate("&Password").StripAccelerator(), "Password", false);
-			method_1("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
+			AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			AddOverride("UserName", Localizer.Translate("&Username").StripAccelerator(), "UserName", false);
+			AddOverride("Password", Localizer.Translate("&Password").StripAccelerator(), "Password", false);
+			AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
@@ -82,7 +82,7 @@ namespace App.ButtonPainting {
 			EmptySpaceItemInfo.Image = ResourceCatalog.PageCredential_48x48;
 			EmptySpaceItemInfo.Text = Localizer.Translate("For easier maintenance (i.e. regular password change) you can define credentials which can be <b>assigned</b> to connections (if they support credentials) or even assign it at <b>folder level</b>.");
 			LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
-			LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.smethod_1(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			LayoutControlItemUserName.Text = Localizer.Translate("&Username").AppendColon();
 			TextBoxUsername.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Username").StripAccelerator(), Localizer.Translate("Enter a username for this credential. Use the \"domain\\username\" syntax for domain accounts."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(string.Empty), string.Empty);
 			LayoutControlItemTextBoxPassword.Text = Localizer.Translate("&Password").AppendColon();
@@ -189,19 +189,19 @@ namespace App.ButtonPainting {
 		/// The display name is locked before the base call so ValidatePage sees ReadOnly and
 		/// returns early.
 		/// </summary>
-		public override void SetReadOnly()
+		public override void DisableEditing()
 		{
 			DisplayName.Properties.ReadOnly = true;
-			base.SetReadOnly();
+			base.DisableEditing();
 		}
 
 		/// <summary>
 		/// Each override id maps to one editor; the ids must match those registered in the
 		/// constructor or the toggle has no effect.
 		/// </summary>
-		protected override void OnOverrideCheckedChanged(BulkEditEventArgs args)
+		protected override void OnOverrideChanged(BulkEditEventArgs args)
 		{
-			base.OnOverrideCheckedChanged(args);
+			base.OnOverrideChanged(args);
 			string id = args.Override.Id;
 			if (id == "Color")
 			{
@@ -234,7 +234,7 @@ namespace App.ButtonPainting {
 
 		private void TextBoxUsername_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.smethod_13((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		protected override void Dispose(bool disposing)

@@ -9,7 +9,7 @@ namespace App.ButtonPainting
 {
     /// <summary>
     /// Plays back a parsed key macro into a terminal session, tracking held modifiers and case
-    /// forcing between steps. TerminalControl must be set before Execute is called, since every
+    /// forcing between steps. TerminalControl must be set before ExecuteKeyStrokes is called, since every
     /// send goes through it.
     /// </summary>
     class KeyMacroSender : RoyalDocumentLibrary.Utils.RoyalKeyStrokeManager
@@ -25,7 +25,7 @@ namespace App.ButtonPainting
         {
         }
 
-        public override void Execute()
+        public override void ExecuteKeyStrokes()
         {
             // Steps run strictly in stored order, since a press or case step changes how every
             // later step is sent.
@@ -45,7 +45,7 @@ namespace App.ButtonPainting
             // Step types not listed here are skipped without any effect.
             switch (royalKeyStroke.StrokeType)
             {
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.KeyStroke :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.String :
                     SendText(royalKeyStroke);
                     break;
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.Wait :
@@ -53,25 +53,25 @@ namespace App.ButtonPainting
                     // until it ends.
                     Thread.Sleep(royalKeyStroke.WaitDuration);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.KeyOverride :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.Press :
                     ExecuteKeyStroke(royalKeyStroke);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.KeyPress :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.Hold :
                     ChangeKeyState(royalKeyStroke , true);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.KeyRelease :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.Release :
                     ChangeKeyState(royalKeyStroke, false);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.CaseSensitive :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.StartUpperCase :
                     this.isCaseSensitive = true;
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.CaseSensitiveOff:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.EndUpperCase:
                     this.isCaseSensitive  = false;
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.CaseInsensitive :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.StartLowerCase :
                     this.isCaseInsensitive = true;
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.CaseInsensitiveOff :
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeTypes.EndLowerCase :
                     this.isCaseInsensitive  = false;
                     break;
             }
@@ -103,34 +103,34 @@ namespace App.ButtonPainting
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Shift:
                     TerminalControl.Scripting.Send("{^c}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LShift:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftShift:
                     TerminalControl.Scripting.Send("{backspace}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RShift:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightShift:
                     TerminalControl.Scripting.Send("{clear}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LWin:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftWinOrCmd:
                     TerminalControl.Scripting.Send(ConsoleKey.LeftWindows,consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RWin:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightWinOrCmd:
                     TerminalControl.Scripting.Send(ConsoleKey.RightWindows, consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Ctrl:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Control:
                     TerminalControl.Scripting.Send("{apps}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LCtrl:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftControl:
                     TerminalControl.Scripting.Send("{ESCAPE}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RCtrl:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightControl:
                     TerminalControl.Scripting.Send("{execute}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Alt:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.AltOrOption:
                     TerminalControl.Scripting.Send("{help}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LAlt:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftAltOrOption:
                     TerminalControl.Scripting.Send("{RETURN}");
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RAlt:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightAltOrOption:
                     TerminalControl.Scripting.Send(string.Empty);
                     break;
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Space:
@@ -139,7 +139,7 @@ namespace App.ButtonPainting
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Backspace:
                     TerminalControl.Scripting.Send(FunctionKey.Backspace, consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Sleep:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Break:
                     TerminalControl.Scripting.Send("{sleep}");
                     break;
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Delete:
@@ -154,16 +154,16 @@ namespace App.ButtonPainting
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Tab:
                     TerminalControl.Scripting.Send(ConsoleKey.Tab,consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Up:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.CursorUp:
                     TerminalControl.Scripting.Send(FunctionKey.UpArrow,consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Down:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.CursorDown:
                     TerminalControl.Scripting.Send(FunctionKey.DownArrow, consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Left:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.CursorLeft:
                     TerminalControl.Scripting.Send(FunctionKey.LeftArrow, consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Right:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.CursorRight:
                     TerminalControl.Scripting.Send(FunctionKey.RightArrow, consoleModifiers);
                     break;
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.End:
@@ -178,13 +178,13 @@ namespace App.ButtonPainting
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.PageDown:
                     TerminalControl.Scripting.Send(FunctionKey.PageDown, consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.PrintScreen:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Pause:
                     TerminalControl.Scripting.Send(ConsoleKey.Pause,consoleModifiers);
                     break;
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Print:
                     TerminalControl.Scripting.Send(ConsoleKey.Print,consoleModifiers);
                     break;
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Select:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.ScrollLock:
                     TerminalControl.Scripting.Send("{select}");
                     break;
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Insert:
@@ -262,20 +262,20 @@ namespace App.ButtonPainting
             switch (royalKeyStroke.Key)
             {
                 case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Shift:
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LShift:
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RShift:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftShift:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightShift:
                     isShiftSet = keyState;
                     break;
 
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Ctrl:
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LCtrl:
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RCtrl:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Control:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftControl:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightControl:
                     isCtrlSet = keyState;
                     break;
 
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.Alt:
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LAlt:
-                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RAlt:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.AltOrOption:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.LeftAltOrOption:
+                case RoyalDocumentLibrary.Utils.RoyalKeyStroke.KeyStrokeKeys.RightAltOrOption:
                     isAltSet = keyState;
                     break;
             }

@@ -103,11 +103,11 @@ namespace App.ButtonPainting
 			// Each call passes the field id, its display caption and the property name. The ids
 			// must match the strings OnOverrideChanged compares against, or that field's override
 			// toggle stops enabling its editor.
-			method_1("RecorderOutputPath", (StringGuidExtensions.WithAppGuid("&Path")).StripAccelerator(), "RecorderOutputPath", false);
-			method_1("RecordCreateSubDir", (StringGuidExtensions.WithAppGuid("&Create Sub-Directory with Connection Name")).StripAccelerator(), "RecordCreateSubDir", false);
-			method_1("RecordAlwaysPrompt", (StringGuidExtensions.WithAppGuid("&Always Prompt for Output Path")).StripAccelerator(), "RecordAlwaysPrompt", false);
-			method_1("RecordStartOnConnect", (StringGuidExtensions.WithAppGuid("Auto-&Start Recording when Connected")).StripAccelerator(), "RecordStartOnConnect", false);
-			method_1("LoggingLevel", (StringGuidExtensions.WithAppGuid("&Logging")).StripAccelerator(), "LoggingLevel", false);
+			AddOverride("RecorderOutputPath", (StringGuidExtensions.WithAppGuid("&Path")).StripAccelerator(), "RecorderOutputPath", false);
+			AddOverride("RecordCreateSubDir", (StringGuidExtensions.WithAppGuid("&Create Sub-Directory with Connection Name")).StripAccelerator(), "RecordCreateSubDir", false);
+			AddOverride("RecordAlwaysPrompt", (StringGuidExtensions.WithAppGuid("&Always Prompt for Output Path")).StripAccelerator(), "RecordAlwaysPrompt", false);
+			AddOverride("RecordStartOnConnect", (StringGuidExtensions.WithAppGuid("Auto-&Start Recording when Connected")).StripAccelerator(), "RecordStartOnConnect", false);
+			AddOverride("LoggingLevel", (StringGuidExtensions.WithAppGuid("&Logging")).StripAccelerator(), "LoggingLevel", false);
 			// These registrations run before the type check, so they still happen when a wrong
 			// object type is passed and the exception is then thrown.
 			if (!(dataObject is RoyalSSHConnection))
@@ -129,9 +129,9 @@ namespace App.ButtonPainting
 			{
 				// Levels 1 to 4 map to combo indexes 0 to 3 (Error, Info, Debug, Verbose); a
 				// stored 3 selects index 2, Debug. The value is passed through
-				// RangeHelper.smethod_0 with bounds 0 and 4 before the minus one. Only levels
+				// RangeHelper.Clamp with bounds 0 and 4 before the minus one. Only levels
 				// above zero reach this line, so level 0 never selects anything here.
-				ComboBoxEditLogLevel.SelectedIndex = RangeHelper.smethod_0(royalSSHConnection.LoggingLevel, 0, 4, 0) - 1;
+				ComboBoxEditLogLevel.SelectedIndex = RangeHelper.Clamp(royalSSHConnection.LoggingLevel, 0, 4, 0) - 1;
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace App.ButtonPainting
 			}
 			// The trimmed path is used, so surrounding spaces typed into the field are not passed
 			// along.
-			gallelia.DradaVik.StringExtensions.smethod_10(ButtonEditFolder.Text.Trim(), string.Empty, true, "", false, "", "", false);
+			gallelia.DradaVik.StringExtensions.RunExternal(ButtonEditFolder.Text.Trim(), string.Empty, true, "", false, "", "", false);
 		}
 		#endregion
 

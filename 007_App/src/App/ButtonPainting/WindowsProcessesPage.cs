@@ -76,10 +76,10 @@ namespace App.ButtonPainting
         /// 	Invoked when an action command is executed.
         /// </summary>
         /// <param name="actionsTabEventArgs">Event arguments describing the action command.</param>
-        protected override void ExecuteCommand(ActionsTabEventArgs actionsTabEventArgs)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs actionsTabEventArgs)
         {
             // only if active
-            if (!IsActive(EventHub.Hub.ShellSelectionManager.GetActiveTab()))
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
             {
                 // Commands reach every open page; without this check a toolbar action would also
                 // run on background tabs.
@@ -100,41 +100,41 @@ namespace App.ButtonPainting
                     WindowsProcessesConnection.TemporaryAction(DisplayAutoRefreshDialog);
                     break;
                 default:
-                    base.ExecuteCommand(actionsTabEventArgs);
+                    base.OnActionsTabCommand(actionsTabEventArgs);
                     break;
             }
         }
 
         private void WindowsProcessesViewControlControlUpdateActionMenu(object sender, EventArgs e)
         {
-            UpdateActionMenuItems();
+            UpdateActions();
         }
 
         private void WindowsProcessesViewControlControlInitialQueryFailed(object sender, EventArgs e)
         {
             // The event can arrive off the UI thread, and Reconnect touches controls, so it is
             // marshalled first.
-            TextEditHelper.DoInGuiThread(this, () => Reconnect(false));
+            TextEditHelper.InvokeIfRequired(this, () => Reconnect(false));
         }
 
-        protected override void OnConnectionOpened(gallelia.DradaVik.Shell.DeferredConnectionManager.ConnectionManagerEventArgs e)
+        protected override void OnConnecting(gallelia.DradaVik.Shell.DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            base.OnConnectionOpened(e);
+            base.OnConnecting(e);
 
             // The view must be built before ReloadGrid, which refreshes the grid that
             // BuildAndDisplayTheView assigns.
-            TextEditHelper.DoInGuiThread(this, () =>
+            TextEditHelper.InvokeIfRequired(this, () =>
             {
                 BuildAndDisplayTheView();
                 ReloadGrid();
             });
         }
 
-        protected override void OnConnectionClosed(gallelia.DradaVik.Shell.DeferredConnectionManager.ConnectionManagerEventArgs e)
+        protected override void OnDisconnecting(gallelia.DradaVik.Shell.DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            base.OnConnectionClosed(e);
+            base.OnDisconnecting(e);
 
-            TextEditHelper.DoInGuiThread(this, () =>
+            TextEditHelper.InvokeIfRequired(this, () =>
             {
                 // Layout is saved before cleanup because CleanupViewControl disposes the grid and
                 // clears the field.
@@ -143,14 +143,14 @@ namespace App.ButtonPainting
             });
         }
 
-        protected override void Connect(RoyalConnection royalConnection, string reconnectMessage = "", RoyalCredential credential = null)
+        protected override void OnConnectionAssigned(RoyalConnection royalConnection, string reconnectMessage = "", RoyalCredential credential = null)
         {
-            base.Connect(royalConnection, reconnectMessage, credential);
+            base.OnConnectionAssigned(royalConnection, reconnectMessage, credential);
         }
 
-        protected override void OnLoaded()
+        protected override void OnAfterLoad()
         {
-            base.OnLoaded();
+            base.OnAfterLoad();
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace App.ButtonPainting
             // A false argument here, while the dashboard passes true; the shown code does not say
             // what the flag controls.
             gridControlProcesses.RefreshData(false);
-            UpdateCompatibilityActionMenu();
+            SetConnected();
         }
 
         #region Server specific code
@@ -193,11 +193,11 @@ namespace App.ButtonPainting
 
             WindowsProcessesConnection.TemporaryAction(() =>
             {
-                if (WindowsProcessesConnection.DisplayMode == ConnectionDisplayMode.External)
+                if (WindowsProcessesConnection.DisplayMode == 1)
                 {
                     // Checked only after the grid is in the panel, so an external window picks up
                     // the finished client.
-                    CreateExternalWindowForConnectionClient(IsReconnecting);
+                    ShowExternalWindow(IsReconnecting);
                 }
             });
 
@@ -280,7 +280,7 @@ namespace App.ButtonPainting
 
             // The page is selected by the same name it was registered under; the two must stay
             // equal.
-            propertyDialog.SelectPageById(DisplayOptionsPage3.GetPageName());
+            propertyDialog.SelectPage(DisplayOptionsPage3.GetPageName());
 
             return propertyDialog;
         }

@@ -114,7 +114,7 @@ namespace App.Dashboard
                 // The bounds and default passed here are the same as the designer's MinValue,
                 // MaxValue and EditValue for this editor (5, 86400, 60). This keeps the stored
                 // interval within what the spin editor accepts.
-                this.SpinEditAutoRefresh.Value = RangeHelper.ToMinMax(connection.AutoRefreshIntervalInSeconds, 5, 86400, 60);
+                this.SpinEditAutoRefresh.Value = RangeHelper.Clamp(connection.AutoRefreshIntervalInSeconds, 5, 86400, 60);
                 // A custom size counts as set only when both dimensions are positive. A zero or
                 // negative value in either one means "no custom size", which matches the zeros
                 // written back when the box is unchecked.
@@ -122,8 +122,8 @@ namespace App.Dashboard
                 // A non-positive stored width skips the range helper and shows the designer
                 // default of 640, so the editor still has a usable value if the user ticks the box
                 // later.
-                this.SpinEditWidth.Value = connection.BrowserWidth > 0 ? RangeHelper.ToMinMax(connection.BrowserWidth, 16, 16000, 640) : 640;
-                this.SpinEditHeight.Value = connection.BrowserHeight > 0 ? RangeHelper.ToMinMax(connection.BrowserHeight, 16, 16000, 480) : 480;
+                this.SpinEditWidth.Value = connection.BrowserWidth > 0 ? RangeHelper.Clamp(connection.BrowserWidth, 16, 16000, 640) : 640;
+                this.SpinEditHeight.Value = connection.BrowserHeight > 0 ? RangeHelper.Clamp(connection.BrowserHeight, 16, 16000, 480) : 480;
             }
             else if (dataObject is Tuple<bool, int>)
             {
@@ -168,8 +168,8 @@ namespace App.Dashboard
                 this.SpinEditWidth.Value = tuple.Item2;
                 this.SpinEditHeight.Value = tuple.Item3;
 
-                this.SpinEditWidth.Value = tuple.Item2 > 0 ? RangeHelper.ToMinMax(tuple.Item2, 16, 16000, 640) : 640;
-                this.SpinEditHeight.Value = tuple.Item3 > 0 ? RangeHelper.ToMinMax(tuple.Item3, 16, 16000, 480) : 480;
+                this.SpinEditWidth.Value = tuple.Item2 > 0 ? RangeHelper.Clamp(tuple.Item2, 16, 16000, 640) : 640;
+                this.SpinEditHeight.Value = tuple.Item3 > 0 ? RangeHelper.Clamp(tuple.Item3, 16, 16000, 480) : 480;
             }
             else
             {
@@ -268,11 +268,11 @@ namespace App.Dashboard
 
         #region Methods
 
-        protected override void ApplyOverrideEnabledState(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
             // The base class handles the override first; the cases below only switch the editor
             // that each override id controls.
-            base.ApplyOverrideEnabledState(eventArgs);
+            base.OnOverrideChanged(eventArgs);
 
             switch (eventArgs.Override.Id)
             {

@@ -106,28 +106,28 @@ namespace App.Dashboard
             // The ampersand marks the access key, so "&1" makes 1 the mnemonic. From field 10 on
             // it sits before the second digit, " 1&0", because single-digit keys 1 to 9 are
             // already taken.
-            CreateInheritanceButton("CustomField1", Localizer.Translate("Custom Field") + " &1", "CustomField1,CustomField1FromParent", false);
-            CreateInheritanceButton("CustomField2", Localizer.Translate("Custom Field") + " &2", "CustomField2,CustomField2FromParent", false);
-            CreateInheritanceButton("CustomField3", Localizer.Translate("Custom Field") + " &3", "CustomField3,CustomField3FromParent", false);
-            CreateInheritanceButton("CustomField4", Localizer.Translate("Custom Field") + " &4", "CustomField4,CustomField4FromParent", false);
-            CreateInheritanceButton("CustomField5", Localizer.Translate("Custom Field") + " &5", "CustomField5,CustomField5FromParent", false);
-            CreateInheritanceButton("CustomField6", Localizer.Translate("Custom Field") + " &6", "CustomField6,CustomField6FromParent", false);
-            CreateInheritanceButton("CustomField7", Localizer.Translate("Custom Field") + " &7", "CustomField7,CustomField7FromParent", false);
-            CreateInheritanceButton("CustomField8", Localizer.Translate("Custom Field") + " &8", "CustomField8,CustomField8FromParent", false);
-            CreateInheritanceButton("CustomField9", Localizer.Translate("Custom Field") + " &9", "CustomField9,CustomField9FromParent", false);
-            CreateInheritanceButton("CustomField10", Localizer.Translate("Custom Field") + " 1&0", "CustomField10,CustomField10FromParent", false);
+            AddOverride("CustomField1", Localizer.Translate("Custom Field") + " &1", "CustomField1,CustomField1FromParent", false);
+            AddOverride("CustomField2", Localizer.Translate("Custom Field") + " &2", "CustomField2,CustomField2FromParent", false);
+            AddOverride("CustomField3", Localizer.Translate("Custom Field") + " &3", "CustomField3,CustomField3FromParent", false);
+            AddOverride("CustomField4", Localizer.Translate("Custom Field") + " &4", "CustomField4,CustomField4FromParent", false);
+            AddOverride("CustomField5", Localizer.Translate("Custom Field") + " &5", "CustomField5,CustomField5FromParent", false);
+            AddOverride("CustomField6", Localizer.Translate("Custom Field") + " &6", "CustomField6,CustomField6FromParent", false);
+            AddOverride("CustomField7", Localizer.Translate("Custom Field") + " &7", "CustomField7,CustomField7FromParent", false);
+            AddOverride("CustomField8", Localizer.Translate("Custom Field") + " &8", "CustomField8,CustomField8FromParent", false);
+            AddOverride("CustomField9", Localizer.Translate("Custom Field") + " &9", "CustomField9,CustomField9FromParent", false);
+            AddOverride("CustomField10", Localizer.Translate("Custom Field") + " 1&0", "CustomField10,CustomField10FromParent", false);
 
             // Protected fields 11 to 20 use the same inheritance mechanism as the plain ones.
-            CreateInheritanceButton("CustomField11", Localizer.Translate("Custom Field") + " 1&1", "CustomField11,CustomField11FromParent", false);
-            CreateInheritanceButton("CustomField12", Localizer.Translate("Custom Field") + " 1&2", "CustomField12,CustomField12FromParent", false);
-            CreateInheritanceButton("CustomField13", Localizer.Translate("Custom Field") + " 1&3", "CustomField13,CustomField13FromParent", false);
-            CreateInheritanceButton("CustomField14", Localizer.Translate("Custom Field") + " 1&4", "CustomField14,CustomField14FromParent", false);
-            CreateInheritanceButton("CustomField15", Localizer.Translate("Custom Field") + " 1&5", "CustomField15,CustomField15FromParent", false);
-            CreateInheritanceButton("CustomField16", Localizer.Translate("Custom Field") + " 1&6", "CustomField16,CustomField16FromParent", false);
-            CreateInheritanceButton("CustomField17", Localizer.Translate("Custom Field") + " 1&7", "CustomField17,CustomField17FromParent", false);
-            CreateInheritanceButton("CustomField18", Localizer.Translate("Custom Field") + " 1&8", "CustomField18,CustomField18FromParent", false);
-            CreateInheritanceButton("CustomField19", Localizer.Translate("Custom Field") + " 1&9", "CustomField19,CustomField19FromParent", false);
-            CreateInheritanceButton("CustomField20", Localizer.Translate("Custom Field") + " 2&0", "CustomField20,CustomField20FromParent", false);
+            AddOverride("CustomField11", Localizer.Translate("Custom Field") + " 1&1", "CustomField11,CustomField11FromParent", false);
+            AddOverride("CustomField12", Localizer.Translate("Custom Field") + " 1&2", "CustomField12,CustomField12FromParent", false);
+            AddOverride("CustomField13", Localizer.Translate("Custom Field") + " 1&3", "CustomField13,CustomField13FromParent", false);
+            AddOverride("CustomField14", Localizer.Translate("Custom Field") + " 1&4", "CustomField14,CustomField14FromParent", false);
+            AddOverride("CustomField15", Localizer.Translate("Custom Field") + " 1&5", "CustomField15,CustomField15FromParent", false);
+            AddOverride("CustomField16", Localizer.Translate("Custom Field") + " 1&6", "CustomField16,CustomField16FromParent", false);
+            AddOverride("CustomField17", Localizer.Translate("Custom Field") + " 1&7", "CustomField17,CustomField17FromParent", false);
+            AddOverride("CustomField18", Localizer.Translate("Custom Field") + " 1&8", "CustomField18,CustomField18FromParent", false);
+            AddOverride("CustomField19", Localizer.Translate("Custom Field") + " 1&9", "CustomField19,CustomField19FromParent", false);
+            AddOverride("CustomField20", Localizer.Translate("Custom Field") + " 2&0", "CustomField20,CustomField20FromParent", false);
 
 
         }
@@ -194,83 +194,83 @@ namespace App.Dashboard
             // caption is passed on with its spaces.
             if (store.Options.CustomFieldName1.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField1", store.Options.CustomFieldName1);
+                AddOverride("CustomField1", store.Options.CustomFieldName1);
             }
             if (store.Options.CustomFieldName2.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField2", store.Options.CustomFieldName2);
+                AddOverride("CustomField2", store.Options.CustomFieldName2);
             }
             if (store.Options.CustomFieldName3.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField3", store.Options.CustomFieldName3);
+                AddOverride("CustomField3", store.Options.CustomFieldName3);
             }
             if (store.Options.CustomFieldName4.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField4", store.Options.CustomFieldName4);
+                AddOverride("CustomField4", store.Options.CustomFieldName4);
             }
             if (store.Options.CustomFieldName5.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField5", store.Options.CustomFieldName5);
+                AddOverride("CustomField5", store.Options.CustomFieldName5);
             }
             if (store.Options.CustomFieldName6.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField6", store.Options.CustomFieldName6);
+                AddOverride("CustomField6", store.Options.CustomFieldName6);
             }
             if (store.Options.CustomFieldName7.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField7", store.Options.CustomFieldName7);
+                AddOverride("CustomField7", store.Options.CustomFieldName7);
             }
             if (store.Options.CustomFieldName8.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField8", store.Options.CustomFieldName8);
+                AddOverride("CustomField8", store.Options.CustomFieldName8);
             }
             if (store.Options.CustomFieldName9.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField9", store.Options.CustomFieldName9);
+                AddOverride("CustomField9", store.Options.CustomFieldName9);
             }
             if (store.Options.CustomFieldName10.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField10", store.Options.CustomFieldName10);
+                AddOverride("CustomField10", store.Options.CustomFieldName10);
             }
             if (store.Options.CustomFieldName11.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField11", store.Options.CustomFieldName11);
+                AddOverride("CustomField11", store.Options.CustomFieldName11);
             }
             if (store.Options.CustomFieldName12.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField12", store.Options.CustomFieldName12);
+                AddOverride("CustomField12", store.Options.CustomFieldName12);
             }
             if (store.Options.CustomFieldName13.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField13", store.Options.CustomFieldName13);
+                AddOverride("CustomField13", store.Options.CustomFieldName13);
             }
             if (store.Options.CustomFieldName14.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField14", store.Options.CustomFieldName14);
+                AddOverride("CustomField14", store.Options.CustomFieldName14);
             }
             if (store.Options.CustomFieldName15.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField15", store.Options.CustomFieldName15);
+                AddOverride("CustomField15", store.Options.CustomFieldName15);
             }
             if (store.Options.CustomFieldName16.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField16", store.Options.CustomFieldName16);
+                AddOverride("CustomField16", store.Options.CustomFieldName16);
             }
             if (store.Options.CustomFieldName17.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField17", store.Options.CustomFieldName17);
+                AddOverride("CustomField17", store.Options.CustomFieldName17);
             }
             if (store.Options.CustomFieldName18.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField18", store.Options.CustomFieldName18);
+                AddOverride("CustomField18", store.Options.CustomFieldName18);
             }
             if (store.Options.CustomFieldName19.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField19", store.Options.CustomFieldName19);
+                AddOverride("CustomField19", store.Options.CustomFieldName19);
             }
             if (store.Options.CustomFieldName20.Trim().Length > 0)
             {
-                CreateInheritanceButton("CustomField20", store.Options.CustomFieldName20);
+                AddOverride("CustomField20", store.Options.CustomFieldName20);
             }
 
             // The settings object has no values or parent folder, so here the editors are used to
@@ -379,16 +379,16 @@ namespace App.Dashboard
 
                 // Auto input is turned off only on the protected editors, which in this branch
                 // hold caption text.
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField11);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField12);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField13);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField14);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField15);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField16);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField17);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField18);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField19);
-                TextEditHelper.DisableAutoInput(this.TextBoxCustomField20);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField11, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField12, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField13, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField14, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField15, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField16, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField17, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField18, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField19, false);
+                TextEditHelper.SetPasswordChar(this.TextBoxCustomField20, false);
             }
             else
             {
@@ -433,7 +433,7 @@ namespace App.Dashboard
                 TextBoxCustomField19.PasswordStrengthIndicatorButton.Visible = false;
                 TextBoxCustomField20.PasswordStrengthIndicatorButton.Visible = false;
 
-                // Values are loaded before SetupEditControlForPasswords runs on the protected
+                // Values are loaded before SetPasswordChar runs on the protected
                 // editors, so that setup sees the loaded text.
                 TextBoxCustomField1.Text = dataObjectAsRoyalBase.CustomField1;
                 TextBoxCustomField2.Text = dataObjectAsRoyalBase.CustomField2;
@@ -456,16 +456,16 @@ namespace App.Dashboard
                 TextBoxCustomField19.Text = dataObjectAsRoyalBase.CustomField19;
                 TextBoxCustomField20.Text = dataObjectAsRoyalBase.CustomField20;
 
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField11);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField12);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField13);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField14);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField15);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField16);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField17);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField18);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField19);
-                TextEditHelper.SetupEditControlForPasswords(TextBoxCustomField20);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField11, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField12, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField13, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField14, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField15, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField16, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField17, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField18, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField19, true);
+                TextEditHelper.SetPasswordChar(TextBoxCustomField20, true);
 
 
                 // Only a non-blank caption replaces the label; otherwise the designer label, such
@@ -638,7 +638,7 @@ namespace App.Dashboard
         private void TextBoxCustomField1_Enter(object sender, EventArgs e)
         {
             var textEdit = (DevExpress.XtraEditors.TextEdit)sender;
-            TextEditHelper.HandleEditEnter(textEdit);
+            TextEditHelper.SelectAllText(textEdit);
         }
 
         /// <summary>
@@ -646,9 +646,9 @@ namespace App.Dashboard
         /// Tag strings given to each editor in InitializeComponent. Unknown ids are ignored after
         /// the base handling.
         /// </summary>
-        protected override void ApplyOverrideState(BulkEditEventArgs eventArgs1)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs1)
         {
-            base.ApplyOverrideState(eventArgs1);
+            base.OnOverrideChanged(eventArgs1);
 
             switch (eventArgs1.Override.Id)
             {
@@ -864,7 +864,7 @@ namespace App.Dashboard
         }
 
         /// <summary>
-        /// Designer layout. Each editor's Tag holds its field id for ApplyOverrideState, and all
+        /// Designer layout. Each editor's Tag holds its field id for OnOverrideChanged, and all
         /// editors share one ButtonClick handler and one Enter handler.
         /// </summary>
         private void InitializeComponent()

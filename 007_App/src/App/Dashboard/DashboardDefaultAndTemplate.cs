@@ -153,7 +153,7 @@ namespace App.Dashboard
 				// For templates, the text typed in the ad hoc box is passed along trimmed, so a
 				// new connection from a template receives whatever computer name is currently
 				// entered, or an empty string.
-				EventHub.Hub.ExecuteEditCommand(this, EditCommand.DocumentAddObjectFromClipboardTemplate, this.currentObject as RoyalConnection, null, DashboardDefaultAndTemplateHint.ButtonEditAdHoc.Text.Trim());
+				EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.AddConnection, this.currentObject as RoyalConnection, null, DashboardDefaultAndTemplateHint.ButtonEditAdHoc.Text.Trim());
 				return;
 			}
 			IConnectionPlugin plugin;
@@ -170,11 +170,11 @@ namespace App.Dashboard
 			{
 				return;
 			}
-			EventHub.Hub.ExecuteEditCommand(this, EditCommand.DocumentAddObjectFromClipboardAsConnection, royalConnection, null, "");
+			EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.AddObject, royalConnection, null, "");
 		}
 		private void OnEditClicked(object sender, EventArgs e)
 		{
-			EventHub.Hub.ExecuteEditCommand(this, EditCommand.ShellEdit, this.currentObject, null, "");
+			EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, this.currentObject, null, "");
 		}
 		private void OnConnectAdHoc(object sender, EventArgs e)
 		{
@@ -222,8 +222,8 @@ namespace App.Dashboard
 			}
 			// ImportCompleted is raised before connecting so views can pick up the new connection
 			// placed in the ad hoc folder.
-			EventHub.Hub.ExecuteViewCommand(this, ViewCommand.ImportCompleted);
-			EventHub.Hub.ConnectTo(this, royalConnection);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.RaiseConnectConnection(this, royalConnection);
 		}
 		protected override void Dispose(bool disposing)
 		{

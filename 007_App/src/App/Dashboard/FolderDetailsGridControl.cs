@@ -53,9 +53,9 @@ namespace App.Dashboard
 			return new FolderDashboardRetriever((RoyalFolder) royalBase);
 		}
 
-		protected override void ApplyLabelStyle()
+		protected override void ApplyHeader()
 		{
-			base.ApplyLabelStyle();
+			base.ApplyHeader();
 
 			BarStaticItemLabel.Glyph = ResourceCatalog.FolderClosed_16x16;
 			BarStaticItemLabel.Appearance.Font = new Font(BarStaticItemLabel.Font, FontStyle.Bold);

@@ -94,7 +94,7 @@ namespace App.Dashboard
 
     private void SimpleButtonOpenLicenseDialog_Click(object sender, EventArgs e)
     {
-      Hub.StartLicenseDialog(this, DocumentAction.startingLicenseDialogForLicenseDetailControlButton);
+      Hub.RaiseFileCommandOf(this, DocumentAction.License);
     }
 
     private void SimpleButtonLicenseAcks_Click(object sender, EventArgs e)
@@ -102,7 +102,7 @@ namespace App.Dashboard
       var ownAppInfo = new FileInfo(System.Windows.Forms.Application.ExecutablePath);
       // The acknowledgements file is expected next to the executable under the extension-less name
       // "license", and opening it is left to whatever application the system associates with it.
-      BrowserLauncher.OpenFileInDefaultApplication(Path.Combine(ownAppInfo.DirectoryName, "license"));
+      BrowserLauncher.Open(Path.Combine(ownAppInfo.DirectoryName, "license"));
     }
 
     protected override void Dispose(bool disposing)

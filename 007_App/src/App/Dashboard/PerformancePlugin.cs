@@ -69,7 +69,7 @@ namespace App.Dashboard
 
         /// <summary>
         /// pluginGuid and pluginSettings are static, so each construction replaces the values seen
-        /// by the static helpers and by SavePluginSettings. Settings are loaded before the ribbon
+        /// by the static helpers and by SaveSettings. Settings are loaded before the ribbon
         /// is built because the prompt-for-credentials state at the end of the constructor reads
         /// them.
         /// </summary>
@@ -85,7 +85,7 @@ namespace App.Dashboard
             ribbonTab.TabActionItems.ConnectWithOptionsFullScreen.Visible = false;
             ribbonTab.TabActionItems.ChangeFullScreen.Visible = false;
             // The four toggle commands pass true as the fifth argument and the export commands
-            // pass false; the toggles are the ones whose checked state UpdateCommandStates later
+            // pass false; the toggles are the ones whose checked state UpdateActionStates later
             // sets.
             samplingToggleAction = new ActionItem(ribbonTab, SamplingToggleCommandId, Localizer.Format("Pause{0}Sampling", Environment.NewLine), PageImages.ActionPause_16x16, PageImages.ActionPause_32x32, true, false)
             {
@@ -155,12 +155,12 @@ namespace App.Dashboard
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(highlightToggleAction);
             // Only the HTML, image and PDF exports are placed in the action group here; the CSV
             // and XLS actions are still created and have their Enabled state set in
-            // UpdateCommandStates.
+            // UpdateActionStates.
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(exportHtmlAction);
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(exportImageAction);
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(exportPdfAction);
             // The ribbon's prompt-for-credentials check box starts from the stored setting;
-            // SavePluginSettings copies it back.
+            // SaveSettings copies it back.
             ribbonTab.TabActionItems.ConnectWithOptionsPromptForCredentials.IsChecked = pluginSettings.PromptForCredentials;
         }
 
@@ -251,7 +251,7 @@ namespace App.Dashboard
         /// Every property page after the first is grouped under the connection page title; the
         /// advanced page uses its own title as its group.
         /// </summary>
-        public PageVisibility CreateConnectionPropertyOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility
             {
@@ -289,7 +289,7 @@ namespace App.Dashboard
             return pluginSettings.ImportFields.Split(",".ToCharArray()[0]).ToList();
         }
 
-        public RibbonTab GetTab()
+        public RibbonTab GetActionsTab()
         {
             return ribbonTab;
         }
@@ -301,7 +301,7 @@ namespace App.Dashboard
         /// connection's temporary view flags, so the ribbon reflects the current chart rather than
         /// the stored settings.
         /// </summary>
-        public void UpdateCommandStates(List<RoyalBase> items, string context = "", bool disableAll = false)
+        public void UpdateActionStates(List<RoyalBase> items, string context = "", bool disableAll = false)
         {
             if (items.Count == 1 && items[0] is RoyalPerformanceConnection && items[0].IsConnected && !disableAll)
             {
@@ -339,12 +339,12 @@ namespace App.Dashboard
         /// <summary>
         /// Returns null, so this plug-in supplies no separate options pages.
         /// </summary>
-        public PresetPageSettings CreateOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }
 
-        public PresetPageSettings CreateDashboardOptions()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -472,7 +472,7 @@ namespace App.Dashboard
         /// otherwise the connection's own DashboardSampleAutomatically flag does. The result is the
         /// negation of whichever flag applies.
         /// </summary>
-        public bool ShouldAutoSample(RoyalConnection connection)
+        public bool IsDashboardHidden(RoyalConnection connection)
         {
             RoyalPerformanceConnection royalPerformanceConnection = connection as RoyalPerformanceConnection;
             if (royalPerformanceConnection == null)
@@ -490,7 +490,7 @@ namespace App.Dashboard
         /// Copies the ribbon check box into the shared settings before saving, so the saved value
         /// reflects the last user choice.
         /// </summary>
-        public void SavePluginSettings()
+        public void SaveSettings()
         {
             pluginSettings.PromptForCredentials = ribbonTab.TabActionItems.ConnectWithOptionsPromptForCredentials.IsChecked;
             SettingsStorage.SaveSettings(pluginSettings, pluginGuid, "");

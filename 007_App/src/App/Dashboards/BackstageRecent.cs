@@ -311,7 +311,7 @@ namespace App.Dashboards
                 string fileName = this.selectedLabel.Tag.ToString();
                 if (File.Exists(fileName))
                 {
-                    EventHub.Hub.RaiseFileCommand(this, DocumentAction.OpenFile, fileName);
+                    EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.OpenFile, fileName);
                     // The backstage closes only after a file command was actually raised.
                     this.BackstageView.Ribbon.HideApplicationButtonContentControl();
                 }
@@ -353,7 +353,7 @@ namespace App.Dashboards
                 // instead.
                 if (Directory.Exists(path))
                 {
-                    EventHub.Hub.RaiseFileCommand(this, DocumentAction.Open, path);
+                    EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.Open, path);
                     this.BackstageView.Ribbon.HideApplicationButtonContentControl();
                 }
                 else if (MessageBoxHelper.ShowMessageWithDefaultButton("Cannot find the selected folder '{0}'.{1}Do you want the folder removed from the recent folder list?".FormatWith(new object[] { path, Environment.NewLine }), "Folder not found", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button1) == DialogResult.Yes)

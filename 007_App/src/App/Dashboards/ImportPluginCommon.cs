@@ -9,7 +9,6 @@ using App.Pages;
 using App.Resources;
 using App.Vnc.Pages;
 using App.Web.Pages;
-using gallelia.DradaVik.Plugins.KeySequenceTask;
 using ns6;
 using Resources;
 using CytaTro.Utils;
@@ -84,7 +83,7 @@ namespace App.Dashboards
         public System.Drawing.Image PluginIcon32 { get { return CommandImages.RoyalCommandTask_32x32; } }
         public System.Drawing.Image PluginIcon48 { get { return CommandImages.RoyalCommandTask_48x48; } }
 
-        public bool CanHandleObject(RoyalBase royalBase)
+        public bool CanHandle(RoyalBase royalBase)
         {
             return royalBase is RoyalCommandTask;
         }
@@ -93,7 +92,7 @@ namespace App.Dashboards
         /// Credentials page plus two pages; the third argument of both entries is the task page
         /// title, under which the command page is grouped.
         /// </summary>
-        public PageVisibility GetPageSet()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility
                        {
@@ -134,7 +133,7 @@ namespace App.Dashboards
         /// </summary>
         public int RibbonMainButtonId { get {return 2000;} }
 
-        public PresetPageSettings GetOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }
@@ -201,7 +200,7 @@ namespace App.Dashboards
         public System.Drawing.Image PluginIcon32 { get { return KeySequenceImages.RoyalKeySequenceTask_32x32; } }
         public System.Drawing.Image PluginIcon48 { get { return KeySequenceImages.RoyalKeySequenceTask_48x48; } }
 
-        public bool CanHandleObject(RoyalBase royalBase)
+        public bool CanHandle(RoyalBase royalBase)
         {
             return royalBase is RoyalKeySequenceTask;
         }
@@ -210,7 +209,7 @@ namespace App.Dashboards
         /// Credentials page plus the task page and the key-sequence page, with the second grouped
         /// under the task page title.
         /// </summary>
-        public PageVisibility GetPageSet()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility
             {
@@ -247,7 +246,7 @@ namespace App.Dashboards
             return gallelia.DradaVik.Properties.Settings.Default.ImportFieldsKeySequenceTask.Split(",".ToCharArray()[0]).ToList();
         }
 
-        public PresetPageSettings GetOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }

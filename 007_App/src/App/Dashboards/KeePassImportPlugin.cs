@@ -46,7 +46,7 @@ namespace App.Dashboards
 
 		public static Guid CachedPluginId;
 
-		public int GetNextRibbonCommandId()
+		public int NextRibbonCommandId()
 		{
 			int ribbonCommandId = this.RibbonCommandId;
 			this.RibbonCommandId = ribbonCommandId + 1;
@@ -177,8 +177,8 @@ namespace App.Dashboards
 					EventHub.Hub.Store.CloseDocument(royalDocument, true);
 					royalFolder.IsExpanded = true;
 				}
-				EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
-				EventHub.Hub.method_34(this);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseTreeIconsUpdates(this);
 			}
 			catch (Exception ex)
 			{
@@ -339,17 +339,17 @@ namespace App.Dashboards
 			}
 		}
 
-		public bool CanHandleObject(RoyalBase royalBase)
+		public bool CanHandle(RoyalBase royalBase)
 		{
 			return false;
 		}
 
-		public PageVisibility CreateConnectionOptions()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return null;
 		}
 
-		public PresetPageSettings CreateSettingsDialogDefinition()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return new PresetPageSettings
 			{
@@ -366,12 +366,12 @@ namespace App.Dashboards
 		/// </summary>
 		public static string FindKeePassPath(bool skipSearch)
 		{
-			string text = Path.Combine("%ProgramFiles%".smethod_6(), "KeePass Password Safe 2\\KeePass.exe");
+			string text = Path.Combine("%ProgramFiles%".ExpandEnvironmentVariables(), "KeePass Password Safe 2\\KeePass.exe");
 			if (File.Exists(text))
 			{
 				return text;
 			}
-			text = Path.Combine("%ProgramFiles(x86)%".smethod_6(), "KeePass Password Safe 2\\KeePass.exe");
+			text = Path.Combine("%ProgramFiles(x86)%".ExpandEnvironmentVariables(), "KeePass Password Safe 2\\KeePass.exe");
 			if (File.Exists(text))
 			{
 				return text;
@@ -380,12 +380,12 @@ namespace App.Dashboards
 			{
 				return string.Empty;
 			}
-			IEnumerable<string> enumerable = BrowserLauncher.smethod_4("%ProgramFiles%".smethod_6(), "KeePass.exe");
+			IEnumerable<string> enumerable = BrowserLauncher.RecursiveFileSearch("%ProgramFiles%".ExpandEnvironmentVariables(), "KeePass.exe");
 			if (enumerable.Any<string>())
 			{
 				return enumerable.ToArray<string>()[0];
 			}
-			enumerable = BrowserLauncher.smethod_4("%ProgramFiles(x86)%".smethod_6(), "KeePass.exe");
+			enumerable = BrowserLauncher.RecursiveFileSearch("%ProgramFiles(x86)%".ExpandEnvironmentVariables(), "KeePass.exe");
 			if (enumerable.Any<string>())
 			{
 				return enumerable.ToArray<string>()[0];
@@ -411,8 +411,8 @@ namespace App.Dashboards
 			});
 			propertyDialog.NavigationVisible = false;
 			propertyDialog.ButtonBackNextVisible = false;
-			propertyDialog.method_4(new Func<PropertyPageBase>(KeePassAuthPage.CreatePage), KeePassAuthPage.GetPageTitle(), string.Empty, KeePassAuthPage.GetPageIcon());
-			propertyDialog.method_2(KeePassAuthPage.GetPageTitle());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(KeePassAuthPage.CreatePage), KeePassAuthPage.GetPageTitle(), string.Empty, KeePassAuthPage.GetPageIcon());
+			propertyDialog.SelectPage(KeePassAuthPage.GetPageTitle());
 			return propertyDialog;
 		}
 

@@ -8,6 +8,7 @@ using DevExpress.XtraGrid;
 using CytaTro.Utils;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins.Performance;
+using UiHelpers;
 
 
 

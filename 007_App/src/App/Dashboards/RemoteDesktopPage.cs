@@ -67,10 +67,10 @@ namespace App.Dashboards
             EmptySpaceItemInfo.Text = KeyedStringExtensions.ApplyKey("With a remote desktop connection you can connect to remote computers supporting <b>RDP</b> (Remote Desktop Protocol, Standard Port is <b>3389</b>). You can redirect local resources and also connect to Hyper-V instances.");
             LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
             LayoutControlItemDisplayName.AppearanceItemCaption.Font =
-                FontHelper.smethod_1(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+                FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             LayoutControlItemURI.Text = KeyedStringExtensions.ApplyKey("&Computer Name").AppendColon();
             LayoutControlItemURI.AppearanceItemCaption.Font =
-                FontHelper.smethod_1(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+                FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             UriEditor.EntryType = KeyedStringExtensions.ApplyKey("computer names or IP addresses");
             UriEditor.MultiEntriesHint = string.Empty;
             UriEditor.SuperTip = ToolTipFactory.CreateToolTip(KeyedStringExtensions.ApplyKey("&Computer Name").StripAccelerator(),
@@ -97,13 +97,13 @@ namespace App.Dashboards
             // These ids must match the ones tested in ApplyOverride. The third argument lists the
             // object properties each override covers, for example Color and ColorFromParent under
             // "Color".
-            method_1("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-            method_1("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-            method_1("RDPPort", Localizer.Translate("P&ort").StripAccelerator(), "RDPPort", true);
-            method_1("ConnectToAdministerOrConsole", KeyedStringExtensions.ApplyKey("Console/&Admin Session").StripAccelerator(),
+            AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+            AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+            AddOverride("RDPPort", Localizer.Translate("P&ort").StripAccelerator(), "RDPPort", true);
+            AddOverride("ConnectToAdministerOrConsole", KeyedStringExtensions.ApplyKey("Console/&Admin Session").StripAccelerator(),
                 "ConnectToAdministerOrConsole", false);
-            method_1("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", true);
-            method_1("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
+            AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", true);
+            AddOverride("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
             // The type check runs after the override registrations, so any other object type
             // throws only after they are made.
             if (!(dataObject is RoyalRDSConnection))
@@ -133,7 +133,7 @@ namespace App.Dashboards
             UriEditor.ShowNetworkBrowser = true;
             // The bounds 1 and 65535 match the spin edit's MinValue and MaxValue set in
             // InitializeComponent, and 3389 is the default port named in the tooltip.
-            SpinEditPort.Value = RangeHelper.smethod_0(royalRDSConnection.RDPPort, 1, 65535, 3389);
+            SpinEditPort.Value = RangeHelper.Clamp(royalRDSConnection.RDPPort, 1, 65535, 3389);
             CheckEditConsoleAdmin.Checked = royalRDSConnection.ConnectToAdministerOrConsole;
             TextEditDescription.Text = royalRDSConnection.Description;
             TextEditMACAddress.Text = royalRDSConnection.PhysicalAddress;
@@ -191,7 +191,7 @@ namespace App.Dashboards
         /// <summary>
         /// Only "URI" is answered. Every other key returns null.
         /// </summary>
-        public override object GetValueByKey(string key)
+        public override object GetFieldValue(string key)
         {
             if (key == "URI")
             {
@@ -215,11 +215,11 @@ namespace App.Dashboards
         /// In bulk edit the name and computer name stay locked, because one value cannot apply to
         /// many connections.
         /// </summary>
-        public override void DisableBulkEditing()
+        public override void EnterBulkEditMode()
         {
             DisplayName.Properties.ReadOnly = true;
             UriEditor.Enabled = false;
-            base.DisableBulkEditing();
+            base.EnterBulkEditMode();
         }
 
         public static RemoteDesktopPage CreatePage()
@@ -241,7 +241,7 @@ namespace App.Dashboards
         /// ErrorMessage is cleared first, so a passing check never leaves an old message for
         /// GetErrorMessage.
         /// </summary>
-        public override bool Validate()
+        public override bool ValidatePage()
         {
             ErrorMessage = string.Empty;
             bool result;
@@ -320,9 +320,9 @@ namespace App.Dashboards
         /// The override id decides which editor its checkbox enables. Ids not named here are left
         /// to the base class.
         /// </summary>
-        protected override void ApplyOverride(BulkEditEventArgs e)
+        protected override void OnOverrideChanged(BulkEditEventArgs e)
         {
-            base.ApplyOverride(e);
+            base.OnOverrideChanged(e);
             string id = e.Override.Id;
             if (id == "Color")
             {
@@ -362,7 +362,7 @@ namespace App.Dashboards
         /// </summary>
         private void TextEditDescription_Enter(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_13((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         private void UriEditor_Enter(object sender, EventArgs e)
@@ -371,13 +371,13 @@ namespace App.Dashboards
             // and only the shared Enter handling runs.
             if (UriEditor.Text.Trim().Length != 0 && UriEditor.Text != UriEditor.Properties.NullValuePrompt)
             {
-                TextEditHelper.smethod_13((TextEdit)sender);
+                TextEditHelper.SelectAllText((TextEdit)sender);
                 return;
             }
             // When the box is empty or shows only the prompt, it is prefilled with the display
             // name, so a name typed first can serve as the computer name.
             UriEditor.Text = DisplayName.Text;
-            TextEditHelper.smethod_13((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         private void UriEditor_UriChanged(object sender, EventArgs e)

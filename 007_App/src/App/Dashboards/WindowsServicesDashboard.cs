@@ -15,7 +15,7 @@ namespace App.Dashboards
 	internal class WindowsServicesDashboard : DashboardBase
 	{
         private IContainer components;
-        private Control1 ServicesGridDashboard;
+        private WindowsServicesControl ServicesGridDashboard;
 
         protected override void Dispose(bool disposing)
         {
@@ -59,7 +59,7 @@ namespace App.Dashboards
         #region Designer
         private void InitializeComponent()
         {
-            ServicesGridDashboard = new Control1();
+            ServicesGridDashboard = new WindowsServicesControl();
             ((ISupportInitialize)(LayoutControlHint)).BeginInit();
             SuspendLayout();
             // 

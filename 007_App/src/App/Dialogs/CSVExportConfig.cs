@@ -192,7 +192,7 @@ namespace App.Dialogs
 		/// The file name is checked before any password prompt, so the user is never asked for the
 		/// document password while the form is still incomplete.
 		/// </summary>
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			// Check Export File Name
 			if (this.ValidateExportFilename() == false)
@@ -241,7 +241,7 @@ namespace App.Dialogs
 		/// <summary>
 		/// This returns the text set by the last failing Validate call.
 		/// </summary>
-		public override string GetValidationMessage()
+		public override string GetErrorMessage()
 		{
 			return this.outputMessage;
 		}
@@ -292,7 +292,7 @@ namespace App.Dialogs
 
 		private void ButtonEditExportPath_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.BufferedFile_Enter((DevExpress.XtraEditors.TextEdit)sender);
+			TextEditHelper.SelectAllText((DevExpress.XtraEditors.TextEdit)sender);
 		}
 
 		/// <summary>

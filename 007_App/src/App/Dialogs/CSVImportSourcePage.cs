@@ -60,10 +60,10 @@ namespace App.Dialogs
 			base.LoadLanguageAndResources();
 			this.LabelControlInfo.Appearance.Image = ResourceCatalog.FileIconXLS_48x48;
 			this.LabelControlInfo.Text = Localizer.Translate("Choose which type of object you want to create based on the .csv (comma - separated or character - separated value) file.");
-			this.LayoutControlItemComboBoxConnectionType.Text = StringExtensions.AppendColon(Localizer.Translate("Object &Type"));
-			this.ComboBoxEditConnectionType.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Object &Type")), Localizer.Translate("Select which type of object (Task, Credential, Remote Desktop, etc.) you want to create."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemButtonEditCSVFile.Text = StringExtensions.AppendColon(Localizer.Translate("CSV &File"));
-			this.ButtonEditCSVFile.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("CSV &File")), Localizer.Translate("Specify a .csv file you want to import or browse for a .csv file."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemComboBoxConnectionType.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Object &Type"));
+			this.ComboBoxEditConnectionType.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Object &Type")), Localizer.Translate("Select which type of object (Task, Credential, Remote Desktop, etc.) you want to create."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemButtonEditCSVFile.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("CSV &File"));
+			this.ButtonEditCSVFile.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("CSV &File")), Localizer.Translate("Specify a .csv file you want to import or browse for a .csv file."), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.LabelControlInfoAppDoc.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
 			this.LabelControlInfoAppDoc.Text = Localizer.Translate("You selected the 'Application' document which can only store credentials and tasks. To import connection types, select, create or open a new DradaVik document.");
 		}
@@ -72,14 +72,14 @@ namespace App.Dialogs
 		/// Validation checks only that the typed path exists on disk, not that it parses as
 		/// delimited text.
 		/// </summary>
-		public override bool IsPageValid()
+		public override bool ValidatePage()
 		{
 			// An empty or malformed path makes File.Exists return false, so such input fails
 			// validation rather than throwing.
 			return this.CsvFileExists();
 		}
 
-		public override string GetValidationMessage()
+		public override string GetErrorMessage()
 		{
 			return Localizer.Translate("The specified file does not exist.");
 		}
@@ -169,7 +169,7 @@ namespace App.Dialogs
 		private void ButtonEditCSVFile_Enter(object sender, EventArgs e)
 		{
 			// Selecting all on focus lets a typed path replace the old one in a single step.
-			TextEditHelper.SelectAll((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private bool CsvFileExists()

@@ -52,10 +52,10 @@ namespace App.Dialogs
             base.SetPageFromObject(dataObject);
 
             // Each registration pairs a bulk-edit override id with its label; the same ids are
-            // matched in OnOverrideCheckedChanged and UpdateControlStates.
-            method_1("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            method_1("DashboardAutoShowWindows", Localizer.Translate("&Automatically show processes").StripAccelerator(), "DashboardAutoShowWindows", true);
-            method_1("DashboardFilterProcesses", Localizer.Translate("&Show only matching processes").StripAccelerator(), "DashboardFilterProcesses", false);
+            // matched in OnOverrideChanged and RefreshOverrideStates.
+            AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            AddOverride("DashboardAutoShowWindows", Localizer.Translate("&Automatically show processes").StripAccelerator(), "DashboardAutoShowWindows", true);
+            AddOverride("DashboardFilterProcesses", Localizer.Translate("&Show only matching processes").StripAccelerator(), "DashboardFilterProcesses", false);
 
             if (dataObject is MiviToConnection)
             {
@@ -126,19 +126,19 @@ namespace App.Dialogs
             return ResourceCatalog.PageDashboard_16x16;
         }
 
-        protected override void UpdateControlStates()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateControlStates();
+            base.RefreshOverrideStates();
 
             // The options are read-only while the defaults are selected, matching the skip in
             // UpdateObjectFromPage.
-            method_9(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowWindows");
-            method_9(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardFilterProcesses");
+            SetOverrideEnabled(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowWindows");
+            SetOverrideEnabled(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardFilterProcesses");
         }
 
-        protected override void OnOverrideCheckedChanged(BulkEditEventArgs e)
+        protected override void OnOverrideChanged(BulkEditEventArgs e)
         {
-            base.OnOverrideCheckedChanged(e);
+            base.OnOverrideChanged(e);
 
             // In bulk edit, a control is enabled only while its override is checked, so unchecked
             // values are not applied.

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using gallelia.DradaVik;
-using gallelia.DradaVik.Plugins.KeySequenceTask;
 using gallelia.DradaVik.Shell;
 using gallelia.DradaVik.Shell.Common;
 using CytaTro.UpdateHandling;

@@ -48,15 +48,15 @@ namespace App.Dialogs
 			base.LoadLanguageAndResources ();
 
 			EmptySpaceItemInfo.Image = ResourceCatalog.PageLicense_48x48;
-			EmptySpaceItemInfo.Text = "Please enter your license information you've received by email below. To <b>unregister</b> this copy of DradaVik, press the <b>'Reset License'</b> button below. DradaVik will then revert into <b>'Shareware Mode'</b>."._();
-			LinkLabelBuyOnline.Text = "Order Licenses Online"._();
-			LayoutControlItemLicensedTo.Text = "Licensed &to"._().AppendColon();
-			TextEditLicensedTo.SuperTip = ToolTipFactory.CreateToolTip("Licensed &to"._().StripAccelerator(), "Enter the exact 'Licensed to' text from the email you got after you purchased DradaVik."._(), ResourceCatalog.StatusInformation_32x32, "", "");
-			LayoutControlItemLicenseKey.Text = "License &Key"._().AppendColon();
-			TextEditLicenseKey.SuperTip = ToolTipFactory.CreateToolTip("License &Key"._().StripAccelerator(), "Enter the exact 'License Key' from the email you got after you purchased DradaVik."._(), ResourceCatalog.StatusInformation_32x32, "", "");
-			SimpleButtonResetLicense.SuperTip = ToolTipFactory.CreateToolTip("&Reset License"._().StripAccelerator(), "Click to reset the license and revert DradaVik into Shareware mode."._(), ResourceCatalog.StatusInformation_32x32, "", "");
+			EmptySpaceItemInfo.Text = "Please enter your license information you've received by email below. To <b>unregister</b> this copy of DradaVik, press the <b>'Reset License'</b> button below. DradaVik will then revert into <b>'Shareware Mode'</b>.".Translate();
+			LinkLabelBuyOnline.Text = "Order Licenses Online".Translate();
+			LayoutControlItemLicensedTo.Text = "Licensed &to".Translate().AppendColon();
+			TextEditLicensedTo.SuperTip = ToolTipFactory.CreateToolTip("Licensed &to".Translate().StripAccelerator(), "Enter the exact 'Licensed to' text from the email you got after you purchased DradaVik.".Translate(), ResourceCatalog.StatusInformation_32x32, "", "");
+			LayoutControlItemLicenseKey.Text = "License &Key".Translate().AppendColon();
+			TextEditLicenseKey.SuperTip = ToolTipFactory.CreateToolTip("License &Key".Translate().StripAccelerator(), "Enter the exact 'License Key' from the email you got after you purchased DradaVik.".Translate(), ResourceCatalog.StatusInformation_32x32, "", "");
+			SimpleButtonResetLicense.SuperTip = ToolTipFactory.CreateToolTip("&Reset License".Translate().StripAccelerator(), "Click to reset the license and revert DradaVik into Shareware mode.".Translate(), ResourceCatalog.StatusInformation_32x32, "", "");
 			LabelInfo.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
-			LabelInfo.Text = "DradaVik is <b>Shareware</b> and can be used for free with the following limitations:<br><b>1.</b> Only one document can be opened at the same time.<br><b>2.</b> The maximum number of connections is 10.<br><b>3.</b> The maximum number of credentials is 10.<br><br>DradaVik can be used indefinitely, even in Shareware Mode!"._();
+			LabelInfo.Text = "DradaVik is <b>Shareware</b> and can be used for free with the following limitations:<br><b>1.</b> Only one document can be opened at the same time.<br><b>2.</b> The maximum number of connections is 10.<br><b>3.</b> The maximum number of credentials is 10.<br><br>DradaVik can be used indefinitely, even in Shareware Mode!".Translate();
 		}
 
 		#endregion
@@ -70,7 +70,7 @@ namespace App.Dialogs
 
 		public static string GetTitle()
 		{
-			return "License"._();
+			return "License".Translate();
 		}
 
 		public static Image GetIcon()
@@ -78,7 +78,7 @@ namespace App.Dialogs
 			return ResourceCatalog.PageLicense_16x16;
 		}
 
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			// The Reset button is only visible while a license is loaded. In that state the key
 			// field is hidden and the name is read-only, so there is nothing to check and the page
@@ -104,7 +104,7 @@ namespace App.Dialogs
 			switch (licenseInformation.State)
 			{
 				case LicenseState.LicenseStatus.Verified:
-					MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key"._().StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+					MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key".Translate().StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
 					// The license is saved only when it is Verified, and only after the user has
 					// seen the confirmation message.
@@ -121,33 +121,33 @@ namespace App.Dialogs
 
 					return false;
 				case LicenseState.LicenseStatus.blocked:
-					if (MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key"._().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Stop) == DialogResult.Yes)
+					if (MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Stop) == DialogResult.Yes)
 					{
 						// Choosing Yes drops the rejected license back to the shareware state
 						// before the browser opens. Choosing No leaves the rejected state on the
 						// hub, and the page is still accepted.
 						EventHub.Hub.LicenseInformation = new LicenseState();
 
-						gallelia.DradaVik.StringExtensions.OpenInBrowser_Safe(ConnectionConstants.RTSPurchaseURLTrialExpired.FormatWith(TextEditLicensedTo.Text.Trim(), TextEditLicenseKey.Text.Trim()), string.Empty, true, "", false, "", "", false);
+						gallelia.DradaVik.StringExtensions.RunExternal(ConnectionConstants.RTSPurchaseURLTrialExpired.FormatWith(TextEditLicensedTo.Text.Trim(), TextEditLicenseKey.Text.Trim()), string.Empty, true, "", false, "", "", false);
 					}
 					break;
 				case LicenseState.LicenseStatus.OlderVersion:
-					if (MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key"._().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+					if (MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
 					{
 						EventHub.Hub.LicenseInformation = new LicenseState();
 
-						gallelia.DradaVik.StringExtensions.OpenInBrowser_Safe(ConnectionConstants.RTSPurchaseURLFullLicenseExpired.FormatWith(TextEditLicensedTo.Text.Trim(), TextEditLicenseKey.Text.Trim()), string.Empty, true, "", false, "", "", false);
+						gallelia.DradaVik.StringExtensions.RunExternal(ConnectionConstants.RTSPurchaseURLFullLicenseExpired.FormatWith(TextEditLicensedTo.Text.Trim(), TextEditLicenseKey.Text.Trim()), string.Empty, true, "", false, "", "", false);
 					}
 					break;
 				case LicenseState.LicenseStatus.TrialExpired:
-					MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key"._().StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Information);
+					MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key".Translate().StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Information);
 					break;
 				case LicenseState.LicenseStatus.MacOsKey:
-					if (MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key"._().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+					if (MessageBoxHelper.ShowMessageWithIcon(licenseInformation.GetStatusMessage(), "License &Key".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
 					{
 						EventHub.Hub.LicenseInformation = new LicenseState();
 
-						gallelia.DradaVik.StringExtensions.OpenInBrowser_Safe(ConnectionConstants.RTSDownloadsURL, string.Empty, true, "", false, "", "", false);
+						gallelia.DradaVik.StringExtensions.RunExternal(ConnectionConstants.RTSDownloadsURL, string.Empty, true, "", false, "", "", false);
 					}
 					break;
 			}
@@ -210,21 +210,21 @@ namespace App.Dialogs
 
 		void LinkLabelBuyOnline_OpenLink(object sender, DevExpress.XtraEditors.Controls.OpenLinkEventArgs e)
 		{
-			gallelia.DradaVik.StringExtensions.OpenInBrowser_Safe(ConnectionConstants.RTSPurchaseURL, string.Empty, true, "", false, "", "", false);
+			gallelia.DradaVik.StringExtensions.RunExternal(ConnectionConstants.RTSPurchaseURL, string.Empty, true, "", false, "", "", false);
 		}
 
 		void SimpleButtonResetLicense_Click(object sender, EventArgs e)
 		{
 			// The user must confirm, because the reset closes connections and documents. Answering
 			// No leaves both the license and the page unchanged.
-			if (MessageBoxHelper.ShowMessageWithIconOwned(this, "Resetting the license will close all your active connections, save all modified documents and close all opened documents!{0}Are you sure you want to continue?"._().FormatWith(Environment.NewLine), "&Reset License"._().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
+			if (MessageBoxHelper.ShowMessageWithIconOwned(this, "Resetting the license will close all your active connections, save all modified documents and close all opened documents!{0}Are you sure you want to continue?".Translate().FormatWith(Environment.NewLine), "&Reset License".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No)
 				return;
 
 			// The stored license is cleared before the new shareware state is broadcast, so
 			// listeners never see a stale saved license.
 			LicenseValidator.ClearLicense();
 
-			EventHub.Hub.ChangeLicenseInformation(new LicenseState());
+			EventHub.Hub.UpdateLicense(new LicenseState());
 			
 			TextEditLicensedTo.Text = string.Empty;
 			TextEditLicensedTo.Properties.ReadOnly = false;

@@ -110,8 +110,8 @@ namespace App.Dialogs
 				RDGImport.ImportRDGFile(folder, fileName);
 				// The format string has no placeholder, so fileName has no effect on the message.
 				MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("The import was successful.", fileName), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-				EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
-				EventHub.Hub.ShellSelectionManager.method_2(folder, ItemState.Failed, false, false);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.ShellSelectionManager.SelectItem(folder, ItemState.Failed, false, false);
 			}
 			catch (Exception ex)
 			{
@@ -273,17 +273,17 @@ namespace App.Dialogs
 			}
 		}
 
-		public bool CanProcess(RoyalBase royalObject)
+		public bool CanHandle(RoyalBase royalObject)
 		{
 			return false;
 		}
 
-		public PageVisibility GetSettingsPage()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return null;
 		}
 
-		public PresetPageSettings GetConfigPage()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return null;
 		}

@@ -290,31 +290,31 @@ namespace App.Dialogs
             }
 
             // Each call registers a per-setting override column. The first and last arguments are
-            // the same key that OnOverrideChanged and RefreshSelectedTabState switch on, so adding
+            // the same key that OnOverrideChanged and RefreshOverrideStates switch on, so adding
             // a setting means adding that key in all three places.
-            this.SetVirtualColumnFromRoyalStyling("TerminalName", Localizer.Translate("&Terminal Name").StripAccelerator(), "TerminalName", false);
-            this.SetVirtualColumnFromRoyalStyling("FunctionKeyModePutty", Localizer.Translate("&Function Keys").StripAccelerator(), "FunctionKeyModePutty", false);
-            this.SetVirtualColumnFromRoyalStyling("BackspaceSequence", Localizer.Translate("&Backspace Sequence").StripAccelerator(), "BackspaceSequence", false);
-            this.SetVirtualColumnFromRoyalStyling("HomeAndEndKeys", Localizer.Translate("&Home and End Key").StripAccelerator(), "HomeAndEndKeys", false);
-            this.SetVirtualColumnFromRoyalStyling("CursorKeyMode", Localizer.Translate("&Cursor Key Mode").StripAccelerator(), "CursorKeyMode", false);
-            this.SetVirtualColumnFromRoyalStyling("IgnoreRemoteCursorKeyMode", Localizer.Translate("&Ignore Remote Cursor Key Mode").StripAccelerator(), "IgnoreRemoteCursorKeyMode", false);
-            this.SetVirtualColumnFromRoyalStyling("InitialStateOfNumericKeypad", Localizer.Translate("&Numeric Keypad").StripAccelerator(), "InitialStateOfNumericKeypad", false);
-            this.SetVirtualColumnFromRoyalStyling("DisableApplicationKeypadMode", Localizer.Translate("Disable &Application Keypad Mode").StripAccelerator(), "DisableApplicationKeypadMode", false);
-            this.SetVirtualColumnFromRoyalStyling("AltGrActsAsComposeKey", Localizer.Translate("&Use AltGr as Compose Key").StripAccelerator(), "AltGrActsAsComposeKey", false);
-            this.SetVirtualColumnFromRoyalStyling("ControlAltIsDifferentFromAltGr", Localizer.Translate("Control-Alt is Different from &AltGr").StripAccelerator(), "ControlAltIsDifferentFromAltGr", false);
-            this.SetVirtualColumnFromRoyalStyling("MouseButtonActionType", Localizer.Translate("Mouse &Button Mode").StripAccelerator(), "MouseButtonActionType", false);
-            this.SetVirtualColumnFromRoyalStyling("SelectionMode", Localizer.Translate("Selection &Mode").StripAccelerator(), "SelectionMode", false);
-            this.SetVirtualColumnFromRoyalStyling("ShiftOverridesApplicationsUseOfMouse", Localizer.Translate("&Shift Overrides Applications use of Mouse").StripAccelerator(), "ShiftOverridesApplicationsUseOfMouse", false);
-            this.SetVirtualColumnFromRoyalStyling("PasteToClipboardInRTFAsWellAsPlainText", Localizer.Translate("&Paste to Clipboard in RTF as well as Plain Text").StripAccelerator(), "PasteToClipboardInRTFAsWellAsPlainText", false);
-            this.SetVirtualColumnFromRoyalStyling("DisableXtermStyleMouseReporting", Localizer.Translate("Disable &xterm-Style Mouse Reporting").StripAccelerator(), "DisableXtermStyleMouseReporting", false);
-            this.SetVirtualColumnFromRoyalStyling("HistoryMaxLength", Localizer.Translate("Scrollback &Lines").StripAccelerator(), "HistoryMaxLength", false);
-            this.SetVirtualColumnFromRoyalStyling("PushErasedTextIntoScrollback", Localizer.Translate("&Push Erased Text into Scrollback").StripAccelerator(), "PushErasedTextIntoScrollback", false);
-            this.SetVirtualColumnFromRoyalStyling("ResetScrollbackOnKeypress", Localizer.Translate("&Reset Scrollback on Keypress").StripAccelerator(), "ResetScrollbackOnKeypress", false);
-            this.SetVirtualColumnFromRoyalStyling("ResetScrollbackOnDisplayActivity", Localizer.Translate("Reset Scrollback on &Display Activity").StripAccelerator(), "ResetScrollbackOnDisplayActivity", false);
-            this.SetVirtualColumnFromRoyalStyling("TelnetOldEnvironAmbiguity", Localizer.Translate("Telnet OLD_&ENVIRON Ambiguity").StripAccelerator(), "TelnetOldEnvironAmbiguity", false);
-            this.SetVirtualColumnFromRoyalStyling("TelnetNegotiationMode", Localizer.Translate("&Telnet Negotiation Mode").StripAccelerator(), "TelnetNegotiationMode", false);
-            this.SetVirtualColumnFromRoyalStyling("TelnetKeyboardSendsSpecialCommands", Localizer.Translate("Telnet &Keyboard sends Special Commands").StripAccelerator(), "TelnetKeyboardSendsSpecialCommands", false);
-            this.SetVirtualColumnFromRoyalStyling("TelnetReturnKeySendsNewLine", Localizer.Translate("&Telnet Return Key sends New Line (instead of ^M)").StripAccelerator(), "TelnetReturnKeySendsNewLine", false);
+            this.AddOverride("TerminalName", Localizer.Translate("&Terminal Name").StripAccelerator(), "TerminalName", false);
+            this.AddOverride("FunctionKeyModePutty", Localizer.Translate("&Function Keys").StripAccelerator(), "FunctionKeyModePutty", false);
+            this.AddOverride("BackspaceSequence", Localizer.Translate("&Backspace Sequence").StripAccelerator(), "BackspaceSequence", false);
+            this.AddOverride("HomeAndEndKeys", Localizer.Translate("&Home and End Key").StripAccelerator(), "HomeAndEndKeys", false);
+            this.AddOverride("CursorKeyMode", Localizer.Translate("&Cursor Key Mode").StripAccelerator(), "CursorKeyMode", false);
+            this.AddOverride("IgnoreRemoteCursorKeyMode", Localizer.Translate("&Ignore Remote Cursor Key Mode").StripAccelerator(), "IgnoreRemoteCursorKeyMode", false);
+            this.AddOverride("InitialStateOfNumericKeypad", Localizer.Translate("&Numeric Keypad").StripAccelerator(), "InitialStateOfNumericKeypad", false);
+            this.AddOverride("DisableApplicationKeypadMode", Localizer.Translate("Disable &Application Keypad Mode").StripAccelerator(), "DisableApplicationKeypadMode", false);
+            this.AddOverride("AltGrActsAsComposeKey", Localizer.Translate("&Use AltGr as Compose Key").StripAccelerator(), "AltGrActsAsComposeKey", false);
+            this.AddOverride("ControlAltIsDifferentFromAltGr", Localizer.Translate("Control-Alt is Different from &AltGr").StripAccelerator(), "ControlAltIsDifferentFromAltGr", false);
+            this.AddOverride("MouseButtonActionType", Localizer.Translate("Mouse &Button Mode").StripAccelerator(), "MouseButtonActionType", false);
+            this.AddOverride("SelectionMode", Localizer.Translate("Selection &Mode").StripAccelerator(), "SelectionMode", false);
+            this.AddOverride("ShiftOverridesApplicationsUseOfMouse", Localizer.Translate("&Shift Overrides Applications use of Mouse").StripAccelerator(), "ShiftOverridesApplicationsUseOfMouse", false);
+            this.AddOverride("PasteToClipboardInRTFAsWellAsPlainText", Localizer.Translate("&Paste to Clipboard in RTF as well as Plain Text").StripAccelerator(), "PasteToClipboardInRTFAsWellAsPlainText", false);
+            this.AddOverride("DisableXtermStyleMouseReporting", Localizer.Translate("Disable &xterm-Style Mouse Reporting").StripAccelerator(), "DisableXtermStyleMouseReporting", false);
+            this.AddOverride("HistoryMaxLength", Localizer.Translate("Scrollback &Lines").StripAccelerator(), "HistoryMaxLength", false);
+            this.AddOverride("PushErasedTextIntoScrollback", Localizer.Translate("&Push Erased Text into Scrollback").StripAccelerator(), "PushErasedTextIntoScrollback", false);
+            this.AddOverride("ResetScrollbackOnKeypress", Localizer.Translate("&Reset Scrollback on Keypress").StripAccelerator(), "ResetScrollbackOnKeypress", false);
+            this.AddOverride("ResetScrollbackOnDisplayActivity", Localizer.Translate("Reset Scrollback on &Display Activity").StripAccelerator(), "ResetScrollbackOnDisplayActivity", false);
+            this.AddOverride("TelnetOldEnvironAmbiguity", Localizer.Translate("Telnet OLD_&ENVIRON Ambiguity").StripAccelerator(), "TelnetOldEnvironAmbiguity", false);
+            this.AddOverride("TelnetNegotiationMode", Localizer.Translate("&Telnet Negotiation Mode").StripAccelerator(), "TelnetNegotiationMode", false);
+            this.AddOverride("TelnetKeyboardSendsSpecialCommands", Localizer.Translate("Telnet &Keyboard sends Special Commands").StripAccelerator(), "TelnetKeyboardSendsSpecialCommands", false);
+            this.AddOverride("TelnetReturnKeySendsNewLine", Localizer.Translate("&Telnet Return Key sends New Line (instead of ^M)").StripAccelerator(), "TelnetReturnKeySendsNewLine", false);
 
             RoyalDocumentLibrary.RoyalSSHConnection royalConnectionSSH = (RoyalDocumentLibrary.RoyalSSHConnection)dataObject;
 
@@ -411,9 +411,9 @@ namespace App.Dialogs
             // "Terminal". Whenever the value starts with "putty", compared case-insensitively
             // after ToLower, every input option on this page is switched off. For example,
             // "PuTTYSession" disables the page.
-            if ((this.Host.GetPropertyValueFromPath(Localizer.Translate("Terminal"), "ConnectionType") as string).ToLower().StartsWith("putty"))
+            if ((this.Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string).ToLower().StartsWith("putty"))
             {
-                this.SetDisabledReason(Localizer.Translate("Input options are not available because the current terminal " + 
+                this.SetPageMessage(Localizer.Translate("Input options are not available because the current terminal " + 
                                                                                    "connection is configured to use " +
                                                                                    "an existing PuTTY session."), null, true);
             }
@@ -421,7 +421,7 @@ namespace App.Dialogs
             {
                 // Clearing the reason with an empty string and false re-enables the page when the
                 // connection type changes away from a PuTTY session.
-                this.SetDisabledReason("", null, false);
+                this.SetPageMessage("", null, false);
             }
         }
 
@@ -452,48 +452,48 @@ namespace App.Dialogs
         /// only. The preferences grid is reset first so that entries from the previous tab do not
         /// stay expanded.
         /// </summary>
-        protected override void RefreshSelectedTabState()
+        protected override void RefreshOverrideStates()
         {
-            base.RefreshSelectedTabState();
+            base.RefreshOverrideStates();
 
-            this.SetPreferencesGrid(false);
+            this.SetOverrideEnabled(false);
 
             // The chosen tab is compared by reference to the layout groups. Each branch must list
             // exactly the keys registered in SetPageFromObject for the controls on that tab.
             if (this.TabbedControlGroupMain.SelectedTabPage == this.LayoutControlGroupKeyboard)
             {
-                this.ShowExpandedForPreferenceItem(true, "TerminalName");
-                this.ShowExpandedForPreferenceItem(true, "FunctionKeyModePutty");
-                this.ShowExpandedForPreferenceItem(true, "BackspaceSequence");
-                this.ShowExpandedForPreferenceItem(true, "HomeAndEndKeys");
-                this.ShowExpandedForPreferenceItem(true, "CursorKeyMode");
-                this.ShowExpandedForPreferenceItem(true, "IgnoreRemoteCursorKeyMode");
-                this.ShowExpandedForPreferenceItem(true, "InitialStateOfNumericKeypad");
-                this.ShowExpandedForPreferenceItem(true, "DisableApplicationKeypadMode");
-                this.ShowExpandedForPreferenceItem(true, "AltGrActsAsComposeKey");
-                this.ShowExpandedForPreferenceItem(true, "ControlAltIsDifferentFromAltGr");
+                this.SetOverrideEnabled(true, "TerminalName");
+                this.SetOverrideEnabled(true, "FunctionKeyModePutty");
+                this.SetOverrideEnabled(true, "BackspaceSequence");
+                this.SetOverrideEnabled(true, "HomeAndEndKeys");
+                this.SetOverrideEnabled(true, "CursorKeyMode");
+                this.SetOverrideEnabled(true, "IgnoreRemoteCursorKeyMode");
+                this.SetOverrideEnabled(true, "InitialStateOfNumericKeypad");
+                this.SetOverrideEnabled(true, "DisableApplicationKeypadMode");
+                this.SetOverrideEnabled(true, "AltGrActsAsComposeKey");
+                this.SetOverrideEnabled(true, "ControlAltIsDifferentFromAltGr");
             }
             else if (this.TabbedControlGroupMain.SelectedTabPage == this.LayoutControlGroupMouse)
             {
-                this.ShowExpandedForPreferenceItem(true, "MouseButtonActionType");
-                this.ShowExpandedForPreferenceItem(true, "SelectionMode");
-                this.ShowExpandedForPreferenceItem(true, "ShiftOverridesApplicationsUseOfMouse");
-                this.ShowExpandedForPreferenceItem(true, "PasteToClipboardInRTFAsWellAsPlainText");
-                this.ShowExpandedForPreferenceItem(true, "DisableXtermStyleMouseReporting");
+                this.SetOverrideEnabled(true, "MouseButtonActionType");
+                this.SetOverrideEnabled(true, "SelectionMode");
+                this.SetOverrideEnabled(true, "ShiftOverridesApplicationsUseOfMouse");
+                this.SetOverrideEnabled(true, "PasteToClipboardInRTFAsWellAsPlainText");
+                this.SetOverrideEnabled(true, "DisableXtermStyleMouseReporting");
             }
             else if (this.TabbedControlGroupMain.SelectedTabPage == this.LayoutControlGroupScrollback)
             {
-                this.ShowExpandedForPreferenceItem(true, "HistoryMaxLength");
-                this.ShowExpandedForPreferenceItem(true, "PushErasedTextIntoScrollback");
-                this.ShowExpandedForPreferenceItem(true, "ResetScrollbackOnKeypress");
-                this.ShowExpandedForPreferenceItem(true, "ResetScrollbackOnDisplayActivity");
+                this.SetOverrideEnabled(true, "HistoryMaxLength");
+                this.SetOverrideEnabled(true, "PushErasedTextIntoScrollback");
+                this.SetOverrideEnabled(true, "ResetScrollbackOnKeypress");
+                this.SetOverrideEnabled(true, "ResetScrollbackOnDisplayActivity");
             }
             else if (this.TabbedControlGroupMain.SelectedTabPage == this.LayoutControlGroupTelnet)
             {
-                this.ShowExpandedForPreferenceItem(true, "TelnetOldEnvironAmbiguity");
-                this.ShowExpandedForPreferenceItem(true, "TelnetNegotiationMode");
-                this.ShowExpandedForPreferenceItem(true, "TelnetKeyboardSendsSpecialCommands");
-                this.ShowExpandedForPreferenceItem(true, "TelnetReturnKeySendsNewLine");
+                this.SetOverrideEnabled(true, "TelnetOldEnvironAmbiguity");
+                this.SetOverrideEnabled(true, "TelnetNegotiationMode");
+                this.SetOverrideEnabled(true, "TelnetKeyboardSendsSpecialCommands");
+                this.SetOverrideEnabled(true, "TelnetReturnKeySendsNewLine");
             }
         }
 

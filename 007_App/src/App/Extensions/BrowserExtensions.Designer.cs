@@ -133,7 +133,7 @@ namespace App.Extensions
 				if (((int)this.SpinEditPort.Value) != applicationSettings.PMListenerPort)
 				{
 					applicationSettings.PMListenerPort = (int)this.SpinEditPort.Value;
-					EventHub.Hub.OnUpdatePMServerPort();
+					EventHub.Hub.RestartBrowserPluginServer();
 				}
 			}
 		}

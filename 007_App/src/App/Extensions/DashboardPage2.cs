@@ -23,9 +23,9 @@ namespace App.Extensions
 			this.InitializeDashboardComponent();
 			// These ids are the keys matched in OnOverrideChanged and OnBulkEditPopupOpening. A
 			// rename must be made in all three places.
-			base.AddOverrideOption("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			base.AddOverrideOption("DashboardAutoShowEvents", global::Resources.Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
-			base.AddOverrideOption("DashboardShowDetailsPanel", global::Resources.Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
+			base.AddOverride("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			base.AddOverride("DashboardAutoShowEvents", global::Resources.Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
+			base.AddOverride("DashboardShowDetailsPanel", global::Resources.Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
 			// The handler is attached once here and detached in Dispose. Both places must use the
 			// same method.
 			this.PopupMenuBulkEdit.BeforePopup += new CancelEventHandler(this.OnBulkEditPopupOpening);

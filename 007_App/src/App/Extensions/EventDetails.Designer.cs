@@ -76,25 +76,25 @@ namespace App.Extensions
 			this.LabelEmptyLabel.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
 			this.LabelEmptyLabel.Text = Localizer.Translate("No details available.");
 			this.LabelControlHeader.Text = Localizer.Translate("Event Details").AppendColon();
-			this.LabelControlHeader.Font = FontHelper.smethod_1(this.LabelControlHeader.Font);
+			this.LabelControlHeader.Font = FontHelper.GetBoldFont(this.LabelControlHeader.Font);
 			this.LayoutControlItemLogName.Text = Localizer.Translate("Log Name").AppendColon();
-			this.LayoutControlItemLogName.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemLogName.AppearanceItemCaption.Font);
+			this.LayoutControlItemLogName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemLogName.AppearanceItemCaption.Font);
 			this.LayoutControlItemSource.Text = Localizer.Translate("Source").AppendColon();
-			this.LayoutControlItemSource.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemSource.AppearanceItemCaption.Font);
+			this.LayoutControlItemSource.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemSource.AppearanceItemCaption.Font);
 			this.LayoutControlItemEventID.Text = Localizer.Translate("Event ID").AppendColon();
-			this.LayoutControlItemEventID.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemEventID.AppearanceItemCaption.Font);
+			this.LayoutControlItemEventID.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemEventID.AppearanceItemCaption.Font);
 			this.LayoutControlItemLevel.Text = Localizer.Translate("Level").AppendColon();
-			this.LayoutControlItemLevel.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemLevel.AppearanceItemCaption.Font);
+			this.LayoutControlItemLevel.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemLevel.AppearanceItemCaption.Font);
 			this.LayoutControlItemComputer.Text = Localizer.Translate("Computer").AppendColon();
-			this.LayoutControlItemComputer.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemComputer.AppearanceItemCaption.Font);
+			this.LayoutControlItemComputer.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemComputer.AppearanceItemCaption.Font);
 			this.LayoutControlItemLogged.Text = Localizer.Translate("Date and Time").AppendColon();
-			this.LayoutControlItemLogged.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemLogged.AppearanceItemCaption.Font);
+			this.LayoutControlItemLogged.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemLogged.AppearanceItemCaption.Font);
 			this.LayoutControlItemTaskCategory.Text = Localizer.Translate("Task Category").AppendColon();
-			this.LayoutControlItemTaskCategory.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemTaskCategory.AppearanceItemCaption.Font);
+			this.LayoutControlItemTaskCategory.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemTaskCategory.AppearanceItemCaption.Font);
 			this.LayoutControlItemUser.Text = Localizer.Translate("User").AppendColon();
-			this.LayoutControlItemUser.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemUser.AppearanceItemCaption.Font);
+			this.LayoutControlItemUser.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemUser.AppearanceItemCaption.Font);
 			this.LabelControlInsertionStringGrid.Text = Localizer.Translate("Insertion Strings").AppendColon();
-			this.LabelControlInsertionStringGrid.Font = FontHelper.smethod_1(this.LabelControlInsertionStringGrid.Font);
+			this.LabelControlInsertionStringGrid.Font = FontHelper.GetBoldFont(this.LabelControlInsertionStringGrid.Font);
 		}
 
 		public void ClearDetails()

@@ -95,7 +95,7 @@ namespace App.Extensions
             EmptySpaceItemInfo.Text                                                                 = Localizer.Translate("With the <b>External Application</b> connection type you can integrate other Windows applications into DradaVik. Most applications can even be embedded and integrated seamlessly into connection tabs.");
 
             LayoutControlItemDisplayName.Text                                                       = Localizer.Translate("Display &Name").AppendColon();
-            LayoutControlItemDisplayName.AppearanceItemCaption.Font                                = FontHelper.MakeBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+            LayoutControlItemDisplayName.AppearanceItemCaption.Font                                = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 
             FieldConfigurator.ConfigureDescriptionField(TextEditDescription, LayoutControlItemDescription);
 
@@ -128,12 +128,12 @@ namespace App.Extensions
 
             // The third argument lists the connection properties each toggle covers; color spans
             // both Color and ColorFromParent. Only the command toggle is passed true.
-            AddOverrideToggle(ColorOverrideId, Localizer.Translate(ColorOverrideId), "Color,ColorFromParent", false);
-            AddOverrideToggle(IconOverrideId, Localizer.Translate(IconOverrideId), "CustomImage", false);
-            AddOverrideToggle(DescriptionOverrideId, Localizer.Translate("&Description"), DescriptionOverrideId, false);
-            AddOverrideToggle(ExecutableOverrideId, Localizer.Translate("&Command").StripAccelerator(), "Command", true);
-            AddOverrideToggle(ArgumentsOverrideId, Localizer.Translate("&Arguments").StripAccelerator(), ArgumentsOverrideId, false);
-            AddOverrideToggle(WorkingDirectoryOverrideId, Localizer.Translate("&Working Directory").StripAccelerator(), WorkingDirectoryOverrideId, false);
+            AddOverride(ColorOverrideId, Localizer.Translate(ColorOverrideId), "Color,ColorFromParent", false);
+            AddOverride(IconOverrideId, Localizer.Translate(IconOverrideId), "CustomImage", false);
+            AddOverride(DescriptionOverrideId, Localizer.Translate("&Description"), DescriptionOverrideId, false);
+            AddOverride(ExecutableOverrideId, Localizer.Translate("&Command").StripAccelerator(), "Command", true);
+            AddOverride(ArgumentsOverrideId, Localizer.Translate("&Arguments").StripAccelerator(), ArgumentsOverrideId, false);
+            AddOverride(WorkingDirectoryOverrideId, Localizer.Translate("&Working Directory").StripAccelerator(), WorkingDirectoryOverrideId, false);
             
             var r = (MiviToConnection)dataObject;
 
@@ -191,10 +191,10 @@ namespace App.Extensions
         #region IsDisplayNameValid
 
         /// <summary>
-        /// A name that is only whitespace counts as missing; GetValidationMessage gives the
+        /// A name that is only whitespace counts as missing; GetErrorMessage gives the
         /// matching text.
         /// </summary>
-        public override bool IsDisplayNameValid()
+        public override bool ValidatePage()
         {
             return !string.IsNullOrWhiteSpace(DisplayName.Text);
         }
@@ -203,7 +203,7 @@ namespace App.Extensions
 
         #region GetValidationMessage
 
-        public override string GetValidationMessage()
+        public override string GetErrorMessage()
         {
             return Localizer.Format("'{0}' is a required field.", new object[] { Localizer.Translate("Display &Name").StripAccelerator() });
         }
@@ -212,10 +212,10 @@ namespace App.Extensions
         
         #region SetReadOnlyMode
 
-        public override void SetReadOnlyMode()
+        public override void DisableEditing()
         {
             DisplayName.Properties.ReadOnly = true;
-            base.SetReadOnlyMode();
+            base.DisableEditing();
         }
 
         #endregion
@@ -370,8 +370,8 @@ namespace App.Extensions
                     // The working directory is expanded first because it is passed as the base for
                     // expanding the command, so a relative command resolves against it rather than
                     // against the application directory.
-                    var workingDirectoryText                                                = gallelia.DradaVik.StringExtensions.TokenExpandEnvironment(TextBoxWorkingDirectory.Text, "");
-                    var exeTextTokenExpanded                                                = gallelia.DradaVik.StringExtensions.TokenExpandEnvironment(TextBoxExecutable.Text, workingDirectoryText);
+                    var workingDirectoryText                                                = gallelia.DradaVik.StringExtensions.ExpandPath(TextBoxWorkingDirectory.Text, "");
+                    var exeTextTokenExpanded                                                = gallelia.DradaVik.StringExtensions.ExpandPath(TextBoxExecutable.Text, workingDirectoryText);
                     // The initial folder is only set when the expanded command names an existing
                     // file; a blank, partial or tokenized path leaves the dialog at its default
                     // location.
@@ -428,7 +428,7 @@ namespace App.Extensions
                     {
                         Description                                                         = Localizer.Translate("Select the working directory for the external application:")
                     };
-                    var exeTextTokenExpanded                                                = gallelia.DradaVik.StringExtensions.TokenExpandEnvironment(TextBoxExecutable.Text, "");
+                    var exeTextTokenExpanded                                                = gallelia.DradaVik.StringExtensions.ExpandPath(TextBoxExecutable.Text, "");
                     // When the working directory is empty, the dialog opens in the command's
                     // folder; otherwise it opens in the expanded working directory, and only if
                     // that directory exists.
@@ -436,9 +436,9 @@ namespace App.Extensions
                     {
                         dlg.SelectedPath                                                    = new FileInfo(exeTextTokenExpanded).Directory.FullName;
                     }
-                    else if (Directory.Exists(gallelia.DradaVik.StringExtensions.TokenExpandEnvironment(TextBoxWorkingDirectory.Text, "")))
+                    else if (Directory.Exists(gallelia.DradaVik.StringExtensions.ExpandPath(TextBoxWorkingDirectory.Text, "")))
                     {
-                        dlg.SelectedPath                                                    = gallelia.DradaVik.StringExtensions.TokenExpandEnvironment(TextBoxWorkingDirectory.Text, "");
+                        dlg.SelectedPath                                                    = gallelia.DradaVik.StringExtensions.ExpandPath(TextBoxWorkingDirectory.Text, "");
                     }
                     dlg.ShowNewFolderButton                                                 = false;
 

@@ -90,7 +90,7 @@ namespace App.Extensions
 
 		private void Hub_ViewCommandExecute(object sender, ViewCommandEventArgs e)
 		{
-			if (e.Command != ViewCommand.ShowNotes)
+			if (e.Command != ViewCommand.Notes)
 			{
 				return;
 			}

@@ -116,12 +116,12 @@ namespace App.Extensions
 			base.SetPageFromObject(dataObject);
 
 			// Bulk edit overrides
-			SetBulkEditOverride("PortName", Localizer.Translate("Port &Name").StripAccelerator(), "PortName", false);
-			SetBulkEditOverride("Handshake", Localizer.Translate("&Handshake").StripAccelerator(), "Handshake", false);
-			SetBulkEditOverride("BaudRate", Localizer.Translate("Baud &Rate").StripAccelerator(), "BaudRate", false);
-			SetBulkEditOverride("DataBits", Localizer.Translate("Data &Bits").StripAccelerator(), "DataBits", false);
-			SetBulkEditOverride("StopBits", Localizer.Translate("&Stop Bits").StripAccelerator(), "StopBits", false);
-			SetBulkEditOverride("Parity", Localizer.Translate("&Parity").StripAccelerator(), "Parity", false);
+			AddOverride("PortName", Localizer.Translate("Port &Name").StripAccelerator(), "PortName", false);
+			AddOverride("Handshake", Localizer.Translate("&Handshake").StripAccelerator(), "Handshake", false);
+			AddOverride("BaudRate", Localizer.Translate("Baud &Rate").StripAccelerator(), "BaudRate", false);
+			AddOverride("DataBits", Localizer.Translate("Data &Bits").StripAccelerator(), "DataBits", false);
+			AddOverride("StopBits", Localizer.Translate("&Stop Bits").StripAccelerator(), "StopBits", false);
+			AddOverride("Parity", Localizer.Translate("&Parity").StripAccelerator(), "Parity", false);
 
 			// The bulk-edit overrides are registered before this type check, so they exist even
 			// when the check throws.
@@ -138,19 +138,19 @@ namespace App.Extensions
 			ComboBoxEditPortName.Text = settings.PortName;
 			
 			// Handshake
-			ComboBoxEditHandshake.SelectedIndex = RangeHelper.SimpleMinMaxRange(settings.Handshake, 0, 3 , 0);
+			ComboBoxEditHandshake.SelectedIndex = RangeHelper.Clamp(settings.Handshake, 0, 3 , 0);
 
 			// Baud Rate
 			SpinEditBaudRate.Value = settings.BaudRate;
 
 			// DataBits
-			SpinEditDataBits.Value = RangeHelper.SimpleMinMaxRange(settings.DataBits, 5, 8, 8);
+			SpinEditDataBits.Value = RangeHelper.Clamp(settings.DataBits, 5, 8, 8);
 			
 			// StopBits
-			ComboBoxEditStopBits.SelectedIndex = RangeHelper.SimpleMinMaxRange(settings.StopBits, 0, 3, 1);
+			ComboBoxEditStopBits.SelectedIndex = RangeHelper.Clamp(settings.StopBits, 0, 3, 1);
 
 			// Parity
-			ComboBoxEditParity.SelectedIndex = RangeHelper.SimpleMinMaxRange(settings.Parity, 0, 4, 0);
+			ComboBoxEditParity.SelectedIndex = RangeHelper.Clamp(settings.Parity, 0, 4, 0);
 		}
 
 		/// <summary>
@@ -187,27 +187,27 @@ namespace App.Extensions
 		/// Shows the blocking overlay unless the terminal connection type starts with "serial" and
 		/// not with "putty".
 		/// </summary>
-		public override void UpdateAvailability()
+		public override void RefreshAvailability()
 		{
-			base.UpdateAvailability();
+			base.RefreshAvailability();
 
 			// Check if we can use the serial port controls
-			string connectionType = Host.GetValue(Localizer.Translate("Terminal"), "ConnectionType") as string;
+			string connectionType = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string;
 			// Both prefixes are compared in lower case, so a type such as "Serial" also matches.
 			if (!connectionType.ToLower().StartsWith("putty") && connectionType.ToLower().StartsWith("serial"))
-				ShowTabOverlay("", null, false);				// Don't display the overlay
+				SetPageMessage("", null, false);				// Don't display the overlay
 			else
-				ShowTabOverlay(Localizer.Translate("Serial port options are not available because the current terminal connection isn't configured to connect to a serial port."), null, true);
+				SetPageMessage(Localizer.Translate("Serial port options are not available because the current terminal connection isn't configured to connect to a serial port."), null, true);
 		}
 
 		/// <summary>
 		/// Enables each editor only while its bulk-edit override is checked.
 		/// </summary>
-		protected override void ApplyOverrideState(BulkEditEventArgs eventArgs)
+		protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
 		{
-			 base.ApplyOverrideState(eventArgs);
+			 base.OnOverrideChanged(eventArgs);
 
-			 // These ids must match the first argument passed to SetBulkEditOverride. An id
+			 // These ids must match the first argument passed to AddOverride. An id
 			 // without a case here leaves its editor's Enabled state unchanged.
 			 switch (eventArgs.Override.Id)
 			 {

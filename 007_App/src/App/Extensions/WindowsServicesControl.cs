@@ -98,12 +98,12 @@ namespace App.Extensions
 
             // The advanced filter text is sent as the WQL where clause. With no filter set it is
             // the empty string.
-            var dictionary = new SerializableDictionary<string, string>
+            var dictionary = new CytaTro.Utils.RUSerializableDictionary<string, string>
                 {
                     {"WQLWhereClause", Connection.GetTempPropertyValue("AdvancedFilterString", string.Empty)}
                 };
 
-            ManagementConnection.Execute("ListServices", dictionary, 0, 0, gallelia.DradaVik.Events.EventHub.Hub.GetConnectionContext(Connection), false, "");
+            ManagementConnection.Execute("ListServices", dictionary, 0, 0, gallelia.DradaVik.Events.EventHub.Hub.IsUnmanagedConnection(Connection), false, "");
         }
 
 
@@ -379,12 +379,12 @@ namespace App.Extensions
                 {
                     // The refresh indicator starts once for each computer that receives the
                     // command.
-                    RefreshIndicator.Start();
+                    RefreshIndicator.ShowRefreshAnimation();
                     
 
                     var list = string.Join(";", dictionary[item]);
 
-                    var serializableDictionary = new SerializableDictionary<string, string>
+                    var serializableDictionary = new CytaTro.Utils.RUSerializableDictionary<string, string>
                        {
                             {"ServiceName", list}
                        };
@@ -392,7 +392,7 @@ namespace App.Extensions
 
                     // The computer name is passed as the last argument, so the call goes only to
                     // the services grouped under that computer.
-                    ManagementConnection.Execute(commandToIssue,serializableDictionary, 0, 0, gallelia.DradaVik.Events.EventHub.Hub.GetConnectionContext(Connection), true, item);
+                    ManagementConnection.Execute(commandToIssue,serializableDictionary, 0, 0, gallelia.DradaVik.Events.EventHub.Hub.IsUnmanagedConnection(Connection), true, item);
 
                     // The information entry is written only after Execute returns. A call that
                     // throws is logged by the catch block instead.

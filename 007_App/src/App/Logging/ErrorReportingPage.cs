@@ -174,7 +174,7 @@ namespace App.Logging
             {
                 // A registry failure is logged instead of thrown, so saving the rest of the
                 // settings page continues.
-                gallelia.DradaVik.Events.EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't set email address for error reporting.",
+                gallelia.DradaVik.Events.EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't set email address for error reporting.",
                     string.Empty, ex);
             }
         }
@@ -183,7 +183,7 @@ namespace App.Logging
         {
             // Both text boxes use this handler, so focusing either one selects its whole content
             // for easy overwriting.
-            TextEditHelper.SelectAll((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         private void SimpleButtonTestCrashReport_Click(object sender, EventArgs e)

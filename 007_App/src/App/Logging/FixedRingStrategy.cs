@@ -21,7 +21,7 @@ namespace App.Logging
 			this.capacity = capacity;
 		}
 
-		public void Add(BindingList<Resources.DataSample> samples, Resources.DataSample sample)
+		public void Add(BindingList<global::Resources.DataSample> samples, global::Resources.DataSample sample)
 		{
 			if (samples.Count == 0)
 			{
@@ -56,11 +56,11 @@ namespace App.Logging
 			}
 		}
 
-		private void FillWithEmptySamples(BindingList<Resources.DataSample> samples)
+		private void FillWithEmptySamples(BindingList<global::Resources.DataSample> samples)
 		{
 			samples.Clear();
 			// All padding slots share one empty instance.
-			Resources.DataSample emptySample = new Resources.DataSample("", null);
+			global::Resources.DataSample emptySample = new global::Resources.DataSample("", null);
 			lock (this.syncRoot)
 			{
 				for (int i = 0; i < this.capacity; i++)
@@ -82,7 +82,7 @@ namespace App.Logging
 			}
 		}
 
-		public void Resize(BindingList<Resources.DataSample> samples, int size)
+		public void Resize(BindingList<global::Resources.DataSample> samples, int size)
 		{
 			lock (this.syncRoot)
 			{

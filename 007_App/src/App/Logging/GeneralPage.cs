@@ -347,8 +347,8 @@ namespace App.Logging
         private void ButtonOpenConfigFolder_Click(object sender, EventArgs e)
         {
             // Opens the folder that holds the configuration file, not the file itself.
-            Settings.Default.ConfigurationPath.GetDirectoryOfFile("")
-                .StartProcess("", true, "", false, "", "", false);
+            Settings.Default.ConfigurationPath.ExpandPath("")
+                .RunExternal("", true, "", false, "", "", false);
         }
 
         /// <summary>
@@ -367,7 +367,7 @@ namespace App.Logging
         private void SimpleButtonCheckNow_Click(object sender, EventArgs e)
         {
             EventHub.Hub.Store.Options.CheckForBetaUpdates = this.CheckEditBetaUpdates.Checked;
-            EventHub.Hub.NotifyNewVersion(true);
+            EventHub.Hub.CheckForUpdates(true);
         }
 
         /// <summary>

@@ -259,7 +259,7 @@ namespace App.Logging
         {
             // The sender is cast to TextEdit, so this handler must only be attached to TextEdit
             // controls.
-            TextEditHelper.SelectAll((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         protected override void Dispose(bool disposing)

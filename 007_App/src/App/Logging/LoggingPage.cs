@@ -172,10 +172,10 @@ namespace App.Logging
 			// Tooltip titles pass through StripAccelerator so the '&' mnemonic marker used for the
 			// checkbox caption does not appear in the tooltip header. The same localized key is
 			// used for both, so caption and title stay in step across languages.
-			this.CheckBoxEnableInternalLogging.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Enable Internal Logging")), Localizer.Translate("If checked, DradaVik stores log entries in memory. Optionally you can configure DradaVik to write the log to the file system as XML files."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckBoxEnableInternalLogging.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Enable Internal Logging")), Localizer.Translate("If checked, DradaVik stores log entries in memory. Optionally you can configure DradaVik to write the log to the file system as XML files."), ResourceCatalog.StatusInformation_32x32, "", "");
 			// AppendColon adds the trailing colon after localization, so translators supply the
 			// bare label without punctuation.
-			this.LayoutControlItemInternalLoggingLevel.Text = StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
+			this.LayoutControlItemInternalLoggingLevel.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
 			// The lists are cleared before filling because this method can run again, for example
 			// after a language change. Without the clear, every run would append a second copy of
 			// each level. The four level lists must keep the same item order, because the
@@ -187,8 +187,8 @@ namespace App.Logging
 			this.ComboBoxEditInternalLoggingLevel.Properties.Items.Add(Localizer.Translate("Error"));
 			this.ComboBoxEditInternalLoggingLevel.Properties.Items.Add(Localizer.Translate("Debug"));
 			this.ComboBoxEditInternalLoggingLevel.Properties.Items.Add(Localizer.Translate("Verbose"));
-			this.ComboBoxEditInternalLoggingLevel.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the internal log."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemSaveToFileMode.Text = StringExtensions.AppendColon(Localizer.Translate("&Save to File"));
+			this.ComboBoxEditInternalLoggingLevel.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the internal log."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemSaveToFileMode.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Save to File"));
 			this.ComboBoxSaveToFileMode.Properties.Items.Clear();
 			this.ComboBoxSaveToFileMode.Properties.Items.Add(Localizer.Translate("never"));
 			this.ComboBoxSaveToFileMode.Properties.Items.Add(Localizer.Translate("on exit"));
@@ -196,36 +196,36 @@ namespace App.Logging
 			// and unit editors that follow it. The row then reads as "on exit or after 60
 			// minutes". The mode text is therefore kept short and does not include "after".
 			this.ComboBoxSaveToFileMode.Properties.Items.Add(Localizer.Translate("on exit or"));
-			this.ComboBoxSaveToFileMode.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Save to File")), Localizer.Translate("Configure whether or not to save the log to a file.<br><br><b>never:</b> log is cleared and lost after you quit DradaVik<br><b>on exit:</b> log is saved when you quit DradaVik<br><b>on exit or after:</b> log is saved regularly"), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxSaveToFileMode.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Save to File")), Localizer.Translate("Configure whether or not to save the log to a file.<br><br><b>never:</b> log is cleared and lost after you quit DradaVik<br><b>on exit:</b> log is saved when you quit DradaVik<br><b>on exit or after:</b> log is saved regularly"), ResourceCatalog.StatusInformation_32x32, "", "");
 			// This is the connecting word between the "on exit or" mode and the threshold value.
 			// It is a separate label so translations can keep it apart from the mode text.
 			this.LabelControlSaveToFileAfter.Text = Localizer.Translate("after");
 			// The threshold spinner and its unit combo share one tooltip title and text, so
 			// hovering either part of the row explains the pair together.
-			this.NumericUpDownSaveToFileThreshold.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Save to file threshold")), Localizer.Translate("Configure the threshold when a new file should be saved."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.NumericUpDownSaveToFileThreshold.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Save to file threshold")), Localizer.Translate("Configure the threshold when a new file should be saved."), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.ComboBoxSaveToFileUnit.Properties.Items.Clear();
 			this.ComboBoxSaveToFileUnit.Properties.Items.Add(Localizer.Translate("minutes"));
 			this.ComboBoxSaveToFileUnit.Properties.Items.Add(Localizer.Translate("log entries"));
-			this.ComboBoxSaveToFileUnit.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Save to file threshold")), Localizer.Translate("Configure the threshold when a new file should be saved."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemCreateNewFileMode.Text = StringExtensions.AppendColon(Localizer.Translate("Create Ne&w File"));
+			this.ComboBoxSaveToFileUnit.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Save to file threshold")), Localizer.Translate("Configure the threshold when a new file should be saved."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemCreateNewFileMode.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Create Ne&w File"));
 			this.ComboBoxCreateNewFileMode.Properties.Items.Clear();
 			this.ComboBoxCreateNewFileMode.Properties.Items.Add(Localizer.Translate("never (overwrite)"));
 			this.ComboBoxCreateNewFileMode.Properties.Items.Add(Localizer.Translate("on exit"));
 			this.ComboBoxCreateNewFileMode.Properties.Items.Add(Localizer.Translate("on exit or"));
-			this.ComboBoxCreateNewFileMode.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Create Ne&w File")), Localizer.Translate("Configure whether or not to create a new log file.<br><br><b>never (overwrite):</b> log is always saved to the same file<br><b>on exit:</b> a new log file is created when you quit DradaVik<br><b>on exit or after:</b> a new log file is created regularly"), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxCreateNewFileMode.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Create Ne&w File")), Localizer.Translate("Configure whether or not to create a new log file.<br><br><b>never (overwrite):</b> log is always saved to the same file<br><b>on exit:</b> a new log file is created when you quit DradaVik<br><b>on exit or after:</b> a new log file is created regularly"), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.LabelControlCreateNewFileAfter.Text = Localizer.Translate("after");
-			this.NumericUpDownCreateNewFileThreshold.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Create new file threshold")), Localizer.Translate("Configure the threshold when a new file should be created."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.NumericUpDownCreateNewFileThreshold.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Create new file threshold")), Localizer.Translate("Configure the threshold when a new file should be created."), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.ComboBoxCreateNewFileUnit.Properties.Items.Clear();
 			this.ComboBoxCreateNewFileUnit.Properties.Items.Add(Localizer.Translate("minutes"));
 			this.ComboBoxCreateNewFileUnit.Properties.Items.Add(Localizer.Translate("log entries"));
-			this.ComboBoxCreateNewFileUnit.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Create new file threshold")), Localizer.Translate("Configure the threshold when a new file should be created."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemLogFileDirectory.Text = StringExtensions.AppendColon(Localizer.Translate("&Logfile Directory"));
+			this.ComboBoxCreateNewFileUnit.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Create new file threshold")), Localizer.Translate("Configure the threshold when a new file should be created."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemLogFileDirectory.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Logfile Directory"));
 			// The fourth argument is the tooltip footer. Here it notes that environment variables
 			// such as %TEMP% are accepted in the directory. Tooltips with nothing to add pass an
 			// empty string instead.
-			this.TextBoxLogFilePath.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Logfile Directory")), Localizer.Translate("Specify a directory where the log file(s) should be saved."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("You may also use environment variables like %TEMP%."), "");
-			this.layoutControlItemLogFileName.Text = StringExtensions.AppendColon(Localizer.Translate("Logfile &Name"));
-			this.TextBoxLogFileName.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Logfile &Name")), Localizer.Translate("Specify the name of the log file."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("If have configured logging to create multiple files, the date and time is automatically added to the file name."), "");
+			this.TextBoxLogFilePath.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Logfile Directory")), Localizer.Translate("Specify a directory where the log file(s) should be saved."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("You may also use environment variables like %TEMP%."), "");
+			this.layoutControlItemLogFileName.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Logfile &Name"));
+			this.TextBoxLogFileName.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Logfile &Name")), Localizer.Translate("Specify the name of the log file."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("If have configured logging to create multiple files, the date and time is automatically added to the file name."), "");
 			this.LabelPolicy.Appearance.Image = ResourceCatalog.StatusInformation_16x16;
 			// This label reports that policy settings are in effect. It is prepared here with its
 			// text and icon regardless of whether any policy is present.
@@ -235,8 +235,8 @@ namespace App.Logging
 			// The footer warns that the event log source has to be created once with administrator
 			// rights. Without that first elevated start, writing to the event log cannot take
 			// place.
-			this.CheckBoxEnableWindowsEventLogging.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Enable Logging to the Windows Event Log")), Localizer.Translate("If checked, DradaVik writes log entries to the Windows Event Log."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Since DradaVik creates a new event log on your system you need to start DradaVik at least once as local Administrator with this setting enabled!"), "");
-			this.LayoutControlItemEventLogLoggingLevel.Text = StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
+			this.CheckBoxEnableWindowsEventLogging.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Enable Logging to the Windows Event Log")), Localizer.Translate("If checked, DradaVik writes log entries to the Windows Event Log."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Since DradaVik creates a new event log on your system you need to start DradaVik at least once as local Administrator with this setting enabled!"), "");
+			this.LayoutControlItemEventLogLoggingLevel.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
 			this.ComboBoxEditEventLogLevel.Properties.Items.Clear();
 			this.ComboBoxEditEventLogLevel.Properties.Items.Add(Localizer.Translate("Activity"));
 			this.ComboBoxEditEventLogLevel.Properties.Items.Add(Localizer.Translate("Information"));
@@ -244,16 +244,16 @@ namespace App.Logging
 			this.ComboBoxEditEventLogLevel.Properties.Items.Add(Localizer.Translate("Error"));
 			this.ComboBoxEditEventLogLevel.Properties.Items.Add(Localizer.Translate("Debug"));
 			this.ComboBoxEditEventLogLevel.Properties.Items.Add(Localizer.Translate("Verbose"));
-			this.ComboBoxEditEventLogLevel.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the Windows event log."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemEventLogTemplate.Text = StringExtensions.AppendColon(Localizer.Translate("&Template"));
+			this.ComboBoxEditEventLogLevel.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the Windows event log."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemEventLogTemplate.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Template"));
 			this.SimpleButtonReset.Text = Localizer.Translate("&Reset Template");
 			// Resetting discards the user's template edits, and the footer says so before the
 			// click.
-			this.SimpleButtonReset.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Reset Template")), Localizer.Translate("Click to reset the template text to the default setting."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("All your changes to the template will be lost!"), "");
+			this.SimpleButtonReset.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Reset Template")), Localizer.Translate("Click to reset the template text to the default setting."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("All your changes to the template will be lost!"), "");
 			this.LabelControlConsole.Appearance.Image = ResourceCatalog.PageCommandTask_48x48;
 			this.CheckEditConsole.Text = Localizer.Translate("&Enable Logging to the Console");
-			this.CheckEditConsole.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Enable Logging to the Console")), Localizer.Translate("If checked, DradaVik writes log entries to the STDOUT console."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemConsoleLoggingLevel.Text = StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
+			this.CheckEditConsole.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Enable Logging to the Console")), Localizer.Translate("If checked, DradaVik writes log entries to the STDOUT console."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemConsoleLoggingLevel.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
 			this.ComboBoxEditConsoleLevel.Properties.Items.Clear();
 			this.ComboBoxEditConsoleLevel.Properties.Items.Add(Localizer.Translate("Activity"));
 			this.ComboBoxEditConsoleLevel.Properties.Items.Add(Localizer.Translate("Information"));
@@ -261,14 +261,14 @@ namespace App.Logging
 			this.ComboBoxEditConsoleLevel.Properties.Items.Add(Localizer.Translate("Error"));
 			this.ComboBoxEditConsoleLevel.Properties.Items.Add(Localizer.Translate("Debug"));
 			this.ComboBoxEditConsoleLevel.Properties.Items.Add(Localizer.Translate("Verbose"));
-			this.ComboBoxEditConsoleLevel.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the console log."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxEditConsoleLevel.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the console log."), ResourceCatalog.StatusInformation_32x32, "", "");
 			// Only the tooltip is localized for the color option. Its caption text is not set in
 			// this method.
-			this.CheckEditConsoleUseColors.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Use Color Output")), Localizer.Translate("If checked, log messages are shown in different colors depending of the log level."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditConsoleUseColors.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Use Color Output")), Localizer.Translate("If checked, log messages are shown in different colors depending of the log level."), ResourceCatalog.StatusInformation_32x32, "", "");
 			this.LabelControlTraceFile.Appearance.Image = ResourceCatalog.FileIconTXT_48x48;
 			this.CheckEditTraceFile.Text = Localizer.Translate("&Enable Logging to a Trace File");
-			this.CheckEditTraceFile.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Enable Logging to a Trace File")), Localizer.Translate("If checked, DradaVik writes log entries to a trace file."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItemTraceFileLoggingLevel1.Text = StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
+			this.CheckEditTraceFile.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Enable Logging to a Trace File")), Localizer.Translate("If checked, DradaVik writes log entries to a trace file."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItemTraceFileLoggingLevel1.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Logging Le&vel"));
 			this.ComboBoxEditTraceFileLevel.Properties.Items.Clear();
 			this.ComboBoxEditTraceFileLevel.Properties.Items.Add(Localizer.Translate("Activity"));
 			this.ComboBoxEditTraceFileLevel.Properties.Items.Add(Localizer.Translate("Information"));
@@ -276,14 +276,14 @@ namespace App.Logging
 			this.ComboBoxEditTraceFileLevel.Properties.Items.Add(Localizer.Translate("Error"));
 			this.ComboBoxEditTraceFileLevel.Properties.Items.Add(Localizer.Translate("Debug"));
 			this.ComboBoxEditTraceFileLevel.Properties.Items.Add(Localizer.Translate("Verbose"));
-			this.ComboBoxEditTraceFileLevel.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the trace file log."), ResourceCatalog.StatusInformation_32x32, "", "");
-			this.LayoutControlItem1TraceFileDir.Text = StringExtensions.AppendColon(Localizer.Translate("Trace File &Directory"));
-			this.ButtonEditTraceFileDirectory.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Trace File &Directory")), Localizer.Translate("Specify a directory where the trace file should be saved."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("You may also use environment variables like %TEMP%."), "");
-			this.LayoutControlItem1TraceFileName.Text = StringExtensions.AppendColon(Localizer.Translate("Trace File &Name"));
-			this.TextEditTraceFileName.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Trace File &Name")), Localizer.Translate("Specify the name of the trace file."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.ComboBoxEditTraceFileLevel.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Logging Le&vel")), Localizer.Translate("Select which log entry severities to include in the trace file log."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.LayoutControlItem1TraceFileDir.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Trace File &Directory"));
+			this.ButtonEditTraceFileDirectory.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Trace File &Directory")), Localizer.Translate("Specify a directory where the trace file should be saved."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("You may also use environment variables like %TEMP%."), "");
+			this.LayoutControlItem1TraceFileName.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Trace File &Name"));
+			this.TextEditTraceFileName.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Trace File &Name")), Localizer.Translate("Specify the name of the trace file."), ResourceCatalog.StatusInformation_32x32, "", "");
 			// When the option is unchecked, new trace output is appended to the existing file
 			// instead of replacing it at start.
-			this.CheckEditOverwriteOnStart.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("Over&write File on Application Start")), Localizer.Translate("If checked, the trace file is overwritten when DradaVik starts, otherwise the trace messages will be appended to the existing file."), ResourceCatalog.StatusInformation_32x32, "", "");
+			this.CheckEditOverwriteOnStart.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Over&write File on Application Start")), Localizer.Translate("If checked, the trace file is overwritten when DradaVik starts, otherwise the trace messages will be appended to the existing file."), ResourceCatalog.StatusInformation_32x32, "", "");
 		}
 
         #region Static Methods

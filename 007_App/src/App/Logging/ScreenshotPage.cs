@@ -181,14 +181,14 @@ namespace App.Logging
 
         private void ButtonEditFolder_Enter(object sender, EventArgs e)
         {
-            TextEditHelper.WorkAroundScrolling(ButtonEditFolder);
+            TextEditHelper.SelectAllText(ButtonEditFolder);
         }
 
         private void SimpleButtonExplorer_Click(object sender, EventArgs e)
         {
             // The trimmed text is passed as is, so the button opens whatever is typed, even if it
             // has not been saved yet.
-            gallelia.DradaVik.StringExtensions.OpenInFileExplorer(ButtonEditFolder.Text.Trim(), string.Empty, true, "", false, "", "", false);
+            gallelia.DradaVik.StringExtensions.RunExternal(ButtonEditFolder.Text.Trim(), string.Empty, true, "", false, "", "", false);
         }
 
         protected override void Dispose(bool disposing)

@@ -84,10 +84,10 @@ namespace App.ObjectMetadata
         public override void SetPageFromObject(object dataObject)
         {
             base.SetPageFromObject(dataObject);
-            this.RegisterOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            this.RegisterOverride("DashboardAutoHyperVInfo", KeyedStringExtensions.ApplyKey("Automatically show &Hyper-V instances").StripAccelerator(), "DashboardAutoHyperVInfo", true);
-            this.RegisterOverride("DashboardAutoSessionInfo", KeyedStringExtensions.ApplyKey("Automatically show &terminal sessions").StripAccelerator(), "DashboardAutoSessionInfo", false);
-            this.RegisterOverride("DashboardUseCredential", KeyedStringExtensions.ApplyKey("&Use configured credentials").StripAccelerator(), "DashboardUseCredential", false);
+            this.AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            this.AddOverride("DashboardAutoHyperVInfo", KeyedStringExtensions.ApplyKey("Automatically show &Hyper-V instances").StripAccelerator(), "DashboardAutoHyperVInfo", true);
+            this.AddOverride("DashboardAutoSessionInfo", KeyedStringExtensions.ApplyKey("Automatically show &terminal sessions").StripAccelerator(), "DashboardAutoSessionInfo", false);
+            this.AddOverride("DashboardUseCredential", KeyedStringExtensions.ApplyKey("&Use configured credentials").StripAccelerator(), "DashboardUseCredential", false);
             if (dataObject is RoyalRDSConnection)
             {
                 var connection = dataObject as RoyalRDSConnection;
@@ -134,9 +134,9 @@ namespace App.ObjectMetadata
             }
         }
 
-        protected override void SyncOptionStates()
+        protected override void RefreshOverrideStates()
         {
-            base.SyncOptionStates();
+            base.RefreshOverrideStates();
             this.SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoSessionInfo");
             this.SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoHyperVInfo");
             this.SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardUseCredential");

@@ -47,9 +47,9 @@ namespace App.ObjectMetadata
 			InitializeComponent();
 			// Override ids must match the strings tested in ApplyOverride and
 			// PopupMenuBulkEdit_BeforePopup.
-			AddOverrideOption("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			AddOverrideOption("DashboardAutoShowEvents", Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
-			AddOverrideOption("DashboardShowDetailsPanel", Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
+			AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			AddOverride("DashboardAutoShowEvents", Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
+			AddOverride("DashboardShowDetailsPanel", Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
 			PopupMenuBulkEdit.BeforePopup += PopupMenuBulkEdit_BeforePopup;
 		}
 
@@ -144,9 +144,9 @@ namespace App.ObjectMetadata
 			SetOverrideEnabled(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardShowDetailsPanel");
 		}
 
-		protected override void ApplyOverride(BulkEditEventArgs eventArgs)
+		protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
 		{
-			base.ApplyOverride(eventArgs);
+			base.OnOverrideChanged(eventArgs);
 			string id;
 			if ((id = eventArgs.Override.Id) != null)
 			{

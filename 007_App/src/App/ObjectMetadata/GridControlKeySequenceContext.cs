@@ -37,12 +37,12 @@ namespace App.ObjectMetadata
 
             // The Execute button is built in code and placed at link index 2 of the main bar,
             // starting a new group. Index 2 assumes the bar already has at least two links.
-            barButtonItemExecute = new BarButtonItem(BarManager, Localizer.Translate("Execute"));
+            barButtonItemExecute = new BarButtonItem(barManager, Localizer.Translate("Execute"));
             barButtonItemExecute.Glyph = ResourceCatalog.ActionTaskExecute_16x16;
             barButtonItemExecute.PaintStyle = BarItemPaintStyle.CaptionGlyph;
             barButtonItemExecute.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Execute"), Localizer.Translate("Click to execute the task for the selected context connections."), ResourceCatalog.ActionTaskExecute_32x32, "", "");
             barButtonItemExecute.ItemClick += barButtonItemExecute_ItemClick;
-            BarMain.ItemLinks.Insert(2, barButtonItemExecute).BeginGroup = true;
+            toolBar.ItemLinks.Insert(2, barButtonItemExecute).BeginGroup = true;
         }
 
         protected override void Dispose(bool disposing)
@@ -61,14 +61,14 @@ namespace App.ObjectMetadata
             this.BarStaticItemLabel.Appearance.Font = new System.Drawing.Font(BarStaticItemLabel.Font, System.Drawing.FontStyle.Bold);
             this.BarStaticItemLabel.Caption = Localizer.Translate("Task Context");
             InfoBanner.BannerText = Localizer.Translate("The list below shows task context connections. Select one or more connections as context for the task and click on Execute.");
-            UpdateBands(Hub.Store.Options.KeySequenceTaskContextGridLayout);
+            RestoreLayoutFromXml(Hub.Store.Options.KeySequenceTaskContextGridLayout);
         }
 
         /// <summary>
         /// The body is empty on purpose, so whatever the base class does on a layout reset is
         /// skipped for this grid.
         /// </summary>
-        public override void OnLayoutReset()
+        public override void OnDeactivated()
         {
         }
 
@@ -85,12 +85,12 @@ namespace App.ObjectMetadata
             return new ItemRetrieverTaskContext((RoyalTask) contextObject);
         }
 
-        protected override void UpdateContextObjects()
+        protected override void SaveGridOptions()
         {
-            base.UpdateContextObjects();
+            base.SaveGridOptions();
             // The filter and autosize options are saved the same way as in the task grids, with
             // the auto-clear check inverted into "keep filter".
-            Hub.Store.Options.KeySequenceTaskContextGridLayout = this.GetGridLayout();
+            Hub.Store.Options.KeySequenceTaskContextGridLayout = this.SaveLayoutToXml();
             Hub.Store.Options.KeySequenceTaskContextGridKeepFilterAfterSelectionHasChanged = !BarCheckItemAutoClearFilter.Checked;
             Hub.Store.Options.KeySequenceTaskContextGridAutomaticallyBestFitAllColumns = BarCheckItemAutoSizeAllColumns.Checked;
         }

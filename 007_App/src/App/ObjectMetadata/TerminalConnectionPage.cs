@@ -86,13 +86,13 @@ namespace App.ObjectMetadata
 			BaseLayoutItem layoutControlItemConnectionType = this.LayoutControlItemConnectionType;
 			AppearanceObject appearanceItemCaption = ((BaseLayoutItem)
 			this.LayoutControlItemDisplayName).AppearanceItemCaption;
-			layoutControlItemConnectionType.AppearanceItemCaption.Font = FontHelper.DeriveFont(appearanceItemCaption.Font);
+			layoutControlItemConnectionType.AppearanceItemCaption.Font = FontHelper.GetBoldFont(appearanceItemCaption.Font);
 			((BaseControl)this.ComboBoxEditConnectionType).SuperTip = ToolTipFactory.CreateToolTip(StringGuidExtensions.WithAppGuid("Connection &Type").StripAccelerator(), StringGuidExtensions.WithAppGuid("Choose between SSH, Telnet or Serial Port connection type."), ResourceCatalog.StatusInformation_32x32, StringGuidExtensions.WithAppGuid("Credential and private key settings are only available for SSH connections. Serial Port configuration is only available for Serial Port connections."), "");
 			((BaseLayoutItem)this.LayoutControlItemURI).Text = StringGuidExtensions.WithAppGuid("&Computer Name").AppendColon();
 			BaseLayoutItem layoutControlItemUri = this.LayoutControlItemURI;
 			AppearanceObject appearanceItemCaption2 = ((BaseLayoutItem)
 			this.LayoutControlItemDisplayName).AppearanceItemCaption;
-			layoutControlItemUri.AppearanceItemCaption.Font = FontHelper.DeriveFont(appearanceItemCaption2.Font);
+			layoutControlItemUri.AppearanceItemCaption.Font = FontHelper.GetBoldFont(appearanceItemCaption2.Font);
 			this.UriEditor.EntryType = StringGuidExtensions.WithAppGuid("computer names or IP addresses");
 			this.UriEditor.MultiEntriesHint = string.Empty;
 			((BaseControl)this.UriEditor).SuperTip = ToolTipFactory.CreateToolTip(StringGuidExtensions.WithAppGuid("&Computer Name").StripAccelerator(), StringGuidExtensions.WithAppGuid("Enter a computer name or IP address for this terminal connection."), ResourceCatalog.StatusInformation_32x32, "", "");
@@ -107,12 +107,12 @@ namespace App.ObjectMetadata
 			base.SetPageFromObject(dataObject);
 			// The third argument lists the object properties each override covers. Connection type
 			// covers both the Telnet and serial flags, and Color covers ColorFromParent as well.
-			this.AddBulkEditResource("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			this.AddBulkEditResource("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			this.AddBulkEditResource("IsTelnetConnection", StringGuidExtensions.WithAppGuid("Connection &Type").StripAccelerator(), "IsTelnetConnection,IsSerialPortConnection", true);
-			this.AddBulkEditResource("Port", Localizer.Translate("P&ort").StripAccelerator(), "Port", false);
-			this.AddBulkEditResource("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", true);
-			this.AddBulkEditResource("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
+			this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.AddOverride("IsTelnetConnection", StringGuidExtensions.WithAppGuid("Connection &Type").StripAccelerator(), "IsTelnetConnection,IsSerialPortConnection", true);
+			this.AddOverride("Port", Localizer.Translate("P&ort").StripAccelerator(), "Port", false);
+			this.AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", true);
+			this.AddOverride("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
 			if (!(dataObject is RoyalSSHConnection))
 			{
 				throw new
@@ -133,7 +133,7 @@ namespace App.ObjectMetadata
 			this.UriEditor.ShowNetworkBrowser = true;
 			// A stored port outside 1 through 65535 is shown as 22 instead of being clamped, so a
 			// port of 0 or 70000 appears as 22.
-			this.SpinEditPort.Value = (decimal)RangeHelper.EnforceRange(royalSshConnection.Port, 1, 65535, 22);
+			this.SpinEditPort.Value = (decimal)RangeHelper.Clamp(royalSshConnection.Port, 1, 65535, 22);
 			this.TextEditDescription.Text = royalSshConnection.Description;
 			this.TextEditMACAddress.Text = royalSshConnection.PhysicalAddress;
 			this.objectMetadataView1.Object = royalSshConnection;
@@ -289,23 +289,23 @@ namespace App.ObjectMetadata
 			return this.ComboBoxEditConnectionType.EditValue.ToString().ToLower();
 		}
 
-		public override void SetReadOnly()
+		public override void DisableEditing()
 		{
 			((RepositoryItem)this.DisplayName.Properties).ReadOnly = true;
 			this.UriEditor.Enabled = false;
-			base.SetReadOnly();
+			base.DisableEditing();
 		}
 
 		/// <summary>
 		/// View mode forces the Existing edit mode, so Validate always succeeds while the page is
 		/// only viewed.
 		/// </summary>
-		public override void SetViewMode()
+		public override void EnterBulkEditMode()
 		{
 			this.EditMode = PageEditMode.Existing;
 			((RepositoryItem)this.DisplayName.Properties).ReadOnly = true;
 			this.UriEditor.Enabled = false;
-			base.SetViewMode();
+			base.EnterBulkEditMode();
 		}
 
 		public static TerminalConnectionPage
@@ -329,7 +329,7 @@ namespace App.ObjectMetadata
 		/// The rules depend on the edit mode. Imported and existing objects always pass. Serial
 		/// connections need no computer name because that field is hidden for them.
 		/// </summary>
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			this.ErrorMessage = string.Empty;
 			switch (this.EditMode)
@@ -394,16 +394,16 @@ namespace App.ObjectMetadata
 		/// A serial connection has no port, so the bulk-edit override for Port is turned off while
 		/// serial is selected.
 		/// </summary>
-		protected override void UpdatePortEnabled()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdatePortEnabled();
+			base.RefreshOverrideStates();
 			string text = this.ComboBoxEditConnectionType.EditValue.ToString().ToLower();
 			if (text == "serial")
 			{
-				this.SetBulkEditResourceEnabled(false, "Port");
+				this.SetOverrideEnabled(false, "Port");
 				return;
 			}
-			this.SetBulkEditResourceEnabled(true, "Port");
+			this.SetOverrideEnabled(true, "Port");
 		}
 
 		/// <summary>

@@ -4,6 +4,7 @@ using gallelia.DradaVik.Plugins.VNC_Ultra;
 using gallelia.DradaVik.Shell;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using RoyalDocumentLibrary.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -67,7 +68,7 @@ namespace App.ObjectMetadata
 		/// Returns the current id and then advances it, so the first call yields the initial value
 		/// and never repeats one.
 		/// </summary>
-		public int GetNextRibbonCommandId()
+		public int NextRibbonCommandId()
 		{
 			int ribbonCommandId = this.RibbonCommandId;
 			this.RibbonCommandId = ribbonCommandId + 1;
@@ -325,7 +326,7 @@ namespace App.ObjectMetadata
 			}
 		}
 
-		public bool CanHandleObject(RoyalBase royalBase)
+		public bool CanHandle(RoyalBase royalBase)
 		{
 			return royalBase is RoyalVNCConnection;
 		}
@@ -360,7 +361,7 @@ namespace App.ObjectMetadata
 			return new UltraVNCDashboard();
 		}
 
-		public RibbonTab GetTabDefinition()
+		public RibbonTab GetActionsTab()
 		{
 			return this.ribbonTab;
 		}
@@ -374,14 +375,14 @@ namespace App.ObjectMetadata
 			SettingsStorage.SaveSettings(UltraVncPlugin.Settings, UltraVncPlugin.CachedPluginId, "");
 		}
 
-		public void UpdateActionState(List<RoyalBase> selectedObjects, string argument = null, bool flag = false)
+		public void UpdateActionStates(List<RoyalBase> selectedObjects, string argument = null, bool flag = false)
 		{
 			// The system menu only works on exactly one selected, already connected VNC
 			// connection.
 			this.systemMenuAction.Enabled = (selectedObjects.Count == 1 && selectedObjects[0] is RoyalVNCConnection && selectedObjects[0].IsConnected);
 		}
 
-		public PageVisibility CreateConnectionOptions()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return new PageVisibility
 			{
@@ -398,7 +399,7 @@ namespace App.ObjectMetadata
 			};
 		}
 
-		public PresetPageSettings CreateViewerSettingsDefinition()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return new PresetPageSettings
 			{
@@ -409,12 +410,12 @@ namespace App.ObjectMetadata
 			};
 		}
 
-		public PresetPageSettings CreateEditorDialog()
+		public PresetPageSettings GetPluginDashBoardSettings()
 		{
 			return null;
 		}
 
-		public bool IsConnectionHandled(RoyalConnection royalConnection)
+		public bool IsDashboardHidden(RoyalConnection royalConnection)
 		{
 			return false;
 		}
@@ -426,12 +427,12 @@ namespace App.ObjectMetadata
 		/// </summary>
 		public static string FindViewerPath(bool skipSearch)
 		{
-			string text = Path.Combine("%ProgramFiles%".smethod_6(), "UltraVNC\\vncviewer.exe");
+			string text = Path.Combine("%ProgramFiles%".ExpandEnvironmentVariables(), "UltraVNC\\vncviewer.exe");
 			if (File.Exists(text))
 			{
 				return text;
 			}
-			text = Path.Combine("%ProgramFiles(x86)%".smethod_6(), "UltraVNC\\vncviewer.exe");
+			text = Path.Combine("%ProgramFiles(x86)%".ExpandEnvironmentVariables(), "UltraVNC\\vncviewer.exe");
 			if (File.Exists(text))
 			{
 				return text;
@@ -440,12 +441,12 @@ namespace App.ObjectMetadata
 			{
 				return string.Empty;
 			}
-			IEnumerable<string> enumerable = BrowserLauncher.smethod_4("%ProgramFiles%".smethod_6(), "vncviewer.exe");
+			IEnumerable<string> enumerable = BrowserLauncher.RecursiveFileSearch("%ProgramFiles%".ExpandEnvironmentVariables(), "vncviewer.exe");
 			if (enumerable.Any<string>())
 			{
 				return enumerable.ToArray<string>()[0];
 			}
-			enumerable = BrowserLauncher.smethod_4("%ProgramFiles(x86)%".smethod_6(), "vncviewer.exe");
+			enumerable = BrowserLauncher.RecursiveFileSearch("%ProgramFiles(x86)%".ExpandEnvironmentVariables(), "vncviewer.exe");
 			if (enumerable.Any<string>())
 			{
 				return enumerable.ToArray<string>()[0];
@@ -678,7 +679,7 @@ namespace App.ObjectMetadata
 			int port;
 			try
 			{
-				string text = connection.URI.smethod_4(connection, effectiveCredential, null, null);
+				string text = connection.URI.ResolveTokens(connection, effectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null);
 				host = text.GetHost();
 				port = text.GetPort(connection.Port);
 			}
@@ -690,7 +691,7 @@ namespace App.ObjectMetadata
 			}
 			// The credential is resolved again here, so the command line uses a fresh effective
 			// credential rather than the one used for URI resolution.
-			BrowserLauncher.smethod_1(UltraVncPlugin.Settings.ViewerPath, UltraVncPlugin.BuildCommandLine(connection, host, port, connection.GetEffectiveCredential(false, "")), string.Empty);
+			gallelia.DradaVik.StringExtensions.RunExternal(UltraVncPlugin.Settings.ViewerPath, UltraVncPlugin.BuildCommandLine(connection, host, port, connection.GetEffectiveCredential(false, "")), true, string.Empty);
 		}
 	}
 }

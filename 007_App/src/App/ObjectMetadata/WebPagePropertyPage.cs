@@ -84,10 +84,10 @@ namespace App.ObjectMetadata
 			// Each override id here must match a case in OnOverrideChanged. The third argument
 			// lists the object properties that the override covers, for example
 			// "Color,ColorFromParent" for the color override.
-			this.method_1("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			this.method_1("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			this.method_1("URI", global::Resources.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
-			this.method_1("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
+			this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.AddOverride("URI", global::Resources.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
+			this.AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
@@ -98,7 +98,7 @@ namespace App.ObjectMetadata
 			EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("A web page connection is like a mini <b>web browser</b> within DradaVik. Get quick access to your favorite shortcuts or web applications directly in DradaVik. Very useful for router admin interfaces, sharepoint sites, etc.");
 
 			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
-			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.smethod_1(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			this.LayoutControlItemURI.Text = global::Resources.Localizer.Translate("&URL").AppendColon();
 			this.UriEditor.Properties.NullValuePrompt = "http://www.homepage.example";
 			this.UriEditor.EntryType = global::Resources.Localizer.Translate("web page addresses");
@@ -190,27 +190,27 @@ namespace App.ObjectMetadata
 			RoyalWebConnection.Description = this.TextEditDescription.Text;
 		}
 
-		public override void ApplyReadOnly()
+		public override void DisableEditing()
 		{
 			// Only the name editor is made read-only here. The base class handles the rest of the
 			// page.
 			this.DisplayName.Properties.ReadOnly = true;
-			base.ApplyReadOnly();
+			base.DisableEditing();
 		}
 
-		public override void ApplyDisabled()
+		public override void EnterBulkEditMode()
 		{
 			// The URL editor is disabled as well, so the open-in-browser button cannot be clicked
 			// on a disabled page.
 			this.DisplayName.Properties.ReadOnly = true;
 			this.UriEditor.Enabled = false;
-			base.ApplyDisabled();
+			base.EnterBulkEditMode();
 		}
 
 		/// <summary>
 		/// Only "URI" is answered. Any other property name gives an empty string, not null.
 		/// </summary>
-		public override object GetUriValue(string propertyName)
+		public override object GetFieldValue(string propertyName)
 		{
 			if (propertyName == "URI")
 			{
@@ -334,7 +334,7 @@ namespace App.ObjectMetadata
 
 		private void TextEditDescription_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.smethod_13((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void UriEditor_UriChanged(object sender, EventArgs e)

@@ -34,9 +34,9 @@ namespace App.ObjectMetadata
 			// The first argument is the override id that OnOverrideChanged switches on. The last
 			// lists the object properties the override covers, here both Color and
 			// ColorFromParent.
-			this.AddPropertyOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			this.AddPropertyOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			this.AddPropertyOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
+			this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
@@ -45,9 +45,9 @@ namespace App.ObjectMetadata
 			this.EmptySpaceItemInfo.Image = PluginResources.RoyalWindowsServicesConnection_48x48;
 			this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate("The Windows Services View allows you to display Windows Services and change their status. You may specify multiple different hosts and display the results in one consolidated view.");
 			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
-			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.MakeBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			this.LayoutControlItemURI.Text = Localizer.Translate("&Computer Name").AppendColon();
-			this.LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.MakeBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			this.LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			this.UriEditor.HeaderImage = PluginResources.RoyalWindowsServicesConnection_48x48;
 			this.UriEditor.EntryType = Localizer.Translate("computer names or IP addresses");
 			this.UriEditor.MultiEntriesHint = string.Empty;
@@ -134,11 +134,11 @@ namespace App.ObjectMetadata
 			base.DisableEditing();
 		}
 
-		public override void DisableEditingForView()
+		public override void EnterBulkEditMode()
 		{
 			this.UriEditor.Enabled = false;
 			this.DisplayName.Properties.ReadOnly = true;
-			base.DisableEditingForView();
+			base.EnterBulkEditMode();
 		}
 
 		public static WindowsServicesPage Create()
@@ -161,7 +161,7 @@ namespace App.ObjectMetadata
 		/// just the computer names, and every other mode checks both, followed by the
 		/// duplicate-name prompt.
 		/// </summary>
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			this.ErrorMessage = string.Empty;
 			PageEditMode editMode = this.EditMode;
@@ -258,12 +258,12 @@ namespace App.ObjectMetadata
 
 		private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
 		{
-			this.Host.ShowSettings(Localizer.Translate("Management Endpoint"));
+			this.Host.SelectPage(Localizer.Translate("Management Endpoint"));
 		}
 
 		private void TextEditDescription_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.SelectText((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void UriEditor_Enter(object sender, EventArgs e)
@@ -272,11 +272,11 @@ namespace App.ObjectMetadata
 			// display name before the text is selected.
 			if (this.UriEditor.Text.Trim().Length > 0 && this.UriEditor.Text != this.UriEditor.Properties.NullValuePrompt)
 			{
-				TextEditHelper.SelectText((TextEdit)sender);
+				TextEditHelper.SelectAllText((TextEdit)sender);
 				return;
 			}
 			this.UriEditor.Text = this.DisplayName.Text;
-			TextEditHelper.SelectText((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void UriEditor_UriChanged(object sender, EventArgs e)

@@ -314,7 +314,7 @@ namespace App.ObjectMetadata
             get { return true; }
         }
 
-        public bool IsSupportedObject(RoyalDocumentLibrary.RoyalBase royalBase)
+        public bool CanHandle(RoyalDocumentLibrary.RoyalBase royalBase)
         {
             return royalBase is RoyalDocumentLibrary.RoyalWindowsServicesConnection;
         }
@@ -333,7 +333,7 @@ namespace App.ObjectMetadata
         /// The dashboard and management endpoint pages are shown, while the generic plugin page is
         /// hidden in favour of the three property pages listed here.
         /// </summary>
-        public PageVisibility CreateOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility
             {
@@ -358,7 +358,7 @@ namespace App.ObjectMetadata
 
         }
 
-        public PresetPageSettings CreateDefaultOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }
@@ -379,7 +379,7 @@ namespace App.ObjectMetadata
 
         #region Ribbon
 
-        public RibbonTab GetRibbonTab()
+        public RibbonTab GetActionsTab()
         {
             return ribbonTab;
         }
@@ -389,7 +389,7 @@ namespace App.ObjectMetadata
         /// off; they are enabled only for exactly one connected Windows services connection while
         /// no plugin dialog is open.
         /// </summary>
-        public void UpdateRibbonState(List<RoyalDocumentLibrary.RoyalBase> roots, string tabActionGroupName = "",
+        public void UpdateActionStates(List<RoyalDocumentLibrary.RoyalBase> roots, string tabActionGroupName = "",
             bool pluginDialogVisible = false)
         {
             this.startServiceActionItem.Enabled = false;
@@ -437,7 +437,7 @@ namespace App.ObjectMetadata
         }
         #endregion
 
-        public PresetPageSettings CreateDashboardOptions()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -458,7 +458,7 @@ namespace App.ObjectMetadata
         /// Returns true only when the effective AutoShowData is false, taken from app settings or
         /// from the connection, so it is the inverse of that flag.
         /// </summary>
-        public bool ShouldAutoShowDashboard(RoyalDocumentLibrary.RoyalConnection dataObject)
+        public bool IsDashboardHidden(RoyalDocumentLibrary.RoyalConnection dataObject)
         {
             var root = dataObject as RoyalDocumentLibrary.RoyalWindowsServicesConnection;
             if (root == null)

@@ -33,8 +33,8 @@ namespace App.Pages
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			AddCheckOption("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-            AddCheckOption("DashboardAutoShowFiles", global::Resources.Localizer.Translate("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
+			AddOverride("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+            AddOverride("DashboardAutoShowFiles", global::Resources.Localizer.Translate("Automatically &show &log files").StripAccelerator(), "DashboardAutoShowFiles", true);
             // Only an SSH connection carries its own dashboard choice; any other data object means
             // no connection is being edited, so the page edits the global plugin settings instead.
             if (dataObject is RoyalSSHConnection)
@@ -87,16 +87,16 @@ namespace App.Pages
 		{
 			return App.Web.Pages.ResourceCatalog.PageDashboard_16x16;
 		}
-		protected override void OnPageStateRefresh()
+		protected override void RefreshOverrideStates()
 		{
-			base.OnPageStateRefresh();
+			base.RefreshOverrideStates();
             // Keeps the auto-show option disabled while default plugin settings are selected,
             // matching the skipped write in UpdateObjectFromPage.
-            SetEnabledFlag(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowFiles");
+            SetOverrideEnabled(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowFiles");
         }
-		protected override void OnPageOverrideChanged(BulkEditEventArgs eventArgs1_0)
+		protected override void OnOverrideChanged(BulkEditEventArgs eventArgs1_0)
 		{
-			base.OnPageOverrideChanged(eventArgs1_0);
+			base.OnOverrideChanged(eventArgs1_0);
 			string id;
 			if ((id = eventArgs1_0.Override.Id) != null)
 			{

@@ -49,7 +49,7 @@ namespace App.Pages
             this.BarStaticItemLabel.Caption = Localizer.Translate("Key Sequence Task");
             InfoBanner.BannerText = Localizer.Translate("The list below shows all objects which are configured to use the selected key sequence task.");
             // The saved layout is applied after the base header is built.
-            UpdateBands(Hub.Store.Options.KeySequenceTaskGridLayout);
+            RestoreLayoutFromXml(Hub.Store.Options.KeySequenceTaskGridLayout);
         }
 
         public override void DismissHint()
@@ -69,10 +69,10 @@ namespace App.Pages
         /// The layout and toolbar choices are saved on every context change, with the auto-clear
         /// check stored inverted as "keep filter".
         /// </summary>
-        protected override void UpdateContextObjects()
+        protected override void SaveGridOptions()
         {
-            base.UpdateContextObjects();
-            Hub.Store.Options.KeySequenceTaskGridLayout = this.GetGridLayout();
+            base.SaveGridOptions();
+            Hub.Store.Options.KeySequenceTaskGridLayout = this.SaveLayoutToXml();
             Hub.Store.Options.KeySequenceTaskGridKeepFilterAfterSelectionHasChanged = !BarCheckItemAutoClearFilter.Checked;
             Hub.Store.Options.KeySequenceTaskGridAutomaticallyBestFitAllColumns = BarCheckItemAutoSizeAllColumns.Checked;
         }

@@ -36,11 +36,11 @@ namespace App.Pages
 			((BaseLayoutItem)this.EmptySpaceItemInfo).Text = StringExtensions2.Unprotect("Configure keyboard and mouse settings for this TightVNC connection. Set up mouse shape, mouse button behavior or view only mode (where keyboard and mouse input is disabled).");
 			((LayoutControlItem)this.EmptySpaceItemInfo).Image = ImageResources.PageInput_48x48;
 			this.CheckEditViewOnly.Text = StringExtensions2.Unprotect("&View Only");
-			((BaseControl)this.CheckEditViewOnly).SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&View Only")), StringExtensions2.Unprotect("The remote session is a view only session and does not accept any mouse or keyboard input."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
+			((BaseControl)this.CheckEditViewOnly).SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&View Only")), StringExtensions2.Unprotect("The remote session is a view only session and does not accept any mouse or keyboard input."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
 			this.CheckEditSwapMouseButtons.Text = StringExtensions2.Unprotect("&Swap Mouse Buttons");
-			((BaseControl)this.CheckEditSwapMouseButtons).SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Swap Mouse Buttons")), StringExtensions2.Unprotect("If checked, mouse buttons 2 and 3 will be swapped in the remote session."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
+			((BaseControl)this.CheckEditSwapMouseButtons).SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Swap Mouse Buttons")), StringExtensions2.Unprotect("If checked, mouse buttons 2 and 3 will be swapped in the remote session."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
 			this.CheckEditEmulateThreeButtonMouse.Text = StringExtensions2.Unprotect("&Emulate Three Mouse Buttons");
-			((BaseControl)this.CheckEditEmulateThreeButtonMouse).SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Emulate Three Mouse Buttons")), StringExtensions2.Unprotect("Emulates three mouse buttons with 2-button click."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
+			((BaseControl)this.CheckEditEmulateThreeButtonMouse).SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Emulate Three Mouse Buttons")), StringExtensions2.Unprotect("Emulates three mouse buttons with 2-button click."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
 			((BaseLayoutItem)this.LayoutControlItemMouseCursor).Text = StringExtensions2.Unprotect("&Mouse Cursor").AppendColon();
 			// Items are cleared before adding so that calling this method again does not duplicate
 			// entries; the item order is the stored value encoding read and written by index
@@ -52,7 +52,7 @@ namespace App.Pages
 				StringExtensions2.Unprotect("Let remote server deal with cursor"),
 				StringExtensions2.Unprotect("Do not show remote cursor")
 			});
-			((BaseControl)this.ComboBoxEditMouseCursor).SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Mouse Cursor")), StringExtensions2.Unprotect("Configure how the mouse cursor is handled."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
+			((BaseControl)this.ComboBoxEditMouseCursor).SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Mouse Cursor")), StringExtensions2.Unprotect("Configure how the mouse cursor is handled."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
 			((BaseLayoutItem)this.LayoutControlItemLocalCursorShape).Text = StringExtensions2.Unprotect("&Local Cursor Shape").AppendColon();
 			this.ComboBoxEditLocalCursorShape.Properties.Items.Clear();
 			this.ComboBoxEditLocalCursorShape.Properties.Items.AddRange(new object[]
@@ -62,7 +62,7 @@ namespace App.Pages
 				StringExtensions2.Unprotect("Arrow"),
 				StringExtensions2.Unprotect("Small dot")
 			});
-			((BaseControl)this.ComboBoxEditLocalCursorShape).SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Local Cursor Shape")), StringExtensions2.Unprotect("Configure the shape of the local cursor."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
+			((BaseControl)this.ComboBoxEditLocalCursorShape).SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Local Cursor Shape")), StringExtensions2.Unprotect("Configure the shape of the local cursor."), ResourceCatalog.StatusInformation_32x32, StringExtensions2.Unprotect(""), "");
 		}
 
 		public override void SetPageFromObject(object dataObject)
@@ -73,7 +73,7 @@ namespace App.Pages
 			// throws instead.
 			if (!(dataObject is RoyalDocumentLibrary.RoyalVNCConnection))
 			{
-				throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", new object[]
+				throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", new object[]
 				{
 					dataObject.GetType().Name
 				}));
@@ -86,14 +86,14 @@ namespace App.Pages
 			// Stored value outside 0..2 falls back to index 0, the first item, so a bad value
 			// never leaves the combo without a selection; the range matches the three items added
 			// in LoadLanguageAndResources.
-			this.ComboBoxEditMouseCursor.SelectedIndex = RangeHelper.EnsureInRange(royalVNCConnection.RemoteCursorMode, 0, 2, 0);
+			this.ComboBoxEditMouseCursor.SelectedIndex = RangeHelper.Clamp(royalVNCConnection.RemoteCursorMode, 0, 2, 0);
 			// Stored value outside 0..3 falls back to index 1, the second of four items, which
 			// matches the designer default EditValue set in InitializeComponent.
-			this.ComboBoxEditLocalCursorShape.SelectedIndex = RangeHelper.EnsureInRange(royalVNCConnection.LocalCursorShape, 0, 3, 1);
+			this.ComboBoxEditLocalCursorShape.SelectedIndex = RangeHelper.Clamp(royalVNCConnection.LocalCursorShape, 0, 3, 1);
 			// Override ids must match the cases in OnOverrideChanged, otherwise checking the
 			// override in bulk edit never enables its control.
-			this.AddOverride("ViewOnly", StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&View Only")), "ViewOnly", false);
-			this.AddOverride("SwapMouseButtons", StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Swap Mouse Buttons")), "SwapMouseButtons", false);
+			this.AddOverride("ViewOnly", CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&View Only")), "ViewOnly", false);
+			this.AddOverride("SwapMouseButtons", CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Swap Mouse Buttons")), "SwapMouseButtons", false);
 			// With a TightVncPlugin the three-button option is hidden and no override is
 			// registered for it; only UltraVncPlugin gets that override. Any other plugin, or
 			// none, shows the check box without an override.
@@ -103,10 +103,10 @@ namespace App.Pages
 			}
 			else if (plugin is UltraVncPlugin)
 			{
-				this.AddOverride("EmulateThreeMouseButtons", StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Emulate Three Mouse Buttons")), "EmulateThreeMouseButtons", false);
+				this.AddOverride("EmulateThreeMouseButtons", CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Emulate Three Mouse Buttons")), "EmulateThreeMouseButtons", false);
 			}
-			this.AddOverride("RemoteCursorMode", StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Mouse Cursor")), "RemoteCursorMode", false);
-			this.AddOverride("LocalCursorShape", StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Local Cursor Shape")), "LocalCursorShape", false);
+			this.AddOverride("RemoteCursorMode", CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Mouse Cursor")), "RemoteCursorMode", false);
+			this.AddOverride("LocalCursorShape", CytaTro.Utils.StringExtensions.StripAccelerator(StringExtensions2.Unprotect("&Local Cursor Shape")), "LocalCursorShape", false);
 		}
 
 		public override void UpdateObjectFromPage(ref object dataObject)
@@ -116,7 +116,7 @@ namespace App.Pages
 			// another.
 			if (!(dataObject is RoyalDocumentLibrary.RoyalVNCConnection))
 			{
-				throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", new object[]
+				throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", new object[]
 				{
 					dataObject.GetType().Name
 				}));

@@ -67,15 +67,15 @@ namespace App.Pages
 		{
 			this.InitializeComponent();
 			this.DisplayName.ResetButtons();
-			// Each override id must match a case in OnOverrideToggled, or toggling it enables
+			// Each override id must match a case in OnOverrideChanged, or toggling it enables
 			// nothing. The third argument lists the task properties that the override covers,
 			// separated by commas.
-			this.AddBulkEditOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			this.AddBulkEditOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			this.AddBulkEditOverride("Description", Localizer.Translate("&Description"), "Description", false);
-			this.AddBulkEditOverride("ExecutionMode", Localizer.Translate("&Execution Mode"), "ExecutionMode", false);
-			this.AddBulkEditOverride("QuickAccess", Localizer.Translate("Sho&w in favorite tasks menu").StripAccelerator(), "ShowInFavoriteTasks", false);
-			this.AddBulkEditOverride("Confirmation", Localizer.Translate("&No confirmation required").StripAccelerator(), "NoConfirmationRequired", false);
+			this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			this.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			this.AddOverride("Description", Localizer.Translate("&Description"), "Description", false);
+			this.AddOverride("ExecutionMode", Localizer.Translate("&Execution Mode"), "ExecutionMode", false);
+			this.AddOverride("QuickAccess", Localizer.Translate("Sho&w in favorite tasks menu").StripAccelerator(), "ShowInFavoriteTasks", false);
+			this.AddOverride("Confirmation", Localizer.Translate("&No confirmation required").StripAccelerator(), "NoConfirmationRequired", false);
 		}
 
 		public override void LoadLanguageAndResources()
@@ -84,7 +84,7 @@ namespace App.Pages
 			this.EmptySpaceItemInfo.Image = KeySequenceImages.RoyalKeySequenceTask_48x48;
 			this.EmptySpaceItemInfo.Text = Localizer.Translate("A key sequence task can be used to <b>automate keyboard input</b> for often used commands. Connections can be configured to automatically execute key sequence tasks after a connection has been established.");
 			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
-			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldControlFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			FieldConfigurator.ConfigureDescriptionField(this.TextBoxDescription, this.LayoutControlItemDescription);
 			this.LayoutControlItemExecutionMode.Text = Localizer.Translate("&Execution Mode").AppendColon();
 			// Clearing first replaces the designer's items instead of adding to them. The three
@@ -125,7 +125,7 @@ namespace App.Pages
 			this.TextBoxDescription.Text = royalKeySequenceTask.Description;
 			// A stored ExecutionMode outside 0..2 is shown as item 0 (the default) rather than
 			// failing. For example, a stored 5 selects "Do not change Execution Mode".
-			this.ComboBoxEditExecutionMode.SelectedIndex = RangeHelper.RangeCheck(royalKeySequenceTask.ExecutionMode, 0, 2, 0);
+			this.ComboBoxEditExecutionMode.SelectedIndex = RangeHelper.Clamp(royalKeySequenceTask.ExecutionMode, 0, 2, 0);
 			this.CheckBoxContext.Checked = royalKeySequenceTask.ShowInFavoriteTasks;
 			this.CheckBoxConfirm.Checked = royalKeySequenceTask.NoConfirmationRequired;
 			this.objectMetadataView1.Object = royalKeySequenceTask;
@@ -200,21 +200,21 @@ namespace App.Pages
 			return this.ErrorMessage;
 		}
 
-		public override void SetReadOnly()
+		public override void DisableEditing()
 		{
 			// ValidatePage reads this ReadOnly flag to skip the name checks.
 			this.DisplayName.Properties.ReadOnly = true;
-			base.SetReadOnly();
+			base.DisableEditing();
 		}
 
 		private void TextBoxDescription_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.SetTextAreaMouseWheelEvent((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
-		protected override void OnOverrideToggled(BulkEditEventArgs e)
+		protected override void OnOverrideChanged(BulkEditEventArgs e)
 		{
-			base.OnOverrideToggled(e);
+			base.OnOverrideChanged(e);
 			// Each override enables or disables only its own editor. The display name has no
 			// override, so it cannot be bulk-edited.
 			switch (e.Override.Id)

@@ -107,53 +107,53 @@ namespace App.Pages
 		{
 			this.InitializeComponent();
             this.TextEditEncryptionPassword1.method_0(true, true, true, false);
-			TextEditHelper.smethod_11(this.TextEditEncryptionPassword2, true);
+			TextEditHelper.SetPasswordChar(this.TextEditEncryptionPassword2, true);
 			// Runs the handler once with null arguments so the password group's visibility matches
 			// the checkbox before any document is loaded. The handler never reads its arguments.
 			this.CheckEditEnableEncryption_CheckedChanged(null, null);
             this.TextEditLockdownPassword1.method_0(true, true, true, false);
-			TextEditHelper.smethod_11(this.TextEditLockdownPassword2, true);
+			TextEditHelper.SetPasswordChar(this.TextEditLockdownPassword2, true);
 		}
 
 		public override void LoadLanguageAndResources()
 		{
 			base.LoadLanguageAndResources();
-			this.LayoutControlGroupEncryption.Text = "E&ncryption".smethod_0();
-			this.LayoutControlGroupLockDown.Text = "&Lockdown".smethod_0();
+			this.LayoutControlGroupEncryption.Text = "E&ncryption".Translate();
+			this.LayoutControlGroupLockDown.Text = "&Lockdown".Translate();
 			this.EmptySpaceItemInfoEncryption.Image = ResourceCatalog.PageEncryption_48x48;
-			this.CheckEditEnableEncryption.Text = "&Enable Encryption".smethod_0();
-			this.CheckEditEnableEncryption.SuperTip = ToolTipFactory.CreateToolTip("&Enable Encryption".smethod_0().StripAccelerator(), "Check to enable encryption and provide a password to protect your document.".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
-			this.LabelControlWarningEncryption.Text = "Changing encryption or lockdown settings in documents configured to 'Merge file on save' requires you to save the document as a separate file. Also make sure all users close the shared document before you apply any changes.".smethod_0();
+			this.CheckEditEnableEncryption.Text = "&Enable Encryption".Translate();
+			this.CheckEditEnableEncryption.SuperTip = ToolTipFactory.CreateToolTip("&Enable Encryption".Translate().StripAccelerator(), "Check to enable encryption and provide a password to protect your document.".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
+			this.LabelControlWarningEncryption.Text = "Changing encryption or lockdown settings in documents configured to 'Merge file on save' requires you to save the document as a separate file. Also make sure all users close the shared document before you apply any changes.".Translate();
             this.LabelControlWarningEncryption.Appearance.Image = ResourceCatalog.StatusWarning_32x32;
-			this.LayoutControlGroupPasswordEncryption.Text = "Enter Password".smethod_0();
-			this.LayoutControlItemPassword1.Text = "&Password".smethod_0().AppendColon();
-			this.TextEditEncryptionPassword1.SuperTip = ToolTipFactory.CreateToolTip("&Password".smethod_0().StripAccelerator(), "Enter a strong password or passphrase. Try to include numbers or special characters in your password to prevent brute force or dictionary attacks.".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
-			this.LayoutControlItemPassword2.Text = "&Confirm".smethod_0().AppendColon();
-			this.TextEditEncryptionPassword2.SuperTip = ToolTipFactory.CreateToolTip("&Confirm".smethod_0().StripAccelerator(), "Confirm your password.".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
+			this.LayoutControlGroupPasswordEncryption.Text = "Enter Password".Translate();
+			this.LayoutControlItemPassword1.Text = "&Password".Translate().AppendColon();
+			this.TextEditEncryptionPassword1.SuperTip = ToolTipFactory.CreateToolTip("&Password".Translate().StripAccelerator(), "Enter a strong password or passphrase. Try to include numbers or special characters in your password to prevent brute force or dictionary attacks.".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
+			this.LayoutControlItemPassword2.Text = "&Confirm".Translate().AppendColon();
+			this.TextEditEncryptionPassword2.SuperTip = ToolTipFactory.CreateToolTip("&Confirm".Translate().StripAccelerator(), "Confirm your password.".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
 			this.EmptySpaceItemInfoLockdown.Image = ResourceCatalog.PageLockdown_48x48;
-			this.EmptySpaceItemInfoLockdown.Text = "A locked down document prevents certain actions, such as viewing the password. Those actions are only available after providing the <b>'Lockdown-Password'</b>. To lock down a document, enable <b>'Encrypt complete file'</b>.".smethod_0();
-			this.CheckEditEncryptCompleteFile.Text = "&Encrypt complete file".smethod_0().AppendColon();
-			this.CheckEditEncryptCompleteFile.SuperTip = ToolTipFactory.CreateToolTip("&Encrypt complete file".smethod_0().StripAccelerator(), "Check to encrypt the complete DradaVik file (document).".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
-			this.SimpleButtonSetLockDownPassword.Text = "&Set Lockdown Password".smethod_0().AppendColon();
-			this.SimpleButtonSetLockDownPassword.SuperTip = ToolTipFactory.CreateToolTip("&Set Lockdown Password".smethod_0().StripAccelerator(), "Check to encrypt the complete DradaVik file (document).".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
-			this.LayoutControlGroupLockdownPassword.Text = "Enter Password".smethod_0();
-			this.LayoutControlItemLockkdownPassword1.Text = "&Password".smethod_0().AppendColon();
-			this.TextEditLockdownPassword1.SuperTip = ToolTipFactory.CreateToolTip("&Password".smethod_0().StripAccelerator(), "Enter a strong password or passphrase. Try to include numbers or special characters in your password to prevent brute force or dictionary attacks.".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
-			this.LayoutControlItemLockdownPassword2.Text = "&Confirm".smethod_0().AppendColon();
-			this.TextEditLockdownPassword2.SuperTip = ToolTipFactory.CreateToolTip("&Confirm".smethod_0().StripAccelerator(), "Confirm your password.".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
-			this.SimpleButtonApplyLockdownPassword.Text = "&Apply".smethod_0();
-			this.SimpleButtonApplyLockdownPassword.SuperTip = ToolTipFactory.CreateToolTip("&Apply".smethod_0().StripAccelerator(), "Click to apply the lockdown password.".smethod_0(), ResourceCatalog.StatusInformation_32x32, "".smethod_0(), "");
+			this.EmptySpaceItemInfoLockdown.Text = "A locked down document prevents certain actions, such as viewing the password. Those actions are only available after providing the <b>'Lockdown-Password'</b>. To lock down a document, enable <b>'Encrypt complete file'</b>.".Translate();
+			this.CheckEditEncryptCompleteFile.Text = "&Encrypt complete file".Translate().AppendColon();
+			this.CheckEditEncryptCompleteFile.SuperTip = ToolTipFactory.CreateToolTip("&Encrypt complete file".Translate().StripAccelerator(), "Check to encrypt the complete DradaVik file (document).".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
+			this.SimpleButtonSetLockDownPassword.Text = "&Set Lockdown Password".Translate().AppendColon();
+			this.SimpleButtonSetLockDownPassword.SuperTip = ToolTipFactory.CreateToolTip("&Set Lockdown Password".Translate().StripAccelerator(), "Check to encrypt the complete DradaVik file (document).".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
+			this.LayoutControlGroupLockdownPassword.Text = "Enter Password".Translate();
+			this.LayoutControlItemLockkdownPassword1.Text = "&Password".Translate().AppendColon();
+			this.TextEditLockdownPassword1.SuperTip = ToolTipFactory.CreateToolTip("&Password".Translate().StripAccelerator(), "Enter a strong password or passphrase. Try to include numbers or special characters in your password to prevent brute force or dictionary attacks.".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
+			this.LayoutControlItemLockdownPassword2.Text = "&Confirm".Translate().AppendColon();
+			this.TextEditLockdownPassword2.SuperTip = ToolTipFactory.CreateToolTip("&Confirm".Translate().StripAccelerator(), "Confirm your password.".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
+			this.SimpleButtonApplyLockdownPassword.Text = "&Apply".Translate();
+			this.SimpleButtonApplyLockdownPassword.SuperTip = ToolTipFactory.CreateToolTip("&Apply".Translate().StripAccelerator(), "Click to apply the lockdown password.".Translate(), ResourceCatalog.StatusInformation_32x32, "".Translate(), "");
 			// Indexes 0 and 1 rely on the item order added in InitializeComponent (hide passwords
 			// first, then read-only).
-			this.CheckedListBoxControlLockdownItems.Items[0].Description = "Do not allow to reveal passwords in this document".smethod_0();
-			this.CheckedListBoxControlLockdownItems.Items[1].Description = "Do not allow to edit or modify this document".smethod_0();
+			this.CheckedListBoxControlLockdownItems.Items[0].Description = "Do not allow to reveal passwords in this document".Translate();
+			this.CheckedListBoxControlLockdownItems.Items[1].Description = "Do not allow to edit or modify this document".Translate();
 			this.LabelControlLockdownInfo.Appearance.Image = ResourceCatalog.StatusInformation_32x32;
-			this.LabelControlLockdownInfo.Text = "To lock down a document, you need to <b>'Enable Encryption'</b>, check <b>'Encrypt complete file'</b> and set a <b>'Lockdown Password'</b>.".smethod_0();
+			this.LabelControlLockdownInfo.Text = "To lock down a document, you need to <b>'Enable Encryption'</b>, check <b>'Encrypt complete file'</b> and set a <b>'Lockdown Password'</b>.".Translate();
 		}
 
 		public override void SetPageFromObject(object dataObject)
 		{
-			this.EmptySpaceItemInfoEncryption.Text = "If you want to store your credentials and passwords in the current document, it's recommended to provide an encryption password. <b>DradaVik will prompt for this password when you open the document.</b>".smethod_0();
+			this.EmptySpaceItemInfoEncryption.Text = "If you want to store your credentials and passwords in the current document, it's recommended to provide an encryption password. <b>DradaVik will prompt for this password when you open the document.</b>".Translate();
 			// An application-settings object is edited through the application document. The
 			// lockdown tab is hidden for it.
 			RoyalDocument royalDocument = dataObject as RoyalDocument;
@@ -168,7 +168,7 @@ namespace App.Pages
 						dataObject.GetType().Name
 					}));
 				}
-				this.EmptySpaceItemInfoEncryption.Text = "If you want to store your credentials in the Application document, it's recommended to provide an encryption password. <b>DradaVik will prompt for this password when it's started.</b>".smethod_0();
+				this.EmptySpaceItemInfoEncryption.Text = "If you want to store your credentials in the Application document, it's recommended to provide an encryption password. <b>DradaVik will prompt for this password when it's started.</b>".Translate();
 				this.LayoutControlGroupLockDown.Visibility = LayoutVisibility.Never;
 				royalDocument = EventHub.Hub.Store.ApplicationDocument;
 			}
@@ -292,7 +292,7 @@ namespace App.Pages
 
 		public static string GetPageTitle()
 		{
-			return "Security".smethod_0();
+			return "Security".Translate();
 		}
 
 		public static Image GetPageIcon()
@@ -300,23 +300,23 @@ namespace App.Pages
 			return ResourceCatalog.PageSecurity_16x16;
 		}
 
-		public override bool IsPageValid()
+		public override bool ValidatePage()
 		{
 			// A page with encryption off is always valid. Otherwise it needs a non-empty password
-			// that equals the confirmation. GetValidationMessage checks the same two rules in the
+			// that equals the confirmation. GetErrorMessage checks the same two rules in the
 			// same order.
 			return !this.CheckEditEnableEncryption.Checked || (this.TextEditEncryptionPassword1.Text.Length != 0 && this.TextEditEncryptionPassword1.Text == this.TextEditEncryptionPassword2.Text);
 		}
 
-		public override string GetValidationMessage()
+		public override string GetErrorMessage()
 		{
 			if (this.CheckEditEnableEncryption.Checked && this.TextEditEncryptionPassword1.Text.Length == 0)
 			{
-				return "You need to either specify a password or disable encryption.".smethod_0();
+				return "You need to either specify a password or disable encryption.".Translate();
 			}
 			if (this.CheckEditEnableEncryption.Checked && this.TextEditEncryptionPassword1.Text != this.TextEditEncryptionPassword2.Text)
 			{
-				return "The two passwords provided do not match.".smethod_0();
+				return "The two passwords provided do not match.".Translate();
 			}
 			return string.Empty;
 		}
@@ -335,7 +335,7 @@ namespace App.Pages
 			// The prompt runs in EditValueChanging so that answering No cancels the change before
 			// CheckedChanged clears the lockdown fields. It asks only when turning off with
 			// complete-file encryption on.
-			if ((bool)e.OldValue && this.CheckEditEncryptCompleteFile.Checked && MessageBoxHelper.ShowMessageCore(this, "Disabling encryption will also remove all your lockdown configuration. Are you sure you want to continue?".smethod_0(), "&Lockdown".smethod_0().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
+			if ((bool)e.OldValue && this.CheckEditEncryptCompleteFile.Checked && MessageBoxHelper.ShowMessageCore(this, "Disabling encryption will also remove all your lockdown configuration. Are you sure you want to continue?".Translate(), "&Lockdown".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
 			{
 				e.Cancel = true;
 			}
@@ -363,19 +363,19 @@ namespace App.Pages
 
 		private void TextEditEncryptionPassword1_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.smethod_13(this.TextEditEncryptionPassword1);
+			TextEditHelper.SelectAllText(this.TextEditEncryptionPassword1);
 		}
 
 		private void TextEditEncryptionPassword2_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.smethod_13(this.TextEditEncryptionPassword2);
+			TextEditHelper.SelectAllText(this.TextEditEncryptionPassword2);
 		}
 
 		private void CheckEditEncryptCompleteFile_EditValueChanging(object sender, ChangingEventArgs e)
 		{
 			// The warning appears only when a lockdown password has been typed. Unticking with
 			// empty lockdown fields goes through silently.
-			if ((bool)e.OldValue && this.TextEditLockdownPassword1.Text.Length > 0 && MessageBoxHelper.ShowMessageCore(this, "Disabling complete file encryption will also remove all your lockdown configuration. Are you sure you want to continue?", "&Lockdown".smethod_0().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
+			if ((bool)e.OldValue && this.TextEditLockdownPassword1.Text.Length > 0 && MessageBoxHelper.ShowMessageCore(this, "Disabling complete file encryption will also remove all your lockdown configuration. Are you sure you want to continue?", "&Lockdown".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
 			{
 				e.Cancel = true;
 			}
@@ -398,12 +398,12 @@ namespace App.Pages
 
 		private void TextEditLockdownPassword1_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.smethod_13(this.TextEditLockdownPassword1);
+			TextEditHelper.SelectAllText(this.TextEditLockdownPassword1);
 		}
 
 		private void TextEditLockdownPassword2_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.smethod_13(this.TextEditLockdownPassword2);
+			TextEditHelper.SelectAllText(this.TextEditLockdownPassword2);
 		}
 
 		private void SimpleButtonApplyLockdownPassword_Click(object sender, EventArgs e)
@@ -413,7 +413,7 @@ namespace App.Pages
 			// the password group open.
 			if (this.TextEditLockdownPassword1.Text.Length == 0 && this.TextEditLockdownPassword1.Text == this.TextEditLockdownPassword2.Text)
 			{
-				if (MessageBoxHelper.ShowMessageCore(MainWindow.CurrentForm, "Setting no password will completely disable all lockdown items in this document. Do you want to continue?".smethod_0(), "&Lockdown".smethod_0().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
+				if (MessageBoxHelper.ShowMessageCore(MainWindow.CurrentForm, "Setting no password will completely disable all lockdown items in this document. Do you want to continue?".Translate(), "&Lockdown".Translate().StripAccelerator(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
 				{
 					return;
 				}
@@ -429,7 +429,7 @@ namespace App.Pages
 			}
 			else
 			{
-				MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, "The two passwords provided do not match.".smethod_0(), "&Lockdown".smethod_0().StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, "The two passwords provided do not match.".Translate(), "&Lockdown".Translate().StripAccelerator(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				this.TextEditLockdownPassword1.Focus();
 			}
 		}

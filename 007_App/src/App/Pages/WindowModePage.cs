@@ -179,12 +179,12 @@ namespace App.Pages
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalConnection\" object.".FormatWith(dataObject.GetType().Name));
 			}
 			// Override ids must match the string cases in OnOverrideChanged and the
-			// SetOverrideAvailable calls. The third argument lists the property names the override
+			// SetOverrideEnabled calls. The third argument lists the property names the override
 			// covers, separated by commas.
 			AddOverride("DisplayMode", Localizer.Translate("&Open Connection in").StripAccelerator(), "DisplayMode");
 			AddOverride("ExternalScreen", Localizer.Translate("Scr&een").StripAccelerator(), "ExternalScreen");
 			// One override covers the mode and both coordinates. Its id "Position" is matched in
-			// OnOverrideChanged and UpdateOverrideAvailability, so the strings must stay in step.
+			// OnOverrideChanged and RefreshOverrideStates, so the strings must stay in step.
 			AddOverride("Position", Localizer.Translate("&Position").StripAccelerator(), "ExternalPositionMode,ExternalTop,ExternalLeft");
 			// This also covers the mode and both dimensions under the single id "Size".
 			AddOverride("Size", Localizer.Translate("&Size").StripAccelerator(), "ExternalSizeMode,ExternalWidth,ExternalHeight");
@@ -201,7 +201,7 @@ namespace App.Pages
 			{
 				CheckBoxUseMultiMon.Checked = royalRDSConnection.UseMultiMon;
 				// The UseMultiMon override is registered only for RDS connections.
-				// UpdateOverrideAvailability likewise touches it only for RDS connections.
+				// RefreshOverrideStates likewise touches it only for RDS connections.
 				AddOverride("UseMultiMon", Localizer.Translate("&Use multiple monitors").StripAccelerator(), "UseMultiMon");
 				LayoutControlItemUseMultiMon.Visibility = LayoutVisibility.Always;
 			}
@@ -385,16 +385,16 @@ namespace App.Pages
 		/// a plain external window (index 1). Multiple monitors applies only to full screen (index
 		/// 2).
 		/// </summary>
-		protected override void UpdateOverrideAvailability()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateOverrideAvailability();
-			SetOverrideAvailable(ComboBoxWindowMode.SelectedIndex > 0, "ExternalScreen");
-			SetOverrideAvailable(ComboBoxWindowMode.SelectedIndex == 1, "Position");
-			SetOverrideAvailable(ComboBoxWindowMode.SelectedIndex == 1, "Size");
-			SetOverrideAvailable(ComboBoxWindowMode.SelectedIndex > 0, "MinimizeMainWindow");
+			base.RefreshOverrideStates();
+			SetOverrideEnabled(ComboBoxWindowMode.SelectedIndex > 0, "ExternalScreen");
+			SetOverrideEnabled(ComboBoxWindowMode.SelectedIndex == 1, "Position");
+			SetOverrideEnabled(ComboBoxWindowMode.SelectedIndex == 1, "Size");
+			SetOverrideEnabled(ComboBoxWindowMode.SelectedIndex > 0, "MinimizeMainWindow");
 			if (ObjectToEdit is RoyalRDSConnection)
 			{
-				SetOverrideAvailable(ComboBoxWindowMode.SelectedIndex == 2, "UseMultiMon");
+				SetOverrideEnabled(ComboBoxWindowMode.SelectedIndex == 2, "UseMultiMon");
 			}
 		}
 
@@ -403,7 +403,7 @@ namespace App.Pages
 		/// </summary>
 		private void OpenDisplayProperties_Click(object sender, EventArgs e)
 		{
-			"rundll32.exe".StartProcess("shell32.dll,Control_RunDLL desk.cpl");
+			"rundll32.exe".RunExternal("shell32.dll,Control_RunDLL desk.cpl");
 		}
 
 		/// <summary>
@@ -413,11 +413,11 @@ namespace App.Pages
 		/// </summary>
 		private void NumericUpDownLeft_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.SelectAll((SpinEdit)sender);
+			TextEditHelper.SelectAllText((SpinEdit)sender);
 		}
 
 		/// <summary>
-		/// Mirrors the availability rules in UpdateOverrideAvailability. The whole external group
+		/// Mirrors the availability rules in RefreshOverrideStates. The whole external group
 		/// and the display link show for index above 0. Position and size rows show only for index
 		/// 1. The coordinate and dimension editors show only when the matching combo is set to
 		/// custom.

@@ -131,20 +131,20 @@ internal class AdvancedPage2 : PropertyPageBase
 				dataObject.GetType().Name
 			}));
 		}
-		// Each override id must match one of the case labels in ApplyOverrideState, or its
+		// Each override id must match one of the case labels in OnOverrideChanged, or its
 		// checkbox will not enable or disable the control during bulk edit. Backspace wrap is
 		// registered under "BackspaceSequence", not BackspaceWrapMode.
-		RegisterOverride("Encoding", StringGuidExtensions.WithAppGuid("&Encoding").StripAccelerator(), "Encoding", false);
-		RegisterOverride("TerminalType", StringGuidExtensions.WithAppGuid("Terminal T&ype").StripAccelerator(), "TerminalType", false);
-		RegisterOverride("AutoWrapMode", StringGuidExtensions.WithAppGuid("&Auto Wrap").StripAccelerator(), "AutoWrapMode", false);
-		RegisterOverride("BackspaceSequence", StringGuidExtensions.WithAppGuid("&Backspace Wrap").StripAccelerator(), "BackspaceSequence", false);
-		RegisterOverride("SSHAuthMethod", StringGuidExtensions.WithAppGuid("A&uthentication Method").StripAccelerator(), "SSHAuthMethod", false);
-		RegisterOverride("Fingerprint", StringGuidExtensions.WithAppGuid("&Fingerprint").StripAccelerator(), "Fingerprint", false);
-		RegisterOverride("WarnFingerprintMismatch", StringGuidExtensions.WithAppGuid("Fingerprint Mismatch &Warning").StripAccelerator(), "WarnFingerprintMismatch", false);
-		RegisterOverride("ForceNonDestructiveBackspace", StringGuidExtensions.WithAppGuid("F&orce Non-Destructive Backspace").StripAccelerator(), "ForceNonDestructiveBackspace", false);
-		RegisterOverride("IgnoreSubstituteChar", StringGuidExtensions.WithAppGuid("Ignore &Substitute Character").StripAccelerator(), "IgnoreSubstituteChar", false);
-		RegisterOverride("ImplicitCRinLF", StringGuidExtensions.WithAppGuid("&Implicit CR in LF").StripAccelerator(), "ImplicitCRinLF", false);
-		RegisterOverride("LocalEcho", StringGuidExtensions.WithAppGuid("&Local Echo").StripAccelerator(), "LocalEcho", false);
+		AddOverride("Encoding", StringGuidExtensions.WithAppGuid("&Encoding").StripAccelerator(), "Encoding", false);
+		AddOverride("TerminalType", StringGuidExtensions.WithAppGuid("Terminal T&ype").StripAccelerator(), "TerminalType", false);
+		AddOverride("AutoWrapMode", StringGuidExtensions.WithAppGuid("&Auto Wrap").StripAccelerator(), "AutoWrapMode", false);
+		AddOverride("BackspaceSequence", StringGuidExtensions.WithAppGuid("&Backspace Wrap").StripAccelerator(), "BackspaceSequence", false);
+		AddOverride("SSHAuthMethod", StringGuidExtensions.WithAppGuid("A&uthentication Method").StripAccelerator(), "SSHAuthMethod", false);
+		AddOverride("Fingerprint", StringGuidExtensions.WithAppGuid("&Fingerprint").StripAccelerator(), "Fingerprint", false);
+		AddOverride("WarnFingerprintMismatch", StringGuidExtensions.WithAppGuid("Fingerprint Mismatch &Warning").StripAccelerator(), "WarnFingerprintMismatch", false);
+		AddOverride("ForceNonDestructiveBackspace", StringGuidExtensions.WithAppGuid("F&orce Non-Destructive Backspace").StripAccelerator(), "ForceNonDestructiveBackspace", false);
+		AddOverride("IgnoreSubstituteChar", StringGuidExtensions.WithAppGuid("Ignore &Substitute Character").StripAccelerator(), "IgnoreSubstituteChar", false);
+		AddOverride("ImplicitCRinLF", StringGuidExtensions.WithAppGuid("&Implicit CR in LF").StripAccelerator(), "ImplicitCRinLF", false);
+		AddOverride("LocalEcho", StringGuidExtensions.WithAppGuid("&Local Echo").StripAccelerator(), "LocalEcho", false);
 		RoyalSSHConnection royalSSHConnection = (RoyalSSHConnection)dataObject;
 		((System.Windows.Forms.Control)ComboBoxEditEncoding).Text = ((royalSSHConnection.Encoding.Trim().Length == 0) ? "Default" : royalSSHConnection.Encoding);
 		// The clamp keeps a stored value beyond the four listed terminal types from setting an
@@ -226,9 +226,9 @@ internal class AdvancedPage2 : PropertyPageBase
 	/// disabled; ids with no matching case are ignored. The base call comes first so the shared
 	/// override handling runs before the control state is set.
 	/// </summary>
-	protected override void ApplyOverrideState(BulkEditEventArgs e)
+	protected override void OnOverrideChanged(BulkEditEventArgs e)
 	{
-		base.ApplyOverrideState(e);
+		base.OnOverrideChanged(e);
 		switch (e.Override.Id)
 		{
 			case "Encoding":
@@ -281,7 +281,7 @@ internal class AdvancedPage2 : PropertyPageBase
 		{
 			// This is a blocking connect on the UI thread, so the page stops responding until the
 			// server answers or the attempt fails.
-			ssh.Connect(Host.GetSettingValue(StringGuidExtensions.WithAppGuid("Terminal"), "URI").ToString());
+			ssh.Connect(Host.GetInformationFromOtherPropertyPage(StringGuidExtensions.WithAppGuid("Terminal"), "URI").ToString());
 			((System.Windows.Forms.Control)ButtonEditFingerprint).Text = ssh.Fingerprint;
 		}
 		catch (Exception ex)

@@ -234,12 +234,12 @@ namespace App.PortForwarding
 			}
 		}
 
-		public bool CanProcess(RoyalBase royalObject)
+		public bool CanHandle(RoyalBase royalObject)
 		{
 			return false;
 		}
 
-		public PageVisibility GetSettingsPage()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return null;
 		}
@@ -324,21 +324,21 @@ namespace App.PortForwarding
 				ParentFolder = exportSettings.Folder,
 				NavigationVisible = false,
 				ButtonBackNextVisible = false,
-				EditMode = PageEditMode.const_6,
+				EditMode = PageEditMode.Export,
 				ObjectToEdit = exportSettings,
 				Text = Localizer.Translate("Export"),
 				HeaderImage = ResourceCatalog.FileExport_48x48,
 				HeaderText = Localizer.Translate("Export to a .CSV File"),
 				HeaderSubText = Localizer.Translate("Configure the following export options and specify the destination file.")
 			};
-			propertyDialog.method_4(new Func<PropertyPageBase>(CSVExportConfig.Create), CSVExportConfig.GetTitle(), string.Empty, CSVExportConfig.GetIcon());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVExportConfig.Create), CSVExportConfig.GetTitle(), string.Empty, CSVExportConfig.GetIcon());
 			// Opens the dialog on the only page added above; the title passed here must match the
 			// one registered with method_4.
-			propertyDialog.method_2(CSVExportConfig.GetTitle());
+			propertyDialog.SelectPage(CSVExportConfig.GetTitle());
 			return propertyDialog;
 		}
 
-		public PresetPageSettings GetConfigPage()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return null;
 		}

@@ -99,7 +99,7 @@ namespace App.PortForwarding
 					// stored on the kept settings and the host is told to move on. Storing it here
 					// makes UpdateObjectFromPage hand the picker back instead of reading the memo.
 					this.connectionSettings.ObjectPicker = UriEditorPage.CreateObjectPicker();
-					this.Host.Proceed();
+					this.Host.AcceptDialog();
 					break;
 				}
 			}
@@ -161,7 +161,7 @@ namespace App.PortForwarding
 		/// </summary>
 		private void SimpleButtonBrowseNetwork_Click(object sender, EventArgs e)
 		{
-			using (ObjectPickerDialog dialog = UriEditorPage.CreateObjectPicker())
+			using (DirectoryObjectPickerDialog dialog = UriEditorPage.CreateObjectPicker())
 			{
 				// CreateObjectPicker defaults to single selection; this button allows several
 				// computers at once.
@@ -190,7 +190,7 @@ namespace App.PortForwarding
 		/// </summary>
 		public static string BrowseForSingleEntry(IWin32Window owner)
 		{
-			using (ObjectPickerDialog dialog = UriEditorPage.CreateObjectPicker())
+			using (DirectoryObjectPickerDialog dialog = UriEditorPage.CreateObjectPicker())
 			{
 				dialog.MultiSelect = false;
 				if (dialog.ShowDialog(owner) == System.Windows.Forms.DialogResult.OK)
@@ -214,9 +214,9 @@ namespace App.PortForwarding
 		/// for the same objects: computers only, starting in the enterprise domain, with any
 		/// location allowed. The caller owns the returned dialog and sets MultiSelect as needed.
 		/// </summary>
-		public static ObjectPickerDialog CreateObjectPicker()
+		public static DirectoryObjectPickerDialog CreateObjectPicker()
 		{
-			return new ObjectPickerDialog
+			return new DirectoryObjectPickerDialog
 			{
 				AllowedObjectTypes = ObjectTypeFlags.Computers,
 				DefaultObjectTypes = ObjectTypeFlags.Computers,

@@ -51,10 +51,10 @@ namespace App.PortForwarding
 			// Each override id here must match a case in OnOverrideChanged; otherwise ticking that
 			// override enables nothing. The last argument lists the property names the override
 			// covers, such as Color and ColorFromParent together.
-			AddObjectToOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			AddObjectToOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			AddObjectToOverride("URI", global::Resources.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
-			AddObjectToOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
+			AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			AddOverride("URI", global::Resources.Localizer.Translate("&URL").StripAccelerator(), "URI", false);
+			AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
 		}
 
 		public override void LoadLanguageAndResources()
@@ -156,25 +156,25 @@ namespace App.PortForwarding
 			webConnection.Description = TextEditDescription.Text;
 		}
 
-		public override void ApplyReadOnly()
+		public override void DisableEditing()
 		{
 			// The name is made read-only here because the base call is not relied on to cover this
 			// custom editor.
 			DisplayName.Properties.ReadOnly = true;
-			base.ApplyReadOnly();
+			base.DisableEditing();
 		}
 
-		public override void ApplyDisabledState()
+		public override void EnterBulkEditMode()
 		{
 			DisplayName.Properties.ReadOnly = true;
 			UriEditor.Enabled = false;
-			base.ApplyDisabledState();
+			base.EnterBulkEditMode();
 		}
 
 		/// <summary>
 		/// Only the URI is exposed to callers; every other key gives an empty string, not null.
 		/// </summary>
-		public override object GetPropertyValue(string objectType)
+		public override object GetFieldValue(string objectType)
 		{
 			switch (objectType)
 			{
@@ -204,7 +204,7 @@ namespace App.PortForwarding
 			return PageImages.RoyalWebConnection_16x16;
 		}
 
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			ErrorMessage = string.Empty;
 			switch (EditMode)
@@ -288,7 +288,7 @@ namespace App.PortForwarding
 
 		private void TextEditDescription_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.SelectAll((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		private void UriEditor_UriChanged(object sender, EventArgs e)
@@ -330,7 +330,7 @@ namespace App.PortForwarding
 			// button in UriEditor_UriChanged.
 			if (e.Button == _openEditorButton && !string.IsNullOrWhiteSpace((string)UriEditor.EditValue))
 			{
-				gallelia.DradaVik.StringExtensions.Browse(UriEditor.EditValue.ToString(), string.Empty, true, "", false, "", "", false);
+				gallelia.DradaVik.StringExtensions.RunExternal(UriEditor.EditValue.ToString(), string.Empty, true, "", false, "", "", false);
 			}
 		}
 		#endregion

@@ -157,7 +157,7 @@ namespace App.RemoteTunnels
                 {
                     // A missing or non-string setting yields null through the as-cast and falls
                     // through to an empty string, which callers treat as "no URL configured".
-                    var url = Host.GetSetting(String.Empty, "URI") as String;
+                    var url = Host.GetInformationFromOtherPropertyPage(String.Empty, "URI") as String;
                     if (!String.IsNullOrWhiteSpace(url))
                     {
                         return url;
@@ -251,9 +251,9 @@ namespace App.RemoteTunnels
             string[] mapping = null;
             if (_currentObject is RoyalCredential)
             {
-                AddPageField("URL", Localizer.Translate("&URL"), "URL", false);
-                AddPageField("AutoFillMapping", Localizer.Translate("Mappings"), "AutoFillMapping", false);
-                AddPageField("RetryAutoFillUntilSuccess", Localizer.Translate("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
+                AddOverride("URL", Localizer.Translate("&URL"), "URL", false);
+                AddOverride("AutoFillMapping", Localizer.Translate("Mappings"), "AutoFillMapping", false);
+                AddOverride("RetryAutoFillUntilSuccess", Localizer.Translate("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
 
                 // The token menu is built per object type; credentials offer credential send-key
                 // items, while web connections offer items scoped to RoyalWebConnection.
@@ -271,8 +271,8 @@ namespace App.RemoteTunnels
                 // For web connections the AutoFillMapping field id is bound to the
                 // AutoFillMappingX property, so bulk-edit overrides still use the id
                 // "AutoFillMapping" in OnOverrideChanged.
-                AddPageField("AutoFillMapping", Localizer.Translate("Mappings"), "AutoFillMappingX", false);
-                AddPageField("RetryAutoFillUntilSuccess", Localizer.Translate("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
+                AddOverride("AutoFillMapping", Localizer.Translate("Mappings"), "AutoFillMappingX", false);
+                AddOverride("RetryAutoFillUntilSuccess", Localizer.Translate("Retry &until success").StripAccelerator(), "RetryAutoFillUntilSuccess", false);
 
                 TokenMenuItem.BuildBarItems(barManager, PopupMenuTokens, PluginManager.Instance.BuildSendKeyItems(false, true, new string[] { "RoyalWebConnection" }, false, false), null, addPopupMenuTextBoxOption);
 
@@ -394,7 +394,7 @@ namespace App.RemoteTunnels
             {
                 // For web connections the URL is edited on another page, so the form is hidden
                 // instead of focusing a URL box here.
-                Host.HideForm();
+                Host.Hide();
             }
         }
 
@@ -560,7 +560,7 @@ namespace App.RemoteTunnels
             catch (Exception ex)
             {
                 EnableAutoFillMappingGUI();
-                EventHub.Hub.SendException(Host.ObjectToEdit as RoyalObject, ex);
+                EventHub.Hub.LogPluginError(Host.ObjectToEdit as RoyalObject, ex);
                 MessageBoxHelper.ShowMessageWithIconOwned(this, ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
@@ -573,7 +573,7 @@ namespace App.RemoteTunnels
         {
             // DownloadFinished can be raised off the UI thread, so all control access is
             // marshalled onto it.
-            TextEditHelper.InvokeOnUiThread(this, (MethodInvoker)(() =>
+            TextEditHelper.InvokeIfRequired(this, (MethodInvoker)(() =>
                 {
                     // On failure the combo is refilled from the current list before that list is
                     // cleared, so it can still show elements from an earlier load.

@@ -64,27 +64,27 @@ namespace App.RemoteTunnels
     {
       base.RefreshTitle();
 
-      this.BackstageViewLabelHelp.Text = @"Help and Support".GetTranslation();
+      this.BackstageViewLabelHelp.Text = @"Help and Support".Translate();
 
-      this.GalleryControlHelp.Gallery.GetItemByValue("HELP").Caption = @"Help".GetTranslation();
-      this.GalleryControlHelp.Gallery.GetItemByValue("HELP").Description = @"Open the DradaVik help file.".GetTranslation();
+      this.GalleryControlHelp.Gallery.GetItemByValue("HELP").Caption = @"Help".Translate();
+      this.GalleryControlHelp.Gallery.GetItemByValue("HELP").Description = @"Open the DradaVik help file.".Translate();
 
-      this.GalleryControlHelp.Gallery.GetItemByValue("ONLINEHELP").Caption = @"Online Help".GetTranslation();
-      this.GalleryControlHelp.Gallery.GetItemByValue("ONLINEHELP").Description = @"Open the web based DradaVik help in your web browser.".GetTranslation();
+      this.GalleryControlHelp.Gallery.GetItemByValue("ONLINEHELP").Caption = @"Online Help".Translate();
+      this.GalleryControlHelp.Gallery.GetItemByValue("ONLINEHELP").Description = @"Open the web based DradaVik help in your web browser.".Translate();
 
-      this.GalleryControlHelp.Gallery.GetItemByValue("SUPPORTFORUMS").Caption = @"Support Forum and Knowledge Base".GetTranslation();
-      this.GalleryControlHelp.Gallery.GetItemByValue("SUPPORTFORUMS").Description = @"Open the DradaVik support forum and knowledge base in your web browser.".GetTranslation();
+      this.GalleryControlHelp.Gallery.GetItemByValue("SUPPORTFORUMS").Caption = @"Support Forum and Knowledge Base".Translate();
+      this.GalleryControlHelp.Gallery.GetItemByValue("SUPPORTFORUMS").Description = @"Open the DradaVik support forum and knowledge base in your web browser.".Translate();
 
-      this.GalleryControlHelp.Gallery.GetItemByValue("CONTACT").Caption = @"Contact".GetTranslation();
-      this.GalleryControlHelp.Gallery.GetItemByValue("CONTACT").Description = @"Send us an email.".GetTranslation();
+      this.GalleryControlHelp.Gallery.GetItemByValue("CONTACT").Caption = @"Contact".Translate();
+      this.GalleryControlHelp.Gallery.GetItemByValue("CONTACT").Description = @"Send us an email.".Translate();
 
-      this.GalleryControlHelp.Gallery.GetItemByValue("DRADAVIKHOMEPAGE").Caption = @"DradaVik Web Site".GetTranslation();
-      this.GalleryControlHelp.Gallery.GetItemByValue("DRADAVIKHOMEPAGE").Description = @"Open the DradaVik web site in your web browser.".GetTranslation();
+      this.GalleryControlHelp.Gallery.GetItemByValue("DRADAVIKHOMEPAGE").Caption = @"DradaVik Web Site".Translate();
+      this.GalleryControlHelp.Gallery.GetItemByValue("DRADAVIKHOMEPAGE").Description = @"Open the DradaVik web site in your web browser.".Translate();
 
-      this.GalleryControlHelp.Gallery.GetItemByValue("GALLELIAHOMEPAGE").Caption = @"gallelia.net Web Site".GetTranslation();
-      this.GalleryControlHelp.Gallery.GetItemByValue("GALLELIAHOMEPAGE").Description = @"Visit the gallelia.net web site.".GetTranslation();
+      this.GalleryControlHelp.Gallery.GetItemByValue("GALLELIAHOMEPAGE").Caption = @"gallelia.net Web Site".Translate();
+      this.GalleryControlHelp.Gallery.GetItemByValue("GALLELIAHOMEPAGE").Description = @"Visit the gallelia.net web site.".Translate();
 
-      this.BackstageViewLabelAbout.Text = @"About DradaVik".GetTranslation();
+      this.BackstageViewLabelAbout.Text = @"About DradaVik".Translate();
     }
 
     void OnLicenseUpdated(Object sender, LicenseEventArgs e)
@@ -101,7 +101,7 @@ namespace App.RemoteTunnels
       switch (e.Item.Value.ToString())
       {
         case "HELP":
-          BrowserLauncher.ShowHelp(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Index), this);
+          BrowserLauncher.OpenHelpTopic(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Index), this);
           break;
         case "ONLINEHELP":
           {

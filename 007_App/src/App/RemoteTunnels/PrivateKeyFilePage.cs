@@ -45,8 +45,8 @@ namespace App.RemoteTunnels
         {
             InitializeComponent();
 
-            RegisterOverrideCheckbox("PrivateKeyPath", "Private &Key File".Translate().StripAccelerator(), "PrivateKeyPath", false);
-            RegisterOverrideCheckbox("Passphrase", "".Translate().StripAccelerator(), "Passphrase", false);
+            AddOverride("PrivateKeyPath", "Private &Key File".Translate().StripAccelerator(), "PrivateKeyPath", false);
+            AddOverride("Passphrase", "".Translate().StripAccelerator(), "Passphrase", false);
         }
 
         #endregion
@@ -157,9 +157,9 @@ namespace App.RemoteTunnels
 
         #region Event Handling
 
-        protected override void OnOptionChanged(BulkEditEventArgs e)
+        protected override void OnOverrideChanged(BulkEditEventArgs e)
         {
-            base.OnOptionChanged(e);
+            base.OnOverrideChanged(e);
 
             switch (e.Override.Id)
             {
@@ -182,7 +182,7 @@ namespace App.RemoteTunnels
 
         private void TextBoxPassphrase_Enter(object sender, System.EventArgs e)
         {
-            TextEditHelper.SelectAll((DevExpress.XtraEditors.TextEdit)sender);
+            TextEditHelper.SelectAllText((DevExpress.XtraEditors.TextEdit)sender);
         }
 
         #endregion

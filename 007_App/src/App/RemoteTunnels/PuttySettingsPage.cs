@@ -104,9 +104,9 @@ namespace App.RemoteTunnels
 			// The stored path is expanded before the check, so a path with environment variables
 			// still opens the dialog in its folder. A missing file leaves the dialog's default
 			// folder.
-			if (File.Exists(this.ButtonEditViewerPath.Text.ToExpandedPath("")))
+			if (File.Exists(this.ButtonEditViewerPath.Text.ExpandPath("")))
 			{
-				openFileDialog.InitialDirectory = new FileInfo(this.ButtonEditViewerPath.Text.ToExpandedPath("")).Directory.FullName;
+				openFileDialog.InitialDirectory = new FileInfo(this.ButtonEditViewerPath.Text.ExpandPath("")).Directory.FullName;
 			}
 			if (openFileDialog.ShowDialog(this) == DialogResult.OK)
 			{
@@ -118,7 +118,7 @@ namespace App.RemoteTunnels
 
 		private void SimpleButtonTightVNCHomepage_Click(object sender, System.EventArgs e)
 		{
-			"http://www.chiark.greenend.org.uk/~sgtatham/putty/".Execute(string.Empty, true, "", false, "", "", false);
+			"http://www.chiark.greenend.org.uk/~sgtatham/putty/".RunExternal(string.Empty, true, "", false, "", "", false);
 		}
 	}
 }

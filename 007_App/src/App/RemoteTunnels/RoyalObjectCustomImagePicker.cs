@@ -240,7 +240,7 @@ namespace App.RemoteTunnels
                 }
                 catch (Exception ex)
                 {
-                    EventHub.Hub.LogExceptionAsUser(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't convert image: {0}".FormatWith(ex.Message), string.Empty, ex);
+                    EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't convert image: {0}".FormatWith(ex.Message), string.Empty, ex);
                 }
             }
             return string.Empty;
@@ -287,7 +287,7 @@ namespace App.RemoteTunnels
 
             catch (Exception ex)
             {
-                EventHub.Hub.LogExceptionAsUser(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't read image: {0}".FormatWith(ex.Message), string.Empty, ex);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't read image: {0}".FormatWith(ex.Message), string.Empty, ex);
             }
 
             this.SimpleButtonIcon.Image = img;
@@ -319,7 +319,7 @@ namespace App.RemoteTunnels
                 // The icon is requested at 16x16 and converted to a bitmap. Any failure in
                 // resolving or loading it is reported below, and the current icon is kept.
                 Bitmap icon =
-                    new System.Drawing.Icon(NativeWindowMethods.ResolveAppIconImageUri(this.Path), new Size(16, 16)).ToBitmap();
+                    new System.Drawing.Icon(NativeWindowMethods.GetAssociatedIcon(this.Path), new Size(16, 16)).ToBitmap();
                 
                 this.CustomImage.ImageObject = icon;
                 this.SimpleButtonIcon.Image = this.CustomImage.ImageObject;
@@ -328,7 +328,7 @@ namespace App.RemoteTunnels
             catch (Exception ex)
             {
                 MessageBoxHelper.ShowMessageWithIcon(ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                EventHub.Hub.LogExceptionAsUser(null, RoyalLogEntry.Severities.Error, "Application", ex.Message, string.Empty, ex);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", ex.Message, string.Empty, ex);
             }
         }
 
@@ -384,7 +384,7 @@ namespace App.RemoteTunnels
             catch (Exception ex)
             {
                 MessageBoxHelper.ShowMessageWithIcon(ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                EventHub.Hub.LogExceptionAsUser(null, RoyalLogEntry.Severities.Error, "Application", ex.Message, string.Empty, ex);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", ex.Message, string.Empty, ex);
             }
         }
 
@@ -434,7 +434,7 @@ namespace App.RemoteTunnels
                     catch (Exception ex)
                     {
                         MessageBoxHelper.ShowMessageWithIcon(ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        EventHub.Hub.LogExceptionAsUser(null, RoyalLogEntry.Severities.Error, "Application", ex.Message, string.Empty, ex);
+                        EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", ex.Message, string.Empty, ex);
                     }
                 }
             }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using App.Logging;
 using App.Web.Pages;
 using Enums;
+using App.PortForwarding;
 
 namespace App.Resources
 {

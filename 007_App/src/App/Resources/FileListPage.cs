@@ -130,13 +130,13 @@ namespace App.Resources
         }
 
 
-        public override bool IsAvailable()
+        public override bool ValidatePage()
         {
             return true;
         }
 
 
-        public override string GetHelpText()
+        public override string GetPageHelpTopic()
         {
             return string.Empty;
         }

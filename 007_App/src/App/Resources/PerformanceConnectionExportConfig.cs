@@ -218,7 +218,7 @@ namespace App.Resources
 		/// This returns the message from the last failed ValidatePage. It is never cleared, so it
 		/// is only meaningful right after a false result.
 		/// </summary>
-		public override string GetValidationError()
+		public override string GetErrorMessage()
 		{
 			return this.validationError;
 		}

@@ -17,6 +17,8 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using UiHelpers;
+using App.Dialogs;
 
 namespace App.Resources
 {
@@ -74,12 +76,12 @@ namespace App.Resources
             this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.MultipleEntries;
             this.UriEditor.ConnectionAllowsMultipleEntries = true;
             this.UriEditor.ShowNetworkBrowser = true;
-            // The first argument of each override is its id, and OnOverrideCheckedChanged compares
+            // The first argument of each override is its id, and OnOverrideChanged compares
             // against the same literal strings. The third argument lists the connection properties
             // the override covers, comma separated. Colour covers both Color and ColorFromParent.
             this.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
             this.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-            this.AddOverride("Description", StringExtensions.StripAccelerator(Localizer.Translate("&Description")), "Description", false);
+            this.AddOverride("Description", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Description")), "Description", false);
         }
 
         /// <summary>
@@ -113,7 +115,7 @@ namespace App.Resources
         {
             if (!(dataObject is RoyalWindowsProcessesConnection))
             {
-                throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", (object)dataObject.GetType().Name));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", (object)dataObject.GetType().Name));
             }
 
             // The base page gets the object first. The fields below are then filled from the cast
@@ -148,7 +150,7 @@ namespace App.Resources
         {
             if (!(dataObject is RoyalWindowsProcessesConnection))
             {
-                throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", (object)dataObject.GetType().Name));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", (object)dataObject.GetType().Name));
             }
 
             RoyalWindowsProcessesConnection connection = (RoyalWindowsProcessesConnection)dataObject;
@@ -194,11 +196,11 @@ namespace App.Resources
         /// <summary>
         /// Same locking as DisableEditing, but the base call is the bulk variant.
         /// </summary>
-        public override void DisableEditingForBulk()
+        public override void EnterBulkEditMode()
         {
             this.UriEditor.Enabled = false;
             this.DisplayName.Properties.ReadOnly = true;
-            base.DisableEditingForBulk();
+            base.EnterBulkEditMode();
         }
 
         public static WindowsProcessesPage CreatePage()
@@ -220,7 +222,7 @@ namespace App.Resources
         /// ErrorMessage is cleared on entry, so a failure from an earlier call never leaks into a
         /// passing result. The required fields depend on EditMode.
         /// </summary>
-        public override bool Validate()
+        public override bool ValidatePage()
         {
             this.ErrorMessage = string.Empty;
             switch (this.EditMode)
@@ -230,7 +232,7 @@ namespace App.Resources
                 case PageEditMode.BulkAdd:
                     if (this.UriEditor.Text.Trim().Length == 0 || this.UriEditor.Text == this.UriEditor.Properties.NullValuePrompt)
                     {
-                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name"))});
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name"))});
                         return false;
                     }
                     this.ErrorMessage = string.Empty;
@@ -243,7 +245,7 @@ namespace App.Resources
                 case PageEditMode.NameOnly:
                 if (string.IsNullOrWhiteSpace(this.DisplayName.Text))
                 {
-                    this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("Display &Name"))});
+                    this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Display &Name"))});
                     return false;
                 }
                 else
@@ -257,12 +259,12 @@ namespace App.Resources
                 default:
                     if (this.DisplayName.Text.Trim().Length == 0)
                     {
-                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("Display &Name"))});
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Display &Name"))});
                         return false;
                     }
                     if (this.UriEditor.Text.Trim().Length == 0 || this.UriEditor.Text == this.UriEditor.Properties.NullValuePrompt)
                     {
-                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name"))});
+                        this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]{CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name"))});
                         return false;
                     }
                     else
@@ -289,9 +291,9 @@ namespace App.Resources
         /// it disables that control again. Ids other than the three registered in the constructor
         /// return without changing anything.
         /// </summary>
-        protected override void OnOverrideCheckedChanged(App.Vnc.Pages.BulkEditEventArgs bulkEditEventArgs)
+        protected override void OnOverrideChanged(App.Vnc.Pages.BulkEditEventArgs bulkEditEventArgs)
         {
-            base.OnOverrideCheckedChanged(bulkEditEventArgs);
+            base.OnOverrideChanged(bulkEditEventArgs);
             string iD = bulkEditEventArgs.Override.Id;
             if (iD == "Color")
             {
@@ -318,7 +320,7 @@ namespace App.Resources
         /// </summary>
         private void RoyalImageButtonConfigME_Click(object sender, EventArgs e)
         {
-            this.Host.ShowPage(Localizer.Translate("Management Endpoint"));
+            this.Host.SelectPage(Localizer.Translate("Management Endpoint"));
         }
 
         /// <summary>

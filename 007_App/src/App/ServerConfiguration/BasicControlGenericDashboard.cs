@@ -62,7 +62,7 @@ namespace App.ServerConfiguration
 		{
 			// Opens the property editor for whichever object is current at the moment of the
 			// click.
-			EventHub.Hub.ExecuteToolStripCommand(this, EditCommand.ObjectEditProperties, CurrentDashboardObject, null, "");
+			EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, CurrentDashboardObject, null, "");
 		}
 
 		#region Designer

@@ -61,11 +61,11 @@ namespace App.ServerConfiguration
             base.Dispose(disposing);
         }
 
-        protected override void HandleActionsTabCommand(ActionsTabEventArgs actionsTabEventArgs)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs actionsTabEventArgs)
         {
             // Commands are broadcast to every client, so only the selected connection acts on
             // them.
-            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelectedConnectionClient())) return;
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection())) return;
 
             String commmand = actionsTabEventArgs.CommandId;
 
@@ -118,7 +118,7 @@ namespace App.ServerConfiguration
                     this.ExportPerformanceData();
                     break;
                 default:
-                    base.HandleActionsTabCommand(actionsTabEventArgs);
+                    base.OnActionsTabCommand(actionsTabEventArgs);
                     break;
             }
         }
@@ -154,12 +154,12 @@ namespace App.ServerConfiguration
             HighlightChangedEventArgs ea = e as HighlightChangedEventArgs;
             if (ea == null) return;
             PerformanceConnection.TempIsSelectedCounterHighlighted = ea.IsHighlighted;
-            this.UpdateConnectionStatus();
+            this.UpdateActions();
         }
 
-        protected override void ConnectDeferred(DeferredConnectionManager.ConnectionManagerEventArgs args)
+        protected override void OnConnecting(DeferredConnectionManager.ConnectionManagerEventArgs args)
         {
-            base.ConnectDeferred(args);
+            base.OnConnecting(args);
 
             // The connection work runs on the UI thread through InvokeSafely, because it creates
             // and shows controls.
@@ -181,16 +181,16 @@ namespace App.ServerConfiguration
                         PerformanceConnection.TempIsSampling = false;
                     }
                     // Runs after sampling starts, so the first show already has a running view.
-                    this.PerformOnFirstShow();
+                    this.SetConnected();
                 }
             };     
 
-            TextEditHelper.InvokeSafely(this, methodInvoker);
+            TextEditHelper.InvokeIfRequired(this, methodInvoker);
         }
 
-        protected override void DisconnectDeferred(DeferredConnectionManager.ConnectionManagerEventArgs args)
+        protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs args)
         {
-            base.DisconnectDeferred(args);
+            base.OnDisconnecting(args);
 
             MethodInvoker methodInvoker = delegate
             {
@@ -204,7 +204,7 @@ namespace App.ServerConfiguration
                     CleanupObject();
                 }
             };
-            TextEditHelper.InvokeSafely(this, methodInvoker);
+            TextEditHelper.InvokeIfRequired(this, methodInvoker);
         }
 
         /// <summary>
@@ -212,9 +212,9 @@ namespace App.ServerConfiguration
         /// host in the ';' separated URI, so "a;;b" gives two counters. "$URI$" puts in the whole
         /// URI string once.
         /// </summary>
-        protected override void ApplyCounterPlaceholders(RoyalConnection royalConnection, string uri = "", RoyalCredential royalCredential = null)
+        protected override void OnConnectionAssigned(RoyalConnection royalConnection, string uri = "", RoyalCredential royalCredential = null)
         {
-            base.ApplyCounterPlaceholders(royalConnection, uri, royalCredential);
+            base.OnConnectionAssigned(royalConnection, uri, royalCredential);
 
             List<string> counters = PerformanceConnection.CounterList.ToList();
             List<string> resolvedCounters = new List<string>();
@@ -244,7 +244,7 @@ namespace App.ServerConfiguration
             PerformanceConnection.CounterList = resolvedCounters.ToArray();
         }
 
-        protected override Image GetTabImage(int viewType)
+        protected override Image CaptureScreenshot(int viewType)
         {
             return _performanceView.CaptureImage();
         }
@@ -269,7 +269,7 @@ namespace App.ServerConfiguration
             // one is set.
             if (PerformanceConnection.TemporaryGet<int>(() => PerformanceConnection.DisplayMode) == 1)
             {
-                ShowInExternalWindow(IsReconnecting);
+                ShowExternalWindow(IsReconnecting);
             }
 
             // Copies the view's starting state into the Temp flags after the settings have been
@@ -381,7 +381,7 @@ namespace App.ServerConfiguration
             exportDialog.NavigationVisible = false;
             exportDialog.ButtonBackNextVisible = false;
             exportDialog.AddPage(PerformanceConnectionExportConfig.CreateInstance, PerformanceConnectionExportConfig.GetPageTitle(), string.Empty, PerformanceConnectionExportConfig.GetPageIcon());
-            exportDialog.AddGrid(PerformanceConnectionExportConfig.GetPageTitle());
+            exportDialog.SelectPage(PerformanceConnectionExportConfig.GetPageTitle());
 
             return exportDialog;
         }

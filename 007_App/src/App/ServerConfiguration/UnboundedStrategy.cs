@@ -12,7 +12,7 @@ namespace App.ServerConfiguration
 
 		private int count;
 
-		public void Add(BindingList<Resources.DataSample> samples, Resources.DataSample sample)
+		public void Add(BindingList<global::Resources.DataSample> samples, global::Resources.DataSample sample)
 		{
 			// A failed add is ignored, and the count is only raised after a successful add.
 			try
@@ -25,7 +25,7 @@ namespace App.ServerConfiguration
 			}
 		}
 
-		public void Resize(BindingList<Resources.DataSample> samples, int size)
+		public void Resize(BindingList<global::Resources.DataSample> samples, int size)
 		{
 		}
 

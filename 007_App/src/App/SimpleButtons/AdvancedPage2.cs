@@ -101,15 +101,15 @@ namespace App.SimpleButtons
             // Each override id here must match a case in OnOverrideChanged, or toggling that
             // override will not enable or disable its editor. The third argument lists the
             // connection properties the override covers, comma separated.
-            SetOverride("UseBasicAuth", Localizer.Translate("&Use Basic Authentication").StripAccelerator(), "UseBasicAuth", false);
-            SetOverride("IgnoreCertificateErrors", Localizer.Translate("&Ignore Certificate Errors").StripAccelerator(), "IgnoreCertificateErrors", false);
-            SetOverride("OpenLinksInBrowser", Localizer.Translate("&Open Links in Default Browser").StripAccelerator(), "OpenLinksInBrowser", false);
-            SetOverride("OpenPopupsInBrowser", Localizer.Translate("O&pen Popups in Default Browser").StripAccelerator(), "OpenPopupsInBrowser", false);
-            SetOverride("ShowToolbar", Localizer.Translate("S&how Toolbar").StripAccelerator(), "ShowToolbar", false);
+            AddOverride("UseBasicAuth", Localizer.Translate("&Use Basic Authentication").StripAccelerator(), "UseBasicAuth", false);
+            AddOverride("IgnoreCertificateErrors", Localizer.Translate("&Ignore Certificate Errors").StripAccelerator(), "IgnoreCertificateErrors", false);
+            AddOverride("OpenLinksInBrowser", Localizer.Translate("&Open Links in Default Browser").StripAccelerator(), "OpenLinksInBrowser", false);
+            AddOverride("OpenPopupsInBrowser", Localizer.Translate("O&pen Popups in Default Browser").StripAccelerator(), "OpenPopupsInBrowser", false);
+            AddOverride("ShowToolbar", Localizer.Translate("S&how Toolbar").StripAccelerator(), "ShowToolbar", false);
             // One override covers both the flag and the interval, so bulk editing always writes
             // them together.
-            SetOverride("AutoRefresh", Localizer.Translate("&Auto Refresh").StripAccelerator(), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
-            SetOverride("BrowserSize", Localizer.Translate("&Custom Browser Size"), "BrowserWidth,BrowserHeight", false);
+            AddOverride("AutoRefresh", Localizer.Translate("&Auto Refresh").StripAccelerator(), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+            AddOverride("BrowserSize", Localizer.Translate("&Custom Browser Size"), "BrowserWidth,BrowserHeight", false);
 
             if (dataObject is RoyalWebConnection)
             {
@@ -124,7 +124,7 @@ namespace App.SimpleButtons
                 CheckBoxAutoRefresh.Checked = dataObject2.AutoRefresh;
                 // The 5 and 86400 limits match the spin edit's MinValue and MaxValue, and the
                 // fallback of 60 matches its designer default.
-                SpinEditAutoRefresh.Value = RangeHelper.EnforceLimits(dataObject2.AutoRefreshIntervalInSeconds, 5,
+                SpinEditAutoRefresh.Value = RangeHelper.Clamp(dataObject2.AutoRefreshIntervalInSeconds, 5,
                     86400, 60);
 
                 // A custom size counts as set only when both dimensions are positive.
@@ -133,11 +133,11 @@ namespace App.SimpleButtons
                 // Non-positive stored sizes fall back to 640 by 480, the designer defaults, so the
                 // spin edits never show a value below their minimum of 16.
                 SpinEditWidth.Value = dataObject2.BrowserWidth > 0
-                    ? RangeHelper.EnforceLimits(dataObject2.BrowserWidth, 16, 16000,
+                    ? RangeHelper.Clamp(dataObject2.BrowserWidth, 16, 16000,
                         640)
                     : 640;
                 SpinEditHeight.Value = dataObject2.BrowserWidth > 0
-                    ? RangeHelper.EnforceLimits(dataObject2.BrowserHeight, 16, 16000,
+                    ? RangeHelper.Clamp(dataObject2.BrowserHeight, 16, 16000,
                         480)
                     : 480;
             }
@@ -184,11 +184,11 @@ namespace App.SimpleButtons
                 SpinEditHeight.Value = dataObject2.Item3;
 
                 SpinEditWidth.Value = dataObject2.Item2 > 0
-                    ? RangeHelper.EnforceLimits(dataObject2.Item2, 16, 16000,
+                    ? RangeHelper.Clamp(dataObject2.Item2, 16, 16000,
                         640)
                     : 640;
                 SpinEditHeight.Value = dataObject2.Item3 > 0
-                    ? RangeHelper.EnforceLimits(dataObject2.Item3, 16, 16000,
+                    ? RangeHelper.Clamp(dataObject2.Item3, 16, 16000,
                         480)
                     : 480;
             }

@@ -87,9 +87,9 @@ namespace App.SimpleButtons
             this.EmptySpaceItemInfo.Image = PageImages.RoyalPerformanceConnection_48x48;
             this.EmptySpaceItemInfo.Text = global::Resources.Localizer.Translate(@"The Performance View allows you to display one or more <b>performance counters</b> in a chart. This connection type allows you to specify multiple different hosts. Use the '...' button next to the Computer Name field to enter multiple entries.");
             this.LayoutControlItemDisplayName.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("Display &Name"));
-            this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetItemCaptionRegularFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+            this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             this.LayoutControlItemURI.Text = CytaTro.Utils.StringExtensions.AppendColon(global::Resources.Localizer.Translate("&Computer Name"));
-            this.LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.GetItemCaptionRegularFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+            this.LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
             this.UriEditor.HeaderImage = PageImages.RoyalPerformanceConnection_48x48;
             this.UriEditor.EntryType = global::Resources.Localizer.Translate("computer names or IP addresses");
             this.UriEditor.MultiEntriesHint = string.Empty;
@@ -99,12 +99,12 @@ namespace App.SimpleButtons
 
         /// <summary>
         /// Enables or disables the editor behind each override checkbox. The ids compared here must
-        /// match the first arguments passed to AddPropagatableOverrideCheckbox in
+        /// match the first arguments passed to AddOverride in
         /// SetPageFromObject.
         /// </summary>
-        protected override void ApplyOverrideState(BulkEditEventArgs e)
+        protected override void OnOverrideChanged(BulkEditEventArgs e)
         {
-            base.ApplyOverrideState(e);
+            base.OnOverrideChanged(e);
             string id = e.Override.Id;
             // Ids other than the three constants are left to the base class.
             if (id != null)
@@ -134,9 +134,9 @@ namespace App.SimpleButtons
             // The third argument lists the property names the checkbox propagates, comma
             // separated. Color covers both Color and ColorFromParent, because both are written
             // back in UpdateObjectFromPage.
-            this.AddPropagatableOverrideCheckbox(cColor, Localizer.Translate(cColor), @"Color,ColorFromParent", false);
-            this.AddPropagatableOverrideCheckbox(cIcon, Localizer.Translate(cIcon), "CustomImage", false);
-            this.AddPropagatableOverrideCheckbox(cDescription, CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Description")), cDescription, false);
+            this.AddOverride(cColor, Localizer.Translate(cColor), @"Color,ColorFromParent", false);
+            this.AddOverride(cIcon, Localizer.Translate(cIcon), "CustomImage", false);
+            this.AddOverride(cDescription, CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Description")), cDescription, false);
             if (!(dataObject is RoyalPerformanceConnection))
             {
                 throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalPerformanceConnection\" object.", new object[] { dataObject.GetType().Name }));
@@ -175,7 +175,7 @@ namespace App.SimpleButtons
             }
             else
             {
-                // Trimmed here, while GetValueForKey returns the untrimmed text.
+                // Trimmed here, while GetFieldValue returns the untrimmed text.
                 connection.URI = this.UriEditor.Text.Trim();
             }
             connection.Name = this.DisplayName.Text;
@@ -188,7 +188,7 @@ namespace App.SimpleButtons
         /// <summary>
         /// Only "URI" is answered; every other key yields an empty string rather than null.
         /// </summary>
-        public override object GetValueForKey(string propertyName)
+        public override object GetFieldValue(string propertyName)
         {
             if (propertyName == "URI")
             {
@@ -201,18 +201,18 @@ namespace App.SimpleButtons
         /// The computer name editor is disabled and the name made read-only before the base class
         /// applies its own read-only handling.
         /// </summary>
-        public override void EnterReadOnlyMode()
+        public override void DisableEditing()
         {
             this.UriEditor.Enabled = false;
             this.DisplayName.Properties.ReadOnly = true;
-            base.EnterReadOnlyMode();
+            base.DisableEditing();
         }
 
-        public override void EnterDisabledMode()
+        public override void EnterBulkEditMode()
         {
             this.UriEditor.Enabled = false;
             this.DisplayName.Properties.ReadOnly = true;
-            base.EnterDisabledMode();
+            base.EnterBulkEditMode();
         }
 
         public static PerformanceConnectionPage CreatePage()
@@ -232,7 +232,7 @@ namespace App.SimpleButtons
         /// <summary>
         /// Sets ErrorMessage, which GetErrorMessage returns, whenever validation fails.
         /// </summary>
-        public override bool Validate()
+        public override bool ValidatePage()
         {
             this.ErrorMessage = string.Empty;
             switch (this.EditMode)

@@ -42,7 +42,7 @@ namespace Backstage.Import
 
             // Imports into the folder that holds the current selection, not into the selected item
             // itself.
-            importer.AddFolderItem(RoyalObjectExtensions.GetFolderForObject(Hub.ShellSelectionManager.GetSelectedFolder(), Hub.Store), "");
+            importer.AddFolderItem(RoyalObjectExtensions.GetTargetFolder(Hub.ShellSelectionManager.GetSelection(), Hub.Store), "");
             // Closes the backstage after the import call returns; this throws if the page is not
             // hosted in a backstage view.
             BackstageView.Ribbon.HideApplicationButtonContentControl();

@@ -19,7 +19,7 @@ namespace Backstage.Import
     {
         private IContainer components;
 
-        private DashboardGridControl FolderDashboardGrid;
+        private FolderDetailsGridControl FolderDashboardGrid;
 
         public DashboardFolder()
         {
@@ -85,7 +85,7 @@ namespace Backstage.Import
 
         private void InitializeComponent_1()
         {
-            this.FolderDashboardGrid = new DashboardGridControl();
+            this.FolderDashboardGrid = new FolderDetailsGridControl();
 
             // The hint layout comes from the base class. It is paused here together with this
             // control's layout while the grid is added.

@@ -58,10 +58,10 @@ namespace Backstage.Import
             base.Appearance.HeaderPanel.Font = new Font(SystemFonts.MessageBoxFont.FontFamily, (float) EventHub.Hub.Store.Options.GridFontSize);
             // Row heights are set only when the helper returns exactly 1; otherwise the heights
             // stay as they are.
-            if (TextEditHelper.smethod_14(base.GridControl) == 1f)
+            if (TextEditHelper.GetScaleFactor(base.GridControl) == 1f)
             {
-                base.RowHeight = base.Appearance.Row.FontHeight + ConnectionConstants.int_0;
-                base.ColumnPanelRowHeight = base.Appearance.HeaderPanel.FontHeight + ConnectionConstants.int_0;
+                base.RowHeight = base.Appearance.Row.FontHeight + ConnectionConstants.RowPadding;
+                base.ColumnPanelRowHeight = base.Appearance.HeaderPanel.FontHeight + ConnectionConstants.RowPadding;
             }
         }
 

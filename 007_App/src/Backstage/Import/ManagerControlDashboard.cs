@@ -62,8 +62,8 @@ namespace Backstage.Import
       Hub.ShellSelectionManager.DashboardPanelActivated += OnDashboardPanelActivated;
       // Then the dashboard is built for the current selection: the single selected object, or the
       // application document when the selection is missing or holds more than one item.
-      Hub.ShellSelectionManager.method_3(Hub.ShellSelectionManager.method_6(), ItemState.Failed, false, false);
-      ShowDashboardFor(Hub.ShellSelectionManager.method_6() != null && (Hub.ShellSelectionManager.method_6().Count == 1) ? Hub.ShellSelectionManager.method_6()[0] : Hub.Store.ApplicationDocument);
+      Hub.ShellSelectionManager.SetSelection(Hub.ShellSelectionManager.GetSelection(), ItemState.Failed, false, false);
+      ShowDashboardFor(Hub.ShellSelectionManager.GetSelection() != null && (Hub.ShellSelectionManager.GetSelection().Count == 1) ? Hub.ShellSelectionManager.GetSelection()[0] : Hub.Store.ApplicationDocument);
     }
 
     protected override void Dispose(bool disposing)
@@ -106,7 +106,7 @@ namespace Backstage.Import
         {
           selectedObject = e.Selection[0];
           ShowDashboardFor(e.Selection[0]);
-          Hub.method_9(sender, new EventHubEventArgs());
+          Hub.RaiseDashboardContentUpdate(sender, new EventHubEventArgs());
         }
       }
     }
@@ -160,7 +160,7 @@ namespace Backstage.Import
             (royalPlugin != null) &&
             !dashboardsByPlugin.TryGetValue(royalPlugin.PluginID, out currentDashboard))
         {
-          currentDashboard = royalPlugin.imethod_7();
+          currentDashboard = royalPlugin.CreateDashboard();
           dashboardsByPlugin.Add(royalPlugin.PluginID, currentDashboard);
           currentDashboard.Dock = DockStyle.Fill;
           Controls.Add(currentDashboard);

@@ -117,7 +117,7 @@ namespace Backstage.Import
             InitialisierungRibbonPageTerminalServices();
 
             // Runs after the tab is built, so it sets the check state on the tab that
-            // GetTabDefinition returns.
+            // GetActionsTab returns.
             _ribbonPageTerminalServices.TabActionItems.ConnectWithOptionsPromptForCredentials.IsChecked =
                 PluginSettings.PromptForCredentials;
         }
@@ -277,7 +277,7 @@ namespace Backstage.Import
             get { return true; }
         }
 
-        public bool CanHandleObject(RoyalBase obj)
+        public bool CanHandle(RoyalBase obj)
         {
             return obj is RoyalTerminalServicesConnection;
         }
@@ -297,7 +297,7 @@ namespace Backstage.Import
         /// services page and a display options page that share one page-title group, plus a
         /// dashboard page.
         /// </summary>
-        public PageVisibility GetPluginOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             var terminalControlPlane = new PageVisibility();
 
@@ -340,7 +340,7 @@ namespace Backstage.Import
             return PluginSettings.ImportFields.Split(",".ToCharArray()[0]).ToList();
         }
 
-        public RibbonTab GetTabDefinition()
+        public RibbonTab GetActionsTab()
         {
             return _ribbonPageTerminalServices;
         }
@@ -386,12 +386,12 @@ namespace Backstage.Import
             optionAutoRefresh.IsChecked = gridControlTerminalServices.AutoRefreshEnabled;
         }
 
-        public PresetPageSettings GetManagementOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }
 
-        public PresetPageSettings GetConnectionOptions()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -409,7 +409,7 @@ namespace Backstage.Import
         /// dashboard is skipped when auto-show is off, using the app-wide setting or the
         /// connection's own setting as that connection chooses.
         /// </summary>
-        public bool ShouldSkipDashboard(RoyalConnection royalConnection)
+        public bool IsDashboardHidden(RoyalConnection royalConnection)
         {
             if (!(royalConnection is RoyalWindowsEventsConnection))
             {

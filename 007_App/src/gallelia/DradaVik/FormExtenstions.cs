@@ -40,11 +40,11 @@ namespace gallelia.DradaVik
             // example, a stored (100, 50) on a work area at (1920, 0) becomes (2020, 50).
             displayInfo.Location = new Point(screen.WorkingArea.X + displayInfo.Location.X, screen.WorkingArea.Y + displayInfo.Location.Y);
 
-            EventHub.Hub.Logger.Log(RoyalLogEntry.Severities.Debug, "Application", "Screen verification.", string.Empty);
+            EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Debug, "Application", "Screen verification.", string.Empty);
 
             if (!formVisibilityCheckEnabled)
             {
-                EventHub.Hub.Logger.Log(RoyalLogEntry.Severities.Debug, "Application", "FormVisibilityCheck is disabled.", string.Empty);
+                EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Debug, "Application", "FormVisibilityCheck is disabled.", string.Empty);
                 return displayInfo;
             }
             // Trimming 5 pixels from width and height lets a window that overhangs the work area
@@ -94,7 +94,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception ex)
             {
-                EventHub.Hub.Logger.Log(RoyalLogEntry.Severities.Warning, "Application", "GetScreenId(formObject) failed: {0}".FormatWith(ex.Message), string.Empty, ex);
+                EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Warning, "Application", "GetScreenId(formObject) failed: {0}".FormatWith(ex.Message), string.Empty, ex);
                 // At logging level 4 the error is rethrown instead of hidden. The throw resets the
                 // stack trace to this line.
                 if (EventHub.Hub.Store.Options.LoggingLevel == 4)
@@ -114,7 +114,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception ex)
             {
-                EventHub.Hub.Logger.Log(RoyalLogEntry.Severities.Warning, "Application", "GetScreenId(formObject) failed: {0}".FormatWith(ex.Message), string.Empty, ex);
+                EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Warning, "Application", "GetScreenId(formObject) failed: {0}".FormatWith(ex.Message), string.Empty, ex);
                 if (EventHub.Hub.Store.Options.LoggingLevel == 4)
                 {
                     throw ex;
@@ -140,7 +140,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception ex)
             {
-                EventHub.Hub.Logger.Log(RoyalLogEntry.Severities.Warning, "Application", "GetScreenId(deviceName) failed: {0}".FormatWith(ex.Message), string.Empty, ex);
+                EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Warning, "Application", "GetScreenId(deviceName) failed: {0}".FormatWith(ex.Message), string.Empty, ex);
                 if (EventHub.Hub.Store.Options.LoggingLevel == 4)
                 {
                     throw ex;

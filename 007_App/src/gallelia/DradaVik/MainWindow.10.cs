@@ -56,7 +56,7 @@ namespace gallelia.DradaVik
 			}
 			else if (sender is DashboardFolder && royalBase is RoyalFolder)
 			{
-				EventHub.Hub.ShellSelectionManager.SetSelection(royalBase, ItemState.Failed, false, false);
+				EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
 				return;
 			}
 			if (royalBase is RoyalConnection && royalBase.CanConnect && !royalBase.IsConnected)
@@ -66,10 +66,10 @@ namespace gallelia.DradaVik
 				switch (EventHub.Hub.Store.Options.MouseDoubleClickModeInactive)
 				{
 				case 2:
-					EventHub.Hub.ConnectAndShowInWindow(this, royalBase as RoyalConnection);
+					EventHub.Hub.RaiseConnectConnection(this, royalBase as RoyalConnection);
 					return;
 				case 1:
-					EventHub.Hub.ShowPropertiesForObject(this, EditCommand.Connection, royalBase, null, "");
+					EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, royalBase, null, "");
 					return;
 				}
 				return;
@@ -81,10 +81,10 @@ namespace gallelia.DradaVik
 				switch (EventHub.Hub.Store.Options.MouseDoubleClickModeActive)
 				{
 				case 1:
-					EventHub.Hub.ShowPropertiesForObject(this, EditCommand.Connection, royalBase, null, "");
+					EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, royalBase, null, "");
 					return;
 				case 2:
-					EventHub.Hub.ShowConnectionWindow(this, royalBase as RoyalConnection);
+					EventHub.Hub.RaiseConnectConnection(this, royalBase as RoyalConnection);
 					return;
 				case 3:
 					// Reconnect goes through the ribbon button so it only happens when the button
@@ -100,9 +100,9 @@ namespace gallelia.DradaVik
 					// refreshes the view, selects the new item and connects it, leaving the
 					// original connection untouched.
 					RoyalConnection royalConnection = PluginManager.Instance.CreateAdHocConnection(royalBase as RoyalConnection, null, (royalBase as RoyalConnection).URI, EventHub.Hub.Store.AdHocFolder);
-					EventHub.Hub.ExecuteViewCommand(this, ViewCommand.ImportCompleted);
-					EventHub.Hub.ShellSelectionManager.SetSelection(royalConnection, ItemState.Failed, false, false);
-					EventHub.Hub.ConnectAndShowInWindow(this, royalConnection);
+					EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+					EventHub.Hub.ShellSelectionManager.SelectItem(royalConnection, ItemState.Failed, false, false);
+					EventHub.Hub.RaiseConnectConnection(this, royalConnection);
 					return;
 				}
 				}
@@ -115,7 +115,7 @@ namespace gallelia.DradaVik
 				switch (EventHub.Hub.Store.Options.MouseDoubleClickModeCredentials)
 				{
 				case 1:
-					EventHub.Hub.ShowPropertiesForObject(this, EditCommand.Connection, royalBase, null, "");
+					EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, royalBase, null, "");
 					return;
 				case 2:
 					this.CopyUserName(royalBase);
@@ -131,11 +131,11 @@ namespace gallelia.DradaVik
 				switch (EventHub.Hub.Store.Options.MouseDoubleClickModeTasks)
 				{
 				case 1:
-					EventHub.Hub.ShowPropertiesForObject(this, EditCommand.Connection, royalBase, null, "");
+					EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, royalBase, null, "");
 					return;
 				case 2:
 					// The task runs against whatever is selected in the tree or currently active.
-					this.ExecuteTask(royalBase as RoyalTask, EventHub.Hub.ShellSelectionManager.SelectedInTreeOrActive(), true);
+					this.ExecuteTask(royalBase as RoyalTask, EventHub.Hub.ShellSelectionManager.GetSelectedConnections(), true);
 					return;
 				}
 			}
@@ -148,7 +148,7 @@ namespace gallelia.DradaVik
 			if (e.LicenseInformation.Type == LicenseState.LicenseType.Unregistered)
 			{
 				// Falling back to unregistered disconnects every connection in the store.
-				EventHub.Hub.DisconnectObjects(this, (from o in EventHub.Hub.Store.GetObjectList<RoyalConnection>(default(ObjectScopes), ~default(ObjectSpecialUsages), null)
+				EventHub.Hub.RaiseDisconnectConnections(this, (from o in EventHub.Hub.Store.GetObjectList<RoyalConnection>(default(ObjectScopes), ~default(ObjectSpecialUsages), null)
 				select o).ToList<RoyalBase>());
 				// User documents are gathered first and closed in a second loop so the store's
 				// document collection is not changed while it is being enumerated.
@@ -159,7 +159,7 @@ namespace gallelia.DradaVik
 				    // with false below.
 				    if (current.IsModified(false))
 				    {
-				        EventHub.Hub.ShowSaveConfirmationDialog(this, DocumentAction.Document, current);
+				        EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Close, current);
 				    }
 				    list.Add(current);
 				}
@@ -167,18 +167,18 @@ namespace gallelia.DradaVik
 				{
 					EventHub.Hub.Store.CloseDocument(current2, false);
 				}
-				EventHub.Hub.ExecuteViewCommand(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 			}
 			// The license icon is the default; the unregistered branch replaces it with the
 			// shareware icon.
 			this.statusLicense.Glyph = null;
-			this.statusLicense.ImageIndex = EventHub.Hub.GetSharedImageIndex(ResourceCatalog.PageLicense_16x16, "PageLicense");
+			this.statusLicense.ImageIndex = EventHub.Hub.GetOrAddImageIndex(ResourceCatalog.PageLicense_16x16, "PageLicense");
 		    switch (EventHub.Hub.LicenseInformation.Type)
 		    {
 		        case LicenseState.LicenseType.Unregistered:
 		        default:
 		            this.statusLicense.Glyph = null;
-		            this.statusLicense.ImageIndex = EventHub.Hub.GetSharedImageIndex(ResourceCatalog.ApplicationShareware_16x16,
+		            this.statusLicense.ImageIndex = EventHub.Hub.GetOrAddImageIndex(ResourceCatalog.ApplicationShareware_16x16,
 		                "ApplicationShareware");
 		            this.statusLicense.Caption = Localizer.Translate("Free Shareware License");
 		            break;
@@ -241,7 +241,7 @@ namespace gallelia.DradaVik
 		}
 		private void OnFormLoaded(object sender, EventArgs e)
 		{
-			FormExtenstions.EnsureVisibleOnScreen(this, Settings.Default.FormVisibilityCheck);
+			FormExtenstions.VerifyVisibility(this, Settings.Default.FormVisibilityCheck);
 			this.RebuildScreenMenu();
 		}
 		private void InitializePlugins(object sender, EventArgs e)
@@ -284,10 +284,10 @@ namespace gallelia.DradaVik
 		    if (royalConnection.IsConnected)
 		    {
 		        base.Activate();
-		        EventHub.Hub.ExecuteTaskOnConnection(this, e.Task, royalConnection, list);
+		        EventHub.Hub.RaiseExecuteKeySequenceTask(this, e.Task, royalConnection, list);
 			    return;
 		    }
-		    EventHub.Hub.QueueTaskForConnection(this, e.Task, list);
+		    EventHub.Hub.RaiseExecuteTaskForConnections(this, e.Task, list);
         }
 		private void OnPolicyChanged(object sender, PolicyEventArgs e)
 		{
@@ -397,7 +397,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			TextEditHelper.InvokeSafely(this, new MethodInvoker(presenter.ShowUpdateDialog));
+			TextEditHelper.InvokeIfRequired(this, new MethodInvoker(presenter.ShowUpdateDialog));
 		}
 		private void OnUpdateRefreshRequested(object sender, UpdateEventArgs e)
 		{
@@ -410,7 +410,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Warning, "Application", StringExtensions.FormatWith("Update check failed: {0}", new object[]
+			EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Warning, "Application", CytaTro.Utils.StringExtensions.FormatWith("Update check failed: {0}", new object[]
 			{
 				e.VersionInfo.LastException.Message
 			}), string.Empty, e.VersionInfo.LastException);
@@ -444,7 +444,7 @@ namespace gallelia.DradaVik
 			// way.
 			if (e.VersionInfo != null && e.VersionInfo.LastException != null)
 			{
-				EventHub.Hub.ShowErrorNotification("Update download raised an error", e.VersionInfo.LastException.Message, "", null, null);
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Update download raised an error", e.VersionInfo.LastException.Message, null);
 			}
 			this.statusDownloadIndicator.Visibility = BarItemVisibility.Never;
 			this.statusDownloadIndicator.SuperTip = null;
@@ -453,7 +453,7 @@ namespace gallelia.DradaVik
 		{
 			if (MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("An update of Royal Server is available. Do you want to open the download page?"), Localizer.Translate("Royal Server Update"), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
-				BrowserLauncher.OpenUrl("http://www.product-downloads.example");
+				BrowserLauncher.Open("http://www.product-downloads.example");
 			}
 		}
 		private void statusDownloadIndicator_ItemDoubleClick(object sender, ItemClickEventArgs e)
@@ -538,7 +538,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			RibbonTab ribbonTab = plugin.GetRibbonTab();
+			RibbonTab ribbonTab = plugin.GetActionsTab();
 		    this.PopulateActionItems(sender as BarLinkContainerItem, ribbonTab.TabActionItems.PluginOptions);
 		}
 		private void blcPluginChange_GetItemData(object sender, EventArgs e)
@@ -549,7 +549,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			RibbonTab ribbonTab = plugin.GetRibbonTab();
+			RibbonTab ribbonTab = plugin.GetActionsTab();
 		    this.PopulateActionItems(sender as BarLinkContainerItem, ribbonTab.TabActionItems.PluginChangeCommands);
 		}
 	}

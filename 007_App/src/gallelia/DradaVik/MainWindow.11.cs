@@ -175,8 +175,8 @@ namespace gallelia.DradaVik
 						// The model's IsChecked is toggled here rather than read back from the bar
 						// item, so the model is what decides the new state.
 						pluginCommand.IsChecked = !pluginCommand.IsChecked;
-						EventHub.Hub.RaiseActionItemChecked(this, this.GetVisiblePluginInterface().GetActionsTab(), commandId);
-						PluginManager.Instance.ShowActionsForObjects(EventHub.Hub.ShellSelectionManager.GetSelectedObjects(), commandId, false);
+						EventHub.Hub.RaiseActionItemEventsForCommand(this, this.GetVisiblePluginInterface().GetActionsTab(), commandId);
+						PluginManager.Instance.ShowActionsForObjects(EventHub.Hub.ShellSelectionManager.GetSelection(), commandId, false);
 						RibbonMain.Refresh();
 					}
 				}
@@ -198,9 +198,9 @@ namespace gallelia.DradaVik
 				string text = barButtonItem.Tag.ToString();
 				if (text == "Connect")
 				{
-					EventHub.Hub.RaiseConnect(this, new ConnectionEventArgs
+					EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs
 					{
-						Connections = EventHub.Hub.ShellSelectionManager.GetSelectedObjects(),
+						Connections = EventHub.Hub.ShellSelectionManager.GetSelection(),
 						CommandId = text
 					});
 				}
@@ -208,7 +208,7 @@ namespace gallelia.DradaVik
 				{
 					if (text == "Disconnect")
 					{
-						EventHub.Hub.RaiseDisconnect(this, EventHub.Hub.ShellSelectionManager.GetSelectedObjects());
+						EventHub.Hub.RaiseDisconnectConnections(this, EventHub.Hub.ShellSelectionManager.GetSelection());
 					}
 					else
 					{
@@ -232,7 +232,7 @@ namespace gallelia.DradaVik
 						{
 							return;
 						}
-						if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects() == null)
+						if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
 						{
 							return;
 						}
@@ -241,7 +241,7 @@ namespace gallelia.DradaVik
 							// Anchors any popup at the link's bottom-left corner. For example,
 							// bounds (100, 50, width 40, height 24) give the point (100, 74).
 							Point popupLocation = new Point(e.Link.ScreenBounds.Left, e.Link.ScreenBounds.Top + e.Link.ScreenBounds.Height);
-							EventHub.Hub.RaiseActionsTabCommand(this, new ActionsTabEventArgs
+							EventHub.Hub.RaiseActionItemEvents(this, new ActionsTabEventArgs
 							{
 								ActionsTabInstance = this.GetVisiblePluginInterface().GetActionsTab(),
 								CommandId = text,
@@ -250,7 +250,7 @@ namespace gallelia.DradaVik
 						}
 						else
 						{
-							EventHub.Hub.RaiseActionsTabCommand(this, new ActionsTabEventArgs
+							EventHub.Hub.RaiseActionItemEvents(this, new ActionsTabEventArgs
 							{
 								ActionsTabInstance = this.GetVisiblePluginInterface().GetActionsTab(),
 								CommandId = text
@@ -258,7 +258,7 @@ namespace gallelia.DradaVik
 						}
 					}
 				}
-				PluginManager.Instance.ShowActionsForObjects(EventHub.Hub.ShellSelectionManager.GetSelectedObjects(), text, false);
+				PluginManager.Instance.ShowActionsForObjects(EventHub.Hub.ShellSelectionManager.GetSelection(), text, false);
 			}
 		}
 		/// <summary>
@@ -293,7 +293,7 @@ namespace gallelia.DradaVik
 				if (e.Link != null)
 				{
 					Point popupLocation = new Point(e.Link.ScreenBounds.Left, e.Link.ScreenBounds.Top + e.Link.ScreenBounds.Height);
-					EventHub.Hub.RaiseActionsTabCommand(this, new ActionsTabEventArgs
+					EventHub.Hub.RaiseActionItemEvents(this, new ActionsTabEventArgs
 					{
 						ActionsTabInstance = this.GetVisiblePluginInterface().GetActionsTab(),
 						CommandId = text,
@@ -302,13 +302,13 @@ namespace gallelia.DradaVik
 				}
 				else
 				{
-					EventHub.Hub.RaiseActionsTabCommand(this, new ActionsTabEventArgs
+					EventHub.Hub.RaiseActionItemEvents(this, new ActionsTabEventArgs
 					{
 						ActionsTabInstance = this.GetVisiblePluginInterface().GetActionsTab(),
 						CommandId = text
 					});
 				}
-				PluginManager.Instance.ShowActionsForObjects(EventHub.Hub.ShellSelectionManager.GetSelectedObjects(), text, false);
+				PluginManager.Instance.ShowActionsForObjects(EventHub.Hub.ShellSelectionManager.GetSelection(), text, false);
 			}
 		}
 		/// <summary>
@@ -318,13 +318,13 @@ namespace gallelia.DradaVik
 		/// </summary>
 		private void bbiActionConnectFolder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects() == null)
+			if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
 			{
 				return;
 			}
 			// Only element 0 is checked, so a multi-selection is handled only when a folder comes
 			// first. An empty non-null list would throw here.
-			RoyalFolder royalFolder = EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0] as RoyalFolder;
+			RoyalFolder royalFolder = EventHub.Hub.ShellSelectionManager.GetSelection()[0] as RoyalFolder;
 			if (royalFolder == null)
 			{
 				return;
@@ -366,7 +366,7 @@ namespace gallelia.DradaVik
 			};
 			// The folder is expanded to its connections by whoever handles ResolveSelection, which
 			// reads IncludeSubfolders. The list is read back from the same args object.
-			EventHub.Hub.RaiseResolveSelection(this, selectionEventArgs);
+			EventHub.Hub.RaiseQueryNavTreeFolderContent(this, selectionEventArgs);
 			foreach (RoyalBase current in selectionEventArgs.SelectedObjects)
 			{
 				RoyalConnection royalConnection = current as RoyalConnection;
@@ -397,7 +397,7 @@ namespace gallelia.DradaVik
 				MessageBoxHelper.ShowMessageWithIconOwned(this, text, Localizer.Translate("Connect All in Folder"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
-			EventHub.Hub.RaiseConnect(this, new ConnectionEventArgs
+			EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs
 			{
 				Connections = list
 			});
@@ -409,11 +409,11 @@ namespace gallelia.DradaVik
 		/// </summary>
 		private void bbiActionDisconnectFolder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects() == null)
+			if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
 			{
 				return;
 			}
-			RoyalFolder royalFolder = EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0] as RoyalFolder;
+			RoyalFolder royalFolder = EventHub.Hub.ShellSelectionManager.GetSelection()[0] as RoyalFolder;
 			if (royalFolder == null)
 			{
 				return;
@@ -453,7 +453,7 @@ namespace gallelia.DradaVik
 			}
 			// Disconnect is raised even when the list is empty; flag3 then only decides whether
 			// the explanatory message is shown.
-			EventHub.Hub.RaiseDisconnect(this, list);
+			EventHub.Hub.RaiseDisconnectConnections(this, list);
 			if (!flag3)
 			{
 				string text = Localizer.Translate("The selected folder didn't include any connection objects which can be disconnected.");
@@ -472,7 +472,7 @@ namespace gallelia.DradaVik
 				return;
 			}
 			// The folder is reselected only after connections were actually disconnected.
-			EventHub.Hub.ShellSelectionManager.SelectObject(royalFolder, ItemState.Failed, false, false);
+			EventHub.Hub.ShellSelectionManager.SelectItem(royalFolder, ItemState.Failed, false, false);
 		}
 		/// <summary>
 		/// Enforces license limits before an object is added. Templates never count toward the
@@ -628,7 +628,7 @@ namespace gallelia.DradaVik
 		/// </summary>
 		private void OnConnected(object sender, RoyalEventArgs e)
 		{
-			EventHub.Hub.RaiseConnectionEstablished(this, e.RoyalObject as RoyalConnection);
+			EventHub.Hub.RaiseConnectionStateChangedForConnection(this, e.RoyalObject as RoyalConnection);
 			EventHub.Hub.AddLogEntry(e.RoyalObject, RoyalLogEntry.Severities.Info, "Connect", "Connected to {0}".FormatWith(new object[]
 			{
 				e.RoyalObject.Name
@@ -644,7 +644,7 @@ namespace gallelia.DradaVik
 			}
 			if (royalConnection.IsAdHoc && EventHub.Hub.Store.Options.AutoRemoveAdHocWhenDisconnected)
 			{
-				EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 			}
 		}
 		/// <summary>
@@ -665,7 +665,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			TextEditHelper.InvokeOnUiThread(this, new MethodInvoker(handler.HandleAdHocDisconnect));
+			TextEditHelper.InvokeIfRequired(this, new MethodInvoker(handler.HandleAdHocDisconnect));
 		}
 		/// <summary>
 		/// Lockdown needs a saved document. If saving leaves it modified, or the user declines, it
@@ -684,7 +684,7 @@ namespace gallelia.DradaVik
 					}), Localizer.Translate("Save changes"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3))
 					{
 					case DialogResult.Yes:
-						EventHub.Hub.RaiseDocumentAction(this, DocumentAction.SaveThisDocument, document);
+						EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Save, document);
 						// IsModified is checked again after the save action because that save can
 						// fail or be cancelled.
 						if (((RoyalBase)document).IsModified())
@@ -727,8 +727,8 @@ namespace gallelia.DradaVik
 				return null;
 			}
 			((RoyalFolder)royalDocument).IsExpanded = true;
-			EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
-			EventHub.Hub.ShellSelectionManager.SelectObject(royalDocument, ItemState.Failed, false, false);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.ShellSelectionManager.SelectItem(royalDocument, ItemState.Failed, false, false);
 			propertyDialog.Dispose();
 			return royalDocument;
 		}

@@ -70,7 +70,7 @@ namespace gallelia.DradaVik
 				if (plugin != null)
 				{
 				    plugin.AddFolderItem(null, fileName);
-				    EventHub.Hub.DoFileCommand(
+				    EventHub.Hub.RaiseFileCommandUpdateRecentList(
 				    	this, new FileCommandEventArgs
 				    	{
 				    		Command = DocumentAction.Open,
@@ -158,14 +158,14 @@ namespace gallelia.DradaVik
 				documentWatcher.AddFile(royalDocument.FileName);
 			}
 
-			EventHub.Hub.DoFileCommand(
+			EventHub.Hub.RaiseFileCommandUpdateRecentList(
 				this, new FileCommandEventArgs
 				{
 					Command = DocumentAction.Open,
 					FileName = royalDocument.FileName
 				});
 
-			EventHub.Hub.WriteLog(royalDocument, RoyalLogEntry.Severities.Info, "File",
+			EventHub.Hub.WriteLogEntry(royalDocument, RoyalLogEntry.Severities.Info, "File",
 				string.Format("Opened document '{0}'", fileName), string.Empty, null);
 
 			return royalDocument;
@@ -242,11 +242,11 @@ namespace gallelia.DradaVik
 					}
 					Assembly assembly = Assembly.LoadFrom(assemblyPath);
 					e.RoyalDocument.SetCustomSecurityInterface(assembly);
-					EventHub.Hub.Log(String.Format("The custom securiy interface '{0}' was successfully loaded.", e.RoyalDocument.CustomSecurityInterface), "", "", null, null);				
+					EventHub.Hub.LogInfo(String.Format("The custom securiy interface '{0}' was successfully loaded.", e.RoyalDocument.CustomSecurityInterface), "", "", null, null);				
 				}
 				catch(Exception ex)
 				{
-					EventHub.Hub.LogException(String.Format("The custom securiy interface '{0}' could not be loaded.", e.RoyalDocument.CustomSecurityInterface), ex, null, "", "");
+					EventHub.Hub.LogError(String.Format("The custom securiy interface '{0}' could not be loaded.", e.RoyalDocument.CustomSecurityInterface), ex, null, "", "");
 					MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format("The custom securiy interface '{0}' could not be loaded.".Translate(), e.RoyalDocument.CustomSecurityInterface),
                          "DradaVik",  
                          MessageBoxButtons.OK, 
@@ -293,7 +293,7 @@ namespace gallelia.DradaVik
 				return;
 			}
 			this.RebuildTaskAndTemplateMenus();
-			EventHub.Hub.ShellSelectionManager.Select(e.RoyalDocument, ItemState.Failed, false, false);
+			EventHub.Hub.ShellSelectionManager.SelectItem(e.RoyalDocument, ItemState.Failed, false, false);
 		}
 
 		private bool CanCloseDocument(RoyalDocument document)
@@ -323,7 +323,7 @@ namespace gallelia.DradaVik
 			{
 				// After an automatic save, a still-modified document means the save failed. The
 				// document is kept open and no prompt is shown.
-				EventHub.Hub.DoFileCommand(this, DocumentAction.Save, document);
+				EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Save, document);
 				if (document.IsModified())
 				{
 					return false;
@@ -343,7 +343,7 @@ namespace gallelia.DradaVik
 						}
 					case DialogResult.Yes:
 						{
-							EventHub.Hub.DoFileCommand(this, DocumentAction.Save, document);
+							EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Save, document);
 							// Same check after a user-requested save: if changes remain, closing
 							// is refused.
 							if (document.IsModified())
@@ -364,13 +364,13 @@ namespace gallelia.DradaVik
 			// propagating to the caller.
 			try
 			{
-				EventHub.Hub.WriteLog(null, RoyalLogEntry.Severities.Debug, "Debug", "Doc saved successfully, doc is now closing", "", null);
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Debug, "Debug", "Doc saved successfully, doc is now closing", "", null);
 				EventHub.Hub.Store.CloseDocument(document, false);
 				result = true;
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.WriteLog(null, RoyalLogEntry.Severities.Error, "File",
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "File",
 									  string.Format("Error while closing the document {0}.", document.Name),
 									  String.Empty,
 									  ex);
@@ -388,12 +388,12 @@ namespace gallelia.DradaVik
 				e.Cancel = true;
 				return;
 			}
-			EventHub.Hub.WriteLog(null, RoyalLogEntry.Severities.Debug, "Debug", "Doc is closing: preparing connections to close", "", null);
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Debug, "Debug", "Doc is closing: preparing connections to close", "", null);
 			// Selection moves to the application document first, so nothing selected still belongs
 			// to the closing document.
-			EventHub.Hub.ShellSelectionManager.Select(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
-			EventHub.Hub.VarHandler(this, ViewCommand.ImportCompleted);
-			EventHub.Hub.FireCloseTabsForConnection(this, e.RoyalDocument.GetRoyalObject<RoyalConnection>(ObjectScopes.AllDescendants).ToList<RoyalBase>());
+			EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.RaiseDisconnectConnections(this, e.RoyalDocument.GetRoyalObject<RoyalConnection>(ObjectScopes.AllDescendants).ToList<RoyalBase>());
 		}
 
 		private void OnDocumentClosed(object sender, RoyalEventArgs e)
@@ -403,7 +403,7 @@ namespace gallelia.DradaVik
 			{
 				documentWatcher.RemoveFile(e.RoyalDocument.FileName);
 			}
-			EventHub.Hub.WriteLog(null, RoyalLogEntry.Severities.Info, "File", string.Format("Document {0} closed.", e.RoyalDocument.Name), string.Empty, null);
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "File", string.Format("Document {0} closed.", e.RoyalDocument.Name), string.Empty, null);
 		}
 
 		private bool SaveDocument(RoyalDocument document, bool saveAs = false)
@@ -417,7 +417,7 @@ namespace gallelia.DradaVik
 			{
 				MessageBoxHelper.ShowMessageWithIconOwned(this,
 					"This document is locked down and cannot be saved. Please unlock the document first.".Translate(),
-					StringExtensions.StripAccelerator("&Lockdown".Translate()),
+					CytaTro.Utils.StringExtensions.StripAccelerator("&Lockdown".Translate()),
 					MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return false;
 			}
@@ -453,7 +453,7 @@ namespace gallelia.DradaVik
 				{
 					MessageBoxHelper.ShowMessageWithIconOwned(this,
 						"This document is locked down and cannot be saved as .rtsx file. Please remove the lockdown password first.".Translate(),
-						StringExtensions.StripAccelerator("&Lockdown".Translate()),
+						CytaTro.Utils.StringExtensions.StripAccelerator("&Lockdown".Translate()),
 						MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return false;
 				}
@@ -480,7 +480,7 @@ namespace gallelia.DradaVik
 			// The result is read before Dispose. The save command event is raised whether or not
 			// the save succeeded.
 			var saveSucceeded = progressWindow.SaveSucceeded;
-			EventHub.Hub.DoFileCommand(
+			EventHub.Hub.RaiseFileCommandUpdateRecentList(
 				this, new FileCommandEventArgs
 				{
 					Command = DocumentAction.Save,
@@ -546,7 +546,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.WriteLog(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't save the configuration file.", ex.Message, ex);
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't save the configuration file.", ex.Message, ex);
 			}
 		}
 
@@ -565,7 +565,7 @@ namespace gallelia.DradaVik
 
 		private void RequestDocumentSave(object sender, RoyalEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(null, DocumentAction.Save, e.RoyalDocument);
+			EventHub.Hub.RaiseFileCommandForDocument(null, DocumentAction.Save, e.RoyalDocument);
 		}
 
 		#region RibbonAndFileButtons
@@ -576,13 +576,13 @@ namespace gallelia.DradaVik
 			// checked again here.
 			if (this.bbiFileNew.Enabled)
 			{
-				EventHub.Hub.DoFileCommand(this, DocumentAction.New);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.New);
 			}
 		}
 
 		private void bsbFileNew_ItemClick(object sender, BackstageViewItemEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.New);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.New);
 			// The backstage view is closed after the command runs, so any dialog the command opens
 			// appears first.
 			this.RibbonMain.HideApplicationButtonContentControl();
@@ -592,13 +592,13 @@ namespace gallelia.DradaVik
 		{
 			if (this.bbiFileOpen.Enabled)
 			{
-				EventHub.Hub.DoFileCommand(this, DocumentAction.Open);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Open);
 			}
 		}
 
 		private void bsbFileOpen_ItemClick(object sender, BackstageViewItemEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Open);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Open);
 			this.RibbonMain.HideApplicationButtonContentControl();
 		}
 
@@ -606,31 +606,31 @@ namespace gallelia.DradaVik
 		{
 			if (this.bbiFileOpen.Enabled)
 			{
-				EventHub.Hub.DoFileCommand(this, DocumentAction.Reload);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Reload);
 			}
 		}
 
 		private void bbiFileLock_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Lock);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Lockdown);
 		}
 
 		private void bbiFileUnlock_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Unlock);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.ShowLocked);
 		}
 
 		private void bbiFileClose_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			if (this.bbiFileClose.Enabled)
 			{
-				EventHub.Hub.DoFileCommand(this, DocumentAction.Close);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Close);
 			}
 		}
 
 		private void bsbFileClose_ItemClick(object sender, BackstageViewItemEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Close);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Close);
 			this.RibbonMain.HideApplicationButtonContentControl();
 		}
 
@@ -638,49 +638,49 @@ namespace gallelia.DradaVik
 		{
 			if (this.bbiFileSave.Enabled)
 			{
-				EventHub.Hub.DoFileCommand(this, DocumentAction.Save);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Save);
 			}
 		}
 
 		private void bbiFileSaveAs_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.SaveAs);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.SaveAs);
 		}
 
 		private void bbiFileSaveAll_ItemClick(object sender, ItemClickEventArgs e)
 		{
 			if (this.bbiFileSaveAll.Enabled)
 			{
-				EventHub.Hub.DoFileCommand(this, DocumentAction.SaveAll);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.SaveAll);
 			}
 		}
 
 		private void bbiFileMerge_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Save);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Save);
 		}
 
 		private void BackstageViewButtonExit_ItemClick(object sender, BackstageViewItemEventArgs e)
 		{
 			this.RibbonMain.HideApplicationButtonContentControl();
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Exit);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Exit);
 		}
 
 		private void SimpleButtonExit_Click(object sender, EventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.Exit);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Exit);
 		}
 
 		#endregion
 
 		private void bbiLicense_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.ShowLicenseInfo);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.License);
 		}
 
 		private void statusLicense_ItemDoubleClick(object sender, ItemClickEventArgs e)
 		{
-			EventHub.Hub.DoFileCommand(this, DocumentAction.ShowLicenseInfo);
+			EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.License);
 		}
 
 		private void AddNewConnection(RoyalConnection template, RoyalBase selectedObject, string target)
@@ -693,7 +693,7 @@ namespace gallelia.DradaVik
 			// The ID is captured up front. Guid.Empty stands for "nothing selected" when the new
 			// object is committed.
 			Guid selectedId = ((selectedObject != null) ? selectedObject.ID : Guid.Empty);
-			RoyalFolder folderFromSelectedItem = RoyalObjectExtensions.SelectFolderFor(this, selectedObject, false);
+			RoyalFolder folderFromSelectedItem = RoyalObjectExtensions.SelectFolder(this, selectedObject, false);
 
 			// A null folder means no target folder was chosen, so nothing is created.
 			if (folderFromSelectedItem == null)

@@ -35,7 +35,7 @@ namespace gallelia.DradaVik
       // The root may be picked for anything that is not a connection. Connections may go to the
       // root only when they are created as templates.
       bool canSelectRoot = !(context.selectedObject is RoyalConnection) || asTemplate;
-      RoyalFolder folder = RoyalObjectExtensions.SelectFolder((IWin32Window) this, selection, canSelectRoot);
+      RoyalFolder folder = RoyalObjectExtensions.SelectFolder((IWin32Window) this, royalBase, canSelectRoot);
       if (folder == null)
         return;
       // The checkbox in the warning writes into this local, which is then saved back even when the
@@ -54,7 +54,7 @@ namespace gallelia.DradaVik
       {
         context.selectedObject.Name = Localizer.Translate("New Folder");
         folder.Add(context.selectedObject, Guid.Empty, false, true);
-        EventHub.Hub.RaiseViewCommand((object) this, new ViewCommandEventArgs()
+        EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
         {
           Command = ViewCommand.ImportCompleted
         });
@@ -136,7 +136,7 @@ namespace gallelia.DradaVik
             (object) newObject.Name
           }), string.Empty, (Exception) null);
         propertyDialog.ParentFolder.Resort(true);
-        EventHub.Hub.RaiseViewCommand((object) this, new ViewCommandEventArgs()
+        EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
         {
           Command = ViewCommand.ImportCompleted
         });
@@ -144,7 +144,7 @@ namespace gallelia.DradaVik
         // returns early, so the dispose at the end runs only on the other paths.
         if (((Control) this.DockPanelNavigation).ContainsFocus)
         {
-          EventHub.Hub.ShellSelectionManager.SelectObject(newObject, ItemState.Failed, false, false);
+          EventHub.Hub.ShellSelectionManager.SelectItem(newObject, ItemState.Failed, false, false);
           ((Component) propertyDialog).Dispose();
           return;
         }
@@ -184,7 +184,7 @@ namespace gallelia.DradaVik
         {
           if (MessageBoxHelper.ShowMessageWithIconOwned((IWin32Window) this, Localizer.Translate("The document is currently locked. Do you want to unlock it now?"), CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Lockdown")), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             return;
-          EventHub.Hub.RaiseDocumentAction((object) this, DocumentAction.Unlock);
+          EventHub.Hub.RaiseFileCommandOf((object) this, DocumentAction.ShowLocked);
           // Unlocking can be cancelled or can fail, so the lock state is checked again before
           // going on.
           if (royalDocument.IsCurrentlyLockedDown())
@@ -243,12 +243,12 @@ namespace gallelia.DradaVik
             (object) royalBase.ObjectTypeFull,
             (object) royalBase.Name
           }), string.Empty, (Exception) null);
-          EventHub.Hub.RaiseViewCommand((object) this, new ViewCommandEventArgs()
+          EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
           {
             Command = ViewCommand.ImportCompleted
           });
           if (((Control) this.DockPanelNavigation).ContainsFocus)
-            EventHub.Hub.ShellSelectionManager.SelectObject(royalBase, ItemState.Failed, false, false);
+            EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
         }
         ((Component) propertyDialog).Dispose();
       }
@@ -298,7 +298,7 @@ namespace gallelia.DradaVik
         royalBase1.GetParent().Remove(royalBase1);
         ((Component) propertyDialog).Dispose();
       }
-      EventHub.Hub.RaiseViewCommand((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });
@@ -334,7 +334,7 @@ namespace gallelia.DradaVik
         }), string.Empty, (Exception) null);
       }
       // Connections are closed before their objects move to the trash.
-      EventHub.Hub.DisconnectConnections((object) this, royalBaseList);
+      EventHub.Hub.RaiseDisconnectConnections((object) this, royalBaseList);
       foreach (Guid id in list1)
       {
         try
@@ -351,14 +351,14 @@ namespace gallelia.DradaVik
           }), string.Empty, ex);
         }
       }
-      EventHub.Hub.RaiseViewCommand((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });
       if (!flag)
         return;
       // With no parent recorded, the application document is selected instead.
-      EventHub.Hub.ShellSelectionManager.SelectObject(royalBase1 ?? EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+      EventHub.Hub.ShellSelectionManager.SelectItem(royalBase1 ?? EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
     }
 
     private void DuplicateObjects(List<RoyalBase> objects)
@@ -417,15 +417,15 @@ namespace gallelia.DradaVik
           (object) ex.Message
         }), string.Empty, ex);
       }
-      EventHub.Hub.NotifyViewCommand((object) this, ViewCommand.ImportCompleted);
+      EventHub.Hub.RaiseViewCommandOf((object) this, ViewCommand.ImportCompleted);
       // The new copy is selected and opened for editing only when a single object was duplicated.
       // Folders are selected but not opened.
       if (objects.Count != 1)
         return;
-      EventHub.Hub.ShellSelectionManager.SelectObject(royalBase, ItemState.Failed, false, false);
+      EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
       if (royalBase is RoyalFolder)
         return;
-      EventHub.Hub.NotifyEditCommand((object) this, EditCommand.Edit, royalBase, (IList<RoyalBase>) null, "");
+      EventHub.Hub.RaiseEditCommandForObject((object) this, EditCommand.Edit, royalBase, (IList<RoyalBase>) null, "");
     }
 
     private void CopyAsTemplate(List<RoyalBase> objects)
@@ -444,8 +444,8 @@ namespace gallelia.DradaVik
           (object) objects[0].Name
         });
         ((RoyalConnection) royalBase).IsConnectionTemplate = true;
-        EventHub.Hub.NotifyViewCommand((object) this, ViewCommand.ImportCompleted);
-        EventHub.Hub.ShellSelectionManager.SelectObject(royalBase, ItemState.Failed, false, false);
+        EventHub.Hub.RaiseViewCommandOf((object) this, ViewCommand.ImportCompleted);
+        EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
         EventHub.Hub.RaiseEditCommand((object) this, new EditCommandEventArgs()
         {
           Command = EditCommand.Edit,
@@ -480,7 +480,7 @@ namespace gallelia.DradaVik
       // Password properties are copied one by one in a further step after the bulk property copy.
       foreach (Tuple<Guid, string, string> tuple in Enumerable.ToList<Tuple<Guid, string, string>>(Enumerable.Select<KeyValuePair<string, RoyalPasswordProperty>, Tuple<Guid, string, string>>((IEnumerable<KeyValuePair<string, RoyalPasswordProperty>>) ((RoyalBase) matcher.connection3).RegisteredPasswordProperties, new Func<KeyValuePair<string, RoyalPasswordProperty>, Tuple<Guid, string, string>>(matcher.ToPasswordTuple))))
         royalBase.SetPropertyValueByName(tuple.Item2, tuple.Item3);
-      EventHub.Hub.NotifyViewCommand((object) this, ViewCommand.ImportCompleted);
+      EventHub.Hub.RaiseViewCommandOf((object) this, ViewCommand.ImportCompleted);
     }
 
     private void SortFolder(List<RoyalBase> objects, bool showDialog, bool applyToSubfolders = false)
@@ -526,7 +526,7 @@ namespace gallelia.DradaVik
       // The folder is sorted first, then the store applies the same arguments.
       royalFolder.Sort(sortArgument);
       EventHub.Hub.Store.Sort(royalFolder, sortArgument);
-      EventHub.Hub.RaiseViewCommand((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });

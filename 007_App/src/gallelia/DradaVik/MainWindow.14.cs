@@ -55,7 +55,7 @@ namespace gallelia.DradaVik
                 }
                 // ImportCompleted is raised after the move so that the views rebuild and show the
                 // new order. The same event is raised after every reorder in this file.
-                EventHub.Hub.method_36(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
+                EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
             }
         }
 
@@ -83,7 +83,7 @@ namespace gallelia.DradaVik
                 {
                     EventHub.Hub.Store.MoveDown(item);
                 }
-                EventHub.Hub.method_36(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
+                EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
             }
         }
 
@@ -101,7 +101,7 @@ namespace gallelia.DradaVik
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
                     EventHub.Hub.Store.MoveTo(list_1, dialog.ParentFolder);
-                    EventHub.Hub.method_36(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
+                    EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
                     // The selection is restored only for a single moved item, and only when the
                     // navigation panel has focus. Moves of several items leave the selection as it
                     // is.
@@ -109,7 +109,7 @@ namespace gallelia.DradaVik
                     {
                         if (this.DockPanelNavigation.ContainsFocus)
                         {
-                            EventHub.Hub.ShellSelectionManager.method_2(royalBase, ItemState.Failed, false, false);
+                            EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
                         }
                     }
                     else
@@ -136,28 +136,28 @@ namespace gallelia.DradaVik
             {
                 // method_6 can return null when nothing is selected. In that case the command does
                 // nothing instead of failing on the [0] index below.
-                if (EventHub.Hub.ShellSelectionManager.method_6() == null)
+                if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
                 {
                     return;
                 }
                 string src = string.Empty;
-                RoyalConnection royalObject = EventHub.Hub.ShellSelectionManager.method_6()[0] as RoyalConnection;
+                RoyalConnection royalObject = EventHub.Hub.ShellSelectionManager.GetSelection()[0] as RoyalConnection;
                 if (royalObject != null)
                 {
                     src = royalObject.URI;
                 }
-                EventHub.Hub.method_15(this, EditCommand.const_6, tag, royalObject, src);
+                EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.AddConnection, tag, royalObject, src);
             }
         }
 
         private void AddRootConnection(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_15(this, EditCommand.const_0, EventHub.Hub.Store.ApplicationDocument, null, "");
+            EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.AddRootConnection, EventHub.Hub.Store.ApplicationDocument, null, "");
         }
 
         private void AddRootItem(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_15(this, EditCommand.const_1, EventHub.Hub.Store.ApplicationDocument, null, "");
+            EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.AddRootItem, EventHub.Hub.Store.ApplicationDocument, null, "");
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditAddFolder.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_2);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.AddFolder);
             }
         }
 
@@ -176,7 +176,7 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditAddCredential.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_3);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.AddCredential);
             }
         }
 
@@ -184,7 +184,7 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditAddManagementEndpoint.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_8);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.AddManagementEndpoint);
             }
         }
 
@@ -192,7 +192,7 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditAddGeneralMore.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_9);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.AddOther);
             }
         }
 
@@ -200,26 +200,26 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditDelete.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_14);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.Delete);
             }
         }
 
         private void bbiEditDuplicate_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_15);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.Duplicate);
         }
 
         private void bbiEditProperties_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (this.bbiEditProperties.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_17);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.Edit);
             }
         }
 
         private void bbiEditSetAsDefaultSetting_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_19);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.SetAsDefaultSetting);
         }
 
         private void bbiEditSort_ItemClick(object sender, ItemClickEventArgs e)
@@ -227,20 +227,20 @@ namespace gallelia.DradaVik
             if (this.bbiEditSort.Enabled)
             {
                 // The "apply to subfolders" check box chooses between the two sort commands.
-                EventHub.Hub.method_14(this, this.bciEditSortApplyToSubfolders.Checked ? EditCommand.const_22 : EditCommand.const_21);
+                EventHub.Hub.RaiseEditCommandOf(this, this.bciEditSortApplyToSubfolders.Checked ? EditCommand.SortDescending : EditCommand.Sort);
             }
         }
 
         private void bbiEditSortSettings_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_23);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.SortFoldersFirst);
         }
 
         private void bbiEditMoveUp_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (this.bbiEditMoveUp.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_24);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.MoveUp);
             }
         }
 
@@ -248,7 +248,7 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditMoveDown.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_25);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.MoveDown);
             }
         }
 
@@ -256,7 +256,7 @@ namespace gallelia.DradaVik
         {
             if (this.bbiEditMoveTo.Enabled)
             {
-                EventHub.Hub.method_14(this, EditCommand.const_26);
+                EventHub.Hub.RaiseEditCommandOf(this, EditCommand.MoveTo);
             }
         }
 
@@ -284,7 +284,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception exception)
             {
-                EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
             }
         }
 
@@ -302,7 +302,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception exception)
             {
-                EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
             }
         }
 
@@ -329,7 +329,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception exception)
             {
-                EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
             }
         }
 
@@ -357,43 +357,43 @@ namespace gallelia.DradaVik
                 }
                 catch (Exception exception)
                 {
-                    EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
+                    EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", exception.Message, string.Empty, exception);
                 }
             }
         }
 
         /// <summary>
-        /// The URI and URL buttons both send const_10. Which value is copied is then decided per
+        /// The URI and URL buttons both send CopyUri. Which value is copied is then decided per
         /// item type, as in CopyUrlOrUri.
         /// </summary>
         private void bbiClipboardURI_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_10);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CopyUri);
         }
 
         private void bbiClipboardURL_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_10);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CopyUri);
         }
 
         private void bbiClipboardCommand_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_11);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CopyCommand);
         }
 
         private void bbiClipboardUsername_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_13);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CopyUserName);
         }
 
         private void bbiClipboardPassword_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_12);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CopyPassword);
         }
 
         private void bbiEditCreateTemplate_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_14(this, EditCommand.const_20);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CopyAsTemplate);
         }
 
         private void OnGalleryItemClick(object sender, GalleryItemClickEventArgs e)
@@ -402,44 +402,44 @@ namespace gallelia.DradaVik
 
         private void bbiHelpHomepage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BrowserLauncher.smethod_0(ConnectionConstants.string_8);
+            BrowserLauncher.Open(ConnectionConstants.GalleLiaHomepageUrl);
         }
 
         private void bbiHelpCheckForUpdates_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_39(true);
+            EventHub.Hub.CheckForUpdates(true);
         }
 
         private void bbiHelpOnline_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BrowserLauncher.smethod_0(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Index).HelpTopicURL);
+            BrowserLauncher.Open(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Index).HelpTopicURL);
         }
 
         private void bbiHelpSupport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BrowserLauncher.smethod_0(ConnectionConstants.string_6);
+            BrowserLauncher.Open(ConnectionConstants.DradaVikSupportForumUrl);
         }
 
         private void bbiHelpContact_ItemClick(object sender, ItemClickEventArgs e)
         {
             // The contact page address is a format string filled with the running assembly version
             // and ContactInfo.
-            BrowserLauncher.smethod_0(ConnectionConstants.string_9.FormatWith(Assembly.GetExecutingAssembly().GetName().Version.ToString(), ContactInfo));
+            BrowserLauncher.Open(ConnectionConstants.DradaVikContactUsEmailLinkTemplate.FormatWith(Assembly.GetExecutingAssembly().GetName().Version.ToString(), ContactInfo));
         }
 
         private void bbiHelpGettingStarted_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BrowserLauncher.smethod_3(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.FirstConnection), this);
+            BrowserLauncher.OpenHelpTopic(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.FirstConnection), this);
         }
 
         private void bbiHelpHowTo_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BrowserLauncher.smethod_3(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Tutorials), this);
+            BrowserLauncher.OpenHelpTopic(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Tutorials), this);
         }
 
         private void bbiHelpDradaVikHompage_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BrowserLauncher.smethod_0(ConnectionConstants.string_5);
+            BrowserLauncher.Open(ConnectionConstants.DradaVikHomepageUrl);
         }
 
         private void bbiHelpAbout_ItemClick(object sender, ItemClickEventArgs e)
@@ -461,7 +461,7 @@ namespace gallelia.DradaVik
                 bool flag = RoyalObjectExtensions.HasTokensInTask(list_1, royalTask_0);
                 // The non-short-circuit & is used, so both operands are always evaluated. The
                 // result is the same as with &&.
-                if ((EventHub.Hub.ShellSelectionManager.method_7().Count == 0) & flag)
+                if ((EventHub.Hub.ShellSelectionManager.GetSelectedConnections().Count == 0) & flag)
                 {
                     MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("You need to select a task context first. Select one or more connections as task context before executing a task."), Localizer.Translate("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -469,7 +469,7 @@ namespace gallelia.DradaVik
                 {
                     if (bool_11 & flag)
                     {
-                        PropertyDialog dialog = DialogFactory.CreateTaskContextDialog(EventHub.Hub.ShellSelectionManager.method_7(), royalTask_0.Name);
+                        PropertyDialog dialog = DialogFactory.CreateTaskContextDialog(EventHub.Hub.ShellSelectionManager.GetSelectedConnections(), royalTask_0.Name);
                         if (dialog.ShowDialog(this) == DialogResult.Cancel)
                         {
                             dialog.Dispose();
@@ -497,14 +497,14 @@ namespace gallelia.DradaVik
 
         private void bbiTaskExecuteCommand_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (EventHub.Hub.ShellSelectionManager.method_6() == null)
+            if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
             {
                 return;
             }
-            RoyalTask task = EventHub.Hub.ShellSelectionManager.method_6()[0] as RoyalTask;
+            RoyalTask task = EventHub.Hub.ShellSelectionManager.GetSelection()[0] as RoyalTask;
             if (task != null)
             {
-                this.ExecuteTask(task, EventHub.Hub.ShellSelectionManager.method_7(), true);
+                this.ExecuteTask(task, EventHub.Hub.ShellSelectionManager.GetSelectedConnections(), true);
             }
         }
 
@@ -514,7 +514,7 @@ namespace gallelia.DradaVik
             if (tag != null)
             {
                 // Tasks marked NoConfirmationRequired skip the context dialog.
-                this.ExecuteTask(tag, EventHub.Hub.ShellSelectionManager.method_7(), !tag.NoConfirmationRequired);
+                this.ExecuteTask(tag, EventHub.Hub.ShellSelectionManager.GetSelectedConnections(), !tag.NoConfirmationRequired);
             }
         }
 
@@ -525,7 +525,7 @@ namespace gallelia.DradaVik
         /// </summary>
         private void bbiAdHocKeySequence_ItemClick(object sender, ItemClickEventArgs e)
         {
-            List<RoyalConnection> selectedConnections = EventHub.Hub.ShellSelectionManager.method_7();
+            List<RoyalConnection> selectedConnections = EventHub.Hub.ShellSelectionManager.GetSelectedConnections();
             if ((selectedConnections.Count != 0) && (selectedConnections.Count<RoyalConnection>(c => (((((c is IRoyalProtocolConnection) | (c is RoyalLocalWindowsShell)) | (c is RoyalCommandConnection)) | (c is RoyalShellConnection)) | (c is RoyalVMwareHost)) | (c is RoyalWebPage)) != 0))
             {
                 PropertyDialog dialog = DialogFactory.CreateKeySequenceDialog(new Tuple<string, bool>("", false));
@@ -548,7 +548,7 @@ namespace gallelia.DradaVik
                             // nothing runs.
                             if (objectToEdit.Item2)
                             {
-                                EventHub.Hub.method_15(sender, EditCommand.const_7, stackItem, null, "");
+                                EventHub.Hub.RaiseEditCommandForObject(sender, EditCommand.AddTask, stackItem, null, "");
                                 if (EventHub.Hub.Store.GetObjectByID(stackItem.ID, ObjectScopes.All) == null)
                                 {
                                     dialog.Dispose();
@@ -573,7 +573,7 @@ namespace gallelia.DradaVik
 
         private void bbiCredentialWebPageAdHoc_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.method_6(this, new ConnectionEventArgs { CommandId = "ConnectWebPageForCredential", Connections = EventHub.Hub.ShellSelectionManager.method_6() });
+            EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs { CommandId = "ConnectWebPageForCredential", Connections = EventHub.Hub.ShellSelectionManager.GetSelection() });
         }
 
         /// <summary>
@@ -616,7 +616,7 @@ namespace gallelia.DradaVik
                     return;
                 }
                 RoyalConnection defaultConnection = null;
-                string protocol = StringExtensions.GetProtocol(text);
+                string protocol = CytaTro.Utils.StringExtensions.GetProtocol(text);
                 // If the text starts with a protocol that a plugin handles, that plugin's default
                 // connection from the default settings folder is offered. The default is the first
                 // match that has IsDefaultConnection set.
@@ -628,9 +628,9 @@ namespace gallelia.DradaVik
                         defaultConnection = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, ObjectScopes.All).OfType<RoyalConnection>().Where<RoyalConnection>(c => (c.GetType() == connectionPlugin.ObjectType) && c.IsDefaultConnection).FirstOrDefault<RoyalConnection>();
                     }
                 }
-                // The menu update and the popup run through TextEditHelper.smethod_5 instead of
+                // The menu update and the popup run through TextEditHelper.BeginInvokeIfNeeded instead of
                 // directly inside the key handler.
-                TextEditHelper.smethod_5(this, new MethodInvoker(delegate {
+                TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(delegate {
                     this.UpdateAdHocMenu(text, defaultConnection);
                     // The menu is shown only when it is not already open, so pressing Return again
                     // refreshes the entries without opening a second popup.
@@ -676,7 +676,7 @@ namespace gallelia.DradaVik
             {
                 appUrl = this.beiAdHoc.EditValue.ToString();
             }
-            TextEditHelper.smethod_5(this, new MethodInvoker(delegate {
+            TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(delegate {
                 this.UpdateAdHocMenu(appUrl, null);
                 this.PopupMenuAdHoc.ShowPopup(Control.MousePosition);
             }));

@@ -211,7 +211,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception exception)
             {
-                EventHub.Hub.method_52("Failed to retrieve templates.", exception, null, "", "");
+                EventHub.Hub.LogError("Failed to retrieve templates.", exception, null, "", "");
             }
 
             foreach (var template in templates)
@@ -343,7 +343,7 @@ namespace gallelia.DradaVik
             // left as they were.
             if (!IsForegroundWindow)
             {
-                return KeyboardHook.CallNextHookEx(KeyboardHook.intptr_0, code, wParam, lParam);
+                return KeyboardHook.CallNextHookEx(KeyboardHook.HookHandle, code, wParam, lParam);
             }
             EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Debug, "Application", "Hook callback entered, DradaVik is focused.", "");
             // Only key-down (256) and key-up (257) messages carry a key code in lParam; a negative
@@ -370,7 +370,7 @@ namespace gallelia.DradaVik
                     if (Keys.F == keys)
                     {
                         EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Debug, "Application", "Hook callback entered, Navigation Search.", "");
-                        EventHub.Hub.method_37(this, ViewCommand.LaunchSearchNavigation);
+                        EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ToggleNavigation);
                     }
                     if (Keys.A == keys)
                     {
@@ -402,17 +402,17 @@ namespace gallelia.DradaVik
                     if (Keys.Next == keys)
                     {
                         EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Debug, "Application", "Hook callback entered, Previous Tab.", "");
-                        EventHub.Hub.method_37(this, ViewCommand.FocusPreviousTabbedMdi);
+                        EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.PreviousTab);
                     }
                     if (Keys.Prior == keys)
                     {
                         EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Debug, "Application", "Hook callback entered, Next Tab.", "");
-                        EventHub.Hub.method_37(this, ViewCommand.FocusNextTabbedMdi);
+                        EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.NextTab);
                     }
                 }
                 else
                 {
-                    return KeyboardHook.CallNextHookEx(KeyboardHook.intptr_0, code, wParam, lParam);
+                    return KeyboardHook.CallNextHookEx(KeyboardHook.HookHandle, code, wParam, lParam);
                 }
             }
             else if (code >= 0 && wParam == (IntPtr)257)
@@ -427,7 +427,7 @@ namespace gallelia.DradaVik
                     EventHub.Hub.ShiftKeyDown = false;
                 }
             }
-            return KeyboardHook.CallNextHookEx(KeyboardHook.intptr_0, code, wParam, lParam);
+            return KeyboardHook.CallNextHookEx(KeyboardHook.HookHandle, code, wParam, lParam);
         }
 
         private void UpdateFileChangeStatus(object sender, EventArgs e)
@@ -457,7 +457,7 @@ namespace gallelia.DradaVik
                 // name; the application document is never reloaded here.
                 if (document != EventHub.Hub.Store.ApplicationDocument && document.SaveOption == RoyalSaveOption.NotifyOnChange && document.FileName != String.Empty)
                 {
-                    EventHub.Hub.method_24(this, DocumentAction.LoadChangedDocument, document);
+                    EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Reload, document);
                 }
             }
         }

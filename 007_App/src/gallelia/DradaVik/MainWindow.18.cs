@@ -61,7 +61,7 @@ namespace gallelia.DradaVik
         {
             // The hub is told before the control is released, and the field is set to null even
             // when it already was, so calling this twice does nothing more.
-            EventHub.Hub.method_35(this);
+            EventHub.Hub.RaiseClientAreaClicked(this);
             if (this.dashboardControl != null)
             {
                 this.dashboardControl.Dispose();
@@ -71,7 +71,7 @@ namespace gallelia.DradaVik
 
         private void DisposeLogViewer()
         {
-            EventHub.Hub.method_35(this);
+            EventHub.Hub.RaiseClientAreaClicked(this);
             if (this.logViewer != null)
             {
                 this.logViewer.Dispose();
@@ -81,7 +81,7 @@ namespace gallelia.DradaVik
 
         private void DisposeDashboardView()
         {
-            EventHub.Hub.method_35(this);
+            EventHub.Hub.RaiseClientAreaClicked(this);
             if (this.dashboardControl != null)
             {
                 this.dashboardControl.Dispose();
@@ -91,7 +91,7 @@ namespace gallelia.DradaVik
 
         private void DisposeLogViewerView()
         {
-            EventHub.Hub.method_35(this);
+            EventHub.Hub.RaiseClientAreaClicked(this);
             if (this.logViewer != null)
             {
                 this.logViewer.Dispose();
@@ -101,7 +101,7 @@ namespace gallelia.DradaVik
 
         private void NotifyHubRefresh()
         {
-            EventHub.Hub.method_38(this);
+            EventHub.Hub.RaiseWindowSizeChanged(this);
         }
 
         private void CloseRibbonPopups()
@@ -112,7 +112,7 @@ namespace gallelia.DradaVik
 
         private void RaiseHubEventEight()
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_8);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.FocusTreeSearch);
         }
 
         private void ShowUpToDateMessage()
@@ -128,7 +128,7 @@ namespace gallelia.DradaVik
 
         private void RaiseHubEventEleven()
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_11);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.NextTab);
         }
 
         #endregion

@@ -18,17 +18,6 @@ namespace gallelia.DradaVik
 {
     public partial class MainWindow
     {
-        private string adHocText;
-
-        private RibbonControlEx RibbonMain;
-        private DevExpress.XtraBars.BarButtonItem bbiAdHoc;
-        private DevExpress.XtraBars.BarCheckItem bciViewTabScan;
-        private DevExpress.XtraBars.BarLinkContainerItem blcScreens;
-        private DevExpress.XtraBars.BarCheckItem bciViewSearchPanelForNavigation;
-        private DevExpress.XtraBars.BarCheckItem bciViewSearchPanelForCredentials;
-        private DevExpress.XtraBars.BarCheckItem bciViewSearchPanelForTasks;
-        private System.Windows.Forms.Timer scanTimer;
-
         private void OpenAdHocConnection(RoyalDocumentLibrary.RoyalConnection template, string objectType, string adHocString, bool updateButton = true)
         {
             if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.method_2())
@@ -166,12 +155,12 @@ namespace gallelia.DradaVik
             {
                 propertyDialog.Dispose();
             }
-            EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
             base.BeginInvoke(new MethodInvoker(delegate
             {
-                EventHub.Hub.method_6(this, new gallelia.DradaVik.Events.ConnectionEventArgs
+                EventHub.Hub.RaiseConnectConnections(this, new gallelia.DradaVik.Events.ConnectionEventArgs
                 {
-                    AddToCurrentProject = !adHocText.ToLower().Equals("--dont-save"),
+                    AddToCurrentProject = !adHocString.ToLower().Equals("--dont-save"),
                     Connection = rconTarget,
                     DisconnectBeforeConnecting = true
                 });
@@ -180,7 +169,7 @@ namespace gallelia.DradaVik
 
         private void CreateConnectionsFromSelection(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (EventHub.Hub.ShellSelectionManager.method_6().ToList().Count == 0)
+            if (EventHub.Hub.ShellSelectionManager.GetSelection().ToList().Count == 0)
             {
                 return;
             }
@@ -199,7 +188,7 @@ namespace gallelia.DradaVik
             {
                 string text = string.Empty;
                 RoyalDocumentLibrary.RoyalConnection royalConnection2 = null;
-                foreach (RoyalDocumentLibrary.RoyalConnection current in from x in EventHub.Hub.ShellSelectionManager.method_6().OfType<RoyalDocumentLibrary.RoyalConnection>()
+                foreach (RoyalDocumentLibrary.RoyalConnection current in from x in EventHub.Hub.ShellSelectionManager.GetSelection().OfType<RoyalDocumentLibrary.RoyalConnection>()
                                                                          where !x.IsTemplate
                                                                          where !x.IsDefaultSetting
                                                                          select x)
@@ -215,14 +204,14 @@ namespace gallelia.DradaVik
             }
             else
             {
-                list.AddRange((from x in EventHub.Hub.ShellSelectionManager.method_6().OfType<RoyalDocumentLibrary.RoyalConnection>()
+                list.AddRange((from x in EventHub.Hub.ShellSelectionManager.GetSelection().OfType<RoyalDocumentLibrary.RoyalConnection>()
                                where !x.IsTemplate
                                where !x.IsDefaultSetting
                                select x into rcon
                                select PluginManager.Instance.CreateAdHocConnection(royalConnection, rcon, rcon.URI, EventHub.Hub.Store.AdHocFolder)));
             }
-            EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
-            EventHub.Hub.method_6(this, new gallelia.DradaVik.Events.ConnectionEventArgs
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.RaiseConnectConnections(this, new gallelia.DradaVik.Events.ConnectionEventArgs
             {
                 Connections = list
             });
@@ -263,7 +252,7 @@ namespace gallelia.DradaVik
             {
                 method_178();
                 EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
-                EventHub.Hub.method_22(this, DocumentAction.const_13);
+                EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.DocumentSettingsSaved);
             }
             propertyDialog2.Dispose();
         }
@@ -281,42 +270,42 @@ namespace gallelia.DradaVik
 
         private void ShowAdHocFolder(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
         }
 
         private void bbiViewNavigation_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_0);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Navigation);
         }
 
         private void bbiViewDashboard_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_1);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Dashboard);
         }
 
         private void bbiViewProperties_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_2);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Properties);
         }
 
         private void bbiViewNotes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_3);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Notes);
         }
 
         private void bbiViewCredentials_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_5);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Credentials);
         }
 
         private void bbiViewTasks_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_4);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Tasks);
         }
 
         private void bbiViewLog_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_6);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Log);
         }
 
         private void bsiViewSearchPanels_Popup(object sender, EventArgs e)
@@ -329,19 +318,19 @@ namespace gallelia.DradaVik
         private void bciViewSearchPanelForNavigation_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             EventHub.Hub.Store.Options.ShowNavigationTreeSearch = bciViewSearchPanelForNavigation.Checked;
-            EventHub.Hub.method_37(this, ViewCommand.const_9);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.TreeSearchVisibilityChanged);
         }
 
         private void bciViewSearchPanelForCredentials_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             EventHub.Hub.Store.Options.ShowCredentialTreeSearch = bciViewSearchPanelForCredentials.Checked;
-            EventHub.Hub.method_37(this, ViewCommand.const_9);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.TreeSearchVisibilityChanged);
         }
 
         private void bciViewSearchPanelForTasks_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             EventHub.Hub.Store.Options.ShowTaskTreeSearch = bciViewSearchPanelForTasks.Checked;
-            EventHub.Hub.method_37(this, ViewCommand.const_9);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.TreeSearchVisibilityChanged);
         }
 
         private void RibbonPageGroupTabs_CaptionButtonClick(object sender, DevExpress.XtraBars.Ribbon.RibbonPageGroupEventArgs e)
@@ -354,12 +343,12 @@ namespace gallelia.DradaVik
 
         private void bbiViewTabPrevious_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_10);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.PreviousTab);
         }
 
         private void bbiViewTabNext_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_11);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.NextTab);
         }
 
         private void bciViewTabScan_CheckedChanged(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -369,44 +358,44 @@ namespace gallelia.DradaVik
 
         private void bbiViewOptions_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_22(this, DocumentAction.const_12);
+            EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.DocumentSettings);
         }
 
         private void BackstageViewButtonOptions_ItemClick(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e)
         {
             RibbonMain.HideApplicationButtonContentControl();
-            EventHub.Hub.method_22(this, DocumentAction.const_12);
+            EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.DocumentSettings);
         }
 
         private void bbiViewPlugins_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_22(this, DocumentAction.const_14);
+            EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.PluginInfo);
         }
 
         private void BackstageViewButtonItemPlugins_ItemClick(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e)
         {
             RibbonMain.HideApplicationButtonContentControl();
-            EventHub.Hub.method_22(this, DocumentAction.const_14);
+            EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.PluginInfo);
         }
 
         private void bbiHelpLocal_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_14);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Help);
         }
 
         private void bbiActionScreenshotFolder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_12);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ScreenshotFolder);
         }
 
         private void bbiActionScreenshotSettings_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_13);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Options);
         }
 
         private void timer_2_Tick(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_5(this, new MethodInvoker(RaiseHubEventEleven));
+            TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(RaiseHubEventEleven));
         }
 
         private void RebuildScreenMenu()
@@ -435,16 +424,16 @@ namespace gallelia.DradaVik
                 barCheckItem.ItemClick += this.OnScreenItemClick;
                 barCheckItem.Caption = CytaTro.Utils.StringExtensions.FormatWith("Screen {0}", new object[]
 				{
-					FormExtenstions.smethod_7(displayInfo.DeviceName)
+					FormExtenstions.GetScreenId(displayInfo.DeviceName)
 				});
                 barCheckItem.AllowRightClickInMenu = false;
                 barCheckItem.CloseSubMenuOnClick = false;
-                barCheckItem.Tag = FormExtenstions.smethod_7(displayInfo.DeviceName);
+                barCheckItem.Tag = FormExtenstions.GetScreenId(displayInfo.DeviceName);
 
                 if (barCheckItem.Tag.ToString() == empty)
                 {
                     barCheckItem.Checked = true;
-                    PluginManager.Instance.ScreenId = FormExtenstions.smethod_7(displayInfo.DeviceName);
+                    PluginManager.Instance.ScreenId = FormExtenstions.GetScreenId(displayInfo.DeviceName);
                 }
                 this.blcScreens.AddItem(barCheckItem);
             }
@@ -474,7 +463,7 @@ namespace gallelia.DradaVik
             {
                 return;
             }
-            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
             {
                 RoyalLogger.LogEntry logEntry = e.AddedLogEntry as RoyalLogger.LogEntry;
                 statusLastLogEntry.ImageIndex = Math.Max(logEntry.smethod_0() - 3, 0);
@@ -484,7 +473,7 @@ namespace gallelia.DradaVik
 
         private void statusLastLogEntry_ItemDoubleClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            EventHub.Hub.method_37(this, ViewCommand.const_6);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Log);
         }
 
         private bool IsForegroundWindow

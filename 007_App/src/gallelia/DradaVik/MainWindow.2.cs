@@ -84,7 +84,7 @@ namespace gallelia.DradaVik
 			EventHub.Hub.PolicySettingsChanged += new EventHandler<PolicyEventArgs>(this.OnPolicyChanged);
 			GroupPolicyHandler.Refresh();
 			EventHub.Hub.LogStore.LogEntryAdded += new EventHandler<RoyalLogEntryAddedEventArgs>(this.OnLogEntryAdded);
-			EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: GPOs applied".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: GPOs applied".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -92,7 +92,7 @@ namespace gallelia.DradaVik
 			this.InitializeComponent();
 			this.InitializeRibbonContent();
 			this.RegisterShellCommands();
-			EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Initialized components".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Initialized components".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -105,7 +105,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Error, "Application", "Setting the Internet Explorer settings caused an error.", string.Empty, ex);
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Setting the Internet Explorer settings caused an error.", string.Empty, ex);
 			}
 			ServicePointManager.ServerCertificateValidationCallback = (RemoteCertificateValidationCallback)Delegate.Combine(ServicePointManager.ServerCertificateValidationCallback, new RemoteCertificateValidationCallback((sender, certificate, chain, sslPolicyErrors) => sslPolicyErrors == SslPolicyErrors.None));
 			EventHub.Hub.LogStore.Add(RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Internet Explorer settings".FormatWith(new object[]
@@ -229,7 +229,7 @@ namespace gallelia.DradaVik
 					this.bbiAdHoc.Tag = connectionPlugin;
 				}
 			}
-			EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Plugins registered".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Plugins registered".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -265,7 +265,7 @@ namespace gallelia.DradaVik
 				}), new object[0]);
 				this.statusExpiration.Visibility = BarItemVisibility.Always;
 			}
-			EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Ribbon, toolbar, skin setup".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Ribbon, toolbar, skin setup".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -287,8 +287,8 @@ namespace gallelia.DradaVik
 			// installed.
 			if (EventHub.Hub.Store.Options.DeepKeyboardHook)
 			{
-				MainWindow.KeyboardHookDelegate = new KeyboardHook.ActionCallback(this.KeyboardHookCallback);
-				KeyboardHook.HookHandle = KeyboardHook.SetHook(MainWindow.KeyboardHookDelegate);
+				MainWindow.KeyboardCallback = new KeyboardHook.ActionCallback(this.KeyboardHookCallback);
+				KeyboardHook.HookHandle = KeyboardHook.SetHook(MainWindow.KeyboardCallback);
 			}
 			EventHub.Hub.Store.ObjectAdded += new EventHandler<RoyalEventArgs>(this.OnObjectAdded);
 			EventHub.Hub.Store.ObjectChanged += new EventHandler<RoyalEventArgs>(this.OnObjectMoved);
@@ -339,7 +339,7 @@ namespace gallelia.DradaVik
 			EventHub.Hub.ExternalWindowChanged += new EventHandler<ExternalWindowEventArg>(this.OnExternalWindowChanged);
 			EventHub.Hub.TreeIconsUpdate += new EventHandler<EventArgs>(this.InitializePlugins);
 			EventHub.Hub.ClientAreaClicked += new EventHandler<EventArgs>(this.HideAllPopupMenus);
-			EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Eventhub initialized".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Eventhub initialized".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -373,8 +373,8 @@ namespace gallelia.DradaVik
 			this.errorReportingName = EventHub.Hub.Store.Options.ErrorReportingName;
 			this.connectionText = EventHub.Hub.Store.Options.ErrorReportingEmail;
 			this.RebuildScreenMenu();
-			EventHub.Hub.ExecuteViewCommand(this, ViewCommand.Refresh);
-			EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Preparing recent file lists and initializing main window".FormatWith(new object[]
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Preparing recent file lists and initializing main window".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -423,7 +423,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.LogEvent(null, RoyalLogEntry.Severities.Warning, "Application", "Cannot restore toolbar layout: {0}".FormatWith(new object[]
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "Application", "Cannot restore toolbar layout: {0}".FormatWith(new object[]
 				{
 					ex.Message
 				}), string.Empty, ex);
@@ -498,7 +498,7 @@ namespace gallelia.DradaVik
 				}
 				return;
 			}
-			EventHub.Hub.ExecuteFileCommand(this, DocumentAction.Open, (string)sender);
+			EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.Open, (string)sender);
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace gallelia.DradaVik
             fileSaveDialog = new System.Windows.Forms.SaveFileDialog();
             trayIcon = new System.Windows.Forms.NotifyIcon(components);
             RibbonMain = new gallelia.DradaVik.Controls.RibbonControlEx();
-            BackstageViewControlMain = new App.SimpleButtons.BackstageViewControlEx();
+            BackstageViewControlMain = new App.SimpleButtons.AnimatedBackstageViewControl();
             barDockingController = new DevExpress.XtraBars.BarAndDockingController(components);
             BackstageViewClientControlSave = new DevExpress.XtraBars.Ribbon.BackstageViewClientControl();
             BackstageSaveMain = new Localization.BackstageSave();
@@ -210,7 +210,7 @@ namespace gallelia.DradaVik
             TaskTreeMain = new Localization.NavigationTree();
             DockPanelProperties = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer3 = new DevExpress.XtraBars.Docking.ControlContainer();
-            PropertyViewerMain = new EditCommands.PropertyViewer();
+            PropertyViewerMain = new ns27.PropertyViewer();
             DockPanelNotes = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer4 = new DevExpress.XtraBars.Docking.ControlContainer();
             NotesViewerMain = new App.Extensions.NotesViewer();

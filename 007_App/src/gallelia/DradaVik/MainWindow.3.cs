@@ -62,9 +62,9 @@ namespace gallelia.DradaVik
 					// Flag 16 in the WINDOWPOS flags is SWP_NOACTIVATE. The hub is only notified
 					// for position changes that may activate, and not during a mouse activation or
 					// an interactive resize, which OnResizeBegin/OnResizeEnd cover.
-					if ((windowPosition.int_4 & 16) == 0 && !this.isMouseActivating && !this.isNotesVisible)
+					if ((windowPosition.Flags & 16) == 0 && !this.isMouseActivating && !this.isNotesVisible)
 					{
-						EventHub.Hub.method_26(this, false, true);
+						EventHub.Hub.RaiseFocusConnection(this, false, true);
 					}
 					break;
 				}
@@ -83,7 +83,7 @@ namespace gallelia.DradaVik
 					}
 					catch (Exception ex)
 					{
-						EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Group Policy", "GPO update code failed: {0}".FormatWith(new object[]
+						EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Group Policy", "GPO update code failed: {0}".FormatWith(new object[]
 						{
 							ex.Message
 						}), string.Empty, ex);
@@ -101,7 +101,7 @@ namespace gallelia.DradaVik
 						if (this.isNavigationVisible)
 						{
 							this.isNavigationVisible = false;
-							EventHub.Hub.method_38(this);
+							EventHub.Hub.RaiseWindowSizeChanged(this);
 						}
 						return;
 					}
@@ -111,11 +111,11 @@ namespace gallelia.DradaVik
 					{
 						// A display change is passed to the hub. Errors are logged so that a
 						// screen reconfiguration cannot crash the message loop.
-						EventHub.Hub.method_12(this);
+						EventHub.Hub.RaiseDisplaySettingsChanged(this);
 					}
 					catch (Exception ex)
 					{
-						EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", "Displaychange code failed: {0}".FormatWith(new object[]
+						EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Error, "Application", "Displaychange code failed: {0}".FormatWith(new object[]
 						{
 							ex.Message
 						}), string.Empty, ex);
@@ -135,9 +135,9 @@ namespace gallelia.DradaVik
 			// Only logged when Trace is enabled. The single-connection open is deferred with
 			// BeginInvoke so it runs after activation completes, and it is also skipped when
 			// tracing is off.
-			if (msg.Msg == 6 && EventHub.Hub.method_46(RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace))
+			if (msg.Msg == 6 && EventHub.Hub.IsLogLevelEnabled(RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace))
 			{
-				EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "WM_ACTIVATE received.", string.Format("Message WM_ACTIVATE received from {0}. Current window handle: {1}. Wparam: {2}", msg.HWnd.ToString(), this.Handle.ToString(), msg.WParam.ToString()), null);
+				EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "WM_ACTIVATE received.", string.Format("Message WM_ACTIVATE received from {0}. Current window handle: {1}. Wparam: {2}", msg.HWnd.ToString(), this.Handle.ToString(), msg.WParam.ToString()), null);
 				this.BeginInvoke(new MethodInvoker(DelegateCache.Instance.OpenSingleConnection));
 			}
 			base.WndProc(ref msg);
@@ -149,7 +149,7 @@ namespace gallelia.DradaVik
 		protected override void OnActivated(EventArgs e)
 		{
 			base.OnActivated(e);
-			EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "Window was activated.", "", null);
+			EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "Window was activated.", "", null);
 		}
 		protected override void OnLoad(EventArgs e)
 		{
@@ -162,7 +162,7 @@ namespace gallelia.DradaVik
 			base.Top = EventHub.Hub.Store.Options.PositionTop;
 			base.Width = EventHub.Hub.Store.Options.WindowWidth;
 			base.Height = EventHub.Hub.Store.Options.WindowHeight;
-			FormExtenstions.smethod_1(this, EventHub.Hub.Store.Options.ScreenId, Settings.Default.FormVisibilityCheck);
+			FormExtenstions.SetAndUpdateCoordinates(this, EventHub.Hub.Store.Options.ScreenId, Settings.Default.FormVisibilityCheck);
 			if (EventHub.Hub.Store.Options.WindowMaximized)
 			{
 				this.WindowState = FormWindowState.Maximized;
@@ -172,7 +172,7 @@ namespace gallelia.DradaVik
 			this.lastNormalWindowState = ((this.WindowState == FormWindowState.Minimized) ? FormWindowState.Normal : this.WindowState);
 			this.RibbonMain.Minimized = !EventHub.Hub.Store.Options.ShowRibbon;
 			base.Ribbon.ToolbarLocation = (EventHub.Hub.Store.Options.ShowToolbar ? RibbonQuickAccessToolbarLocation.Below : RibbonQuickAccessToolbarLocation.Above);
-			EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Debug, "Application", "Application start {0}: Window settings restored".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Debug, "Application", "Application start {0}: Window settings restored".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
@@ -229,10 +229,10 @@ namespace gallelia.DradaVik
 			// A plain move triggers nothing.
 			if (this.lastMaximizedSize != base.Size && this.WindowState != FormWindowState.Minimized)
 			{
-				EventHub.Hub.method_38(this);
+				EventHub.Hub.RaiseWindowSizeChanged(this);
 			}
 			this.lastMaximizedSize = base.Size;
-			EventHub.Hub.method_26(this, false, true);
+			EventHub.Hub.RaiseFocusConnection(this, false, true);
 			this.isNotesVisible = false;
 		}
 		protected override void OnFormClosing(FormClosingEventArgs e)
@@ -280,7 +280,7 @@ namespace gallelia.DradaVik
 				{
 					list.AddRange(current.GetRoyalObject<RoyalConnection>(ObjectScopes.Global));
 				}
-				EventHub.Hub.method_11(this, list.ToList<RoyalBase>());
+				EventHub.Hub.RaiseDisconnectConnections(this, list.ToList<RoyalBase>());
 			}
 			// In mode 1 the open non-application documents are remembered, so
 			// OpenAutoStartDocuments can reopen them at the next start.
@@ -307,9 +307,9 @@ namespace gallelia.DradaVik
 				}
 			}
 			this.SaveWindowState();
-			if (KeyboardHook.intptr_0 != IntPtr.Zero)
+			if (KeyboardHook.HookHandle != IntPtr.Zero)
 			{
-				KeyboardHook.UnhookWindowsHookEx(KeyboardHook.intptr_0);
+				KeyboardHook.UnhookWindowsHookEx(KeyboardHook.HookHandle);
 			}
 			this.trayIcon.Visible = false;
 			base.FormBorderEffect = FormBorderEffect.Default;
@@ -338,7 +338,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Warning, "Application", "Cannot restore dock panel layout: {0}".FormatWith(new object[]
+				EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Warning, "Application", "Cannot restore dock panel layout: {0}".FormatWith(new object[]
 				{
 					ex.Message
 				}), string.Empty, ex);
@@ -365,7 +365,7 @@ namespace gallelia.DradaVik
 			base.ResumeLayout(true);
 			base.Activate();
 			SplashScreen.BeginFadeOut();
-			EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Info, "Application", "Application initialized.", "Startup time: {0}".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Info, "Application", "Application initialized.", "Startup time: {0}".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), null);
@@ -374,28 +374,28 @@ namespace gallelia.DradaVik
 			// document opening, so a quit chosen there happens before any documents are opened.
 			this.EnsureApplicationPassword();
 			LicenseValidator.LoadLicense();
-			if (EventHub.Hub.LicenseInformation.State != RoyalLicense.LicenseState.Licensed)
+			if (EventHub.Hub.LicenseInformation.State != LicenseState.LicenseStatus.Verified)
 			{
-				EventHub.Hub.method_28(new LicenseState());
+				EventHub.Hub.UpdateLicense(new LicenseState());
 			}
 			// Command-line arguments are processed before the auto-start documents. The returned
 			// flag is used to check whether the launch already opened something.
-			bool flag = this.ProcessLaunchArguments(CommandLineHandler.smethod_4(Environment.GetCommandLineArgs()));
+			bool flag = this.ProcessLaunchArguments(CommandLineHandler.Parse(Environment.GetCommandLineArgs()));
 			this.OpenAutoStartDocuments();
-			EventHub.Hub.method_39(false);
+			EventHub.Hub.CheckForUpdates(false);
 			// A count of 1 means only the application document is open. Without launch arguments,
 			// it is then selected in the shell.
 			if (!flag && EventHub.Hub.Store.RoyalDocuments.Count == 1)
 			{
-				EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
-				EventHub.Hub.ShellSelectionManager.method_2(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 			}
 			if (EventHub.Hub.Store.Options.AutoStartDocumentMode == 3)
 			{
 				this.AddGettingStartedPanel();
 			}
 			SplashScreen.SetStatus(Localizer.Translate("Initialize Royal Passwords").AppendTripleDots());
-			EventHub.Hub.method_54();
+			EventHub.Hub.StartBrowserPluginServer();
 			// This is set after the layout restore so a restored layout cannot re-enable it.
 			this.DockPanelNavigation.Options.AllowDockAsTabbedDocument = false;
 			if (this.dashboardControl != null)
@@ -419,7 +419,7 @@ namespace gallelia.DradaVik
 					}
 				}
 			}
-			EventHub.Hub.method_47(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "Window was deactivated.", "", null);
+			EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "Window was deactivated.", "", null);
 		}
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
 		{
@@ -492,7 +492,7 @@ namespace gallelia.DradaVik
 					this.bbiViewDashboard_ItemClick(null, null);
 					return true;
 				case Keys.Control | Keys.Shift | Keys.F:
-					EventHub.Hub.method_37(this, ViewCommand.const_7);
+					EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ToggleNavigation);
 					return true;
 				case Keys.Control | Keys.Shift | Keys.L:
 					this.bbiViewLog_ItemClick(null, null);
@@ -543,7 +543,7 @@ namespace gallelia.DradaVik
 		}
 		private void timer_0_Tick(object sender, EventArgs e)
 		{
-			EventHub.Hub.method_39(false);
+			EventHub.Hub.CheckForUpdates(false);
 		}
 		private void EnsureApplicationPassword()
 		{
@@ -600,7 +600,7 @@ namespace gallelia.DradaVik
 				}
 				else
 				{
-					EventHub.Hub.method_22(null, DocumentAction.QuitApplication);
+					EventHub.Hub.RaiseFileCommandOf(null, DocumentAction.Exit);
 				}
 			}
 		}
@@ -614,7 +614,7 @@ namespace gallelia.DradaVik
 				for (int i = 0; i < autoStartDocumentList.Length; i++)
 				{
 					string dradaVikDocumentFilePath = autoStartDocumentList[i];
-					EventHub.Hub.method_23(this, DocumentAction.OpenDradaVikDocument, dradaVikDocumentFilePath);
+					EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.OpenFile, dradaVikDocumentFilePath);
 				}
 			}
 		}

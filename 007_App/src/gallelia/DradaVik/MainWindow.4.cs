@@ -32,35 +32,35 @@ namespace gallelia.DradaVik
 		private bool ProcessLaunchArguments(CommandLineArguments arguments)
 		{
 			bool flag = false;
-			if (arguments.string_0 != string.Empty)
+			if (arguments.DocumentFile != string.Empty)
 			{
-				EventHub.Hub.method_23(this, DocumentAction.Open, Path.GetFullPath(arguments.string_0));
+				EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.Open, Path.GetFullPath(arguments.DocumentFile));
 			}
 			// The open request goes through the event hub. This pause gives it time to take effect
 			// before the loaded documents are counted and searched below.
 			Thread.Sleep(1000);
-			// A saved connection is looked up only while string_3 is empty. A non-empty string_3
+			// A saved connection is looked up only while Dashboard is empty. A non-empty Dashboard
 			// would make MatchesCommandArgument compare against a plugin id instead.
-			if (EventHub.Hub.Store.RoyalDocuments.Count > 0 && arguments.string_1 != string.Empty && arguments.string_3 == string.Empty)
+			if (EventHub.Hub.Store.RoyalDocuments.Count > 0 && arguments.Connection != string.Empty && arguments.Dashboard == string.Empty)
 			{
 				IEnumerable<RoyalConnection> enumerable = EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.Connection).Select((RoyalConnection connection) => connection);
-				// When string_2 is neither "name" nor "uri", no filter is applied here, so any
+				// When ConnectionBy is neither "name" nor "uri", no filter is applied here, so any
 				// connection that passes MatchesCommandArgument can be chosen.
-				if (arguments.string_2 == "name")
+				if (arguments.ConnectionBy == "name")
 				{
 					enumerable = from connection in enumerable
-					where string.Equals(connection.method_0(), arguments.string_1, StringComparison.OrdinalIgnoreCase)
+					where string.Equals(connection.method_0(), arguments.Connection, StringComparison.OrdinalIgnoreCase)
 					select connection;
 				}
-				if (arguments.string_2 == "uri")
+				if (arguments.ConnectionBy == "uri")
 				{
 					enumerable = from connection in enumerable
-					where string.Equals(connection.method_13(), arguments.string_1, StringComparison.OrdinalIgnoreCase)
+					where string.Equals(connection.method_13(), arguments.Connection, StringComparison.OrdinalIgnoreCase)
 					select connection;
 				}
 				RoyalBase royalBase = null;
 				using (IEnumerator<RoyalConnection> enumerator = (from connection in enumerable
-				where MatchesCommandArgument(connection, arguments.string_3)
+				where MatchesCommandArgument(connection, arguments.Dashboard)
 				select connection).GetEnumerator())
 				{
 					// Only the first match is connected, even when several connections have the
@@ -68,15 +68,15 @@ namespace gallelia.DradaVik
 					if (enumerator.MoveNext())
 					{
 						RoyalConnection current = enumerator.Current;
-						EventHub.Hub.method_6(this, new ConnectionEventArgs
+						EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs
 						{
 							Connections = new List<RoyalBase>
 							{
 								current
 							},
-							CredentialName = arguments.string_7,
-							Username = arguments.string_5,
-							Password = arguments.string_6
+							CredentialName = arguments.CredentialName,
+							Username = arguments.UserName,
+							Password = arguments.Password
 						});
 						flag = true;
 						royalBase = current;
@@ -84,37 +84,37 @@ namespace gallelia.DradaVik
 				}
 				if (royalBase != null)
 				{
-					EventHub.Hub.ShellSelectionManager.method_2(royalBase, ItemState.Active, false, false);
+					EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Active, false, false);
 				}
 			}
 			// This runs even if a saved connection was already started above, so both can be
 			// opened in one launch.
-			IConnectionPlugin @interface = PluginManager.Instance.FindDashboardPluginByArgument(arguments.string_3);
+			IConnectionPlugin @interface = PluginManager.Instance.FindDashboardPluginByArgument(arguments.Dashboard);
 			if (@interface != null)
 			{
 				RoyalConnection royalConnection;
 				royalConnection = (EventHub.Hub.Store.CreateNewRoyalObjectByName(@interface.ObjectType, true) as RoyalConnection);
 				if (royalConnection != null)
 				{
-					RoyalConnection royalConnection2 = PluginManager.Instance.CreateAdHocConnection(royalConnection, null, arguments.string_1, EventHub.Hub.Store.AdHocFolder);
+					RoyalConnection royalConnection2 = PluginManager.Instance.CreateAdHocConnection(royalConnection, null, arguments.Connection, EventHub.Hub.Store.AdHocFolder);
 					// Explicit username or password takes precedence over a credential name. Mode
-					// 2 is used when either one is given, and mode 4 when only string_7 is set.
-					if (!string.IsNullOrWhiteSpace(arguments.string_5) || !string.IsNullOrWhiteSpace(arguments.string_6))
+					// 2 is used when either one is given, and mode 4 when only CredentialName is set.
+					if (!string.IsNullOrWhiteSpace(arguments.UserName) || !string.IsNullOrWhiteSpace(arguments.Password))
 					{
 						royalConnection2.CredentialFromParent = false;
 						royalConnection2.CredentialMode = 2;
-						royalConnection2.CredentialUsername = arguments.string_5;
-						royalConnection2.CredentialPassword = arguments.string_6;
+						royalConnection2.CredentialUsername = arguments.UserName;
+						royalConnection2.CredentialPassword = arguments.Password;
 					}
-					else if (!string.IsNullOrWhiteSpace(arguments.string_7))
+					else if (!string.IsNullOrWhiteSpace(arguments.CredentialName))
 					{
 						royalConnection2.CredentialFromParent = false;
 						royalConnection2.CredentialMode = 4;
-						royalConnection2.CredentialName = arguments.string_7;
+						royalConnection2.CredentialName = arguments.CredentialName;
 					}
 					// ImportCompleted is raised before the connect call.
-					EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
-					EventHub.Hub.method_5(this, royalConnection2);
+					EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+					EventHub.Hub.RaiseConnectConnection(this, royalConnection2);
 					flag = true;
 				}
 			}
@@ -148,7 +148,7 @@ namespace gallelia.DradaVik
 
 		private void SaveWindowState()
 		{
-			EventHub.Hub.method_35(this);
+			EventHub.Hub.RaiseClientAreaClicked(this);
 			RibbonMain.SaveLayoutToXml(RibbonMain.AutoSaveLayoutToXmlPath);
 			EventHub.Hub.Store.Options.WindowMaximized = (base.WindowState == FormWindowState.Maximized);
 			EventHub.Hub.Store.Options.ScreenId = this.smethod_5();
@@ -223,7 +223,7 @@ namespace gallelia.DradaVik
 			}
 			EventHub.Hub.Store.Options.DockLayoutV3 = value;
 			EventHub.Hub.Store.Options.ColorScheme = (int)RibbonMain.ColorScheme;
-			EventHub.Hub.Store.ApplicationDocument.FileName = Path.Combine(Settings.Default.ConfigurationPath.smethod_7(""), "gallelia.DradaVik.UserPreferences.config");
+			EventHub.Hub.Store.ApplicationDocument.FileName = Path.Combine(Settings.Default.ConfigurationPath.ExpandPath(""), "gallelia.DradaVik.UserPreferences.config");
 			if (GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileMode.Value > 0)
 			{
 				EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreFile>().Save(true);
@@ -243,7 +243,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't save the configuration file.", ex.Message, ex);
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "Couldn't save the configuration file.", ex.Message, ex);
 				// On Retry the whole method runs again, repeating the layout capture and the panel
 				// closing. Retrying can repeat as often as the user chooses, and Cancel drops the
 				// unsaved settings.
@@ -260,7 +260,7 @@ namespace gallelia.DradaVik
 
 		private void HandleHelpRequested(object sender, HelpEventArgs e)
 		{
-			EventHub.Hub.method_37(this, ViewCommand.ShowHelp);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Help);
 		}
 	}
 }

@@ -24,56 +24,56 @@ namespace gallelia.DradaVik
 		{
 			// The context menu is set and the navigation tree initialised before the buttons are
 			// handed over.
-			Hub.ShellCommandManager.ContextPopupMenu = pmContextMenu;
+			Hub.ShellCommandManager.ItemContextMenu = pmContextMenu;
 			NavigationTreeMain.Init();
-            Hub.ShellCommandManager.FileNewButton = bbiFileNew;
-		    Hub.ShellCommandManager.FileNewBackstageButton = bsbFileNew;
-            Hub.ShellCommandManager.FileOpenButton = bbiFileOpen;
-            Hub.ShellCommandManager.FileOpenBackstageButton = bsbFileOpen;
-            Hub.ShellCommandManager.FileLockButton = bbiFileLock;
-            Hub.ShellCommandManager.FileUnlockButton = bbiFileUnlock;
-            Hub.ShellCommandManager.FileCloseButton = bbiFileClose;
-            Hub.ShellCommandManager.FileCloseBackstageButton = bsbFileClose;
-            Hub.ShellCommandManager.FileMergeButton = bbiFileMerge;
-			Hub.ShellCommandManager.FileReloadButton = bbiFileReload;
-		    Hub.ShellCommandManager.FileSaveButton = bbiFileSave;
-            Hub.ShellCommandManager.FileSaveAsButton = bbiFileSaveAs;
-            Hub.ShellCommandManager.FileSaveAllButton = bbiFileSaveAll;
-            Hub.ShellCommandManager.ConnectFolderButton = bbiActionConnectFolder;
-            Hub.ShellCommandManager.DisconnectFolderButton = bbiActionDisconnectFolder;
-            Hub.ShellCommandManager.ReconnectFolderButton = bbiActionReconnectFolder;
-            Hub.ShellCommandManager.ConnectButton = bbiActionConnect;
-            Hub.ShellCommandManager.DisconnectButton = bbiActionDisconnect;
-			Hub.ShellCommandManager.ReconnectButton = bbiActionReconnect;
-		    Hub.ShellCommandManager.ConnectWithOptionsSubItem = bsiActionConnectWithOptions;
-		    Hub.ShellCommandManager.ChangeSubItem = bsiActionChange;
-			Hub.ShellCommandManager.ConnectUsingTemplateSubItem = bsiActionConnectUsingTemplate;
-		    Hub.ShellCommandManager.AddFolderButton = bbiEditAddFolder;
-            Hub.ShellCommandManager.AddCredentialButton = bbiEditAddCredential;
-            Hub.ShellCommandManager.AddManagementEndpointButton = bbiEditAddManagementEndpoint;
-            Hub.ShellCommandManager.AddConnectionPageGroup = rpgEditAddConnection;
-            Hub.ShellCommandManager.AddTaskPageGroup = rpgEditAddTask;
-			Hub.ShellCommandManager.AddGeneralButton = bbiEditAddGeneral;
-            Hub.ShellCommandManager.DeleteButton = bbiEditDelete;
-            Hub.ShellCommandManager.DuplicateButton = bbiEditDuplicate;
-            Hub.ShellCommandManager.PropertiesButton = bbiEditProperties;
+            Hub.ShellCommandManager.OpenDocumentButton = bbiFileNew;
+		    Hub.ShellCommandManager.OpenDocumentBackstageButton = bsbFileNew;
+            Hub.ShellCommandManager.NewDocumentButton = bbiFileOpen;
+            Hub.ShellCommandManager.NewDocumentBackstageButton = bsbFileOpen;
+            Hub.ShellCommandManager.UnlockDocumentButton = bbiFileLock;
+            Hub.ShellCommandManager.LockDocumentButton = bbiFileUnlock;
+            Hub.ShellCommandManager.DocumentPropertiesButton = bbiFileClose;
+            Hub.ShellCommandManager.DocumentBackstageButton = bsbFileClose;
+            Hub.ShellCommandManager.SaveDocumentButton = bbiFileMerge;
+			Hub.ShellCommandManager.ReloadDocumentButton = bbiFileReload;
+		    Hub.ShellCommandManager.SaveAsDocumentButton = bbiFileSave;
+            Hub.ShellCommandManager.CloseDocumentButton = bbiFileSaveAs;
+            Hub.ShellCommandManager.SettingsButton = bbiFileSaveAll;
+            Hub.ShellCommandManager.AddFolderButton = bbiActionConnectFolder;
+            Hub.ShellCommandManager.RenameFolderButton = bbiActionDisconnectFolder;
+            Hub.ShellCommandManager.DeleteFolderButton = bbiActionReconnectFolder;
+            Hub.ShellCommandManager.AddConnectionButton = bbiActionConnect;
+            Hub.ShellCommandManager.DuplicateConnectionButton = bbiActionDisconnect;
+			Hub.ShellCommandManager.ConnectButton = bbiActionReconnect;
+		    Hub.ShellCommandManager.ConnectionToolsMenu = bsiActionConnectWithOptions;
+		    Hub.ShellCommandManager.ConnectionActionsMenu = bsiActionChange;
+			Hub.ShellCommandManager.ConnectionViewMenu = bsiActionConnectUsingTemplate;
+		    Hub.ShellCommandManager.AddFolderRibbonButton = bbiEditAddFolder;
+            Hub.ShellCommandManager.AddConfigRibbonButton = bbiEditAddCredential;
+            Hub.ShellCommandManager.AddCredentialRibbonButton = bbiEditAddManagementEndpoint;
+            Hub.ShellCommandManager.ObjectActionsGroup = rpgEditAddConnection;
+            Hub.ShellCommandManager.ObjectToolsGroup = rpgEditAddTask;
+			Hub.ShellCommandManager.AddItemButton = bbiEditAddGeneral;
+            Hub.ShellCommandManager.DeleteItemButton = bbiEditDelete;
+            Hub.ShellCommandManager.DuplicateItemButton = bbiEditDuplicate;
+            Hub.ShellCommandManager.EditItemButton = bbiEditProperties;
             Hub.ShellCommandManager.MoveUpButton = bbiEditMoveUp;
             Hub.ShellCommandManager.MoveDownButton = bbiEditMoveDown;
-            Hub.ShellCommandManager.MoveToButton = bbiEditMoveTo;
-            Hub.ShellCommandManager.SortButton = bbiEditSort;
-            Hub.ShellCommandManager.SetAsDefaultSettingButton = bbiEditSetAsDefaultSetting;
-            Hub.ShellCommandManager.AddNewTemplateSubItem = bsiEditAddNewTemplate;
-            Hub.ShellCommandManager.AddFromTemplateSubItem = bsiEditAddFromTemplate;
-            Hub.ShellCommandManager.CreateTemplateButton = bbiEditCreateTemplate;
-            Hub.ShellCommandManager.ClipboardCopySubItem = bsiClipboardCopy;
-            Hub.ShellCommandManager.CopyUriButton = bbiClipboardURI;
-            Hub.ShellCommandManager.CopyUrlButton = bbiClipboardURL;
+            Hub.ShellCommandManager.RenameItemButton = bbiEditMoveTo;
+            Hub.ShellCommandManager.SortItemsButton = bbiEditSort;
+            Hub.ShellCommandManager.ConnectionSettingsButton = bbiEditSetAsDefaultSetting;
+            Hub.ShellCommandManager.AddConfigSubMenu = bsiEditAddNewTemplate;
+            Hub.ShellCommandManager.AddConnectionSubMenu = bsiEditAddFromTemplate;
+            Hub.ShellCommandManager.ConnectionTemplateButton = bbiEditCreateTemplate;
+            Hub.ShellCommandManager.CopyMenu = bsiClipboardCopy;
+            Hub.ShellCommandManager.CopyConnectionUriButton = bbiClipboardURI;
+            Hub.ShellCommandManager.CopyWebUriButton = bbiClipboardURL;
             Hub.ShellCommandManager.CopyCommandButton = bbiClipboardCommand;
             Hub.ShellCommandManager.CopyUsernameButton = bbiClipboardUsername;
             Hub.ShellCommandManager.CopyPasswordButton = bbiClipboardPassword;
-            Hub.ShellCommandManager.CredentialWebPageAdHocButton = bbiCredentialWebPageAdHoc;
-		    Hub.ShellCommandManager.ExecuteCommandButton = bbiTaskExecuteCommand;
-            Hub.ShellCommandManager.TaskFavoritesSubItem = bsiTaskFavoritesCommand;
+            Hub.ShellCommandManager.CopyCredentialUrlButton = bbiCredentialWebPageAdHoc;
+		    Hub.ShellCommandManager.CopyTaskButton = bbiTaskExecuteCommand;
+            Hub.ShellCommandManager.ConnectionMoreMenu = bsiTaskFavoritesCommand;
 		}
 
         private void InstallDownloadedUpdate(bool runApp = true)
@@ -90,7 +90,7 @@ namespace gallelia.DradaVik
             // package and "/qr" uses reduced UI.
             if (!string.IsNullOrWhiteSpace(currentDownloadedFile) && Hub.DradaVikUpdateManager.CurrentDownload != null)
             {
-                StringExtensions.ExecCmd("msiexec", "/i \"" + currentDownloadedFile + "\" /qr" + args, false, "", false, "", "", false);
+                gallelia.DradaVik.StringExtensions.RunExternal("msiexec", "/i \"" + currentDownloadedFile + "\" /qr" + args, false, "", false, "", "", false);
             }
             // Cleared in every case, even when nothing ran, so a later call will not install the
             // same download again.
@@ -180,7 +180,7 @@ namespace gallelia.DradaVik
             var barButtonItem = new BarButtonItem
             {
                 Tag = plugin,
-                Id = plugin.GetIconId(),
+                Id = plugin.NextRibbonCommandId(),
                 AllowRightClickInMenu = true,
                 Caption = plugin.PluginName,
                 Glyph = plugin.DefaultIcon16,
@@ -258,7 +258,7 @@ namespace gallelia.DradaVik
 			// The new object is created from the plugin's object type and passed on as a New edit
 			// command, which the edit handler opens.
 			RoyalBase royalBase = Hub.Store.CreateNewRoyalObjectByName(taskPlugin.ObjectType, true);
-            Hub.RaiseEditCommand(sender, EditCommand.New, royalBase, null, "");
+            Hub.RaiseEditCommandForObject(sender, EditCommand.AddTask, royalBase, null, "");
 		}
 
         private void AddImportPluginUi(IFileBackstage plugin)
@@ -266,7 +266,7 @@ namespace gallelia.DradaVik
 			BarButtonItem barButtonItem = new BarButtonItem
 			{
                 Tag = plugin,
-                Id = plugin.GetIconId(),
+                Id = plugin.NextRibbonCommandId(),
 				AllowRightClickInMenu = true,
                 Caption = plugin.PluginName,
                 Glyph = plugin.DefaultIcon16,
@@ -355,7 +355,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-            RoyalFolder folder = RoyalObjectExtensions.GetTargetFolder(Hub.ShellSelectionManager.GetSelectedObjects(), Hub.Store);
+            RoyalFolder folder = RoyalObjectExtensions.GetTargetFolder(Hub.ShellSelectionManager.GetSelection(), Hub.Store);
             // Import goes into the target folder picked from the current selection; a read-only
             // locked document rejects it with a message and nothing is imported.
             if (RoyalObjectExtensions.IsReadOnlyLocked(folder.GetDocument()))
@@ -364,7 +364,7 @@ namespace gallelia.DradaVik
 				return;
 			}
             importPlugin.AddFolderItem(folder, "");
-            Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+            Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 		}
 
         private void UpdateImportFileFilter()
@@ -377,7 +377,7 @@ namespace gallelia.DradaVik
 			BarButtonItem barButtonItem = new BarButtonItem
 			{
                 Tag = plugin,
-                Id = plugin.GetIconId(),
+                Id = plugin.NextRibbonCommandId(),
 				AllowRightClickInMenu = true,
                 Caption = plugin.PluginName,
                 Glyph = plugin.DefaultIcon16,
@@ -436,7 +436,7 @@ namespace gallelia.DradaVik
 				return;
 			}
             // Export works on whatever objects are selected at click time.
-            exportPlugin.AddBackstageItems(Hub.ShellSelectionManager.GetSelectedObjects());
+            exportPlugin.AddBackstageItems(Hub.ShellSelectionManager.GetSelection());
 		}
 
         private void AddConnectionCreateButton(IConnectionPlugin plugin)
@@ -452,7 +452,7 @@ namespace gallelia.DradaVik
             var barButtonItem = new BarButtonItem(RibbonMain.Manager, PluginManager.Instance.GetObjectTypeShortName(plugin.ObjectType))
             {
                 Tag = plugin,
-                Id = plugin.GetIconId(),
+                Id = plugin.NextRibbonCommandId(),
                 AllowRightClickInMenu = true,
                 Glyph = plugin.DefaultIcon16,
                 LargeGlyph = plugin.DefaultIcon32,

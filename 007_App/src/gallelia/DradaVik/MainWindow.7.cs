@@ -92,7 +92,7 @@ namespace gallelia.DradaVik {
 			}
 			// The glow colour is saved after the branch, so for skins that leave ActiveGlowColor
 			// alone the value from an earlier skin is what gets stored.
-			EventHub.Hub.Store.Options.SkinFormGlowColor = StringExtensions.ToColorString(base.ActiveGlowColor);
+			EventHub.Hub.Store.Options.SkinFormGlowColor = gallelia.DradaVik.StringExtensions.ToHtmlColor(base.ActiveGlowColor);
 			if (flag)
 			{
 				// 1 turns glass on, 0 turns it off, and any other stored value leaves the choice
@@ -156,7 +156,7 @@ namespace gallelia.DradaVik {
 			// application icon.
 			this.RibbonMain.ApplicationIcon = ((this.RibbonMain.RibbonStyle == RibbonControlStyle.Office2007) ? ResourceCatalog.ApplicationCrown_24x24 : null);
 			this.RibbonMain.ApplicationButtonText = Localizer.Translate("FILE");
-			EventHub.Hub.RaiseSkinChanged(this);
+			EventHub.Hub.RaiseStyleChanged(this);
 		}
 
 		private void RibbonMain_ApplicationButtonClick(object sender, EventArgs e) {}
@@ -164,7 +164,7 @@ namespace gallelia.DradaVik {
 		private void RibbonMain_BeforeApplicationButtonContentControlShow(object sender, EventArgs e)
 		{
 			this.BackstageViewControlMain.SuspendLayout();
-			if (EventHub.Hub.ShellSelectionManager.GetActiveDocument() == null)
+			if (EventHub.Hub.ShellSelectionManager.GetSelectedDocument() == null)
 			{
 				this.BackstageViewControlMain.SelectedTab = this.BackstageViewTabRecent;
 			}
@@ -172,7 +172,7 @@ namespace gallelia.DradaVik {
 			{
 				// The Save tab opens for a real document; the Application document and no document
 				// at all open Recent.
-				this.BackstageViewControlMain.SelectedTab = ((EventHub.Hub.ShellSelectionManager.GetActiveDocument().DocumentType == "Application") ? this.BackstageViewTabRecent : this.BackstageViewTabSave);
+				this.BackstageViewControlMain.SelectedTab = ((EventHub.Hub.ShellSelectionManager.GetSelectedDocument().DocumentType == "Application") ? this.BackstageViewTabRecent : this.BackstageViewTabSave);
 			}
 			this.BackstageViewControlMain.ResumeLayout(true);
 		}
@@ -182,7 +182,7 @@ namespace gallelia.DradaVik {
 			if (this.RibbonMain.RibbonStyle == RibbonControlStyle.Office2007)
 			{
 				// The double-click exit applies only to the Office 2007 round application button.
-				EventHub.Hub.ExecuteDocumentAction(this, DocumentAction.Exit);
+				EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.Exit);
 			}
 		}
 
@@ -301,9 +301,9 @@ namespace gallelia.DradaVik {
 			// A copy of the tab's connection is created in the ad hoc folder, the tree is
 			// refreshed, and the copy is selected and connected.
 			RoyalConnection connection = PluginManager.Instance.CreateAdHocConnection(client.ConnectionObject, null, client.ConnectionObject.URI, EventHub.Hub.Store.AdHocFolder);
-			EventHub.Hub.ExecuteViewCommand(this, ViewCommand.ImportCompleted);
-			EventHub.Hub.ShellSelectionManager.Select(connection, ItemState.Failed, false, false);
-			EventHub.Hub.Connect(this, connection);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.ShellSelectionManager.SelectItem(connection, ItemState.Failed, false, false);
+			EventHub.Hub.RaiseConnectConnection(this, connection);
 		}
 
 		private void ToggleConnection(object sender, EventArgs e)
@@ -399,12 +399,12 @@ namespace gallelia.DradaVik {
 			{
 				return;
 			}
-			EventHub.Hub.ShellSelectionManager.Select(client.ConnectionObject, ItemState.Failed, false, false);
+			EventHub.Hub.ShellSelectionManager.SelectItem(client.ConnectionObject, ItemState.Failed, false, false);
 		}
 
 		private void ChangeEmbeddedCommand(object sender, EventArgs e)
 		{
-			EventHub.Hub.RaiseActionsTab(this, new ActionsTabEventArgs
+			EventHub.Hub.RaiseActionItemEvents(this, new ActionsTabEventArgs
 			{
 				CommandId = "Change;Embedded"
 			});
@@ -412,7 +412,7 @@ namespace gallelia.DradaVik {
 
 		private void ChangeExternalCommand(object sender, EventArgs e)
 		{
-			EventHub.Hub.RaiseActionsTab(this, new ActionsTabEventArgs
+			EventHub.Hub.RaiseActionItemEvents(this, new ActionsTabEventArgs
 			{
 				CommandId = "Change;External"
 			});
@@ -430,18 +430,18 @@ namespace gallelia.DradaVik {
 			ConnectionClientBase client = control as ConnectionClientBase;
 			if (client != null)
 			{
-				EventHub.Hub.ShellSelectionManager.Select(client.ConnectionObject, ItemState.Active, false, false);
+				EventHub.Hub.ShellSelectionManager.SelectItem(client.ConnectionObject, ItemState.Active, false, false);
 				return;
 			}
 			if (control is ManagerControlDashboard)
 			{
-				EventHub.Hub.ShellSelectionManager.ClearSelection();
-				EventHub.Hub.ActivateDashboard(this);
+				EventHub.Hub.ShellSelectionManager.RaiseDashboardPanelActivated();
+				EventHub.Hub.RaiseFocusDashboard(this);
 				return;
 			}
 			if (e.Panel == this.DockPanelNavigation)
 			{
-				EventHub.Hub.ShellSelectionManager.SelectNavigation();
+				EventHub.Hub.ShellSelectionManager.RaiseNavigationPanelActivated();
 			}
 		}
 
@@ -451,13 +451,13 @@ namespace gallelia.DradaVik {
 			{
 				// Disposal is posted to run later so the panel finishes closing before the
 				// dashboard is torn down.
-				this.enum2_0 = ClosingAction.On;
-				TextEditHelper.SafeBeginInvoke(this, new MethodInvoker(this.DisposeDashboard));
+				this.closingAction = ClosingAction.On;
+				TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(this.DisposeDashboard));
 				return;
 			}
 			if (e.Panel == this.secondaryDockPanel)
 			{
-				TextEditHelper.SafeBeginInvoke(this, new MethodInvoker(this.DisposeLogViewer));
+				TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(this.DisposeLogViewer));
 			}
 		}
 
@@ -485,7 +485,7 @@ namespace gallelia.DradaVik {
 				{
 					return;
 				}
-				EventHub.Hub.ShellSelectionManager.Select(client.ConnectionObject, ItemState.Active, false, false);
+				EventHub.Hub.ShellSelectionManager.SelectItem(client.ConnectionObject, ItemState.Active, false, false);
 				client.FocusClient(true);
 				return;
 			}
@@ -495,8 +495,8 @@ namespace gallelia.DradaVik {
 				{
 					return;
 				}
-				EventHub.Hub.ShellSelectionManager.ClearSelection();
-				EventHub.Hub.ActivateDashboard(this);
+				EventHub.Hub.ShellSelectionManager.RaiseDashboardPanelActivated();
+				EventHub.Hub.RaiseFocusDashboard(this);
 			}
 		}
 
@@ -578,7 +578,7 @@ namespace gallelia.DradaVik {
 			switch (EventHub.Hub.Store.Options.MouseDoubleClickModeConnectionTabs)
 			{
 				case 1:
-					EventHub.Hub.ExecuteEditCommand(this, EditCommand.Properties, updater.client.ConnectionObject, null, "");
+					EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, updater.client.ConnectionObject, null, "");
 					return;
 				case 2:
 					if (updater.client.ConnectionObject.IsConnected)
@@ -604,7 +604,7 @@ namespace gallelia.DradaVik {
 					// rather than reattaching.
 					if (updater.client.connectionClientWindow == null)
 					{
-						TextEditHelper.SafeBeginInvoke(this, new System.Windows.Forms.MethodInvoker(updater.RefreshConnectionState));
+						TextEditHelper.BeginInvokeIfNeeded(this, new System.Windows.Forms.MethodInvoker(updater.RefreshConnectionState));
 						return;
 					}
 					updater.client.ReattachWindow();
@@ -612,9 +612,9 @@ namespace gallelia.DradaVik {
 				case 5:
 				{
 					RoyalConnection connection = PluginManager.Instance.CreateAdHocConnection(updater.client.ConnectionObject, null, updater.client.ConnectionObject.URI, EventHub.Hub.Store.AdHocFolder);
-					EventHub.Hub.ExecuteViewCommand(this, ViewCommand.ImportCompleted);
-					EventHub.Hub.ShellSelectionManager.Select(connection, ItemState.Failed, false, false);
-					EventHub.Hub.Connect(this, connection);
+					EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+					EventHub.Hub.ShellSelectionManager.SelectItem(connection, ItemState.Failed, false, false);
+					EventHub.Hub.RaiseConnectConnection(this, connection);
 					return;
 				}
 				default:
@@ -639,8 +639,8 @@ namespace gallelia.DradaVik {
 			{
 				if (document.Control is ManagerControlDashboard || DockingExtensions.IsInDockPanel(document, this.dashboardPanel))
 				{
-					EventHub.Hub.ShellSelectionManager.ClearSelection();
-					EventHub.Hub.ActivateDashboard(this);
+					EventHub.Hub.ShellSelectionManager.RaiseDashboardPanelActivated();
+					EventHub.Hub.RaiseFocusDashboard(this);
 					return;
 				}
 				return;
@@ -649,8 +649,8 @@ namespace gallelia.DradaVik {
 			{
 				// Read before Select changes it: actions are shown only when this connection was
 				// already the sole selection.
-				bool flag = EventHub.Hub.ShellSelectionManager.GetSelectedObjects().Count == 1 && EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0] == connectionClientBase.ConnectionObject;
-				EventHub.Hub.ShellSelectionManager.Select(connectionClientBase.ConnectionObject, ItemState.Active, false, false);
+				bool flag = EventHub.Hub.ShellSelectionManager.GetSelection().Count == 1 && EventHub.Hub.ShellSelectionManager.GetSelection()[0] == connectionClientBase.ConnectionObject;
+				EventHub.Hub.ShellSelectionManager.SelectItem(connectionClientBase.ConnectionObject, ItemState.Active, false, false);
 				if (flag)
 				{
 					PluginManager.Instance.ShowActionsForObject(connectionClientBase.ConnectionObject, "", false);

@@ -44,21 +44,21 @@ namespace gallelia.DradaVik
             {
                 // Closing the dashboard, whether hit as its control or as its dock panel, sets the
                 // closing action before disposal is requested.
-                enum2_0 = ClosingAction.On;
-                TextEditHelper.smethod_5(this, new MethodInvoker(DisposeDashboardView));
+                closingAction = ClosingAction.On;
+                TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(DisposeDashboardView));
             }
             else if (e.Document.GetDockPanel() != null && e.Document.GetDockPanel() == dashboardPanel)
             {
-                enum2_0 = ClosingAction.On;
-                TextEditHelper.smethod_5(this, new MethodInvoker(DisposeDashboardView));
+                closingAction = ClosingAction.On;
+                TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(DisposeDashboardView));
             }
             else if (e.Document.Control is InternalLogViewer)
             {
-                TextEditHelper.smethod_5(this, new MethodInvoker(DisposeLogViewerView));
+                TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(DisposeLogViewerView));
             }
             else if (e.Document.GetDockPanel() != null && e.Document.GetDockPanel() == secondaryDockPanel)
             {
-                TextEditHelper.smethod_5(this, new MethodInvoker(DisposeLogViewerView));
+                TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(DisposeLogViewerView));
             }
             else
             {
@@ -75,11 +75,11 @@ namespace gallelia.DradaVik
                         // and connected.
                         e.Cancel = true;
 
-                        TextEditHelper.smethod_5(this, new MethodInvoker(delegate
+                        TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(delegate
                                                           {
                                                               if (this.QuestionDisconnect(connectionClientBase.ConnectionObject))
                                                               {
-                                                                  connectionClientBase.method_31();
+                                                                  connectionClientBase.Disconnect();
 
                                                                   // The document is checked again because the callback
                                                                   // runs after this handler has returned, and the tab
@@ -126,10 +126,10 @@ namespace gallelia.DradaVik
                             tabbedView.Controller.Activate(dashboardDocument);
                         }
 
-                        EventHub.Hub.ShellSelectionManager.method_0();
+                        EventHub.Hub.ShellSelectionManager.RaiseDashboardPanelActivated();
                         // The closing connection is passed as a one-element list, so commands and
                         // the ribbon page still match it after the dashboard takes focus.
-                        EventHub.Hub.ShellCommandManager.method_2(new List<RoyalBase>(new[] { connectionClientBase.ConnectionObject }));
+                        EventHub.Hub.ShellCommandManager.UpdateRibbonState(new List<RoyalBase>(new[] { connectionClientBase.ConnectionObject }));
                         this.SelectRibbonPageForItem(connectionClientBase.ConnectionObject);
                     }
                 }
@@ -289,7 +289,7 @@ namespace gallelia.DradaVik
             {
                 return;
             }
-            EventHub.Hub.ShellSelectionManager.method_2(client.ConnectionObject, ItemState.Active, false, true);
+            EventHub.Hub.ShellSelectionManager.SelectItem(client.ConnectionObject, ItemState.Active, false, true);
             foreach (DXMenuItem item in menu.Items)
             {
                 // The built-in commands are matched by their localized caption, so this works in
@@ -419,7 +419,7 @@ namespace gallelia.DradaVik
                 return;
             }
             // When a host window goes away, plain documents are closed and connection tabs are
-            // told through method_31(false).
+            // told through Disconnect(false).
             foreach (var baseDocument in tabbedView.Documents)
             {
                 var connectionClientBase2 = baseDocument.Control as ConnectionClientBase;
@@ -430,7 +430,7 @@ namespace gallelia.DradaVik
                 }
                 else
                 {
-                    connectionClientBase2.method_31(false);
+                    connectionClientBase2.Disconnect(false);
                 }
             }
 
@@ -460,7 +460,7 @@ namespace gallelia.DradaVik
             // actually changes, such as on minimize or restore, and not on the first resize.
             if (currentForm.Tag is FormWindowState && (FormWindowState)currentForm.Tag != currentForm.WindowState)
             {
-                EventHub.Hub.ReleaseActivationAndAllowThumbnailUpdateAsync(this);
+                EventHub.Hub.RaiseWindowSizeChanged(this);
             }
             currentForm.Tag = currentForm.WindowState;
         }
@@ -473,7 +473,7 @@ namespace gallelia.DradaVik
             }
             isNavigationVisible = false;
 
-            EventHub.Hub.ReleaseActivationAndAllowThumbnailUpdateAsync(this);
+            EventHub.Hub.RaiseWindowSizeChanged(this);
         }
 
         private void OnWindowListItemClick(object sender, EventArgs e)
@@ -622,7 +622,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception ex)
             {
-                EventHub.Hub.method_47(null, RoyalLogEntry.Severities.Error, "Application", "RegisterDockPanel failed: {0}".FormatWith(ex.Message), string.Empty, null);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "RegisterDockPanel failed: {0}".FormatWith(ex.Message), string.Empty, null);
             }
             finally
             {

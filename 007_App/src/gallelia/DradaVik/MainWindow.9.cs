@@ -97,7 +97,7 @@ namespace gallelia.DradaVik
 		{
 			// A null selection means there is nothing to act on; an empty list still passes and
 			// reaches RequestConnection with no connections.
-			if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects() == null)
+			if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
 			{
 				return;
 			}
@@ -105,9 +105,9 @@ namespace gallelia.DradaVik
 			// turns on the options flag.
 			if (e.CommandId == "Connect" || e.CommandId == "ConnectWithOptions;Connect")
 			{
-				EventHub.Hub.RequestConnection(this, new ConnectionEventArgs
+				EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs
 				{
-					Connections = EventHub.Hub.ShellSelectionManager.GetSelectedObjects(),
+					Connections = EventHub.Hub.ShellSelectionManager.GetSelection(),
 					ConnectWithOptions = e.CommandId.StartsWith("ConnectWithOptions"),
 					CommandId = e.CommandId
 				});
@@ -120,18 +120,18 @@ namespace gallelia.DradaVik
 					// connection in the store's ad hoc folder, and the copies are connected
 					// instead of the originals.
 					List<RoyalBase> list = new List<RoyalBase>();
-					foreach (RoyalBase item in EventHub.Hub.ShellSelectionManager.GetSelectedObjects())
+					foreach (RoyalBase item in EventHub.Hub.ShellSelectionManager.GetSelection())
 					{
 						if (item is RoyalConnection && !(item as RoyalConnection).IsConnectionTemplate)
 						{
 							RoyalConnection royalConnection = PluginManager.Instance.CreateAdHocConnection(item as RoyalConnection, null, (item as RoyalConnection).URI, EventHub.Hub.Store.AdHocFolder);
 							// ImportCompleted is raised once per created copy so the views take in
 							// the new object.
-							EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+							EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 							list.Add(royalConnection);
 						}
 					}
-					EventHub.Hub.RequestConnection(this, new ConnectionEventArgs
+					EventHub.Hub.RaiseConnectConnections(this, new ConnectionEventArgs
 					{
 						Connections = list,
 						ConnectWithOptions = true,
@@ -177,14 +177,14 @@ namespace gallelia.DradaVik
 				creator.webConnection.Name = royalCredential.Name;
 				creator.webConnection.CredentialMode = 3;
 				creator.webConnection.CredentialId = royalCredential.ID;
-				EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 				// The web connection is opened through an invoke on the UI thread, after this
 				// handler has returned.
 				TextEditHelper.BeginInvokeIfNeeded(this, creator.OpenWebConnection);
 				return;
 			}
 			document = null;
-			EventHub.Hub.RefreshSelection(this);
+			EventHub.Hub.RaiseDashboardContentUpdate(this, new EventHubEventArgs());
 			List<RoyalBase> list = new List<RoyalBase>();
 			foreach (RoyalBase connection in e.Connections)
 			{
@@ -228,7 +228,7 @@ namespace gallelia.DradaVik
 					MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("No plugin found for the selected object."), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
-				connectionClientBase = plugin.CreateClient();
+				connectionClientBase = plugin.CreateConnectionClient();
 				if (connectionClientBase == null)
 				{
 					return;
@@ -305,7 +305,7 @@ namespace gallelia.DradaVik
 		{
 			UpdateConnectionStatus();
 			// The ribbon page is only updated when the changed object is the first selected one.
-			if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects() != null && EventHub.Hub.ShellSelectionManager.GetSelectedObjects().Count > 0 && EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0] == e.SelectedObject)
+			if (EventHub.Hub.ShellSelectionManager.GetSelection() != null && EventHub.Hub.ShellSelectionManager.GetSelection().Count > 0 && EventHub.Hub.ShellSelectionManager.GetSelection()[0] == e.SelectedObject)
 			{
 				SelectRibbonPageForItem(e.SelectedObject);
 			}
@@ -397,7 +397,7 @@ namespace gallelia.DradaVik
 				// failed state, after the dialog.
 				if (EventHub.Hub.LicenseInformation.Type == LicenseType.Free)
 				{
-					EventHub.Hub.ShellSelectionManager.ShowSelectedObjectProperties(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+					EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 				}
 				licenseDialog.Dispose();
 				break;
@@ -406,7 +406,7 @@ namespace gallelia.DradaVik
 				ShowDocumentSettings();
 				if (EventHub.Hub.LicenseInformation.Type == LicenseType.Free)
 				{
-					EventHub.Hub.ShellSelectionManager.ShowSelectedObjectProperties(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+					EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 				}
 				break;
 			case DocumentAction.PluginInfo:
@@ -417,7 +417,7 @@ namespace gallelia.DradaVik
 				// Exit returns before ImportCompleted is raised, since the window is closing.
 				return;
 			}
-			EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 		}
 
 		private void OnFileCommandExecuted(object sender, FileCommandEventArgs e)
@@ -442,17 +442,17 @@ namespace gallelia.DradaVik
 					// Values that cannot be parsed become black's hex form; only values that
 					// differ ignoring case are written, so already normalised colors are left as
 					// they are.
-					string text = StringExtensions.ToHexString(StringExtensions.ToColor(item.Color, Color.Black));
+					string text = gallelia.DradaVik.StringExtensions.ToHtmlColor(gallelia.DradaVik.StringExtensions.ToColor(item.Color, Color.Black));
 					if (!string.Equals(item.Color, text, StringComparison.CurrentCultureIgnoreCase))
 					{
-						item.Color = StringExtensions.ToHexString(StringExtensions.ToColor(item.Color, Color.Black));
+						item.Color = gallelia.DradaVik.StringExtensions.ToHtmlColor(gallelia.DradaVik.StringExtensions.ToColor(item.Color, Color.Black));
 					}
 				}
 			}
 			RefreshDocument(e.Document);
 			RefreshObjects(EventHub.Hub.Store.GetObjectList<RoyalBase>());
-			EventHub.Hub.RefreshSelection(this);
-			EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.RaiseDashboardContentUpdate(this, new EventHubEventArgs());
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 		}
 
 		private void OnEditCommandValidating(object sender, EditCommandEventArgs e)
@@ -594,11 +594,11 @@ namespace gallelia.DradaVik
 			// steps.
 			case EditCommand.MoveUp:
 				MoveItemUp(e.ObjectsToEdit);
-				EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 				return;
 			case EditCommand.MoveDown:
 				MoveItemDown(e.ObjectsToEdit);
-				EventHub.Hub.RaiseViewCommand(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 				return;
 			case EditCommand.MoveTo:
 				MoveSelectionTo(e.ObjectsToEdit);
@@ -608,7 +608,7 @@ namespace gallelia.DradaVik
 			{
 				activeControl.Focus();
 			}
-			EventHub.Hub.RefreshSelection(this);
+			EventHub.Hub.RaiseDashboardContentUpdate(this, new EventHubEventArgs());
 		}
 
 		private void OnEditCommandExecuted(object sender, EditCommandEventArgs e)
@@ -626,7 +626,7 @@ namespace gallelia.DradaVik
 				RefreshObjects(e.ObjectsToEdit);
 				RebuildTaskAndTemplateMenus();
 				UpdateConnectionStatus();
-				EventHub.Hub.ShellCommandManager.GenerateCommandList(EventHub.Hub.ShellSelectionManager.GetSelectedObjects());
+				EventHub.Hub.ShellCommandManager.UpdateRibbonState(EventHub.Hub.ShellSelectionManager.GetSelection());
 			}
 		}
 
@@ -694,18 +694,18 @@ namespace gallelia.DradaVik
 				// under My Pictures.
 				if (EventHub.Hub.Store.Options.ScreenshotFolder.Trim().Length == 0)
 				{
-					StringExtensions.OpenFolder(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures), "DradaVik"), string.Empty, true, "", false, "", "", false);
+					gallelia.DradaVik.StringExtensions.RunExternal(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures), "DradaVik"), string.Empty, true, "", false, "", "", false);
 				}
 				else
 				{
-					StringExtensions.OpenFolder(EventHub.Hub.Store.Options.ScreenshotFolder, string.Empty, true, "", false, "", "", false);
+					gallelia.DradaVik.StringExtensions.RunExternal(EventHub.Hub.Store.Options.ScreenshotFolder, string.Empty, true, "", false, "", "", false);
 				}
 				break;
 			case ViewCommand.Options:
 				ShowOptionsDialog();
 				break;
 			case ViewCommand.Help:
-				BrowserLauncher.OpenUrl(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Index), this);
+				BrowserLauncher.OpenHelpTopic(HelpTopic.GetHelpTopic(HelpTopic.HelpPage.Index), this);
 				break;
 			case ViewCommand.Minimize:
 				WindowState = FormWindowState.Minimized;

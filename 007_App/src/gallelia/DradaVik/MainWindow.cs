@@ -248,7 +248,7 @@ namespace gallelia.DradaVik
 
 		private RibbonPageGroup RibbonPageGroupThemes;
 
-		private BackstageViewControlEx BackstageViewControlMain;
+		private AnimatedBackstageViewControl BackstageViewControlMain;
 
 		private BackstageViewClientControl BackstageViewClientControlRecent;
 
@@ -572,14 +572,6 @@ namespace gallelia.DradaVik
 
 		private BarAndDockingController barDockingController;
 
-		/// <summary>
-		/// Started as the first step of Main, so it measures startup from the entry point,
-		/// including the beta check and language setup.
-		/// </summary>
-		private static readonly Stopwatch startupStopwatch;
-
-		private static CommandLineHandler commandLineHandler;
-
 		[STAThread]
 		private static void Main()
 		{
@@ -633,7 +625,7 @@ namespace gallelia.DradaVik
 				// splash screen appears. Its result is discarded, so the call has no effect later
 				// in Main apart from whatever work the first call does; removing it changes
 				// nothing else here.
-				StringExtensionMethods.SplitCamelCase("");
+				gallelia.DradaVik.StringExtensions.SplitCamelCase("");
 			}
 			catch (Exception)
 			{

@@ -60,7 +60,7 @@ namespace gallelia.DradaVik
 
             }
             RoyalDocumentLibrary.RoyalBase royalBase = gallelia.DradaVik.Events.EventHub.Hub.Store.CreateNewRoyalObjectByName(tag.ObjectType, true);
-            gallelia.DradaVik.Events.EventHub.Hub.RaiseEditCommand(sender, ns27.EditCommand.AddNew, royalBase, null, "");
+            gallelia.DradaVik.Events.EventHub.Hub.RaiseEditCommandForObject(sender, ns27.EditCommand.AddObject, royalBase, null, "");
         }
 
         private void AddTemplateMenuItem(App.Extensions.IConnectionPlugin plugin)
@@ -72,7 +72,7 @@ namespace gallelia.DradaVik
 
             BarButtonItem objectType = new BarButtonItem(RibbonMain.Manager, gallelia.DradaVik.Plugins.PluginManager.Instance.GetObjectTypeShortName(plugin.ObjectType));
             objectType.Tag = plugin;
-            objectType.Id = plugin.GetBarItemId();
+            objectType.Id = plugin.NextRibbonCommandId();
             objectType.AllowRightClickInMenu = false;
             objectType.Glyph = plugin.TemplateIcon16;
             objectType.LargeGlyph = plugin.TemplateIcon32;
@@ -111,7 +111,7 @@ namespace gallelia.DradaVik
             }
 
             RoyalDocumentLibrary.RoyalBase royalBase = gallelia.DradaVik.Events.EventHub.Hub.Store.CreateNewRoyalObjectByName(tag.ObjectType, true);
-            gallelia.DradaVik.Events.EventHub.Hub.RaiseEditCommand(sender, ns27.EditCommand.AddNewTemplate, royalBase, null, "");
+            gallelia.DradaVik.Events.EventHub.Hub.RaiseEditCommandForObject(sender, ns27.EditCommand.AddAdHocObject, royalBase, null, "");
         }
 
         private void AddAdHocMenuItem(App.Extensions.IConnectionPlugin plugin)
@@ -129,7 +129,7 @@ namespace gallelia.DradaVik
             BarButtonItem barButtonItem = new BarButtonItem(this.RibbonMain.Manager, gallelia.DradaVik.Plugins.PluginManager.Instance.GetObjectTypeShortName(plugin.ObjectType))
             {
                 Tag = plugin,
-                Id = plugin.GetBarItemId(),
+                Id = plugin.NextRibbonCommandId(),
                 AllowRightClickInMenu = false,
                 Glyph = plugin.DefaultIcon16,
                 LargeGlyph = plugin.DefaultIcon16
@@ -205,7 +205,7 @@ namespace gallelia.DradaVik
 
         private void BuildActionsRibbonPage(App.Extensions.IConnectionPlugin plugin)
         {
-            App.ExternalApp.Pages.RibbonTab helperTabForPage = plugin.GetRibbonTab();
+            App.ExternalApp.Pages.RibbonTab helperTabForPage = plugin.GetActionsTab();
             if (helperTabForPage == null)
             {
                 return;
@@ -283,7 +283,7 @@ namespace gallelia.DradaVik
                 {
                     var barCheckItem = new BarCheckItem(RibbonMain.Manager)
                     {
-                        Id = plugin.GetBarItemId(),
+                        Id = plugin.NextRibbonCommandId(),
                         CategoryGuid = new Guid("568c3cb2-08b9-4501-bd18-139a7ddad3cd")
                     };
                     barCheckItem.ItemClick += bciConnectWithOptionsFullScreen_ItemClick;
@@ -299,7 +299,7 @@ namespace gallelia.DradaVik
                 {
                     var barButtonItem = new BarButtonItem(RibbonMain.Manager, pluginAction.Caption)
                     {
-                        Id = plugin.GetBarItemId(),
+                        Id = plugin.NextRibbonCommandId(),
                         CategoryGuid = new Guid("568c3cb2-08b9-4501-bd18-139a7ddad3cd")
                     };
                     barButtonItem.ItemClick += bbiActionScreenshotToClipboard_ItemClick;
@@ -374,8 +374,8 @@ namespace gallelia.DradaVik
             }
             this.bbiColorMixer.Enabled = true;
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(skinName);
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor = gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor1.ToColorOrDefault(System.Drawing.Color.Empty);
-            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor2 = gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor2.ToColorOrDefault(System.Drawing.Color.Empty);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor = gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor1.ToColor(System.Drawing.Color.Empty);
+            DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor2 = gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor2.ToColor(System.Drawing.Color.Empty);
         }
 
         public void OnSkinGalleryItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)

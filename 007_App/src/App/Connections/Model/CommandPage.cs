@@ -34,12 +34,12 @@ namespace App.Connections.Model
         public CommandPage()
         {
             InitializeComponent();
-            RegisterReplacementOverride("CommandLine", Localizer.Translate("&Command").StripAccelerator() + " (Windows)", "CommandLine", false);
-            RegisterReplacementOverride("Arguments", Localizer.Translate("&Arguments").StripAccelerator() + " (Windows)", "Arguments", false);
-            RegisterReplacementOverride("WorkingDirectory", Localizer.Translate("&Working Directory") + " (Windows)", "WorkingDirectory", false);
-            RegisterReplacementOverride("CommandLineOSX", Localizer.Translate("&Command").StripAccelerator() + " (OS X)", "CommandLineOSX", false);
-            RegisterReplacementOverride("ArgumentsOSX", Localizer.Translate("&Arguments").StripAccelerator() + " (OS X)", "ArgumentsOSX", false);
-            RegisterReplacementOverride("WorkingDirectoryOSX", Localizer.Translate("&Working Directory").StripAccelerator() + " (OS X)", "WorkingDirectoryOSX", false);
+            AddOverride("CommandLine", Localizer.Translate("&Command").StripAccelerator() + " (Windows)", "CommandLine", false);
+            AddOverride("Arguments", Localizer.Translate("&Arguments").StripAccelerator() + " (Windows)", "Arguments", false);
+            AddOverride("WorkingDirectory", Localizer.Translate("&Working Directory") + " (Windows)", "WorkingDirectory", false);
+            AddOverride("CommandLineOSX", Localizer.Translate("&Command").StripAccelerator() + " (OS X)", "CommandLineOSX", false);
+            AddOverride("ArgumentsOSX", Localizer.Translate("&Arguments").StripAccelerator() + " (OS X)", "ArgumentsOSX", false);
+            AddOverride("WorkingDirectoryOSX", Localizer.Translate("&Working Directory").StripAccelerator() + " (OS X)", "WorkingDirectoryOSX", false);
             // The token menu is built once and shared by every editor. A chosen item is routed to
             // InsertSelectedToken, which writes into whichever editor tokenTargetEdit names.
             TokenMenuItem.BuildBarItems(barManager, PopupMenuTokens, PluginManager.Instance.BuildSendKeyItems(true, true, null, false, false), null, new Action<TokenMenuItem>(InsertSelectedToken));
@@ -98,7 +98,7 @@ namespace App.Connections.Model
         /// Only the Windows command and working directory can be read back here. Every other id,
         /// including Arguments and the OS X fields, yields null.
         /// </summary>
-        public override object GetValueById(string overrideId)
+        public override object GetFieldValue(string overrideId)
         {
             switch (overrideId)
             {
@@ -147,8 +147,8 @@ namespace App.Connections.Model
                         // The working directory is expanded against an empty base first. The
                         // command is then expanded relative to it, which matches the rule that
                         // relative command paths are based on the working directory.
-                        var wd = ButtonEditWorkingDirectory.Text.ExpandDradaVikRootBasedVariables(string.Empty);
-                        var fullPath = ButtonEditCommand.Text.ExpandDradaVikRootBasedVariables(wd);
+                        var wd = ButtonEditWorkingDirectory.Text.ExpandPath(string.Empty);
+                        var fullPath = ButtonEditCommand.Text.ExpandPath(wd);
                         // The dialog is pointed at the command's folder only when the expanded
                         // path names an existing file. Otherwise it opens at its default location.
                         if (File.Exists(fullPath))
@@ -178,9 +178,9 @@ namespace App.Connections.Model
                         // With no working directory, start at the command's folder. In this check
                         // the command is expanded against an empty base rather than the working
                         // directory.
-                        if (this.ButtonEditWorkingDirectory.Text.Trim().Length == 0 && File.Exists(this.ButtonEditCommand.Text.ExpandDradaVikRootBasedVariables(string.Empty)))
+                        if (this.ButtonEditWorkingDirectory.Text.Trim().Length == 0 && File.Exists(this.ButtonEditCommand.Text.ExpandPath(string.Empty)))
                         {
-                            folderBrowserDialog.SelectedPath = new FileInfo(this.ButtonEditCommand.Text.ExpandDradaVikRootBasedVariables(string.Empty)).Directory.FullName;
+                            folderBrowserDialog.SelectedPath = new FileInfo(this.ButtonEditCommand.Text.ExpandPath(string.Empty)).Directory.FullName;
                         }
                         else if (Directory.Exists(this.ButtonEditWorkingDirectory.Text))
                         {
@@ -304,7 +304,7 @@ namespace App.Connections.Model
         private void ButtonEditCommand_Enter(object sender, EventArgs e)
         {
             // Wired to the Enter event of all six editors.
-            TextEditHelper.HandleEditorEnter((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
     }
 }

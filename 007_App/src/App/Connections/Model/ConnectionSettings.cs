@@ -39,7 +39,7 @@ namespace App.Connections.Model
 		/// Non-null only when the page created a picker for Picker mode without multi-entry
 		/// support; in that case Entries and InsertMode are not updated by the page.
 		/// </summary>
-		private ObjectPickerDialog objectPicker;
+		private DirectoryObjectPickerDialog objectPicker;
 
 		public enum EditorKind
 		{
@@ -137,7 +137,7 @@ namespace App.Connections.Model
 			}
 		}
 
-		public ObjectPickerDialog ObjectPicker
+		public DirectoryObjectPickerDialog ObjectPicker
 		{
 			get
 			{

@@ -144,7 +144,7 @@ namespace App.Connections.Model
         {
             base.OnRefreshing();
 
-            SerializableDictionary<string, string> serializableDictionary = new SerializableDictionary<string, string>();
+            CytaTro.Utils.RUSerializableDictionary<string, string> serializableDictionary = new CytaTro.Utils.RUSerializableDictionary<string, string>();
 
             // The filter is sent only when the connection is set to a single instance; otherwise
             // the key is omitted and all instances are requested.
@@ -157,7 +157,7 @@ namespace App.Connections.Model
             ManagementConnection.Execute("GetInstances", serializableDictionary,
                                          0,
                                          0,
-                                         EventHub.Hub.GetManagementEndpoint(Connection),
+                                         EventHub.Hub.IsUnmanagedConnection(Connection),
                                          false,
                                          "");
         }
@@ -516,14 +516,14 @@ namespace App.Connections.Model
                     string id = string.Concat(GridViewConnection.GetRowCellValue(item, "VMID"));
 
                     // add parameters to send to management client
-                    var dict = new SerializableDictionary<string, string>
+                    var dict = new CytaTro.Utils.RUSerializableDictionary<string, string>
                                    {
                                     {"VMID", id},
                                     {"UseCredentials", "false"},
                                     {"NamespaceVersion", CachedNamespaceVersion.ToString() }
                                    };
 
-                    ManagementConnection.Execute(command, dict, 0, 0, EventHub.Hub.GetManagementEndpoint(Connection), true, "");
+                    ManagementConnection.Execute(command, dict, 0, 0, EventHub.Hub.IsUnmanagedConnection(Connection), true, "");
                     var message = Localizer.Format("The command {0} was issued on the following Hyper-V instances: {1}.", new[] { command, id });
                     PluginManager.Instance.LogPluginEvent(HyperVPlugin.PluginGuid, Connection, RoyalLogEntry.Severities.Information, "Plugin", message, "", null);
                 }
@@ -777,11 +777,11 @@ namespace App.Connections.Model
             }
 
             // Listeners are told that objects were added, so the document tree can refresh.
-            EventHub.Hub.NotifyViewCommand(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 
             // Only ad hoc connections are opened right away. Saved ones are just created.
             if (adHoc == true)
-                EventHub.Hub.ConnectObject(this, royalRdsCon);
+                EventHub.Hub.RaiseConnectConnection(this, royalRdsCon);
         }
 
         private void InitializeComponent()

@@ -104,7 +104,7 @@ namespace App.Connections.Model
 		/// Returns an unused RibbonCommandId.
 		/// </summary>
 		/// <returns></returns>
-		public int NextCommandId()
+		public int NextRibbonCommandId()
 		{
 			// Post-increment, so the caller gets the current value and the property moves one past
 			// it. The first call returns the starting value (0 unless set), and later calls return
@@ -461,7 +461,7 @@ namespace App.Connections.Model
 		/// <returns>
 		///   <c>true</c> if this instance can handle the specified royal base; otherwise, <c>false</c>.
 		/// </returns>
-		public bool IsWebConnection(RoyalBase royalBase)
+		public bool CanHandle(RoyalBase royalBase)
 		{
 			// Only RoyalWebConnection instances count; a null argument gives false.
 			return royalBase is RoyalWebConnection;
@@ -495,7 +495,7 @@ namespace App.Connections.Model
 		/// <returns>
 		/// The ribbon tab setup.
 		/// </returns>
-		public PageVisibility CreatePluginOptions()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return new PageVisibility
 			{
@@ -546,7 +546,7 @@ namespace App.Connections.Model
 		/// <returns>
 		/// The tab.
 		/// </returns>
-		public RibbonTab GetTabDefinition()
+		public RibbonTab GetActionsTab()
 		{
 			return tab;
 		}
@@ -604,7 +604,7 @@ namespace App.Connections.Model
 		/// <returns>
 		/// The plugin options tab.
 		/// </returns>
-		public PresetPageSettings CreateConnectionOptions()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return new PresetPageSettings
 			{
@@ -621,7 +621,7 @@ namespace App.Connections.Model
 		/// <returns>
 		/// The app settings dasbhoard page.
 		/// </returns>
-		public PresetPageSettings CreateDashboardOptions()
+		public PresetPageSettings GetPluginDashBoardSettings()
 		{
 			return new PresetPageSettings
 			{

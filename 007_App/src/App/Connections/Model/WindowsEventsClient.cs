@@ -18,7 +18,7 @@ namespace App.Connections.Model
     using UiHelpers;
 
     /// <summary>
-    /// Connection tab that hosts a Control2 event grid, created when the connection opens and
+    /// Connection tab that hosts a Images3.EventLogControl event grid, created when the connection opens and
     /// destroyed when it closes.
     /// </summary>
     internal class WindowsEventsClient : ConnectionClientBase
@@ -51,13 +51,13 @@ namespace App.Connections.Model
         }
 
         /// <summary>
-        /// Handles ribbon commands and returns early unless method_12 accepts the current shell
+        /// Handles ribbon commands and returns early unless IsActiveConnection accepts the current shell
         /// selection. Only the auto-refresh and details commands are handled here, and every other
         /// command id goes to the base class.
         /// </summary>
-        protected override void vmethod_24(ActionsTabEventArgs e)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs e)
         {
-            if (!method_12(EventHub.Hub.ShellSelectionManager.method_6()))
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
             {
                 return;
             }
@@ -69,7 +69,7 @@ namespace App.Connections.Model
             }
             if (commandId != "Change;ToggleDetails")
             {
-                base.vmethod_24(e);
+                base.OnActionsTabCommand(e);
                 return;
             }
             // The details panel toggle reads eventGrid directly, so it assumes the grid exists,
@@ -79,46 +79,46 @@ namespace App.Connections.Model
 
         private void OnUpdateActionMenu(object sender, EventArgs e)
         {
-            base.method_16();
+            base.UpdateActions();
         }
 
         private void OnInitialQueryFailed(object sender, EventArgs e)
         {
-            // Runs through TextEditHelper.smethod_6 on this control, so the grid can raise this
+            // Runs through TextEditHelper.InvokeIfRequired on this control, so the grid can raise this
             // event from any thread.
-            TextEditHelper.smethod_6(this, delegate() { this.method_31(false); });
+            TextEditHelper.InvokeIfRequired(this, delegate() { this.Disconnect(false); });
         }
 
-        protected override void vmethod_11(DeferredConnectionManager.ConnectionManagerEventArgs e)
+        protected override void OnConnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            base.vmethod_11(e);
+            base.OnConnecting(e);
             // The grid must exist before Reload, because Reload calls eventGrid.RefreshData and
             // would dereference null otherwise.
-            TextEditHelper.smethod_6(this, delegate() { this.CreateEventGrid(); this.Reload(); });
+            TextEditHelper.InvokeIfRequired(this, delegate() { this.CreateEventGrid(); this.Reload(); });
         }
 
-        protected override void vmethod_16(DeferredConnectionManager.ConnectionManagerEventArgs e)
+        protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            base.vmethod_16(e);
+            base.OnDisconnecting(e);
             // SaveLayout has to run before DestroyEventGrid, which disposes the grid and clears
             // the field, so the order cannot be swapped.
-            TextEditHelper.smethod_6(this, delegate() { this.eventGrid.SaveLayout(); this.DestroyEventGrid(); });
+            TextEditHelper.InvokeIfRequired(this, delegate() { this.eventGrid.SaveLayout(); this.DestroyEventGrid(); });
         }
 
-        protected override void vmethod_1(RoyalConnection connection, string argument = "", RoyalCredential credential = null)
+        protected override void OnConnectionAssigned(RoyalConnection connection, string argument = "", RoyalCredential credential = null)
         {
-            base.vmethod_1(connection, argument, credential);
+            base.OnConnectionAssigned(connection, argument, credential);
         }
 
-        protected override void vmethod_17()
+        protected override void OnAfterLoad()
         {
-            base.vmethod_17();
+            base.OnAfterLoad();
         }
 
         public void Reload()
         {
             this.eventGrid.RefreshData(false);
-            base.method_28();
+            base.SetConnected();
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace App.Connections.Model
         /// </summary>
         private void CreateEventGrid()
         {
-            this.eventGrid = new Control2
+            this.eventGrid = new Images3.EventLogControl
             {
                 Dock = DockStyle.Fill
             };
@@ -136,8 +136,8 @@ namespace App.Connections.Model
             this.eventGrid.InitialQueryFailed += new EventHandler<EventArgs>(this.OnInitialQueryFailed);
             this.PanelControlClient.Controls.Add(this.eventGrid);
             this.WindowsEventsConnection.ObjectState = this.eventGrid;
-            // vmethod_3 is called with the reconnect flag only in the Normal display mode.
-            this.WindowsEventsConnection.TemporaryAction(delegate() { if (this.WindowsEventsConnection.DisplayMode == DisplayMode.Normal) this.vmethod_3(this.IsReconnecting); });
+            // The external window is opened, with the reconnect flag, only in the external display mode (1).
+            this.WindowsEventsConnection.TemporaryAction(delegate() { if (this.WindowsEventsConnection.DisplayMode == 1) this.ShowExternalWindow(this.IsReconnecting); });
         }
 
         /// <summary>
@@ -171,8 +171,8 @@ namespace App.Connections.Model
             propertyDialog.HeaderSubText = Localizer.Translate("If checked, the view will be refreshed automatically.");
             propertyDialog.NavigationVisible = false;
             propertyDialog.ButtonBackNextVisible = false;
-            propertyDialog.method_4(DisplayOptionsPage4.Create, DisplayOptionsPage4.GetTitle(), string.Empty, DisplayOptionsPage4.GetImage());
-            propertyDialog.method_2(DisplayOptionsPage4.GetTitle());
+            propertyDialog.AddPage(DisplayOptionsPage4.Create, DisplayOptionsPage4.GetTitle(), string.Empty, DisplayOptionsPage4.GetImage());
+            propertyDialog.SelectPage(DisplayOptionsPage4.GetTitle());
             return propertyDialog;
         }
 
@@ -203,7 +203,7 @@ namespace App.Connections.Model
             propertyDialog.Dispose();
         }
 
-        private Control2 eventGrid;
+        private Images3.EventLogControl eventGrid;
         private System.ComponentModel.IContainer components;
     }
 }

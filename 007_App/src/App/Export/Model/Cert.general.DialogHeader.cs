@@ -17,7 +17,7 @@ namespace App.Export.Model
         public DevExpress.XtraEditors.LabelControl LabelHeader;
         public DevExpress.XtraEditors.LabelControl LabelSubHeader;
         private DevExpress.XtraLayout.LayoutControl LayoutControlHeader;
-        private BorderPanel PanelControlBackground;
+        private BorderedPanelControl PanelControlBackground;
         private DevExpress.XtraEditors.PictureEdit PictureEditIcon;
         private DevExpress.XtraLayout.LayoutControlGroup layoutControlGroup1;
         private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemIcon;
@@ -94,7 +94,7 @@ namespace App.Export.Model
 
         private void InitializeComponent()
         {
-            this.PanelControlBackground = new BorderPanel();
+            this.PanelControlBackground = new BorderedPanelControl();
             this.LayoutControlHeader = new DevExpress.XtraLayout.LayoutControl();
             this.LabelHeader = new DevExpress.XtraEditors.LabelControl();
             this.LabelSubHeader = new DevExpress.XtraEditors.LabelControl();

@@ -8,8 +8,10 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ns6;
+using App.ServerConfiguration;
 using App.Extensions;
 using RoyalDocumentLibrary;
+using RoyalDocumentLibrary.Utils;
 using App.Import.Settings2;
 using App.Logging;
 using App.Dashboard;
@@ -90,7 +92,7 @@ namespace App.Export.Model{
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(actionTabActionItem2);
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(actionTabActionItem3);
             // BeginGroup draws a separator, which sets the window action apart from the three
-            // application actions above it. UpdateCommandState toggles this item, so it is kept in
+            // application actions above it. UpdateActionStates toggles this item, so it is kept in
             // a field.
             systemMenuItem = new ActionItem(ribbonTab, SystemMenuCommand, Localizer.Translate("System Menu"), ImageResources.ActionSystemMenu_16x16, ImageResources.ActionSystemMenu_32x32)
             {
@@ -252,7 +254,7 @@ namespace App.Export.Model{
             get { return false; }
         }
 
-        public bool IsAppConnectionObject(RoyalBase royalBase_0)
+        public bool CanHandle(RoyalBase royalBase_0)
         {
             return royalBase_0 is MiviToConnection;
         }
@@ -282,12 +284,12 @@ namespace App.Export.Model{
         }
         #endregion
 
-        public RibbonTab GetTab()
+        public RibbonTab GetActionsTab()
         {
             return ribbonTab;
         }
 
-        public void UpdateCommandState(List<RoyalBase> list_0, string string_5 = null, bool bool_0 = false)
+        public void UpdateActionStates(List<RoyalBase> list_0, string string_5 = null, bool bool_0 = false)
         {
             // Enabled only for exactly one selected application connection that is connected. Zero
             // items, several items or a disconnected one all disable the item.
@@ -302,11 +304,11 @@ namespace App.Export.Model{
         {
             // Acts only when exactly one item is selected. The selection is read twice, so a
             // change between the two reads is possible.
-            if (EventHub.Hub.ShellSelectionManager.method_6().Count != 1)
+            if (EventHub.Hub.ShellSelectionManager.GetSelection().Count != 1)
             {
                 return;
             }
-            var miviToConnection = EventHub.Hub.ShellSelectionManager.method_6()[0] as MiviToConnection;
+            var miviToConnection = EventHub.Hub.ShellSelectionManager.GetSelection()[0] as MiviToConnection;
             if (miviToConnection == null)
             {
                 return;
@@ -325,11 +327,11 @@ namespace App.Export.Model{
                 {
                     // The working directory is resolved first, because it is passed in when the
                     // command path is resolved on the next line.
-                    text = miviToConnection.WorkingDirectory.smethod_4(miviToConnection, null, null, null).smethod_7("");
-                    string application = miviToConnection.Command.smethod_4(miviToConnection, null, null, null).smethod_7(text);
+                    text = miviToConnection.WorkingDirectory.ResolveTokens(miviToConnection, null, thisResolverObject: null, thisResolverObjectCreds: null).ExpandPath("");
+                    string application = miviToConnection.Command.ResolveTokens(miviToConnection, null, thisResolverObject: null, thisResolverObjectCreds: null).ExpandPath(text);
                     // Opens the folder that holds the resolved application. Directory is null for
                     // a bare root path, which throws and ends in the message box.
-                    new FileInfo(application).Directory.FullName.smethod_10(string.Empty, true, "", false, "", "", false);
+                    new FileInfo(application).Directory.FullName.RunExternal(string.Empty, true, "", false, "", "", false);
                     return;
                 }
                 catch (Exception ex)
@@ -350,7 +352,7 @@ namespace App.Export.Model{
                 {
                   // Opens the resolved working directory itself, with no arguments and no
                   // credentials.
-                  miviToConnection.WorkingDirectory.smethod_4(miviToConnection, null, null, null).smethod_7("").smethod_10(string.Empty, true, "", false, "", "", false);
+                  miviToConnection.WorkingDirectory.ResolveTokens(miviToConnection, null, thisResolverObject: null, thisResolverObjectCreds: null).ExpandPath("").RunExternal(string.Empty, true, "", false, "", "", false);
                     return;
                 }
                 catch (Exception ex2)
@@ -369,12 +371,12 @@ namespace App.Export.Model{
                 {
                     // Resolution order matters here: the working directory comes first, then the
                     // command is resolved against it, then the arguments.
-                    text = miviToConnection.WorkingDirectory.smethod_4(miviToConnection, null, null, null).smethod_7("");
-                    string file = miviToConnection.Command.smethod_4(miviToConnection, null, null, null).smethod_7(text);
-                    string args = miviToConnection.Arguments.smethod_4(miviToConnection, null, null, null).smethod_6();
+                    text = miviToConnection.WorkingDirectory.ResolveTokens(miviToConnection, null, thisResolverObject: null, thisResolverObjectCreds: null).ExpandPath("");
+                    string file = miviToConnection.Command.ResolveTokens(miviToConnection, null, thisResolverObject: null, thisResolverObjectCreds: null).ExpandPath(text);
+                    string args = miviToConnection.Arguments.ResolveTokens(miviToConnection, null, thisResolverObject: null, thisResolverObjectCreds: null).ExpandEnvironmentVariables();
                     // Runs the program with the connection's effective credentials and profile
                     // flag. Nothing keeps the result, so the process is not tracked.
-                    file.smethod_10(args, true, text, false, miviToConnection.EffectiveUsername, miviToConnection.EffectivePassword, miviToConnection.LoadProfile);
+                    file.RunExternal(args, true, text, false, miviToConnection.EffectiveUsername, miviToConnection.EffectivePassword, miviToConnection.LoadProfile);
                     return;
                 }
                 catch (Exception ex3)
@@ -394,7 +396,7 @@ namespace App.Export.Model{
         /// PluginVisible is false, so this connection type shows no plugin page. The two property
         /// pages use their own titles as their group.
         /// </summary>
-        public PageVisibility CreateConnectionSettings()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             var tab = new PageVisibility
             {
@@ -416,14 +418,14 @@ namespace App.Export.Model{
             return tab;
         }
 
-        public PresetPageSettings CreateEmptySettings()
+        public PresetPageSettings GetPluginSettings()
         {
             // Returns null, so there are no empty preset pages for this plugin. Callers must
             // accept null.
             return null;
         }
 
-        public PresetPageSettings CreateDashboardPageSettings()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -438,7 +440,7 @@ namespace App.Export.Model{
         }
 
         #region IPlugin
-        public bool ShouldAutoShowWindows(RoyalConnection royalConnection_0)
+        public bool IsDashboardHidden(RoyalConnection royalConnection_0)
         {
             var miviToConnection = royalConnection_0 as MiviToConnection;
             if (miviToConnection == null)

@@ -25,7 +25,7 @@ namespace App.Export.Model
     {
         /// <summary>
         /// These ids connect the bulk edit menu items to the controls they enable. Each must stay
-        /// unique and match a case in UpdateControlsForOverride.
+        /// unique and match a case in OnOverrideChanged.
         /// </summary>
         private const string ControlIdSwapMouseButtons = "SwapMouseButtons";
 		private const string ControlIdEmulateThreeMouseButtons = "EmulateThreeMouseButtons";
@@ -373,15 +373,15 @@ namespace App.Export.Model
             // The bounds 0 and 2 match the three entries added to the mouse cursor list in
             // LoadLanguageAndResources. The stored RemoteCursorMode is an item index, so
             // reordering those entries changes what saved connections mean.
-            ComboBoxEditMouseCursor.SelectedIndex = RangeHelper.IntegerLimit(vncConnection.RemoteCursorMode, 0, 2, 0);
+            ComboBoxEditMouseCursor.SelectedIndex = RangeHelper.Clamp(vncConnection.RemoteCursorMode, 0, 2, 0);
             // The bounds 0 and 3 match the four local cursor shape entries. The last argument, 1,
             // points at "Normal dot", which is also the designer's default EditValue.
-            ComboBoxEditLocalCursorShape.SelectedIndex = RangeHelper.IntegerLimit(vncConnection.LocalCursorShape, 0, 3, 1);
+            ComboBoxEditLocalCursorShape.SelectedIndex = RangeHelper.Clamp(vncConnection.LocalCursorShape, 0, 3, 1);
 
             // The first and third arguments must equal one of the ControlId constants, because
-            // UpdateControlsForOverride switches on that id.
-            CreateBulkEditMenuItem(ControlIdViewOnly, Localizer.Translate("&View Only").StripAccelerator(), ControlIdViewOnly, false);
-            CreateBulkEditMenuItem(ControlIdSwapMouseButtons, Localizer.Translate("&Swap Mouse Buttons").StripAccelerator(), ControlIdSwapMouseButtons, false);
+            // OnOverrideChanged switches on that id.
+            AddOverride(ControlIdViewOnly, Localizer.Translate("&View Only").StripAccelerator(), ControlIdViewOnly, false);
+            AddOverride(ControlIdSwapMouseButtons, Localizer.Translate("&Swap Mouse Buttons").StripAccelerator(), ControlIdSwapMouseButtons, false);
             // For TightVNC the three-button option is hidden and gets no bulk edit item, so it
             // never receives an override. Only UltraVNC gets that item. Other plugins keep the
             // control visible but without a bulk edit item.
@@ -391,10 +391,10 @@ namespace App.Export.Model
             }
             else if (vncConnectionPlugin is UltraVncPlugin)
             {
-                CreateBulkEditMenuItem(ControlIdEmulateThreeMouseButtons, Localizer.Translate("&Emulate Three Mouse Buttons").StripAccelerator(), ControlIdEmulateThreeMouseButtons, false);
+                AddOverride(ControlIdEmulateThreeMouseButtons, Localizer.Translate("&Emulate Three Mouse Buttons").StripAccelerator(), ControlIdEmulateThreeMouseButtons, false);
             }
-            CreateBulkEditMenuItem(ControlIdRemoteCursorMode, Localizer.Translate("&Mouse Cursor").StripAccelerator(), ControlIdRemoteCursorMode, false);
-            CreateBulkEditMenuItem(ControlIdLocalCursorShape, Localizer.Translate("&Local Cursor Shape").StripAccelerator(), ControlIdLocalCursorShape, false);
+            AddOverride(ControlIdRemoteCursorMode, Localizer.Translate("&Mouse Cursor").StripAccelerator(), ControlIdRemoteCursorMode, false);
+            AddOverride(ControlIdLocalCursorShape, Localizer.Translate("&Local Cursor Shape").StripAccelerator(), ControlIdLocalCursorShape, false);
         }
 
         public override void UpdateObjectFromPage(ref object dataObject)
@@ -437,9 +437,9 @@ namespace App.Export.Model
             return PageImages.PageInput_16x16;
 	    }
 
-        protected override void UpdateControlsForOverride(BulkEditEventArgs e)
+        protected override void OnOverrideChanged(BulkEditEventArgs e)
         {
-            base.UpdateControlsForOverride(e);
+            base.OnOverrideChanged(e);
 
             // When editing many connections, a control is editable only while its override is
             // checked. Ids without a case here are left unchanged.

@@ -50,7 +50,7 @@ namespace App.Export.Model
 
 		public override string ToString()
 		{
-			return StringExtensions.FormatWith("Remote IP: {0}{1}Remote Port: {2}", targetHost, Environment.NewLine, targetPort);
+			return CytaTro.Utils.StringExtensions.FormatWith("Remote IP: {0}{1}Remote Port: {2}", targetHost, Environment.NewLine, targetPort);
 		}
 
 		private void AcceptLoop()

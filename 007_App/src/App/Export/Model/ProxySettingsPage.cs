@@ -401,7 +401,7 @@ namespace App.Export.Model
             // A stored port outside 1..65535 would break the spin editor's range, so it is clamped
             // into that range, with 8080 passed as the fallback value. For example, a stored 0 or
             // 70000 is brought back into range rather than assigned as is.
-            this.SpinEditPort.Value = RangeHelper.EnsureInRange(setting.ProxyPort, 1, 0xffff, 0x1f90);
+            this.SpinEditPort.Value = RangeHelper.Clamp(setting.ProxyPort, 1, 0xffff, 0x1f90);
             this.TextEditUsername.Text = setting.ProxyUsername;
             this.ButtonEditPassword.Text = setting.ProxyPassword;
         }

@@ -222,9 +222,9 @@ namespace App.Export.Model
 			((RoyalManagementConnection)((RoyalWindowsServicesConnection)dataObject)).AdvancedFilterString = this.SyntaxEditorWQL.Text;
 		}
 
-		public override void InitializePage()
+		public override void RefreshAvailability()
 		{
-			base.InitializePage();
+			base.RefreshAvailability();
 		}
 
 		/// <summary>
@@ -264,7 +264,7 @@ namespace App.Export.Model
 		/// </summary>
 		private RoyalManagementEndpoint GetManagementEndpoint()
 		{
-			object obj = this.Host.method_6("Management Endpoint", "ManagementEndpointID");
+			object obj = this.Host.GetInformationFromOtherPropertyPage("Management Endpoint", "ManagementEndpointID");
 			if (obj != null && obj is Guid)
 			{
 				return EventHub.Hub.Store.GetObjectByID((Guid)obj, ObjectScopes.Local) as RoyalManagementEndpoint;
@@ -310,7 +310,7 @@ namespace App.Export.Model
 
 		private void BarButtonItemSyntaxHelp_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			this.HelpLink.OpenInBrowser("", true, "", false, "", "", false);
+			this.HelpLink.RunExternal("", true, "", false, "", "", false);
 		}
 
 		/// <summary>
@@ -361,9 +361,9 @@ namespace App.Export.Model
 				this.ReleaseConnectionHelper(this.connectionHelper);
 				return;
 			}
-			// The result handling runs in a delegate passed to TextEditHelper.smethod_6 with this
+			// The result handling runs in a delegate passed to TextEditHelper.InvokeIfRequired with this
 			// page. The helper is released after that call returns.
-			TextEditHelper.smethod_6(this, delegate
+			TextEditHelper.InvokeIfRequired(this, delegate
 			{
 				// A response to ModuleCommand is handled without a message box. On success the
 				// first service response is read as a result table, so a successful response must

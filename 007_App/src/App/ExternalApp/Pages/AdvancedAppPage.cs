@@ -28,8 +28,8 @@ namespace App.ExternalApp.Pages
 		#region Constants
 
 		/// <summary>
-		/// Override ids. Each one is passed to RegisterPropertyOverride, matched in
-		/// UpdateOverrideEnabledState and listed in RefreshOverrideStates, so a renamed id has to
+		/// Override ids. Each one is passed to AddOverride, matched in
+		/// OnOverrideChanged and listed in RefreshOverrideStates, so a renamed id has to
 		/// change in all three places. This id ("RunAs") is not the same as the property name it
 		/// registers against ("UseCredentials").
 		/// </summary>
@@ -107,16 +107,16 @@ namespace App.ExternalApp.Pages
 
 			// Registers one bulk-edit override per field. The caption reuses the control text
 			// without the '&' accelerator, so it reads the same as the checkbox or label.
-			RegisterPropertyOverride(CONST_STR_PropertyId_UseCredentials, Localizer.Translate("&Use Credentials").StripAccelerator(), "UseCredentials", false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_LoadProfile, Localizer.Translate("&Load Profile").StripAccelerator(), CONST_STR_PropertyId_LoadProfile, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_StartUnattached, Localizer.Translate("&Start Unattached").StripAccelerator(), CONST_STR_PropertyId_StartUnattached, true);
-			RegisterPropertyOverride(CONST_STR_PropertyId_StartHidden, Localizer.Translate("Start &Hidden").StripAccelerator(), CONST_STR_PropertyId_StartHidden, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_KillOnDisconnect, Localizer.Translate("&Kill on Disconnect").StripAccelerator(), CONST_STR_PropertyId_KillOnDisconnect, true);
-			RegisterPropertyOverride(CONST_STR_PropertyId_WindowTitleMatch, Localizer.Translate("Window &Title Match").StripAccelerator(), CONST_STR_PropertyId_WindowTitleMatch, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_ProcessNameToTrack, Localizer.Translate("&Process Name to Track").StripAccelerator(), CONST_STR_PropertyId_ProcessNameToTrack, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_CommandLineMatch, Localizer.Translate("&Command Line Match").StripAccelerator(), CONST_STR_PropertyId_CommandLineMatch, false);
-			RegisterPropertyOverride(CONST_STR_PropertyId_MinWaitTime, Localizer.Translate("&Min. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MinWaitTime, true);
-			RegisterPropertyOverride(CONST_STR_PropertyId_MaxWaitTime, Localizer.Translate("Ma&x. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MaxWaitTime, false);
+			AddOverride(CONST_STR_PropertyId_UseCredentials, Localizer.Translate("&Use Credentials").StripAccelerator(), "UseCredentials", false);
+			AddOverride(CONST_STR_PropertyId_LoadProfile, Localizer.Translate("&Load Profile").StripAccelerator(), CONST_STR_PropertyId_LoadProfile, false);
+			AddOverride(CONST_STR_PropertyId_StartUnattached, Localizer.Translate("&Start Unattached").StripAccelerator(), CONST_STR_PropertyId_StartUnattached, true);
+			AddOverride(CONST_STR_PropertyId_StartHidden, Localizer.Translate("Start &Hidden").StripAccelerator(), CONST_STR_PropertyId_StartHidden, false);
+			AddOverride(CONST_STR_PropertyId_KillOnDisconnect, Localizer.Translate("&Kill on Disconnect").StripAccelerator(), CONST_STR_PropertyId_KillOnDisconnect, true);
+			AddOverride(CONST_STR_PropertyId_WindowTitleMatch, Localizer.Translate("Window &Title Match").StripAccelerator(), CONST_STR_PropertyId_WindowTitleMatch, false);
+			AddOverride(CONST_STR_PropertyId_ProcessNameToTrack, Localizer.Translate("&Process Name to Track").StripAccelerator(), CONST_STR_PropertyId_ProcessNameToTrack, false);
+			AddOverride(CONST_STR_PropertyId_CommandLineMatch, Localizer.Translate("&Command Line Match").StripAccelerator(), CONST_STR_PropertyId_CommandLineMatch, false);
+			AddOverride(CONST_STR_PropertyId_MinWaitTime, Localizer.Translate("&Min. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MinWaitTime, true);
+			AddOverride(CONST_STR_PropertyId_MaxWaitTime, Localizer.Translate("Ma&x. Wait Time").StripAccelerator(), CONST_STR_PropertyId_MaxWaitTime, false);
 
 			var rtsApp = (MiviToConnection) dataObject;
 
@@ -195,9 +195,9 @@ namespace App.ExternalApp.Pages
 		#endregion //Statics
 
 		#region Property Overloads
-		protected override void UpdateOverrideEnabledState(BulkEditEventArgs e)
+		protected override void OnOverrideChanged(BulkEditEventArgs e)
 		{
-			base.UpdateOverrideEnabledState(e);
+			base.OnOverrideChanged(e);
 
 			// Each case enables the edited control only while its override is checked. Ids not
 			// listed here leave the controls as they are.
@@ -282,22 +282,22 @@ namespace App.ExternalApp.Pages
 			#region Common Settings
 			// Hides every override item first, then shows only the ones for the selected tab.
 			// Override checkboxes therefore never appear for fields on the hidden tab.
-			ShowPropertyOverrideItemBulkEdit(false);
+			SetOverrideEnabled(false);
 			if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupOptions)
 			{
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_UseCredentials);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_LoadProfile);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_StartUnattached);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_StartHidden);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_KillOnDisconnect);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_UseCredentials);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_LoadProfile);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_StartUnattached);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_StartHidden);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_KillOnDisconnect);
 			}
 			else if (TabbedControlGroupMain.SelectedTabPage == layoutControlGroup1)
 			{
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_WindowTitleMatch);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_ProcessNameToTrack);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_CommandLineMatch);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_MinWaitTime);
-				ShowPropertyOverrideItem(true, CONST_STR_PropertyId_MaxWaitTime);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_WindowTitleMatch);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_ProcessNameToTrack);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_CommandLineMatch);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_MinWaitTime);
+				SetOverrideEnabled(true, CONST_STR_PropertyId_MaxWaitTime);
 			}
 			#endregion //Common Settings
 
@@ -335,7 +335,7 @@ namespace App.ExternalApp.Pages
 		private void TextEditWindowTitleMatchString_Enter(object sender, EventArgs e)
 		{
 			// Selects the existing title text when the field gains focus, so typing replaces it.
-			TextEditHelper.SelectTextFieldContentIfNeccessary((TextEdit) sender);
+			TextEditHelper.SelectAllText((TextEdit) sender);
 		}
 		#endregion //Event Handlers
 

@@ -234,7 +234,7 @@ namespace App.ExternalApp.Pages
             if (pb.Tag is HelpTopic)
                 BrowserLauncher.OpenHelpTopic(pb.Tag as HelpTopic, this);
 
-            gallelia.DradaVik.StringExtensions.OpenLink(pb.Tag.ToString());
+            gallelia.DradaVik.StringExtensions.RunExternal(pb.Tag.ToString());
         }
 
         private void LabelControlPluginID_Click(object sender, EventArgs e)
@@ -246,7 +246,7 @@ namespace App.ExternalApp.Pages
 
             // A missing folder is ignored silently, so clicking an ID with no folder does nothing.
             if (Directory.Exists(dir))
-                gallelia.DradaVik.StringExtensions.Show(dir, String.Empty, true, "", false, "", "", false);
+                gallelia.DradaVik.StringExtensions.RunExternal(dir, String.Empty, true, "", false, "", "", false);
         }
 
         private void SimpleButtonSetAsDefault_Click(object sender, EventArgs e)

@@ -104,7 +104,7 @@ namespace App.ExternalApp.Pages
             dataObject = list;
         }
 
-        public override string GetHelpKeyword()
+        public override string GetPageHelpTopic()
         {
             return string.Empty;
         }

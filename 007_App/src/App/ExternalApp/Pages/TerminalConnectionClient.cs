@@ -48,7 +48,7 @@ namespace App.ExternalApp.Pages
         public int ConnectionPort = -1;
 
         private IContainer components;
-        private Control12 terminal;
+        private RoyalTerminalControl terminal;
         private Ssh ssh;
         private Telnet telnet;
         private bool dataReceived;
@@ -94,7 +94,7 @@ namespace App.ExternalApp.Pages
                 this.keepAliveTimer.Stop();
                 return;
             }
-            this.keepAliveTimer.Interval = RangeHelper.smethod_0(this.keepAliveInterval, 60000, 86400000, 250000);
+            this.keepAliveTimer.Interval = RangeHelper.Clamp(this.keepAliveInterval, 60000, 86400000, 250000);
             this.keepAliveTimer.Start();
         }
 
@@ -139,7 +139,7 @@ namespace App.ExternalApp.Pages
             }
             if (SSHConnection.TemporaryGet<bool>(() => SSHConnection.InitialPasteLineDelay) || SSHConnection.TemporaryGet<bool>(() => SSHConnection.InitialPasteCharDelay))
             {
-                terminal.method_8(e.Text);
+                terminal.PasteText(e.Text);
                 e.Text = null;
             }
         }
@@ -161,7 +161,7 @@ namespace App.ExternalApp.Pages
             {
                 return;
             }
-            if (DateTime.Now.Subtract(new TimeSpan(0, 0, RangeHelper.smethod_0(SSHConnection.InactivityIndicatorThreshold, 1, 3600, 5))) <= lastActivity)
+            if (DateTime.Now.Subtract(new TimeSpan(0, 0, RangeHelper.Clamp(SSHConnection.InactivityIndicatorThreshold, 1, 3600, 5))) <= lastActivity)
             {
                 return;
             }
@@ -185,7 +185,7 @@ namespace App.ExternalApp.Pages
                 {
                     name = SSHConnection.Name;
                 }
-                PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Warning, "Plugin", StringExtensions.FormatWith("Keep alive error for {0}: {1}", new object[]
+                PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Warning, "Plugin", CytaTro.Utils.StringExtensions.FormatWith("Keep alive error for {0}: {1}", new object[]
 					{
 						name,
 						ex.Message
@@ -199,7 +199,7 @@ namespace App.ExternalApp.Pages
             {
                 case Rebex.TerminalEmulation.RequestedAction.Title:
                     remoteTitle = e.Text;
-                    method_15("");
+                    UpdateCaption("");
                     break;
             }
         }
@@ -208,7 +208,7 @@ namespace App.ExternalApp.Pages
         {
             if (e.Exception != null)
             {
-                PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Plugin", StringExtensions.FormatWith("The terminal connection threw an Exception: {0}", new object[]
+                PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Plugin", CytaTro.Utils.StringExtensions.FormatWith("The terminal connection threw an Exception: {0}", new object[]
 					{
 						e.Exception.Message
 					}), string.Empty, e.Exception);
@@ -267,11 +267,11 @@ namespace App.ExternalApp.Pages
                 }
                 catch (Exception exception)
                 {
-                    MessageBoxHelper.ShowMessageWithIconOwned(this, StringExtensions.FormatWith("Cannot start recording: {0}", new object[]
+                    MessageBoxHelper.ShowMessageWithIconOwned(this, CytaTro.Utils.StringExtensions.FormatWith("Cannot start recording: {0}", new object[]
 					{
 						exception.Message
 					}), "Recorder Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", StringExtensions.FormatWith("Cannot start recording: {0}", new object[]
+                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Cannot start recording: {0}", new object[]
 						{
 							exception.Message
 						}), string.Empty, exception);
@@ -289,7 +289,7 @@ namespace App.ExternalApp.Pages
                 terminal.Recorder = null;
                 recorder.Close();
             }
-            method_16();
+            UpdateActions();
         }
 
         private void Terminal_DataReceived(object sender, Rebex.TerminalEmulation.DataReceivedEventArgs e)
@@ -306,10 +306,10 @@ namespace App.ExternalApp.Pages
 
         private void CreateTerminal()
         {
-            terminal = new Control12();
+            terminal = new RoyalTerminalControl();
             if (TerminalPlugin.SharedSettings.MouseWheelSpeed > 0)
             {
-                terminal.int_4 = TerminalPlugin.SharedSettings.MouseWheelSpeed;
+                terminal.MouseWheelSpeed = TerminalPlugin.SharedSettings.MouseWheelSpeed;
             }
             base.PanelControlClient.Controls.Add(terminal);
             PerformLayout();
@@ -402,7 +402,7 @@ namespace App.ExternalApp.Pages
             }
             catch (Exception exception)
             {
-                PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", StringExtensions.FormatWith("Log file setup failed: {0}", new object[]
+                PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Log file setup failed: {0}", new object[]
 					{
 						exception.Message
 					}), string.Empty, exception);
@@ -424,29 +424,29 @@ namespace App.ExternalApp.Pages
                         {
                             if (SSHConnection.LoggingLevel > 0)
                             {
-                                telnet.LogWriter = new Class217(logFilePath, GetLogLevel(SSHConnection.LoggingLevel));
+                                telnet.LogWriter = new TerminalLogWriter(logFilePath, GetLogLevel(SSHConnection.LoggingLevel));
                             }
                         }
                         catch (Exception e)
                         {
-                            PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", StringExtensions.FormatWith("Cannot attach logwriter to telnet client: {0}", new object[]
+                            PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Cannot attach logwriter to telnet client: {0}", new object[]
 							{
 								e.Message
 							}), string.Empty, e);
                         }
-                        method_28();
+                        SetConnected();
                     }
                     catch (Exception exception2)
                     {
-                        DisconnectMessage = StringExtensions.FormatWith("{0} {1}", new object[]
+                        DisconnectMessage = CytaTro.Utils.StringExtensions.FormatWith("{0} {1}", new object[]
 							{
-								StringExtensions.AppendColon(StringGuidExtensions.WithAppGuid("Could not connect to telnet endpoint")),
+								CytaTro.Utils.StringExtensions.AppendColon(StringGuidExtensions.WithAppGuid("Could not connect to telnet endpoint")),
 								exception2.Message
 							});
                         DisconnectReason = exception2.StackTrace;
                         MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         DestroyTerminal();
-                        method_32();
+                        ConnectFailed();
                         return;
                     }
                     finally
@@ -530,29 +530,29 @@ namespace App.ExternalApp.Pages
                         {
                             if (SSHConnection.LoggingLevel > 0)
                             {
-                                serialChannelFactory.LogWriter = new Class217(logFilePath, GetLogLevel(SSHConnection.LoggingLevel));
+                                serialChannelFactory.LogWriter = new TerminalLogWriter(logFilePath, GetLogLevel(SSHConnection.LoggingLevel));
                             }
                         }
                         catch (Exception e2)
                         {
-                            PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Plugin", StringExtensions.FormatWith("Cannot attach logwriter to serial port connection: {0}", new object[]
+                            PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Plugin", CytaTro.Utils.StringExtensions.FormatWith("Cannot attach logwriter to serial port connection: {0}", new object[]
 							{
 								e2.Message
 							}), string.Empty, e2);
                         }
-                        method_28();
+                        SetConnected();
                     }
                     catch (Exception exception3)
                     {
-                        DisconnectMessage = StringExtensions.FormatWith("{0} {1}", new object[]
+                        DisconnectMessage = CytaTro.Utils.StringExtensions.FormatWith("{0} {1}", new object[]
 							{
-								StringExtensions.AppendColon(StringGuidExtensions.WithAppGuid("Could not connect to serial port")),
+								CytaTro.Utils.StringExtensions.AppendColon(StringGuidExtensions.WithAppGuid("Could not connect to serial port")),
 								exception3.Message
 							});
                         DisconnectReason = exception3.StackTrace;
                         MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         DestroyTerminal();
-                        method_32();
+                        ConnectFailed();
                         return;
                     }
                     finally
@@ -574,12 +574,12 @@ namespace App.ExternalApp.Pages
                     SSHConnection.BeginTemporaryMode(false);
                     if (SSHConnection.LoggingLevel > 0)
                     {
-                        ssh.LogWriter = new Class217(logFilePath, GetLogLevel(SSHConnection.LoggingLevel));
+                        ssh.LogWriter = new TerminalLogWriter(logFilePath, GetLogLevel(SSHConnection.LoggingLevel));
                     }
                 }
                 catch (Exception e3)
                 {
-                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", StringExtensions.FormatWith("Cannot attach logwriter to SSH client: {0}", new object[]
+                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Cannot attach logwriter to SSH client: {0}", new object[]
 						{
 							e3.Message
 						}), string.Empty, e3);
@@ -610,10 +610,10 @@ namespace App.ExternalApp.Pages
                         break;
                 }
             }
-            terminal.method_5(SSHConnection);
+            terminal.ApplyConnectionSettings(SSHConnection);
             if (SSHConnection.TemporaryGet<int>(() => SSHConnection.DisplayMode) == 1)
             {
-                vmethod_3(IsReconnecting);
+                ShowExternalWindow(IsReconnecting);
             }
         }
 
@@ -714,7 +714,7 @@ namespace App.ExternalApp.Pages
             }
         }
 
-        private void DisconnectSsh(Control12 terminalControl, Ssh sshClient)
+        private void DisconnectSsh(RoyalTerminalControl terminalControl, Ssh sshClient)
         {
             if (sshClient == null)
             {
@@ -732,7 +732,7 @@ namespace App.ExternalApp.Pages
             ssh = null;
         }
 
-        private void DisconnectTelnet(Control12 terminalControl, Telnet telnetClient)
+        private void DisconnectTelnet(RoyalTerminalControl terminalControl, Telnet telnetClient)
         {
             if (telnetClient == null)
             {
@@ -799,7 +799,7 @@ namespace App.ExternalApp.Pages
                 DisconnectReason = error.StackTrace;
                 MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 DestroyTerminal();
-                method_32();
+                ConnectFailed();
                 return;
             }
             if (ssh == null && !IsDisposed)
@@ -811,7 +811,7 @@ namespace App.ExternalApp.Pages
                 DisconnectReason = string.Empty;
                 MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 DestroyTerminal();
-                method_32();
+                ConnectFailed();
                 return;
             }
             try
@@ -834,7 +834,7 @@ namespace App.ExternalApp.Pages
                         DisconnectMessage = StringGuidExtensions.WithAppGuid("Connection closed because the fingerprint from the server didn't match.");
                         DisconnectReason = string.Empty;
                         DestroyTerminal();
-                        method_32();
+                        ConnectFailed();
                         return;
                     }
                 }
@@ -850,7 +850,7 @@ namespace App.ExternalApp.Pages
                 {
                     MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     DestroyTerminal();
-                    method_32();
+                    ConnectFailed();
                     return;
                 }
                 return;
@@ -868,11 +868,11 @@ namespace App.ExternalApp.Pages
                 {
                     if (SSHConnection.PrivateKeyPath.Trim().Length > 0)
                     {
-                        privateKeyPath = gallelia.DradaVik.StringExtensions.smethod_7(SSHConnection.PrivateKeyPath, "");
+                        privateKeyPath = gallelia.DradaVik.StringExtensions.ExpandPath(SSHConnection.PrivateKeyPath, "");
                     }
                     else
                     {
-                        privateKeyPath = gallelia.DradaVik.StringExtensions.smethod_7(EffectiveCredential.KeyfileWithExpandedEnvironmentVariables, "");
+                        privateKeyPath = gallelia.DradaVik.StringExtensions.ExpandPath(EffectiveCredential.KeyfileWithExpandedEnvironmentVariables, "");
                     }
                     if (SSHConnection.Passphrase.Length > 0)
                     {
@@ -902,7 +902,7 @@ namespace App.ExternalApp.Pages
                 }
                 catch (Exception keyException)
                 {
-                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Plugin", StringExtensions.FormatWith("Private key validation failed: {0}", new object[]
+                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Fatal, "Plugin", CytaTro.Utils.StringExtensions.FormatWith("Private key validation failed: {0}", new object[]
 						{
 							keyException.Message
 						}), string.Empty, keyException);
@@ -926,7 +926,7 @@ namespace App.ExternalApp.Pages
                         DisconnectMessage = StringGuidExtensions.WithAppGuid("Connection closed. No login information provided.");
                         DisconnectReason = string.Empty;
                         DestroyTerminal();
-                        method_32();
+                        ConnectFailed();
                         return;
                     }
                 }
@@ -949,7 +949,7 @@ namespace App.ExternalApp.Pages
                     {
                         MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         DestroyTerminal();
-                        method_32();
+                        ConnectFailed();
                         return;
                     }
                     return;
@@ -1004,7 +1004,7 @@ namespace App.ExternalApp.Pages
                     return;
                 }
                 DestroyTerminal();
-                method_32();
+                ConnectFailed();
                 return;
             }
             else
@@ -1026,14 +1026,14 @@ namespace App.ExternalApp.Pages
 					    });
                         DisconnectReason = ex.StackTrace;
                         DestroyTerminal();
-                        method_32();
+                        ConnectFailed();
                         return;
                     }
-                    method_28();
+                    SetConnected();
                     return;
                 }
                 DestroyTerminal();
-                method_32();
+                ConnectFailed();
                 return;
             }
         }
@@ -1116,8 +1116,8 @@ namespace App.ExternalApp.Pages
             });
             propertyDialog.NavigationVisible = false;
             propertyDialog.ButtonBackNextVisible = false;
-            propertyDialog.method_4(new Func<PropertyPageBase>(AuthenticationPromptPage.Create), AuthenticationPromptPage.GetPageTitle(), string.Empty, AuthenticationPromptPage.GetPageIcon());
-            propertyDialog.method_2(AuthenticationPromptPage.GetPageTitle());
+            propertyDialog.AddPage(new Func<PropertyPageBase>(AuthenticationPromptPage.Create), AuthenticationPromptPage.GetPageTitle(), string.Empty, AuthenticationPromptPage.GetPageIcon());
+            propertyDialog.SelectPage(AuthenticationPromptPage.GetPageTitle());
             return propertyDialog;
         }
 
@@ -1139,7 +1139,7 @@ namespace App.ExternalApp.Pages
             {
                 PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Debug, "Plugin", "A prompt was sent by the server.", string.Format("Prompt: {0}", sshAuthenticationRequestItem.Prompt), null);
                 Tuple<string, bool, string> tuple = new Tuple<string, bool, string>(sshAuthenticationRequestItem.Response, sshAuthenticationRequestItem.IsSecret, sshAuthenticationRequestItem.Prompt);
-                TextEditHelper.smethod_4<TerminalConnectionClient, bool>(this, client => e.Cancel = !this.PromptForResponse(ref tuple));
+                TextEditHelper.InvokeIfRequired<TerminalConnectionClient, bool>(this, client => e.Cancel = !this.PromptForResponse(ref tuple));
                 sshAuthenticationRequestItem.Response = tuple.Item1;
                 if (e.Cancel)
                 {
@@ -1154,7 +1154,7 @@ namespace App.ExternalApp.Pages
 
         private void Terminal_Disconnected(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(this.HandleRemoteDisconnect));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(this.HandleRemoteDisconnect));
         }
 
         private void HandleRemoteDisconnect()
@@ -1163,17 +1163,17 @@ namespace App.ExternalApp.Pages
             {
                 base.IsDisconnecting = true;
                 base.IsDisconnectingRemotely = true;
-                if (connectionClientWindow_0 != null)
+                if (connectionClientWindow != null)
                 {
-                    method_5();
+                    ReattachWindow();
                 }
                 base.ConnectionObject.Disconnect();
-                method_16();
+                UpdateActions();
                 base.IsDisconnecting = false;
                 IsDisconnectingRemotely = false;
                 return;
             }
-            method_31(true);
+            Disconnect(true);
         }
 
         private void Terminal_KeyDown(object sender, KeyEventArgs e)
@@ -1190,17 +1190,17 @@ namespace App.ExternalApp.Pages
 
         private void BarButtonItemCopy_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.terminal.method_3(this.terminal.GetSelectedText());
+            this.terminal.CopyToClipboard(this.terminal.GetSelectedText());
         }
 
         private void BarButtonItemPaste_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.terminal.method_8("");
+            this.terminal.PasteText("");
         }
 
         private void BarButtonItemSelectAll_ItemClick(object sender, ItemClickEventArgs e)
         {
-            this.terminal.method_1();
+            this.terminal.SelectAll();
         }
 
         private void BarButtonItemSelectNone_ItemClick(object sender, ItemClickEventArgs e)
@@ -1208,22 +1208,22 @@ namespace App.ExternalApp.Pages
             this.terminal.ResetSelection();
         }
         #endregion
-        protected override void vmethod_24(ActionsTabEventArgs e)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs e)
         {
-            if (!method_12(EventHub.Hub.ShellSelectionManager.method_6()))
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
             {
                 return;
             }
             string commandId = e.CommandId;
             string text = commandId;
-            switch (StringHasher.smethod_0(text))
+            switch (StringHasher.ComputeStringHash(text))
             {
                 case 359432179u:
                     if (text == "Change;BlockSelection")
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.SelectionMode = (e.ActionsTabInstance.method_1(e.CommandId).IsChecked ? 1 : 0);
+                            SSHConnection.SelectionMode = (e.ActionsTabInstance.FindItem(e.CommandId).IsChecked ? 1 : 0);
                             terminal.SelectionMode = ((SSHConnection.SelectionMode == 0) ? TextSelectionMode.Linear : TextSelectionMode.Rectangle);
                         });
                         return;
@@ -1234,7 +1234,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.MousePasteEnabled = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.MousePasteEnabled = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                             terminal.MouseSelectionCopiesToClipboard = SSHConnection.MousePasteEnabled;
                             terminal.MousePasteEnabled = SSHConnection.MousePasteEnabled;
                         });
@@ -1246,7 +1246,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.InitialStateOfKeyboardScrolling = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.InitialStateOfKeyboardScrolling = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                             terminal.KeyboardScrolling = SSHConnection.InitialStateOfKeyboardScrolling;
                         });
                         return;
@@ -1257,7 +1257,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.RecordStartOnConnect = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.RecordStartOnConnect = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                         });
                         UpdateRecording();
                         return;
@@ -1266,7 +1266,7 @@ namespace App.ExternalApp.Pages
                 case 731476505u:
                     if (text == "Change;SelectionToClipboard")
                     {
-                        terminal.method_3(terminal.GetSelectedText());
+                        terminal.CopyToClipboard(terminal.GetSelectedText());
                         return;
                     }
                     break;
@@ -1275,7 +1275,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.InitialStateOfCharSubstitution = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.InitialStateOfCharSubstitution = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                         });
                         return;
                     }
@@ -1285,7 +1285,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.InitialPasteCharDelay = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.InitialPasteCharDelay = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                             terminal.CharPasteDelayEnabled = SSHConnection.InitialPasteCharDelay;
                         });
                         return;
@@ -1297,7 +1297,7 @@ namespace App.ExternalApp.Pages
                         SSHConnection.TemporaryAction(delegate
                         {
 
-                            SSHConnection.InitialPasteLineDelay = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.InitialPasteLineDelay = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                             terminal.LinePasteDelayEnabled = SSHConnection.InitialPasteLineDelay;
                         });
                         return;
@@ -1308,7 +1308,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.TempSearch = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.TempSearch = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                             ShowSearchPanel(SSHConnection.TempSearch);
                         });
                         return;
@@ -1334,7 +1334,7 @@ namespace App.ExternalApp.Pages
                     {
                         SSHConnection.TemporaryAction(delegate
                         {
-                            SSHConnection.InitialSendKeySequenceToServer = e.ActionsTabInstance.method_1(e.CommandId).IsChecked;
+                            SSHConnection.InitialSendKeySequenceToServer = e.ActionsTabInstance.FindItem(e.CommandId).IsChecked;
                             terminal.SendKeySequenceToServer = SSHConnection.InitialSendKeySequenceToServer;
                         });
                         return;
@@ -1343,7 +1343,7 @@ namespace App.ExternalApp.Pages
                 case 1384686097u:
                     if (text == "Change;SelectAll")
                     {
-                        terminal.method_1();
+                        terminal.SelectAll();
                         return;
                     }
                     break;
@@ -1355,20 +1355,20 @@ namespace App.ExternalApp.Pages
                     }
                     break;
             }
-            base.vmethod_24(e);
+            base.OnActionsTabCommand(e);
         }
 
-        protected override void vmethod_25(EditCommandEventArgs e)
+        protected override void OnEditCommand(EditCommandEventArgs e)
         {
-            base.vmethod_25(e);
-            if (e.ObjectsToEdit.FirstOrDefault(IsCurrentConnection) != null && e.Command == EditCommand.const_17 && !(ConnectionObject.Modified == connectionModified) && MessageBoxHelper.ShowMessageCore(this, StringGuidExtensions.WithAppGuidFormat("You have modified the connection properties of an active connection. Some settings (like font or color settings) can be applied while connected.{0}{0}Do you want to apply those settings now?", new object[]
+            base.OnEditCommand(e);
+            if (e.ObjectsToEdit.FirstOrDefault(IsCurrentConnection) != null && e.Command == EditCommand.Edit && !(ConnectionObject.Modified == connectionModified) && MessageBoxHelper.ShowMessageCore(this, StringGuidExtensions.WithAppGuidFormat("You have modified the connection properties of an active connection. Some settings (like font or color settings) can be applied while connected.{0}{0}Do you want to apply those settings now?", new object[]
 				{
 					Environment.NewLine
 				}), Localizer.Translate("Edit Properties"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) != DialogResult.No)
             {
                 if (terminal != null)
                 {
-                    terminal.method_6(SSHConnection);
+                    terminal.ApplyAppearance(SSHConnection);
                     if (SSHConnection.TemporaryGet<bool>(() => SSHConnection.InactivityIndicator))
                     {
                         inactivityTimer.Start();
@@ -1377,17 +1377,17 @@ namespace App.ExternalApp.Pages
                     {
                         inactivityTimer.Stop();
                     }
-                    terminal.method_5(SSHConnection);
+                    terminal.ApplyConnectionSettings(SSHConnection);
                     terminal.Refresh();
                 }
-                method_16();
+                UpdateActions();
             }
         }
 
-        protected override void vmethod_11(DeferredConnectionManager.ConnectionManagerEventArgs e)
+        protected override void OnConnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            base.vmethod_11(e);
-            TextEditHelper.smethod_6(this, new MethodInvoker(this.ConnectTerminal));
+            base.OnConnecting(e);
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(this.ConnectTerminal));
         }
 
         private bool IsCurrentConnection(RoyalBase royalBase)
@@ -1410,10 +1410,10 @@ namespace App.ExternalApp.Pages
             }
         }
 
-        protected override void vmethod_16(DeferredConnectionManager.ConnectionManagerEventArgs e)
+        protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            base.vmethod_16(e);
-            TextEditHelper.smethod_6(this, new MethodInvoker(this.DisconnectTerminal));
+            base.OnDisconnecting(e);
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(this.DisconnectTerminal));
         }
 
         private void DisconnectTerminal()
@@ -1422,22 +1422,22 @@ namespace App.ExternalApp.Pages
             DestroyTerminal();
         }
 
-        protected override void vmethod_1(RoyalConnection connection, string commandId = "", RoyalCredential credential = null)
+        protected override void OnConnectionAssigned(RoyalConnection connection, string commandId = "", RoyalCredential credential = null)
         {
-            base.vmethod_1(connection, commandId, credential);
+            base.OnConnectionAssigned(connection, commandId, credential);
             this.connectionModified = connection.Modified;
             if (ActionsTabInstance != null)
             {
                 if (commandId == "ConnectWithOptions;Connect" || commandId == "ConnectWithOptions;AdHoc")
                 {
-                    this.AutoLogon = ActionsTabInstance.method_1("ConnectWithOptions;AutoLogon").IsChecked;
+                    this.AutoLogon = ActionsTabInstance.FindItem("ConnectWithOptions;AutoLogon").IsChecked;
                 }
             }
             SSHConnection.TemporaryAction(new Action(InitializeConnectionSettings));
-            method_16();
+            UpdateActions();
         }
 
-        protected override void vmethod_0()
+        protected override void ApplyProtocol()
         {
             if (string.IsNullOrWhiteSpace(ProtocolString))
             {
@@ -1454,7 +1454,7 @@ namespace App.ExternalApp.Pages
                 SSHConnection.SetConnectionType("telnet", "Telnet");
                 SSHConnection.Port = 23;
             }
-            base.vmethod_0();
+            base.ApplyProtocol();
         }
 
         private void InitializeConnectionSettings()
@@ -1466,9 +1466,9 @@ namespace App.ExternalApp.Pages
             }
             try
             {
-                string text = gallelia.DradaVik.StringExtensions.smethod_4(SSHConnection.URI, ConnectionObject, EffectiveCredential, null, null);
-                Uri = StringExtensions.GetHost(text);
-                ConnectionPort = StringExtensions.GetPort(text, SSHConnection.Port);
+                string text = RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(SSHConnection.URI, ConnectionObject, EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null);
+                Uri = CytaTro.Utils.StringExtensions.GetHost(text);
+                ConnectionPort = CytaTro.Utils.StringExtensions.GetPort(text, SSHConnection.Port);
             }
             catch (Exception uriException)
             {
@@ -1480,10 +1480,10 @@ namespace App.ExternalApp.Pages
 
         private void RefreshCaption()
         {
-            method_15("");
+            UpdateCaption("");
         }
 
-        protected override void vmethod_6(string text = "")
+        protected override void UpdateCaption(string text = "")
         {
             try
             {
@@ -1492,14 +1492,14 @@ namespace App.ExternalApp.Pages
                 string windowText = SSHConnection.Name;
                 if (!string.IsNullOrWhiteSpace(remoteTitle))
                 {
-                    windowText = StringExtensions.FormatWith("{0}: {1}", new object[]
+                    windowText = CytaTro.Utils.StringExtensions.FormatWith("{0}: {1}", new object[]
                         {
                             SSHConnection.Name,
                             remoteTitle
                         });
                     if (SSHConnection.ShowWindowTitle)
                     {
-                        caption = StringExtensions.FormatWith("{0}: {1}", new object[]
+                        caption = CytaTro.Utils.StringExtensions.FormatWith("{0}: {1}", new object[]
                             {
                                 SSHConnection.Name,
                                 remoteTitle
@@ -1524,9 +1524,9 @@ namespace App.ExternalApp.Pages
 
 
                 TabDocument.Caption = caption;
-                if (connectionClientWindow_0 != null)
+                if (connectionClientWindow != null)
                 {
-                    connectionClientWindow_0.Text = windowText;
+                    connectionClientWindow.Text = windowText;
                     return;
                 }
             }
@@ -1540,30 +1540,30 @@ namespace App.ExternalApp.Pages
             }
         }
 
-        protected override void vmethod_12(bool value = true)
+        protected override void OnShown(bool value = true)
         {
             terminal.Dock = System.Windows.Forms.DockStyle.Fill;
-            base.vmethod_12(value);
+            base.OnShown(value);
         }
 
-        protected override void vmethod_22(RoyalKeySequenceTask task, List<RoyalConnection> connections, bool flag)
+        protected override void ExecuteKeySequence(RoyalKeySequenceTask task, List<RoyalConnection> connections, bool flag)
         {
             RoyalKeySequenceTask royalKeySequenceTask = task;
             if (SSHConnection.TemporaryGet<bool>(() => SSHConnection.InitialSendKeySequenceToServer) || (royalKeySequenceTask != null && royalKeySequenceTask.ExecutionMode == 2))
             {
-                new KeyMacroSender(method_34(task))
+                new KeyMacroSender(GetKeySequence(task))
                 {
                     TerminalControl = this.terminal
                 }.ExecuteKeyStrokes();
-                method_37(royalKeySequenceTask, connections, flag);
+                FinishKeySequence(royalKeySequenceTask, connections, flag);
                 return;
             }
-            base.vmethod_22(royalKeySequenceTask, connections, flag);
+            base.ExecuteKeySequence(royalKeySequenceTask, connections, flag);
         }
 
-        protected override void vmethod_31(SelectionManagerEventArgs e)
+        protected override void OnSelectionChanged(SelectionManagerEventArgs e)
         {
-            base.vmethod_31(e);
+            base.OnSelectionChanged(e);
             dataReceived = false;
             isInactive = false;
             RefreshCaption();
@@ -1637,7 +1637,7 @@ namespace App.ExternalApp.Pages
             }
             if (e.KeyCode == System.Windows.Forms.Keys.Return)
             {
-                this.terminal.method_0(this.ButtonEditSearch.Text, this.terminal.int_1, this.terminal.int_2);
+                this.terminal.Find(this.ButtonEditSearch.Text, this.terminal.SearchRow, this.terminal.SearchColumn);
             }
         }
         private void InitializeTerminalComponent()

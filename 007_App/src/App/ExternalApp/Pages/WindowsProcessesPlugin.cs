@@ -218,15 +218,15 @@ namespace App.ExternalApp.Pages
         #endregion
         #region Plugin Methods
 
-        public bool IsHandledObject(RoyalBase obj)
+        public bool CanHandle(RoyalBase obj)
         {
             return obj is RoyalWindowsProcessesConnection;
         }
 
-        public ConnectionClientBase CreateClient()
+        public ConnectionClientBase CreateConnectionClient()
         {
             // The client is a page type from another namespace; the same name is used for the
-            // options page in GetPluginOptions.
+            // options page in GetPropertyPageContainerInformation.
             return new global::App.ButtonPainting.WindowsProcessesPage();
         }
 
@@ -235,7 +235,7 @@ namespace App.ExternalApp.Pages
             return new WindowsProcessesDashboard();
         }
 
-        public PageVisibility GetPluginOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility
             {
@@ -254,18 +254,18 @@ namespace App.ExternalApp.Pages
             };
         }
 
-        public List<string> GetExportFieldNames()
+        public List<string> GetExportFields()
         {
             // An empty setting gives one empty name, and a null setting throws.
             return settings.ExportFields.Split(',').ToList();
         }
 
-        public List<string> GetImportFieldNames()
+        public List<string> GetImportFields()
         {
             return settings.ImportFields.Split(',').ToList();
         }
 
-        public RibbonTab GetPluginTab()
+        public RibbonTab GetActionsTab()
         {
             return _commandRibbonContext;
         }
@@ -294,12 +294,12 @@ namespace App.ExternalApp.Pages
             _sharedActionTerminateProcess.Enabled = gridControl.TerminateProcessEnabled;
         }
 
-        public PresetPageSettings GetGlobalOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }
 
-        public PresetPageSettings GetDashboardOptions()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -314,7 +314,7 @@ namespace App.ExternalApp.Pages
         /// Returns the inverse of the auto-show setting. The app-wide AutoShowData applies when the
         /// connection defers to app settings. Connections of other types give false.
         /// </summary>
-        public bool ShouldAutoShowDashboard(RoyalConnection connection)
+        public bool IsDashboardHidden(RoyalConnection connection)
         {
             var processesConnection = connection as RoyalWindowsProcessesConnection;
             if (processesConnection == null)

@@ -57,7 +57,7 @@ namespace App.Import.Csv
 
 		protected override List<RoyalBase> BuildDashboardObjects()
 		{
-			return ManagementEndpointDashboardGrid.GetSelectedRoyalObjects();
+			return ManagementEndpointDashboardGrid.GetSelectedObjects();
 		}
 
 		#region Designer

@@ -216,7 +216,7 @@ namespace App.Import.Csv
 			}
 		}
 
-		public bool CanProcess(RoyalBase royalObject)
+		public bool CanHandle(RoyalBase royalObject)
 		{
 			return false;
 		}
@@ -298,8 +298,8 @@ namespace App.Import.Csv
 
 			// Raised on success and on failure alike. After a failure, selection goes to the
 			// application document rather than to the folder.
-			EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
-			EventHub.Hub.ShellSelectionManager.method_2(refreshSelection ? folder : EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+			EventHub.Hub.ShellSelectionManager.SelectItem(refreshSelection ? folder : EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 		}
 
 		/// <summary>
@@ -327,12 +327,12 @@ namespace App.Import.Csv
 			propertyDialog.Dispose();
 		}
 
-		public PageVisibility GetSettingsPage()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return null;
 		}
 
-		public PresetPageSettings GetConfigPage()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return null;
 		}

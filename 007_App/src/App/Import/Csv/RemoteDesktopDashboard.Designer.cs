@@ -100,12 +100,12 @@ namespace App.Import.Csv {
             base.Dispose(disposing);
         }
 
-        private HyperVGridControl HyperVComponent;
+        private HyperVInstanceView HyperVComponent;
         private GridControlTerminalServices TerminalServicesComponent;
 
         private void InitializeComponent() {
             splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
-            HyperVComponent = new HyperVGridControl();
+            HyperVComponent = new HyperVInstanceView();
             TerminalServicesComponent = new gallelia.DradaVik.Plugins.TerminalServices.GridControlTerminalServices();
             ((System.ComponentModel.ISupportInitialize)LayoutControlHint).BeginInit();
             ((System.ComponentModel.ISupportInitialize)splitContainerControl1).BeginInit();

@@ -125,7 +125,7 @@ namespace App.Import.Csv
         public override void SetPageFromObject(object dataObject)
         {
             base.SetPageFromObject(dataObject);
-            // Each override id must match a case label in ApplyOverrideState. Without a match,
+            // Each override id must match a case label in OnOverrideChanged. Without a match,
             // toggling that override enables or disables nothing.
             base.AddOverride("PortName", StringGuidExtensions.WithAppGuid("Port &Name").StripAccelerator(), "PortName", false);
             base.AddOverride("Handshake", StringGuidExtensions.WithAppGuid("&Handshake").StripAccelerator(), "Handshake", false);
@@ -148,17 +148,17 @@ namespace App.Import.Csv
             this.ComboBoxEditPortName.Text = royalssHConnection.PortName;
             // Bounds 0..3 cover the four handshake items. A stored value outside them lands on the
             // given fallback rather than an invalid index.
-            this.ComboBoxEditHandshake.SelectedIndex = RangeHelper.InRange(royalssHConnection.Handshake, 0, 3, 0);
+            this.ComboBoxEditHandshake.SelectedIndex = RangeHelper.Clamp(royalssHConnection.Handshake, 0, 3, 0);
             this.SpinEditBaudRate.Value = royalssHConnection.BaudRate;
             this.ComboBoxEditNewLine.Text = royalssHConnection.NewLine;
             // Bounds 5..8 match the spin editor's MinValue and MaxValue, and the fallback 8
             // matches the designer default.
-            this.SpinEditDataBits.Value = RangeHelper.InRange(royalssHConnection.DataBits, 5, 8, 8);
+            this.SpinEditDataBits.Value = RangeHelper.Clamp(royalssHConnection.DataBits, 5, 8, 8);
             // Bounds 0..4 cover the five parity items.
-            this.ComboBoxEditParity.SelectedIndex = RangeHelper.InRange(royalssHConnection.Parity, 0, 4, 0);
+            this.ComboBoxEditParity.SelectedIndex = RangeHelper.Clamp(royalssHConnection.Parity, 0, 4, 0);
             // Fallback 1 selects "One", the default named in the stop bits tooltip. Index 0 is
             // "None".
-            this.ComboBoxEditStopBits.SelectedIndex = RangeHelper.InRange(royalssHConnection.StopBits, 0, 3, 1);
+            this.ComboBoxEditStopBits.SelectedIndex = RangeHelper.Clamp(royalssHConnection.StopBits, 0, 3, 1);
             // -1 is the stored marker for "no timeout". In that case the spin editor keeps its
             // designer value of 15000 and the checkbox starts cleared.
             if (royalssHConnection.ReadTimeout == -1)
@@ -219,15 +219,15 @@ namespace App.Import.Csv
         public override void RefreshAvailability()
         {
             base.RefreshAvailability();
-            if (!((base.Host.GetValue(StringGuidExtensions.WithAppGuid("Terminal"), "ConnectionType") as string).ToLower()).StartsWith("serial"))
+            if (!((base.Host.GetInformationFromOtherPropertyPage(StringGuidExtensions.WithAppGuid("Terminal"), "ConnectionType") as string).ToLower()).StartsWith("serial"))
             {
-                base.SetInformationControl(StringGuidExtensions.WithAppGuid("Serial port options are not available because the current terminal connection isn't configured to connect to a serial port."), null, true);
+                base.SetPageMessage(StringGuidExtensions.WithAppGuid("Serial port options are not available because the current terminal connection isn't configured to connect to a serial port."), null, true);
             }
             else
             {
                 // An empty text with false hides the information control again, so switching back
                 // to serial removes the notice.
-                base.SetInformationControl("", null, false);
+                base.SetPageMessage("", null, false);
             }
         }
 
@@ -235,9 +235,9 @@ namespace App.Import.Csv
         /// Enables an editor only while its bulk-edit override is checked, so unchecked fields
         /// cannot be edited during bulk edit.
         /// </summary>
-        protected override void ApplyOverrideState(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
-            base.ApplyOverrideState(eventArgs);
+            base.OnOverrideChanged(eventArgs);
             string id = eventArgs.Override.Id;
             switch (id)
             {

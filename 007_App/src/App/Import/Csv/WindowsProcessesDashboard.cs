@@ -1,4 +1,4 @@
-using Dashboards2;
+using ns6;
 using RoyalDocumentLibrary;
 
 namespace App.Import.Csv

@@ -43,11 +43,11 @@ namespace App.Import.Csv
 		public WindowsServicesDashboardPage()
 		{
 			this.InitializePageComponent();
-			// The token ids given here are the ids that ApplyOverrideChanged and
+			// The token ids given here are the ids that OnOverrideChanged and
 			// PopupMenuBulkEdit_BeforePopup compare against, so they must stay in step.
-			base.AddTextTokenMapping("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			base.AddTextTokenMapping("DashboardAutoShowEvents", global::Resources.Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
-			base.AddTextTokenMapping("DashboardShowDetailsPanel", global::Resources.Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
+			base.AddOverride("DashboardUseAppSettings", global::Resources.Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			base.AddOverride("DashboardAutoShowEvents", global::Resources.Localizer.Translate("&Automatically show data").StripAccelerator(), "DashboardAutoShowEvents", false);
+			base.AddOverride("DashboardShowDetailsPanel", global::Resources.Localizer.Translate("&Show Detail Panel").StripAccelerator(), "DashboardShowDetailsPanel", false);
 			// Before the bulk-edit menu opens, its override items are refreshed to match the
 			// current configuration selection.
 			base.PopupMenuBulkEdit.BeforePopup += new CancelEventHandler(this.PopupMenuBulkEdit_BeforePopup);
@@ -69,7 +69,7 @@ namespace App.Import.Csv
 		{
 			base.LoadLanguageAndResources();
 			// The checkbox is created here rather than in InitializePageComponent.
-			// SetPageFromObject, UpdateObjectFromPage and ApplyOverrideChanged all dereference it,
+			// SetPageFromObject, UpdateObjectFromPage and OnOverrideChanged all dereference it,
 			// so this method must run before any of them.
 			this.checkEditAutoShowData = this.DashboardControl.AddCheckOption(global::Resources.Localizer.Translate("Windows Services"), global::Resources.Localizer.Translate("&Automatically show data"), global::Resources.Localizer.Translate("If checked, the data is shown automatically."), "");
 		}
@@ -143,16 +143,16 @@ namespace App.Import.Csv
             // Bulk-edit overrides for the per-connection options are offered only when a
             // connection-specific configuration is selected. This mirrors the check in
             // UpdateObjectFromPage, which skips writing them in the default case.
-            SetOverrideItemEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowEvents");
-            SetOverrideItemEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardShowDetailsPanel");
+            SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowEvents");
+            SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardShowDetailsPanel");
 
 		}
 
-		protected override void ApplyOverrideChanged(BulkEditEventArgs eventArgs)
+		protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
 		{
 			// The base class handles its own override bookkeeping first; this method only adjusts
 			// the enabled state of this page's controls.
-			base.ApplyOverrideChanged(eventArgs);
+			base.OnOverrideChanged(eventArgs);
 			string text = eventArgs.Override.Id;
 			if (text == "DashboardUseAppSettings")
 			{

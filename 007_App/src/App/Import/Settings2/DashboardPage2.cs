@@ -37,8 +37,8 @@ namespace App.Import.Settings2
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			this.AddOverrideMenuItem("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
-			this.AddOverrideMenuItem("DashboardShowPage", Localizer.Translate("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
+			this.AddOverride("DashboardUseAppSettings", Localizer.Translate("&Configuration").StripAccelerator(), "DashboardUseAppSettings", false);
+			this.AddOverride("DashboardShowPage", Localizer.Translate("&Show Web Page in Dashboard").StripAccelerator(), "DashboardShowPage", false);
 			if (dataObject is RoyalWebConnection)
 			{
 				RoyalWebConnection connection = dataObject as RoyalWebConnection;
@@ -97,7 +97,7 @@ namespace App.Import.Settings2
 		protected override void RefreshOverrideStates()
 		{
 			base.RefreshOverrideStates();
-			this.SetOverrideVisible(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardShowPage");
+			this.SetOverrideEnabled(!this.DashboardControl.IsDefaultPluginSettingsSelected, "DashboardShowPage");
 		}
 
 		/// <summary>

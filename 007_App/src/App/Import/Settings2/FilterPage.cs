@@ -29,7 +29,7 @@ namespace App.Import.Settings2
 		public FilterPage()
 		{
 			InitializeComponent();
-			method_1("AdvancedFilterString", Localizer.Translate("Advanced"), "AdvancedFilterString", false);
+			AddOverride("AdvancedFilterString", Localizer.Translate("Advanced"), "AdvancedFilterString", false);
 			SyntaxEditorWQL.Language = FastColoredTextBoxNS.Language.SQL;
 			// TextChanged is subscribed after InitializeComponent, so designer setup does not
 			// reach the handler.
@@ -91,9 +91,9 @@ namespace App.Import.Settings2
 			((RoyalWindowsServicesConnection)dataObject).AdvancedFilterString = SyntaxEditorWQL.Text;
 		}
 
-		public override void RefreshPage()
+		public override void RefreshAvailability()
 		{
-            base.RefreshPage();
+            base.RefreshAvailability();
 		}
 
 		public static FilterPage CreatePage()
@@ -115,7 +115,7 @@ namespace App.Import.Settings2
 		{
 			// With an empty or whitespace URI no helper is built and connectionHelper stays null,
 			// which the test button checks before executing.
-			string s = Host.method_6(Localizer.Translate("Windows Events"), "URI") as string;
+			string s = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Windows Events"), "URI") as string;
             if (string.IsNullOrWhiteSpace(s))
 			{
 				return;
@@ -145,7 +145,7 @@ namespace App.Import.Settings2
 		{
 			// A stored value that is not a Guid, or an ID that does not resolve to a
 			// RoyalManagementEndpoint, yields null and therefore local execution.
-			object value = Host.method_6("Management Endpoint", "ManagementEndpointID");
+			object value = Host.GetInformationFromOtherPropertyPage("Management Endpoint", "ManagementEndpointID");
 			if (value is Guid)
 			{
 				return EventHub.Hub.Store.GetObjectByID((Guid)value, ObjectScopes.All) as RoyalManagementEndpoint;
@@ -155,8 +155,8 @@ namespace App.Import.Settings2
 
 		private CredentialInfo GetCredentials()
 		{
-			string text = (string)Host.method_6("Credentials", "UserName");
-			string text2 = (string)Host.method_6("Credentials", "Password");
+			string text = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "UserName");
+			string text2 = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "Password");
 			// The page's credentials are used only when both user name and password are present;
 			// if either is null, both come from the connection.
 			if (text != null && text2 != null)
@@ -190,7 +190,7 @@ namespace App.Import.Settings2
 
 		private void BarButtonItemSyntaxHelp_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			gallelia.DradaVik.StringExtensions.smethod_10("http://msdn.microsoft.com/en-us/library/aa394606(v=vs.85).aspx", "", true, "", false, "", "", false);
+			gallelia.DradaVik.StringExtensions.RunExternal("http://msdn.microsoft.com/en-us/library/aa394606(v=vs.85).aspx", "", true, "", false, "", "", false);
 		}
 
 		private void BarButtonItemTestQuery_ItemClick(object sender, ItemClickEventArgs e)
@@ -243,7 +243,7 @@ namespace App.Import.Settings2
 			}
 			// The delegate reads only e, lastRequest and connection, never connectionHelper, so
 			// the release after it cannot pull anything out from under it.
-			TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+			TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
 			{
 				if (this.lastRequest.RequestCommand == "ListServices")
 				{

@@ -103,12 +103,12 @@ namespace App.Import.Settings2
         {
             base.OnRefreshing();
 
-            SerializableDictionary<string, string> dictionary1 = new SerializableDictionary<string, string>();
+            CytaTro.Utils.RUSerializableDictionary<string, string> dictionary1 = new CytaTro.Utils.RUSerializableDictionary<string, string>();
             // The temp property "GetOwner" defaults to false. bool.ToString sends "True" or
             // "False", and this value decides whether owners are requested.
             dictionary1.Add("IncludeOwner", base.Connection.GetTempPropertyValue<bool>("GetOwner", false).ToString());
-            SerializableDictionary<string, string> dictionary = dictionary1;
-            base.ManagementConnection.Execute("ListProcesses", dictionary, 0, 0, EventHub.Hub.ForConnection(this.Connection), false, "");
+            CytaTro.Utils.RUSerializableDictionary<string, string> dictionary = dictionary1;
+            base.ManagementConnection.Execute("ListProcesses", dictionary, 0, 0, EventHub.Hub.IsUnmanagedConnection(this.Connection), false, "");
         }
 
         protected override void OnViewInitialized()
@@ -305,7 +305,7 @@ namespace App.Import.Settings2
                     // All values must be strings because the parameter dictionary is string to
                     // string. The Reason records who asked and from which machine, so the remote
                     // side can attribute the termination.
-                    SerializableDictionary<string, string> parameters = new SerializableDictionary<string, string>()
+                    CytaTro.Utils.RUSerializableDictionary<string, string> parameters = new CytaTro.Utils.RUSerializableDictionary<string, string>()
                     {
                         {"Handle",sHandle},
                         {"Reason",string.Format("TerminateProcess was issued by user '{0}' on machine '{1}'",Environment.UserName, Environment.MachineName)},
@@ -314,7 +314,7 @@ namespace App.Import.Settings2
 
                     // The caption is logged only after Execute returns, so a row whose command
                     // throws is written to the log as an error, not as issued.
-                    this.ManagementConnection.Execute("TerminateProcess", parameters, 0, 0, EventHub.Hub.ForConnection(Connection), true, sComputerName);
+                    this.ManagementConnection.Execute("TerminateProcess", parameters, 0, 0, EventHub.Hub.IsUnmanagedConnection(Connection), true, sComputerName);
 
                     string sAffectedItems = Localizer.Format("The command {0} was issued on the following Services: {1}.", "TerminateProcess", sCaption);
 

@@ -234,12 +234,12 @@ namespace App.Import.Settings2
         #endregion
         #region Plugin Methods
 
-        public bool IsHandledObject(RoyalBase obj)
+        public bool CanHandle(RoyalBase obj)
         {
             return obj is RoyalWindowsEventsConnection;
         }
 
-        public ConnectionClientBase CreateClient()
+        public ConnectionClientBase CreateConnectionClient()
         {
             return new WindowsEventsClient();
         }
@@ -253,7 +253,7 @@ namespace App.Import.Settings2
         /// The extra pages are grouped under the events page title; the dashboard page passes an
         /// empty group.
         /// </summary>
-        public PageVisibility GetPluginOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return new PageVisibility
             {
@@ -273,19 +273,19 @@ namespace App.Import.Settings2
             };
         }
 
-        public List<string> GetExportFieldNames()
+        public List<string> GetExportFields()
         {
             // Split keeps empty entries, so an empty setting yields one empty name and a trailing
             // comma adds an empty last name. A null setting throws.
             return settings.ExportFields.Split(',').ToList();
         }
 
-        public List<string> GetImportFieldNames()
+        public List<string> GetImportFields()
         {
             return settings.ImportFields.Split(',').ToList();
         }
 
-        public RibbonTab GetPluginTab()
+        public RibbonTab GetActionsTab()
         {
             return _commandRibbonContext;
         }
@@ -308,7 +308,7 @@ namespace App.Import.Settings2
             connection.TemporaryAction(new Action(ToggleDetailsPanelTemporaryAction));
             // ObjectState holds the grid only once the view exists; until then the checked states
             // keep their old values.
-            var gridControl = connection.ObjectState as GridControlEvents;
+            var gridControl = connection.ObjectState as Images3.EventLogControl;
             if (gridControl == null)
                 return;
 
@@ -318,13 +318,13 @@ namespace App.Import.Settings2
             _sharedActionTogglAutoRefresh.IsChecked = gridControl.AutoRefreshEnabled;
         }
 
-        public PresetPageSettings GetGlobalOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             // Null means the plugin offers no global options page.
             return null;
         }
 
-        public PresetPageSettings GetDashboardOptions()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -339,7 +339,7 @@ namespace App.Import.Settings2
         /// The result is inverted from the auto-show setting: true is returned when auto-show is
         /// off. Connections of other types always give false.
         /// </summary>
-        public bool ShouldAutoShowDashboard(RoyalConnection connection)
+        public bool IsDashboardHidden(RoyalConnection connection)
         {
             var eventsConnection = connection as RoyalWindowsEventsConnection;
             if (eventsConnection == null)

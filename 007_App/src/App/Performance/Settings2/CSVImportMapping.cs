@@ -47,7 +47,7 @@ namespace App.Performance.Settings2
             this.groupControl1.Text = Localizer.Translate("Mappings");
         }
 
-        public override bool HasIncompleteMappings()
+        public override bool ValidatePage()
         {
             using (var enumerator = this.PanelControlMappings.Controls.GetEnumerator() as IDisposable)
             {
@@ -68,7 +68,7 @@ namespace App.Performance.Settings2
             return true;
         }
 
-        public override string GetValidationMessage()
+        public override string GetErrorMessage()
         {
             return Localizer.Translate("One or more mappings are incomplete. Please map object properties to the corresponding values from the csv file.");
         }

@@ -54,8 +54,8 @@ namespace App.Performance.Settings2
       base.SetPageFromObject(dataObject);
       // The override id and the property name are the same string. The label has its accelerator
       // removed so it reads as plain text.
-      base.method_1("DashboardUseAppSettings", StringExtensions.StripAccelerator(Localizer.Translate("&Configuration")), "DashboardUseAppSettings", false);
-      base.method_1("DashboardAutoShowEvents", StringExtensions.StripAccelerator(Localizer.Translate("&Automatically show data")), "DashboardAutoShowEvents", false);
+      base.AddOverride("DashboardUseAppSettings", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Configuration")), "DashboardUseAppSettings", false);
+      base.AddOverride("DashboardAutoShowEvents", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Automatically show data")), "DashboardAutoShowEvents", false);
       if (dataObject is RoyalHyperVConnection)
       {
         RoyalHyperVConnection connection = dataObject as RoyalHyperVConnection;
@@ -109,17 +109,17 @@ namespace App.Performance.Settings2
       return ResourceCatalog.PageDashboard_16x16;
     }
 
-    protected override void UpdateControlStates()
+    protected override void RefreshOverrideStates()
     {
-      base.UpdateControlStates();
+      base.RefreshOverrideStates();
       // The auto-show override is usable only when the connection does not follow the plugin
       // default, the same rule that UpdateObjectFromPage applies.
-      base.method_9(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowEvents");
+      base.SetOverrideEnabled(!DashboardControl.IsDefaultPluginSettingsSelected, "DashboardAutoShowEvents");
     }
 
-    protected override void HandleOverrideChanged(BulkEditEventArgs e)
+    protected override void OnOverrideChanged(BulkEditEventArgs e)
     {
-      base.HandleOverrideChanged(e);
+      base.OnOverrideChanged(e);
       string overrideId = e.Override.Id;
       // Each override id matches the one registered in SetPageFromObject; an id not handled here
       // leaves the controls as they are.

@@ -69,7 +69,7 @@ namespace App.Performance.Settings2
 			this.EmptySpaceItemInfo.Image = ResourceCatalog.FileIconRTSZ_48x48;
 			this.EmptySpaceItemInfo.Text = Localizer.Translate("A DradaVik document stores objects, like <b>connections, tasks, credentials, etc</b>. Enter a display name for this document. Other settings (like description, encryption or notes) are optional.");
 			this.LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
-			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.ToBold(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+			this.LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName.AppearanceItemCaption.Font);
 			FieldConfigurator.ConfigureDescriptionField(this.TextBoxDescription, this.LayoutControlItemDescription);
 			this.CheckEditAutoSave.Text = Localizer.Translate("&Save Document on Close");
 			this.CheckEditAutoSave.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Save Document on Close").StripAccelerator(), Localizer.Translate("If checked, DradaVik will automatically save all changes to the document when it is closed."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
@@ -84,7 +84,7 @@ namespace App.Performance.Settings2
 				Localizer.Translate("Personal (Overwrite File)")
 			});
 			this.ComboBoxEditSaveMode.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Document T&ype").StripAccelerator(), Localizer.Translate("Select the document type to specify how DradaVik saves changes to the file (merge or overwrite)."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
-			this.LayoutControlItemSaveMode.AppearanceItemCaption.Font = FontHelper.ToBold(this.LayoutControlItemSaveMode.AppearanceItemCaption.Font);
+			this.LayoutControlItemSaveMode.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemSaveMode.AppearanceItemCaption.Font);
 			this.hyperLinkEdit1.Text = Localizer.Translate("About sharing documents.");
 		}
 
@@ -173,7 +173,7 @@ namespace App.Performance.Settings2
 			return ResourceCatalog.FileIconRTSZ_16x16;
 		}
 
-		public override bool Validate()
+		public override bool ValidatePage()
 		{
 			// The message is reset on every call so that GetErrorMessage never returns text from
 			// an earlier failed check.
@@ -204,7 +204,7 @@ namespace App.Performance.Settings2
 		/// </summary>
 		private void TextBoxDescription_Enter(object sender, EventArgs e)
 		{
-			TextEditHelper.SelectAllOnEnter((TextEdit)sender);
+			TextEditHelper.SelectAllText((TextEdit)sender);
 		}
 
 		/// <summary>
@@ -223,7 +223,7 @@ namespace App.Performance.Settings2
 
 		private void hyperLinkEdit1_OpenLink(object sender, OpenLinkEventArgs e)
 		{
-			BrowserLauncher.OpenUrl("http://support.example/knowledgebase/articles/341144");
+			BrowserLauncher.Open("http://support.example/knowledgebase/articles/341144");
 		}
 
 		protected override void Dispose(bool disposing)

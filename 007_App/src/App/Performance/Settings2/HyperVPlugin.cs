@@ -68,7 +68,7 @@ namespace App.Performance.Settings2
         /// Returns the current id and then advances it, so ids are handed out consecutively. For
         /// example, with RibbonCommandId at 10 this returns 10 and leaves 11 for the next caller.
         /// </summary>
-        public int NextCommandId()
+        public int NextRibbonCommandId()
         {
             int result = this.RibbonCommandId;
             this.RibbonCommandId = result + 1;
@@ -401,7 +401,7 @@ namespace App.Performance.Settings2
         /// Returns whether the plugin can handle the object passed as parameter.
         /// </summary>
         /// <param name="royalBase_0">RoyalObject that needs to be checked.</param>
-        public bool IsHyperVConnection(RoyalBase royalBase_0)
+        public bool CanHandle(RoyalBase royalBase_0)
         {
             // True only for RoyalHyperVConnection objects, including derived types. A null
             // argument gives false.
@@ -424,7 +424,7 @@ namespace App.Performance.Settings2
         /// <summary>
         /// Returns the plugin specific propertypage Objects
         /// </summary>
-        public PageVisibility CreateConnectionOptions()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             // The generic plugin page is hidden. Hyper-V settings are offered through the two
             // property pages and the dashboard page listed here.
@@ -469,7 +469,7 @@ namespace App.Performance.Settings2
         /// <summary>
         /// Returns the ribbon tab of the plugin.
         /// </summary>
-        public RibbonTab GetRibbonTab()
+        public RibbonTab GetActionsTab()
         {
             return this.ribbonTab;
         }
@@ -486,7 +486,7 @@ namespace App.Performance.Settings2
             this.ribbonTab = new RibbonTab();
             // CreateRibbonActions replaces ribbonTab with a new tab. The prompt-for-credentials
             // check state is therefore applied on the next line, so that it lands on the tab
-            // GetRibbonTab actually returns and not on the one created just above.
+            // GetActionsTab actually returns and not on the one created just above.
             this.CreateRibbonActions();
             this.ribbonTab.TabActionItems.ConnectWithOptionsPromptForCredentials.IsChecked = PluginSettings.PromptForCredentials;
         }
@@ -499,7 +499,7 @@ namespace App.Performance.Settings2
         /// Passing bool_0 as true forces everything to stay disabled. An empty list, a
         /// multi-selection or a disconnected connection all leave the actions off.
         /// </summary>
-        public void UpdateActions(List<RoyalBase> list_0, string string_16 = "", bool bool_0 = false)
+        public void UpdateActionStates(List<RoyalBase> list_0, string string_16 = "", bool bool_0 = false)
         {
             this.startAction.Enabled = false;
             this.stopAction.Enabled = false;
@@ -519,7 +519,7 @@ namespace App.Performance.Settings2
             // ObjectState holds the live dashboard instance once data has been loaded. When it is
             // missing or of another type, auto refresh stays enabled but start, stop, save state,
             // pause and ad hoc connect remain disabled.
-            HyperVPluginInstanceBase pluginInstance = royalHyperVConnection.ObjectState as HyperVPluginInstanceBase;
+            HyperVInstanceView pluginInstance = royalHyperVConnection.ObjectState as HyperVInstanceView;
             if (pluginInstance == null)
                 return;
             // The instance decides which operations fit the current guest state, so the ribbon
@@ -531,7 +531,7 @@ namespace App.Performance.Settings2
             connectAdHocAction.Enabled = pluginInstance.ConnectAdHocEnabled;
         }
 
-        public PresetPageSettings CreateEmptyOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             // There are no preset pages for empty options, so callers receive null.
             return null;
@@ -540,7 +540,7 @@ namespace App.Performance.Settings2
         /// <summary>
         /// The dashboard preset page is tied to this plugin through ObjectType.
         /// </summary>
-        public PresetPageSettings CreateDashboardOptions()
+        public PresetPageSettings GetPluginDashBoardSettings()
         {
             return new PresetPageSettings
             {
@@ -551,7 +551,7 @@ namespace App.Performance.Settings2
             };
         }
 
-        public bool IsDashboardAutoShowDisabled(RoyalConnection royalConnection_0)
+        public bool IsDashboardHidden(RoyalConnection royalConnection_0)
         {
             RoyalHyperVConnection royalHyperVConnection = royalConnection_0 as RoyalHyperVConnection;
             if (royalHyperVConnection == null)
@@ -695,7 +695,7 @@ namespace App.Performance.Settings2
             };
 
             // Each action is added to both the change-commands and plugin-actions collections, so
-            // it appears in both places, and enabling or disabling it in UpdateActions affects
+            // it appears in both places, and enabling or disabling it in UpdateActionStates affects
             // both.
             ribbonTab.TabActionItems.PluginChangeCommands.ActionItems.Add(this.startAction);
             ribbonTab.TabActionItems.PluginActions.ActionItems.Add(this.startAction);

@@ -166,22 +166,22 @@ namespace App.Performance.Settings2
 		    // Each override uses its constant both as the override id and as the key that
 		    // OnOverrideChanged switches on, so a constant must stay unique across this page. Only
 		    // Sample Automatically passes true as the last argument.
-		    this.SetTagHelper(ShowCounterListOverride, Localizer.Format("Details{0}&Panel", new object[] { " " }).StripAccelerator(),
+		    this.AddOverride(ShowCounterListOverride, Localizer.Format("Details{0}&Panel", new object[] { " " }).StripAccelerator(),
                 ShowCounterListOverride, false);
 
-            this.SetTagHelper(ShowChartLegendOverride, Localizer.Format("Chart{0}&Legend", new object[] { " " }).StripAccelerator(),
+            this.AddOverride(ShowChartLegendOverride, Localizer.Format("Chart{0}&Legend", new object[] { " " }).StripAccelerator(),
                 ShowChartLegendOverride, false);
 
-            this.SetTagHelper(SampleAutomaticallyOverride, Localizer.Translate("&Sample Automatically").StripAccelerator(),
+            this.AddOverride(SampleAutomaticallyOverride, Localizer.Translate("&Sample Automatically").StripAccelerator(),
 		        SampleAutomaticallyOverride, true);
 
-		    this.SetTagHelper(UpdateIntervalOverride, Localizer.Translate("&Update Interval").StripAccelerator(),
+		    this.AddOverride(UpdateIntervalOverride, Localizer.Translate("&Update Interval").StripAccelerator(),
 		        UpdateIntervalOverride, false);
 
-		    this.SetTagHelper(NumberOfSamplesOverride, Localizer.Translate("&Number Of Samples").StripAccelerator(),
+		    this.AddOverride(NumberOfSamplesOverride, Localizer.Translate("&Number Of Samples").StripAccelerator(),
 		        NumberOfSamplesOverride, false);
 
-		    this.SetTagHelper(PollingIntervalStrategyOverride, Localizer.Translate("Polling &Interval Strategy").StripAccelerator(),
+		    this.AddOverride(PollingIntervalStrategyOverride, Localizer.Translate("Polling &Interval Strategy").StripAccelerator(),
 		        PollingIntervalStrategyOverride, false);
 
             // The overrides are registered before the type check, so the bulk-edit entries exist

@@ -25,6 +25,7 @@ using App.Resources;
 using App.Vnc.Pages;
 using App.Dashboard;
 using ns33;
+using PluginResources = ns33.PluginResources;
 
 namespace App.Performance.Settings2
 {
@@ -171,11 +172,11 @@ namespace App.Performance.Settings2
 			// Each override covers a comma-separated list of properties, and OnOverrideChanged
 			// enables the matching controls by the same ID. FilterIDMode also covers both IDs, and
 			// FilterTimeRangeMode covers every time-range property.
-			this.RegisterOverride("FilterLog", Localizer.Translate("&Event Log").StripAccelerator(), "FilterLog", false);
-			this.RegisterOverride("FilterLevel", Localizer.Translate("&Event Log").StripAccelerator(), "FilterLevel", false);
-			this.RegisterOverride("FilterIDMode", Localizer.Translate("Event &ID").StripAccelerator(), "FilterIDMode,FilterID1,FilterID2", false);
-			this.RegisterOverride("FilterTimeRangeMode", Localizer.Translate("Time &Range").StripAccelerator(), "FilterTimeRangeMode,FilterTimeRangeRelativeValue,FilterTimeRangeRelativeUnit,FilterTimeRangeSpecificDateTimeFromEnabled,FilterTimeRangeSpecificDateTimeFrom,FilterTimeRangeSpecificDateTimeToEnabled,FilterTimeRangeSpecificDateTimeTo", false);
-			this.RegisterOverride("AdvancedFilterString", Localizer.Translate("Advanced"), "AdvancedFilterString", false);
+			this.AddOverride("FilterLog", Localizer.Translate("&Event Log").StripAccelerator(), "FilterLog", false);
+			this.AddOverride("FilterLevel", Localizer.Translate("&Event Log").StripAccelerator(), "FilterLevel", false);
+			this.AddOverride("FilterIDMode", Localizer.Translate("Event &ID").StripAccelerator(), "FilterIDMode,FilterID1,FilterID2", false);
+			this.AddOverride("FilterTimeRangeMode", Localizer.Translate("Time &Range").StripAccelerator(), "FilterTimeRangeMode,FilterTimeRangeRelativeValue,FilterTimeRangeRelativeUnit,FilterTimeRangeSpecificDateTimeFromEnabled,FilterTimeRangeSpecificDateTimeFrom,FilterTimeRangeSpecificDateTimeToEnabled,FilterTimeRangeSpecificDateTimeTo", false);
+			this.AddOverride("AdvancedFilterString", Localizer.Translate("Advanced"), "AdvancedFilterString", false);
 
 			this.imageCollection.AddImage(PluginResources.WindowsEventsAllLevels_16x16);
 			this.imageCollection.AddImage(PluginResources.WindowsEventsError_16x16);
@@ -420,9 +421,9 @@ namespace App.Performance.Settings2
 			c.AdvancedFilterString = this.SyntaxEditorWQL.Text;
 		}
 
-		public override void OnPageLoaded()
+		public override void RefreshAvailability()
 		{
-			base.OnPageLoaded();
+			base.RefreshAvailability();
 		}
 
 		public static WindowsEventsFilterPage CreatePage()
@@ -484,14 +485,14 @@ namespace App.Performance.Settings2
 			// Log names arrive later through ResponseRetrieved and are appended to the list. The
 			// flag argument is true exactly when no management endpoint was found, which is the
 			// case in which ExecuteLocally was hooked.
-			this.managementConnectionHelper.Execute("GetLogfileNames", (SerializableDictionary<string, string>)null, 0, 0, this.managementConnectionHelper.ManagementEndpoint == null, false, "");
+			this.managementConnectionHelper.Execute("GetLogfileNames", (RUSerializableDictionary<string, string>)null, 0, 0, this.managementConnectionHelper.ManagementEndpoint == null, false, "");
 		}
 
 		private void initializeManagementConnectionHelper()
 		{
 			// Without a URI no helper is created and callers return early. The combo then holds
 			// only the fixed names, and Test does nothing.
-			string serverAddress = Host.method_6(Localizer.Translate("Windows Events"), "URI") as string;
+			string serverAddress = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Windows Events"), "URI") as string;
 
 			if (string.IsNullOrWhiteSpace(serverAddress)) return;
 
@@ -521,7 +522,7 @@ namespace App.Performance.Settings2
 		{
 			// Only a boxed Guid is accepted. A missing value or any other type returns null, which
 			// leads to local execution.
-			object managementEndpointID = Host.method_6("Management Endpoint", "ManagementEndpointID");
+			object managementEndpointID = Host.GetInformationFromOtherPropertyPage("Management Endpoint", "ManagementEndpointID");
 
 			if (managementEndpointID is Guid)
 			{
@@ -533,8 +534,8 @@ namespace App.Performance.Settings2
 
 		private CredentialInfo getCredentialInfo()
 		{
-			string userName = (string)Host.method_6("Credentials", "UserName");
-			string password = (string)Host.method_6("Credentials", "Password");
+			string userName = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "UserName");
+			string password = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "Password");
 
 			// These credentials are used only when both values are present; otherwise the
 			// connection's effective username and password are used. This requires
@@ -584,7 +585,7 @@ namespace App.Performance.Settings2
 
 		private void BarButtonItemSyntaxHelp_ItemClick(object sender, ItemClickEventArgs e)
 		{
-			gallelia.DradaVik.StringExtensions.smethod_10("http://msdn.microsoft.com/en-us/library/aa394606(v=vs.85).aspx", "", true, "", false, "", "", false);
+			gallelia.DradaVik.StringExtensions.RunExternal("http://msdn.microsoft.com/en-us/library/aa394606(v=vs.85).aspx", "", true, "", false, "", "", false);
 		}
 
 		private void BarButtonItemTestQuery_ItemClick(object sender, ItemClickEventArgs e)
@@ -602,7 +603,7 @@ namespace App.Performance.Settings2
 
 			// The generated filter is passed under the "WQLWhereClause" key for the "GetEntries"
 			// command.
-			SerializableDictionary<string, string> serializableDictionary = new SerializableDictionary<string, string>
+			RUSerializableDictionary<string, string> serializableDictionary = new RUSerializableDictionary<string, string>
 			{
 				{"WQLWhereClause", query}
 			};
@@ -614,22 +615,22 @@ namespace App.Performance.Settings2
 		{
 			// Only the overrides of the visible tab are active. The Basic tab activates the four
 			// basic groups; the Advanced tab activates only AdvancedFilterString.
-			this.SetOverrideActive(false, "FilterLog");
-			this.SetOverrideActive(false, "FilterLevel");
-			this.SetOverrideActive(false, "FilterIDMode");
-			this.SetOverrideActive(false, "FilterTimeRangeMode");
-			this.SetOverrideActive(false, "AdvancedFilterString");
+			this.SetOverrideEnabled(false, "FilterLog");
+			this.SetOverrideEnabled(false, "FilterLevel");
+			this.SetOverrideEnabled(false, "FilterIDMode");
+			this.SetOverrideEnabled(false, "FilterTimeRangeMode");
+			this.SetOverrideEnabled(false, "AdvancedFilterString");
 
 			if (this.TabbedControlGroupFilter.SelectedTabPage == this.LayoutControlGroupBasic)
 			{
-				this.SetOverrideActive(true, "FilterLog");
-				this.SetOverrideActive(true, "FilterLevel");
-				this.SetOverrideActive(true, "FilterIDMode");
-				this.SetOverrideActive(true, "FilterTimeRangeMode");
+				this.SetOverrideEnabled(true, "FilterLog");
+				this.SetOverrideEnabled(true, "FilterLevel");
+				this.SetOverrideEnabled(true, "FilterIDMode");
+				this.SetOverrideEnabled(true, "FilterTimeRangeMode");
 			}
 			else
 			{
-				this.SetOverrideActive(true, "AdvancedFilterString");
+				this.SetOverrideEnabled(true, "AdvancedFilterString");
 			}
 		}
 
@@ -638,7 +639,7 @@ namespace App.Performance.Settings2
 			base.OnOverrideChanged(eventArgs);
 			
 			// Each case enables the controls whose properties are listed in the matching
-			// RegisterOverride call, so the two must be kept in step.
+			// AddOverride call, so the two must be kept in step.
 			switch (eventArgs.Override.Id)
 			{
 				case "FilterLog":
@@ -694,14 +695,14 @@ namespace App.Performance.Settings2
 				return;
 			}
 
-			TextEditHelper.smethod_6(this, new MethodInvoker(delegate()
+			TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate()
 			{
 				// The stored request's command decides the branch, not anything in the response.
 				// "GetLogfileNames" fills the log list; every other command is treated as the
 				// result of the Test button.
 				if (this.royalServerRequest.RequestCommand == "GetLogfileNames")
 				{
-					if (royalServerEventArgs.Response.ResponseState == ResponseStates.Ok)
+					if (royalServerEventArgs.Response.ResponseState == ResponseStates.Success)
 					{
 						// Log names are read from the first column of each row of the first
 						// service response. string.Concat turns a null cell into an empty string.
@@ -725,7 +726,7 @@ namespace App.Performance.Settings2
 				}
 				else
 				{
-					if (royalServerEventArgs.Response.ResponseState == ResponseStates.Ok)
+					if (royalServerEventArgs.Response.ResponseState == ResponseStates.Success)
 					{
 						MessageBoxHelper.ShowMessageWithIconOwned(MainWindow.CurrentForm, Localizer.Translate("The query was successfully executed."), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Information);
 					}

@@ -87,10 +87,10 @@ namespace App.Ui.Painting
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			base.RegisterOverride("AppearanceName", "&Appearance", "AppearanceName", false);
-			base.RegisterOverride("ChartBackground1", "Chart Background Color &1", "ChartBackground1", false);
-			base.RegisterOverride("ChartBackground2", "Chart Background Color &2", "ChartBackground2", false);
-			base.RegisterOverride("TimeBarColor", "&Time Bar Color", "TimeBarColor", true);
+			base.AddOverride("AppearanceName", "&Appearance", "AppearanceName", false);
+			base.AddOverride("ChartBackground1", "Chart Background Color &1", "ChartBackground1", false);
+			base.AddOverride("ChartBackground2", "Chart Background Color &2", "ChartBackground2", false);
+			base.AddOverride("TimeBarColor", "&Time Bar Color", "TimeBarColor", true);
 			if (!(dataObject is RoyalPerformanceConnection))
 			{
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalPerformanceConnection\" object.".FormatWith(new object[]
@@ -160,7 +160,7 @@ namespace App.Ui.Painting
 			}
 			this.buttonEdit_0.Text = "{0}".FormatWith(new object[]
 			{
-				gallelia.DradaVik.StringExtensions.ToColorString(e.Color)
+				gallelia.DradaVik.StringExtensions.ToHtmlColor(e.Color)
 			});
 		}
 
@@ -168,9 +168,9 @@ namespace App.Ui.Painting
 		{
 		}
 
-		protected override void ApplyOverrideState(BulkEditEventArgs args)
+		protected override void OnOverrideChanged(BulkEditEventArgs args)
 		{
-			base.ApplyOverrideState(args);
+			base.OnOverrideChanged(args);
 			string id;
 			if ((id = args.Override.Id) != null)
 			{

@@ -228,7 +228,7 @@ namespace App.Ui.Painting
 			}
 		}
 
-		public bool CanProcess(RoyalBase royalObject)
+		public bool CanHandle(RoyalBase royalObject)
 		{
 			return false;
 		}
@@ -272,7 +272,7 @@ namespace App.Ui.Painting
 						num, propertyDialog.ParentFolder.Name), string.Empty, null);
 				MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("Import was successful. {0} objects imported to {1}", num, propertyDialog.ParentFolder.Name), Localizer.Translate("Import"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				// Raised only when every record was added; the catch path skips it.
-				EventHub.Hub.method_37(this, ViewCommand.ImportCompleted);
+				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 			}
 			catch (Exception ex)
 			{
@@ -294,7 +294,7 @@ namespace App.Ui.Painting
 			}
 		}
 
-		public PageVisibility GetSettingsPage()
+		public PageVisibility GetPropertyPageContainerInformation()
 		{
 			return null;
 		}
@@ -310,7 +310,7 @@ namespace App.Ui.Painting
 				ParentFolder = importSettings.Folder,
 				NavigationVisible = false,
 				ButtonBackNextVisible = true,
-				EditMode = PageEditMode.const_8,
+				EditMode = PageEditMode.Wizard,
 				ObjectToEdit = importSettings,
 				Text = Localizer.Translate("Import"),
 				HeaderImage = ResourceCatalog.FileImport_48x48,
@@ -319,15 +319,15 @@ namespace App.Ui.Painting
 			};
 			// The order of registration sets the wizard's page order. The dialog opens on the
 			// source page below.
-			propertyDialog.method_4(new Func<PropertyPageBase>(CSVImportSourcePage.Create), CSVImportSourcePage.GetPageTitle(), string.Empty, CSVImportSourcePage.GetPageIcon());
-			propertyDialog.method_4(new Func<PropertyPageBase>(CSVImportConfig.CreatePage), CSVImportConfig.GetPageTitle(), string.Empty, CSVImportConfig.GetPageImage());
-			propertyDialog.method_4(new Func<PropertyPageBase>(CSVImportMapping.Create), CSVImportMapping.GetDisplayName(), string.Empty, CSVImportMapping.GetIcon());
-			propertyDialog.method_4(new Func<PropertyPageBase>(ParentFolderPage.smethod_1), ParentFolderPage.smethod_2(), string.Empty, ParentFolderPage.smethod_3());
-			propertyDialog.method_2(CSVImportSourcePage.GetPageTitle());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVImportSourcePage.Create), CSVImportSourcePage.GetPageTitle(), string.Empty, CSVImportSourcePage.GetPageIcon());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVImportConfig.CreatePage), CSVImportConfig.GetPageTitle(), string.Empty, CSVImportConfig.GetPageImage());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVImportMapping.Create), CSVImportMapping.GetDisplayName(), string.Empty, CSVImportMapping.GetIcon());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(ParentFolderPage.smethod_1), ParentFolderPage.smethod_2(), string.Empty, ParentFolderPage.smethod_3());
+			propertyDialog.SelectPage(CSVImportSourcePage.GetPageTitle());
 			return propertyDialog;
 		}
 
-		public PresetPageSettings GetConfigPage()
+		public PresetPageSettings GetPluginSettings()
 		{
 			return null;
 		}

@@ -84,7 +84,7 @@ namespace App.Ui.Painting
         public System.Drawing.Image PluginIcon32 { get { return ResourceCatalog.FileIconRTS_32x32; } }
         public System.Drawing.Image PluginIcon48 { get { return ResourceCatalog.FileIconRTS_48x48; } }
 
-        public bool CanHandleObject(RoyalBase royalBase)
+        public bool CanHandle(RoyalBase royalBase)
         {
             return false;
         }
@@ -158,8 +158,8 @@ namespace App.Ui.Painting
             // have a target; on failure it is closed again.
             var doc = EventHub.Hub.Store.CreateNewDocument(false, true, false);
 
-            EventHub.Hub.RebuildTreeViewItems(this, ViewCommand.ImportCompleted);
-            EventHub.Hub.ShellSelectionManager.SetObject(doc, ItemState.Failed, false, false);
+            EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+            EventHub.Hub.ShellSelectionManager.SelectItem(doc, ItemState.Failed, false, false);
 
             try
             {
@@ -170,7 +170,7 @@ namespace App.Ui.Painting
 
                 // Tasks are imported only when the task configuration file exists after
                 // environment variables are expanded.
-                parameters.ImportTasks = File.Exists(parameters.TaskConfigFileName.ReplaceEnvironmentVars(""));
+                parameters.ImportTasks = File.Exists(parameters.TaskConfigFileName.ExpandPath(""));
                 DoImport(parameters, doc, true);
                 doc.IsExpanded = true;
                 doc.Name = RtsDocumentImporter.Document.DocumentName;
@@ -213,8 +213,8 @@ namespace App.Ui.Painting
                         "Due to changes in DradaVik, {0} has been converted to the new file format.".Translate(fileName),
                         "Import".Translate(), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
-                EventHub.Hub.RebuildTreeViewItems(this, ViewCommand.ImportCompleted);
-                EventHub.Hub.ShellSelectionManager.SetObject(doc, ItemState.Failed, false,
+                EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
+                EventHub.Hub.ShellSelectionManager.SelectItem(doc, ItemState.Failed, false,
                                                                     false);
             }
             catch (Exception ex)
@@ -240,13 +240,13 @@ namespace App.Ui.Painting
         /// </summary>
         void DoImport(RtsDocumentImporter parameters, RoyalFolder royalFolder, bool silent = false)
         {
-            RtsDocumentImporter.Document = new RTSDocument().LoadFromFile(parameters.FileName.ReplaceEnvironmentVars(""));
+            RtsDocumentImporter.Document = new RTSDocument().LoadFromFile(parameters.FileName.ExpandPath(""));
             if(parameters.ImportTasks)
             {
-                var settings = new TaskSettings();
+                var settings = new TaskConfigController();
                 // Missing task ids are assigned while loading, before the tasks are passed to the
                 // importer.
-                settings.LoadAndAssignMissingTaskIds(parameters.TaskConfigFileName.ReplaceEnvironmentVars(""));
+                settings.LoadAndAssignMissingTaskIds(parameters.TaskConfigFileName.ExpandPath(""));
                 RtsDocumentImporter.TaskSettings = settings.Configuration;
             }
 
@@ -286,16 +286,16 @@ namespace App.Ui.Painting
             propertyDialog.HeaderSubText = "Specify the .rts file you want to import and the destination folder.".Translate();
             propertyDialog.AddPage(RTSImportSourcePage.Create, RTSImportSourcePage.GetTitle(), "", RTSImportSourcePage.GetIcon());
             propertyDialog.AddPage(ParentFolderPage.Create, ParentFolderPage.GetTitle(), string.Empty, ParentFolderPage.GetIcon());
-            propertyDialog.SetStartPage(RTSImportSourcePage.GetTitle());
+            propertyDialog.SelectPage(RTSImportSourcePage.GetTitle());
             return propertyDialog;
         }
 
-        public PageVisibility GetPageSet()
+        public PageVisibility GetPropertyPageContainerInformation()
         {
             return null;
         }
 
-        public PresetPageSettings GetOptions()
+        public PresetPageSettings GetPluginSettings()
         {
             return null;
         }

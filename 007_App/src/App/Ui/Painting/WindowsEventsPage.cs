@@ -69,11 +69,11 @@ namespace App.Ui.Painting
       // Each override id must match the string compared in OnOverrideChanged; the third argument
       // names the object properties the override covers. Color also covers ColorFromParent so that
       // both are handled together in bulk edit.
-      RegisterOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-      RegisterOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+      AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+      AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
       // The same id names both the override and the property it covers.
       string descriptionId = "Description";
-      RegisterOverride(descriptionId, Localizer.Translate("&Description").StripAccelerator(), descriptionId, false);
+      AddOverride(descriptionId, Localizer.Translate("&Description").StripAccelerator(), descriptionId, false);
     }
 
     /// <summary>
@@ -86,9 +86,9 @@ namespace App.Ui.Painting
       EmptySpaceItemInfo.Image = PluginResources.RoyalWindowsEventsConnection_48x48;
       EmptySpaceItemInfo.Text = Localizer.Translate("The Windows Events View allows you to display and analyze Windows Event Log entries. You may specify multiple different hosts and display the results in one consolidated view.");
       LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
-      LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.ToBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+      LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
       LayoutControlItemURI.Text = Localizer.Translate("&Computer Name").AppendColon();
-      LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.ToBold(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
+      LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
       UriEditor.HeaderImage = PluginResources.RoyalWindowsEventsConnection_48x48;
       UriEditor.EntryType = Localizer.Translate("computer names or IP addresses");
       UriEditor.MultiEntriesHint = string.Empty;
@@ -171,18 +171,18 @@ namespace App.Ui.Painting
     /// Host and name are locked here before the base call, which handles the rest of the page.
     /// ApplyDisabled does the same.
     /// </summary>
-    public override void ApplyReadOnly()
+    public override void DisableEditing()
     {
       UriEditor.Enabled = false;
       DisplayName.Properties.ReadOnly = true;
-      base.ApplyReadOnly();
+      base.DisableEditing();
     }
 
-    public override void ApplyDisabled()
+    public override void EnterBulkEditMode()
     {
       UriEditor.Enabled = false;
       DisplayName.Properties.ReadOnly = true;
-      base.ApplyDisabled();
+      base.EnterBulkEditMode();
     }
 
     /// <summary>
@@ -207,7 +207,7 @@ namespace App.Ui.Painting
     /// Sets ErrorMessage, which GetErrorMessage returns, and reports whether the page may be saved.
     /// A host field that shows only the NullValuePrompt text counts as empty.
     /// </summary>
-    public override bool Validate()
+    public override bool ValidatePage()
     {
       ErrorMessage = String.Empty;
       switch (EditMode)
@@ -310,7 +310,7 @@ namespace App.Ui.Painting
     /// </summary>
     private void TextEditDescription_Enter(object sender, EventArgs e)
     {
-      TextEditHelper.SelectAll((TextEdit) sender);
+      TextEditHelper.SelectAllText((TextEdit) sender);
     }
 
     /// <summary>
@@ -322,11 +322,11 @@ namespace App.Ui.Painting
     {
       if (UriEditor.Text.Trim().Length != 0 && UriEditor.Text != UriEditor.Properties.NullValuePrompt)
       {
-        TextEditHelper.SelectAll((TextEdit) sender);
+        TextEditHelper.SelectAllText((TextEdit) sender);
         return;
       }
       UriEditor.Text = DisplayName.Text;
-      TextEditHelper.SelectAll((TextEdit) sender);
+      TextEditHelper.SelectAllText((TextEdit) sender);
     }
 
     /// <summary>

@@ -138,7 +138,7 @@ namespace App.Vnc.Pages
             // Only RoyalVNCConnection objects are accepted. Any other type throws with the actual
             // type name in the message.
             if (!(dataObject is RoyalVNCConnection))
-                throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", dataObject.GetType().Name));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", dataObject.GetType().Name));
             RoyalVNCConnection royalVncConnection = (RoyalVNCConnection)dataObject;
             // The plugin found for the connection decides which encoding list is offered and which
             // extra controls appear.
@@ -195,7 +195,7 @@ namespace App.Vnc.Pages
         {
             base.UpdateObjectFromPage(ref dataObject);
             if (!(dataObject is RoyalVNCConnection))
-                throw new Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", dataObject.GetType().Name));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", dataObject.GetType().Name));
             RoyalVNCConnection royalVncConnection = (RoyalVNCConnection)dataObject;
             // The stored encoding is the text of the selected item.
             royalVncConnection.Encoding = this.ComboBoxEditEncoding.EditValue.ToString();

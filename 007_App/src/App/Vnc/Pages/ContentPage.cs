@@ -19,8 +19,8 @@ namespace App.Vnc.Pages {
         /// </summary>
         public ContentPage() {
             InitializeComponent();
-            NewOverride("UseCustomContent", Localizer.Translate("&Custom Content").StripAccelerator(), "UseCustomContent", false);
-            NewOverride( "Content", Localizer.Translate("Content"), "Content", false );
+            AddOverride("UseCustomContent", Localizer.Translate("&Custom Content").StripAccelerator(), "UseCustomContent", false);
+            AddOverride( "Content", Localizer.Translate("Content"), "Content", false );
             // Syncs the editor's enabled state with the checkbox once, since the designer sets
             // Checked without raising the handler here.
             CheckBoxUseContent_CheckedChanged(null,null);
@@ -98,13 +98,13 @@ namespace App.Vnc.Pages {
         }
         #endregion
 
-        #region protected override void CollectOverrides()
+        #region protected override void RefreshOverrideStates()
         /// <summary>
         /// In bulk edit, the Content override is offered only while custom content is checked,
         /// matching the rule that content is saved only in that state.
         /// </summary>
-        protected override void CollectOverrides() {
-            base.CollectOverrides();
+        protected override void RefreshOverrideStates() {
+            base.RefreshOverrideStates();
             this.SetOverrideEnabled( this.CheckBoxUseContent.Checked, "Content" );
         }
         #endregion

@@ -23,11 +23,11 @@ namespace App.Vnc.Pages
         public DisplayOptionsPage3()
         {
             InitializeComponent();
-            method_1("AutoRefresh", global::Resources.Localizer.Format("Auto{0}Refresh", " "), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
-            method_1("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Max. Column Width")), "MaxColumnWidth", false);
-            method_1("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Horizontal Lines")), "ShowHorizontalLines", false);
-            method_1("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Vertical Lines")), "ShowVerticalLines", false);
-            method_1("GetOwner", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Get &Process Owner")), "GetOwner", false);
+            AddOverride("AutoRefresh", global::Resources.Localizer.Format("Auto{0}Refresh", " "), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+            AddOverride("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("&Max. Column Width")), "MaxColumnWidth", false);
+            AddOverride("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Horizontal Lines")), "ShowHorizontalLines", false);
+            AddOverride("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Show &Vertical Lines")), "ShowVerticalLines", false);
+            AddOverride("GetOwner", CytaTro.Utils.StringExtensions.StripAccelerator(global::Resources.Localizer.Translate("Get &Process Owner")), "GetOwner", false);
         }
 
         public override void LoadLanguageAndResources()

@@ -185,28 +185,28 @@ namespace App.Vnc.Pages
     {
       base.SetPageFromObject(dataObject);
       // The first argument of each call is the field id. The same string must appear as a case in
-      // ApplyOverrideEnabledState and in RefreshSelectedTabFields. A mismatch leaves that field's
+      // OnOverrideChanged and in RefreshOverrideStates. A mismatch leaves that field's
       // editor out of the bulk-edit enable handling.
-      SetInheritanceSupport("TerminalName", StringGuidExtensions.WithAppGuid("&Terminal Name").StripAccelerator(), "TerminalName", false);
-      SetInheritanceSupport("FunctionKeyMode", StringGuidExtensions.WithAppGuid("&Function Keys").StripAccelerator(), "FunctionKeyMode", false);
-      SetInheritanceSupport("HomeAndEndKeys", StringGuidExtensions.WithAppGuid("&Home and End Key").StripAccelerator(), "HomeAndEndKeys", false);
-      SetInheritanceSupport("BackspaceSequence", StringGuidExtensions.WithAppGuid("&Backspace Sequence").StripAccelerator(), "BackspaceSequence", false);
-      SetInheritanceSupport("CursorKeyMode", StringGuidExtensions.WithAppGuid("&Cursor Key Mode").StripAccelerator(), "CursorKeyMode", false);
-      SetInheritanceSupport("IgnoreRemoteCursorKeyMode", StringGuidExtensions.WithAppGuid("&Ignore Remote Cursor Key Mode").StripAccelerator(), "IgnoreRemoteCursorKeyMode", false);
-      SetInheritanceSupport("NewLineSequence", StringGuidExtensions.WithAppGuid("&New Line Sequence").StripAccelerator(), "NewLineSequence", false);
-      SetInheritanceSupport("InitialStateOfKeyboardScrolling", StringGuidExtensions.WithAppGuid("&Keyboard Scrolling").StripAccelerator(), "InitialStateOfKeyboardScrolling", false);
-      SetInheritanceSupport("MousePasteEnabled", StringGuidExtensions.WithAppGuid("Mouse &Paste Enabled").StripAccelerator(), "MousePasteEnabled", false);
-      SetInheritanceSupport("SelectionMode", StringGuidExtensions.WithAppGuid("Selection &Mode").StripAccelerator(), "SelectionMode", false);
-      SetInheritanceSupport("HistoryMaxLength", StringGuidExtensions.WithAppGuid("&Scrollback Lines").StripAccelerator(), "HistoryMaxLength", false);
-      SetInheritanceSupport("InitialStateOfCharSubstitution", StringGuidExtensions.WithAppGuid("Character S&ubstitution").StripAccelerator(), "InitialStateOfCharSubstitution", false);
-      SetInheritanceSupport("InitialSendKeySequenceToServer", StringGuidExtensions.WithAppGuid("&Direct Send to Server for Key Sequences").StripAccelerator(), "InitialSendKeySequenceToServer", false);
+      AddOverride("TerminalName", StringGuidExtensions.WithAppGuid("&Terminal Name").StripAccelerator(), "TerminalName", false);
+      AddOverride("FunctionKeyMode", StringGuidExtensions.WithAppGuid("&Function Keys").StripAccelerator(), "FunctionKeyMode", false);
+      AddOverride("HomeAndEndKeys", StringGuidExtensions.WithAppGuid("&Home and End Key").StripAccelerator(), "HomeAndEndKeys", false);
+      AddOverride("BackspaceSequence", StringGuidExtensions.WithAppGuid("&Backspace Sequence").StripAccelerator(), "BackspaceSequence", false);
+      AddOverride("CursorKeyMode", StringGuidExtensions.WithAppGuid("&Cursor Key Mode").StripAccelerator(), "CursorKeyMode", false);
+      AddOverride("IgnoreRemoteCursorKeyMode", StringGuidExtensions.WithAppGuid("&Ignore Remote Cursor Key Mode").StripAccelerator(), "IgnoreRemoteCursorKeyMode", false);
+      AddOverride("NewLineSequence", StringGuidExtensions.WithAppGuid("&New Line Sequence").StripAccelerator(), "NewLineSequence", false);
+      AddOverride("InitialStateOfKeyboardScrolling", StringGuidExtensions.WithAppGuid("&Keyboard Scrolling").StripAccelerator(), "InitialStateOfKeyboardScrolling", false);
+      AddOverride("MousePasteEnabled", StringGuidExtensions.WithAppGuid("Mouse &Paste Enabled").StripAccelerator(), "MousePasteEnabled", false);
+      AddOverride("SelectionMode", StringGuidExtensions.WithAppGuid("Selection &Mode").StripAccelerator(), "SelectionMode", false);
+      AddOverride("HistoryMaxLength", StringGuidExtensions.WithAppGuid("&Scrollback Lines").StripAccelerator(), "HistoryMaxLength", false);
+      AddOverride("InitialStateOfCharSubstitution", StringGuidExtensions.WithAppGuid("Character S&ubstitution").StripAccelerator(), "InitialStateOfCharSubstitution", false);
+      AddOverride("InitialSendKeySequenceToServer", StringGuidExtensions.WithAppGuid("&Direct Send to Server for Key Sequences").StripAccelerator(), "InitialSendKeySequenceToServer", false);
 
-      SetInheritanceSupport("InitialPasteCharDelay", StringGuidExtensions.WithAppGuid("Ch&aracter Paste Delay").StripAccelerator(), "InitialPasteCharDelay", false);
+      AddOverride("InitialPasteCharDelay", StringGuidExtensions.WithAppGuid("Ch&aracter Paste Delay").StripAccelerator(), "InitialPasteCharDelay", false);
       // This caption and the one for PasteLineDelay differ from the check box captions. That keeps
       // the delay value and its on/off state distinguishable in the inheritance list.
-      SetInheritanceSupport("PasteCharDelay", StringGuidExtensions.WithAppGuid("Character Paste Delay in ms"), "PasteCharDelay", false);
-      SetInheritanceSupport("InitialPasteLineDelay", StringGuidExtensions.WithAppGuid("&Line Paste Delay").StripAccelerator(), "InitialPasteLineDelay", false);
-      SetInheritanceSupport("PasteLineDelay", "Line Paste Delay in ms", "PasteLineDelay", false);
+      AddOverride("PasteCharDelay", StringGuidExtensions.WithAppGuid("Character Paste Delay in ms"), "PasteCharDelay", false);
+      AddOverride("InitialPasteLineDelay", StringGuidExtensions.WithAppGuid("&Line Paste Delay").StripAccelerator(), "InitialPasteLineDelay", false);
+      AddOverride("PasteLineDelay", "Line Paste Delay in ms", "PasteLineDelay", false);
 
       // Only SSH connections are accepted. Any other object type aborts loading with an exception
       // that names the type received.
@@ -334,42 +334,42 @@ namespace App.Vnc.Pages
     }
 
     protected override void
-      RefreshSelectedTabFields()
+      RefreshOverrideStates()
     {
-      base.RefreshSelectedTabFields();
+      base.RefreshOverrideStates();
       // All fields are disabled first, then only those on the visible tab are enabled again.
       // Fields on the hidden tab therefore stay disabled in the owner UI.
-      SetOwnerUIAllFieldsDisabled(false);
+      SetOverrideEnabled(false);
 
       // Compared by reference because SelectedTabPage returns one of the two group instances
       // created in InitializeComponent.
       if (ReferenceEquals(tabbedControlGroup1.SelectedTabPage, LayoutControlGroupKeyboard))
       {
-        // These names must match the ids passed to SetInheritanceSupport for the fields on the
+        // These names must match the ids passed to AddOverride for the fields on the
         // Keyboard tab.
-        SetOwnerUIFieldEnabled(true, "TerminalName");
-        SetOwnerUIFieldEnabled(true, "FunctionKeyMode");
-        SetOwnerUIFieldEnabled(true, "HomeAndEndKeys");
-        SetOwnerUIFieldEnabled(true, "BackspaceSequence");
-        SetOwnerUIFieldEnabled(true, "CursorKeyMode");
-        SetOwnerUIFieldEnabled(true, "IgnoreRemoteCursorKeyMode");
-        SetOwnerUIFieldEnabled(true, "NewLineSequence");
-        SetOwnerUIFieldEnabled(true, "InitialStateOfKeyboardScrolling");
+        SetOverrideEnabled(true, "TerminalName");
+        SetOverrideEnabled(true, "FunctionKeyMode");
+        SetOverrideEnabled(true, "HomeAndEndKeys");
+        SetOverrideEnabled(true, "BackspaceSequence");
+        SetOverrideEnabled(true, "CursorKeyMode");
+        SetOverrideEnabled(true, "IgnoreRemoteCursorKeyMode");
+        SetOverrideEnabled(true, "NewLineSequence");
+        SetOverrideEnabled(true, "InitialStateOfKeyboardScrolling");
       }
       else if (ReferenceEquals(tabbedControlGroup1.SelectedTabPage, LayoutControlGroupOther))
       {
-        // These names must match the ids passed to SetInheritanceSupport for the fields on the
+        // These names must match the ids passed to AddOverride for the fields on the
         // Other tab. The two paste delays appear twice each: once for the on/off state and once
         // for the value.
-        SetOwnerUIFieldEnabled(true, "MousePasteEnabled");
-        SetOwnerUIFieldEnabled(true, "SelectionMode");
-        SetOwnerUIFieldEnabled(true, "HistoryMaxLength");
-        SetOwnerUIFieldEnabled(true, "InitialStateOfCharSubstitution");
-        SetOwnerUIFieldEnabled(true, "InitialSendKeySequenceToServer");
-        SetOwnerUIFieldEnabled(true, "InitialPasteCharDelay");
-        SetOwnerUIFieldEnabled(true, "PasteCharDelay");
-        SetOwnerUIFieldEnabled(true, "InitialPasteLineDelay");
-        SetOwnerUIFieldEnabled(true, "PasteLineDelay");
+        SetOverrideEnabled(true, "MousePasteEnabled");
+        SetOverrideEnabled(true, "SelectionMode");
+        SetOverrideEnabled(true, "HistoryMaxLength");
+        SetOverrideEnabled(true, "InitialStateOfCharSubstitution");
+        SetOverrideEnabled(true, "InitialSendKeySequenceToServer");
+        SetOverrideEnabled(true, "InitialPasteCharDelay");
+        SetOverrideEnabled(true, "PasteCharDelay");
+        SetOverrideEnabled(true, "InitialPasteLineDelay");
+        SetOverrideEnabled(true, "PasteLineDelay");
       }
     }
 
@@ -377,11 +377,11 @@ namespace App.Vnc.Pages
     /// Called when the override check box of a single field changes during a bulk edit. It enables
     /// the matching editor only while that override is checked.
     /// </summary>
-    protected override void ApplyOverrideEnabledState(BulkEditEventArgs specialCheckedChangedEventArgs)
+    protected override void OnOverrideChanged(BulkEditEventArgs specialCheckedChangedEventArgs)
     {
-      base.ApplyOverrideEnabledState(specialCheckedChangedEventArgs);
+      base.OnOverrideChanged(specialCheckedChangedEventArgs);
 
-      // The ids here are the first argument of SetInheritanceSupport. An id with no case leaves
+      // The ids here are the first argument of AddOverride. An id with no case leaves
       // every editor unchanged.
       switch (specialCheckedChangedEventArgs.Override.Id)
       {

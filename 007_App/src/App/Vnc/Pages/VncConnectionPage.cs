@@ -29,7 +29,7 @@ namespace App.Vnc.Pages
 	internal class VncConnectionPage : PropertyPageBase
 	{
 		/// <summary>
-		/// These identifiers must match the ids passed to SetOverrideInUI_Safe and compared in
+		/// These identifiers must match the ids passed to AddOverride and compared in
 		/// OnOverrideChanged, where the same text is written as literals.
 		/// </summary>
 		private const string ColorXMLID = "Color";
@@ -77,9 +77,9 @@ namespace App.Vnc.Pages
 			this.EmptySpaceItemInfo.Image = ImageResources.TightVNC_48x48;
 			this.EmptySpaceItemInfo.Text = StringExtensions2.Unprotect("With a TightVNC connection you can connect to remote computers supporting <b>VNC</b> and <b>Apple Remote Desktop</b>. The standard port for VNC connections is 5900.");
 			this.LayoutControlItemDisplayName1.Text = Localizer.Translate("Display &Name").AppendColon();
-			this.LayoutControlItemDisplayName1.AppearanceItemCaption.Font = FontHelper.ExtendFont(this.LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
+			this.LayoutControlItemDisplayName1.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
 			this.layoutControlItem1.Text = StringExtensions2.Unprotect("&Computer Name").AppendColon();
-			this.layoutControlItem1.AppearanceItemCaption.Font = FontHelper.ExtendFont(this.LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
+			this.layoutControlItem1.AppearanceItemCaption.Font = FontHelper.GetBoldFont(this.LayoutControlItemDisplayName1.AppearanceItemCaption.Font);
 			this.UriEditor.EntryType = StringExtensions2.Unprotect("computer names or IP addresses");
 			this.UriEditor.MultiEntriesHint = string.Empty;
 			this.UriEditor.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions2.Unprotect("&Computer Name").StripAccelerator(), StringExtensions2.Unprotect("Enter a computer name or IP address which allows you to connect to using VNC."), ResourceCatalog.StatusInformation_32x32, "", "");
@@ -92,11 +92,11 @@ namespace App.Vnc.Pages
 		public override void SetPageFromObject(object dataObject)
 		{
 			base.SetPageFromObject(dataObject);
-			base.SetOverrideInUI_Safe("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
-			base.SetOverrideInUI_Safe("Icon", Localizer.Translate("Icon"), "CustomImage", false);
-			base.SetOverrideInUI_Safe("Port", Localizer.Translate("P&ort").StripAccelerator(), "Port", false);
-			base.SetOverrideInUI_Safe("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
-			base.SetOverrideInUI_Safe("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
+			base.AddOverride("Color", Localizer.Translate("Color"), "Color,ColorFromParent", false);
+			base.AddOverride("Icon", Localizer.Translate("Icon"), "CustomImage", false);
+			base.AddOverride("Port", Localizer.Translate("P&ort").StripAccelerator(), "Port", false);
+			base.AddOverride("Description", Localizer.Translate("&Description").StripAccelerator(), "Description", false);
+			base.AddOverride("PhysicalAddress", Localizer.Translate("&MAC Address").StripAccelerator(), "PhysicalAddress", false);
 			// The override rows above are registered before the type check, so a wrong object
 			// still leaves them in the UI before the exception.
 			if (!(dataObject is RoyalVNCConnection))
@@ -108,7 +108,7 @@ namespace App.Vnc.Pages
 			}
 			RoyalVNCConnection royalVNCConnection = (RoyalVNCConnection)dataObject;
 			// PreviousText must be set from the stored name before Text so the duplicate check in
-			// ValidateInput sees no change until the user edits the name.
+			// ValidatePage sees no change until the user edits the name.
 			this.DisplayName.PreviousText = royalVNCConnection.Name;
 			this.DisplayName.Text = royalVNCConnection.Name;
 			this.DisplayName.SetColors(royalVNCConnection.Color, RoyalObjectExtensions.GetDisplayColor(royalVNCConnection.GetParent()), royalVNCConnection.ColorFromParent);
@@ -123,7 +123,7 @@ namespace App.Vnc.Pages
 			// A stored port outside 1–65535 shows as 5900 instead of being clamped; the spin
 			// edit's own limits are the same 1–65535, so an out-of-range value would otherwise be
 			// rejected or altered by the control.
-			this.SpinEditPort.Value = (decimal)RangeHelper.EnsureInRange(royalVNCConnection.Port, 1, 65535, 5900);
+			this.SpinEditPort.Value = (decimal)RangeHelper.Clamp(royalVNCConnection.Port, 1, 65535, 5900);
 			this.TextEditDescription.Text = royalVNCConnection.Description;
 			this.TextEditPhysicalAddress.Text = royalVNCConnection.PhysicalAddress;
 			this.objectMetadataView1.Object = royalVNCConnection;
@@ -175,7 +175,7 @@ namespace App.Vnc.Pages
 		/// Only the "URI" identifier returns a value; any other identifier gives an empty string,
 		/// never null.
 		/// </summary>
-		public override object GetUriValue(string xmlIdentifierOfOverride)
+		public override object GetFieldValue(string xmlIdentifierOfOverride)
 		{
 			if (xmlIdentifierOfOverride == "URI")
 			{
@@ -195,11 +195,11 @@ namespace App.Vnc.Pages
 			base.DisableEditing();
 		}
 
-		public override void DisableEditingForBulk()
+		public override void EnterBulkEditMode()
 		{
 			this.DisplayName.Properties.ReadOnly = true;
 			this.UriEditor.Enabled = false;
-			base.DisableEditingForBulk();
+			base.EnterBulkEditMode();
 		}
 
 		public static VncConnectionPage Create()
@@ -217,7 +217,7 @@ namespace App.Vnc.Pages
 			return ImageResources.RoyalVNCConnection_16x16;
 		}
 
-		public override bool ValidateInput()
+		public override bool ValidatePage()
 		{
 			base.ErrorMessage = string.Empty;
 			switch (base.EditMode)
@@ -359,7 +359,7 @@ namespace App.Vnc.Pages
 			}
 			this.DisplayName.Properties.ReadOnly = false;
 			// This sets the mode back to Single even when the page was opened in another mode,
-			// which changes how ValidateInput and UpdateObjectFromPage treat the page.
+			// which changes how ValidatePage and UpdateObjectFromPage treat the page.
 			base.EditMode = PageEditMode.Single;
 		}
 

@@ -251,7 +251,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 
 	public bool CreateAdHocConnect => true;
 
-	public bool IsMatchingObject(RoyalBase royalObject)
+	public bool CanHandle(RoyalBase royalObject)
 	{
 		return royalObject is RoyalWebConnection;
 	}
@@ -266,7 +266,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 		return new App.Resources.WebPageChromeDashboard();
 	}
 
-	public PageVisibility CreateConnectionSettings()
+	public PageVisibility GetPropertyPageContainerInformation()
 	{
 		return new PageVisibility
 		{
@@ -300,7 +300,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 		return settings.ImportFields.Split(",".ToCharArray()[0]).ToList();
 	}
 
-	public RibbonTab GetTabActions()
+	public RibbonTab GetActionsTab()
 	{
 		return ribbonTab;
 	}
@@ -351,12 +351,12 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 	/// <summary>
 	/// Returns null, meaning this plugin supplies no session option pages.
 	/// </summary>
-	public PresetPageSettings CreateSessionOptions()
+	public PresetPageSettings GetPluginSettings()
 	{
 		return null;
 	}
 
-	public PresetPageSettings CreateDashboardOptions()
+	public PresetPageSettings GetPluginDashBoardSettings()
 	{
 		return new PresetPageSettings
 		{
@@ -372,7 +372,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 	/// uses the application-wide ShowWebPage setting when DashboardUseAppSettings is set, and its
 	/// own DashboardShowPage flag otherwise.
 	/// </summary>
-	public bool IsDashboardPageHidden(RoyalConnection royalConnection)
+	public bool IsDashboardHidden(RoyalConnection royalConnection)
 	{
 		RoyalWebConnection royalWebConnection = royalConnection as RoyalWebConnection;
 		if (royalWebConnection == null)

@@ -29,8 +29,8 @@ namespace App.Web.Pages
 		{
 			InitializeComponent();
 
-			RegisterPropertyOverride("UseCustomContent", Localizer.Translate("&Custom Content").StripAccelerator(), "UseCustomContent", false);
-			RegisterPropertyOverride("Content", Localizer.Translate("Content"), "Content", false);
+			AddOverride("UseCustomContent", Localizer.Translate("&Custom Content").StripAccelerator(), "UseCustomContent", false);
+			AddOverride("Content", Localizer.Translate("Content"), "Content", false);
 
 			// Syncs the editor's enabled state with the checkbox's designer default, since no
 			// CheckedChanged fires before a value is loaded.
@@ -107,13 +107,13 @@ namespace App.Web.Pages
         #endregion
         #region Properties override
 
-		protected override void UpdateOverrides()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateOverrides();
+			base.RefreshOverrideStates();
 
 			// Marks Content as global while custom content is on, tying the Content override to
 			// the checkbox state.
-			SetGlobalProperty(CheckBoxUseContent.Checked, "Content");
+			SetOverrideEnabled(CheckBoxUseContent.Checked, "Content");
 		}
 
 		// Process selecting of global properties

@@ -39,11 +39,11 @@ namespace App.Web.Pages
                 StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
                 // The Zxcvbn score indexes StrengthLevelColors directly, so the array needs an
                 // entry for every score.
-                SolidBrush brush = new SolidBrush(gallelia.DradaVik.StringExtensions.smethod_0(JalmeTix.StrengthLevelColors[result.Score]));
+                SolidBrush brush = new SolidBrush(gallelia.DradaVik.StringExtensions.ToColor(JalmeTix.StrengthLevelColors[result.Score]));
                 info.Graphics.FillRectangle(brush, info.Bounds);
                 // Shifting the text down one pixel centres it visually.
                 Rectangle textBounds = new Rectangle(info.Bounds.X, info.Bounds.Y + 1, info.Bounds.Width, info.Bounds.Height);
-                info.Graphics.DrawString(info.Button.Caption, FontHelper.smethod_0(FontHelper.smethod_1(info.Button.Appearance.Font), info.Button.Appearance.Font.Size - 2f), Brushes.White, textBounds, format);
+                info.Graphics.DrawString(info.Button.Caption, FontHelper.GetFontWithSize(FontHelper.GetBoldFont(info.Button.Appearance.Font), info.Button.Appearance.Font.Size - 2f), Brushes.White, textBounds, format);
                 return;
             }
             base.DrawButton(viewInfo, info);
@@ -69,7 +69,7 @@ namespace App.Web.Pages
             lineBounds.Width += 4;
             lineBounds.Height = 2;
             Zxcvbn.Result result = Zxcvbn.Zxcvbn.MatchPassword(viewInfo.EditValue.ToString(), null);
-            SolidBrush brush = new SolidBrush(gallelia.DradaVik.StringExtensions.smethod_0(JalmeTix.StrengthLevelColors[result.Score]));
+            SolidBrush brush = new SolidBrush(gallelia.DradaVik.StringExtensions.ToColor(JalmeTix.StrengthLevelColors[result.Score]));
             info.Paint.FillRectangle(info.Graphics, brush, lineBounds);
         }
     }

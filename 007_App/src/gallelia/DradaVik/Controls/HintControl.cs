@@ -135,7 +135,7 @@ namespace gallelia.DradaVik.Controls
             }
  	
             // The width is capped at 500, which is the control's designer width.
-            TextEditHelper.InvokeOnUiThread(this, new MethodInvoker(delegate { layoutControlItem.MaxSize = new System.Drawing.Size(500, GetBestHeight()); }));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate { layoutControlItem.MaxSize = new System.Drawing.Size(500, GetBestHeight()); }));
         }
 
         /// <summary>

@@ -17,11 +17,11 @@ namespace gallelia.DradaVik.Controls
             InitializeComponent();
 
             // The designer default of 12 is replaced here by the stored length.
-            TrackBarControlLength.Value = Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.Length;
-            CheckEditIncludeUpperCase.Checked= Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.IncludeUpperCaseLetters;
-            CheckEditIncludeDigits.Checked= Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.IncludeDigits;
-            CheckEditIncludeSymbols.Checked= Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.IncludeSymbols;
-            CheckEditAvoidAmbiguousChars.Checked = Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.AvoidAmbiguousCharacters;
+            TrackBarControlLength.Value = global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.Length;
+            CheckEditIncludeUpperCase.Checked= global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.IncludeUpperCaseLetters;
+            CheckEditIncludeDigits.Checked= global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.IncludeDigits;
+            CheckEditIncludeSymbols.Checked= global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.IncludeSymbols;
+            CheckEditAvoidAmbiguousChars.Checked = global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorSettings.AvoidAmbiguousCharacters;
 
             // Handlers are attached only after the stored options are loaded, so filling the
             // controls neither writes back to the options nor raises ValueChanged.
@@ -57,7 +57,7 @@ namespace gallelia.DradaVik.Controls
         /// </summary>
         private void TrackBarControlLength_EditValueChanged(object sender, EventArgs e)
         {
-            Events.EventHub.Hub.Store.Options.PasswordGeneratorLength = TrackBarControlLength.Value;
+            global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorLength = TrackBarControlLength.Value;
             ValueChanged(this, EventArgs.Empty);
         }
 
@@ -68,10 +68,10 @@ namespace gallelia.DradaVik.Controls
         /// </summary>
         private void CheckEditAvoidAmbiguousChars_CheckedChanged(object sender, EventArgs e)
         {
-            Events.EventHub.Hub.Store.Options.PasswordGeneratorIncludeUpperCaseLetters = CheckEditIncludeUpperCase.Checked;
-            Events.EventHub.Hub.Store.Options.PasswordGeneratorIncludeDigits = CheckEditIncludeDigits.Checked;
-            Events.EventHub.Hub.Store.Options.PasswordGeneratorIncludeSymbols = CheckEditIncludeSymbols.Checked;
-            Events.EventHub.Hub.Store.Options.PasswordGeneratorAvoidAmbiguousCharacters = CheckEditAvoidAmbiguousChars.Checked;
+            global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorIncludeUpperCaseLetters = CheckEditIncludeUpperCase.Checked;
+            global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorIncludeDigits = CheckEditIncludeDigits.Checked;
+            global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorIncludeSymbols = CheckEditIncludeSymbols.Checked;
+            global::gallelia.DradaVik.Events.EventHub.Hub.Store.Options.PasswordGeneratorAvoidAmbiguousCharacters = CheckEditAvoidAmbiguousChars.Checked;
             ValueChanged(this, EventArgs.Empty);
         }
 

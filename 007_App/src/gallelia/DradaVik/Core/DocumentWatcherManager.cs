@@ -123,7 +123,7 @@ namespace gallelia.DradaVik.Core
             }
             catch (Exception ex)
             {
-                EventHub.Hub.FireLogEvent(null,
+                EventHub.Hub.WriteLogEntry(null,
                     RoyalLogEntry.Severities.MEDIUM, "File",
                     "Failed to create a file system watcher: {0}".FormatWith(ex.Message),
                     string.Empty, ex);
@@ -183,7 +183,7 @@ namespace gallelia.DradaVik.Core
             }
             catch (Exception ex)
             {
-                EventHub.Hub.FireLogEvent(null, RoyalLogEntry.Severities.MEDIUM, "Application", ex.Message, string.Empty, ex);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.MEDIUM, "Application", ex.Message, string.Empty, ex);
 
             }
 

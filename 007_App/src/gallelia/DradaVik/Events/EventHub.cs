@@ -19,7 +19,7 @@ using App.RemoteTunnels;
 using App.ServerConfiguration;
 using App.Web.Pages;
 using Backstage.Import;
-using EditCommands;
+using ns27;
 using Resources;
 
 namespace gallelia.DradaVik.Events
@@ -551,7 +551,7 @@ namespace gallelia.DradaVik.Events
                         MessageBoxIcon.Stop,
                         System.Windows.Forms.MessageBoxDefaultButton.Button2 ) == System.Windows.Forms.DialogResult.OK )
                 {
-                BrowserLauncher.OpenUrl( "http://support.remotetools.example/knowledgebase/articles/452358" );
+                BrowserLauncher.Open( "http://support.remotetools.example/knowledgebase/articles/452358" );
                 }
             }
 
@@ -592,7 +592,7 @@ namespace gallelia.DradaVik.Events
             Store.DecryptionFailed += new EventHandler<RoyalEventArgs>( store_DecryptionFailed );
 
             RoyalDocumentLibrary.RoyalDocument appDocument = new RoyalDocumentLibrary.RoyalDocument( Store );
-            string appSettingsFilePath = System.IO.Path.Combine( StringExtensions.SetPathRelativeToApplication( Settings.Default.ConfigurationPath, "" ), "gallelia.DradaVik.UserPreferences.config" );
+            string appSettingsFilePath = System.IO.Path.Combine( gallelia.DradaVik.StringExtensions.ExpandPath( Settings.Default.ConfigurationPath, "" ), "gallelia.DradaVik.UserPreferences.config" );
             // Any exception in this block sends control to the catch below, which discards the
             // settings and builds a fresh document. That includes a broken file and errors raised
             // while applying the reset flags, not only a missing file.

@@ -111,9 +111,9 @@ namespace gallelia.DradaVik.Events
                 originalOrderedConnections.Clear();
                 originalOrderedConnections.AddRange(selection.OfType<RoyalConnection>());
             }
-            if (EventHub.Hub.HasHubLogLevel(RoyalLogEntry.Severities.Verbose))
+            if (EventHub.Hub.IsLogLevelEnabled(RoyalLogEntry.Severities.Verbose))
             {
-                EventHub.Hub.LogRoyalEvent(null, RoyalLogEntry.Severities.Verbose, "Event Hub", string.Format("SelectionChanged from source id {0}.", ((int)selectionSource).ToString()), RoyalObjectExtensions.BuildObjectListReport(originalSelection, true), null);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Verbose, "Event Hub", string.Format("SelectionChanged from source id {0}.", ((int)selectionSource).ToString()), RoyalObjectExtensions.BuildObjectListReport(originalSelection, true), null);
             }
             // Built after originalSelection is updated, so the event carries the new selection and
             // its document.
@@ -124,8 +124,8 @@ namespace gallelia.DradaVik.Events
             }
             // Command state and the ribbon are refreshed before views are moved and before
             // SelectionChanged, so listeners see current commands.
-            EventHub.Hub.ShellCommandManager.UpdateConnections(selectionManagerEventArgs.Selection);
-            EventHub.Hub.ShellCommandManager.UpdateTasks(selectionManagerEventArgs.Selection);
+            EventHub.Hub.ShellCommandManager.UpdateRibbonState(selectionManagerEventArgs.Selection);
+            EventHub.Hub.ShellCommandManager.UpdateToolbarState(selectionManagerEventArgs.Selection);
             NotifyRibbonUpdate(this, selectionManagerEventArgs);
             if (!skipBringForward)
             {

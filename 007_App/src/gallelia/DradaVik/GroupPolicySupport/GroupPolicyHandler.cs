@@ -17,14 +17,14 @@ namespace gallelia.DradaVik.GroupPolicySupport
             // Log settings read the current application options, so they must be rebuilt after
             // those options change.
             EffectiveLogSettings = new LogSettings(Hub.Store.Options);
-            Hub.AddToEventLog(null, RoyalLogEntry.Severities.Debug, "Group Policy", "Log settings verified.", EffectiveLogSettings.ToString(), null);
+            Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Debug, "Group Policy", "Log settings verified.", EffectiveLogSettings.ToString(), null);
 
             // Security settings take no application values and depend only on the registry.
             EffectiveSecuritySettings = new SecuritySettings();
-            Hub.AddToEventLog(null, RoyalLogEntry.Severities.Debug, "Group Policy", "Security settings verified.", EffectiveSecuritySettings.ToString(), null);
+            Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Debug, "Group Policy", "Security settings verified.", EffectiveSecuritySettings.ToString(), null);
 
             // Saving happens only after both sets are resolved and logged.
-            Hub.SaveAppSettings();
+            Hub.RaisePolicySettingsChangedDefault();
         }
     }
 }

@@ -385,7 +385,7 @@ namespace gallelia.DradaVik.Plugins
 
                 if (t != null)
                 {
-                    result.Add(t.PluginID, t.GetDashboardBase());
+                    result.Add(t.PluginID, t.CreateDashboard());
                 }
             }
 
@@ -704,7 +704,7 @@ namespace gallelia.DradaVik.Plugins
                                          ObjectToEdit = EventHub.Hub.Store.Options,
                                          NavigationVisible = true,
                                          ButtonBackNextVisible = false,
-                                         EditMode = PageEditMode.Options
+                                         EditMode = PageEditMode.ApplicationSettings
                                      };
 
             propertyDialog.SetPropertyPageInformation(header);
@@ -880,7 +880,7 @@ namespace gallelia.DradaVik.Plugins
 
             if (RoyalObjectExtensions.HasCustomImage(result))
             {
-                EventHub.Hub.NotifyChanges(null);
+                EventHub.Hub.RaiseTreeIconsUpdates(null);
             }
 
             return result;
@@ -941,7 +941,7 @@ namespace gallelia.DradaVik.Plugins
                     continue;
                 }
 
-                p.UpdateConfiguration();
+                p.SaveSettings();
             }
         }
 
@@ -984,10 +984,10 @@ namespace gallelia.DradaVik.Plugins
 
             if (plugin != null)
             {
-                plugin.ProcessCurrentSelection(list, actionId, singleAction);
+                plugin.UpdateActionStates(list, actionId, singleAction);
             }
 
-            EventHub.Hub.UpdateRightTabContent(this, new ActionsTabEventArgs { CommandId = actionId, ActionsTabInstance = pageToRefresh });
+            EventHub.Hub.RaiseActionsTabChanged(this, new ActionsTabEventArgs { CommandId = actionId, ActionsTabInstance = pageToRefresh });
         }
 
         public List<string> GetImportFields(string objectTypeShort)
@@ -1008,7 +1008,7 @@ namespace gallelia.DradaVik.Plugins
             }
             else if (plugin is IConnectionPlugin)
             {
-                result.AddRange((plugin as IConnectionPlugin).SupportedObjectsListImport());
+                result.AddRange((plugin as IConnectionPlugin).GetImportFields());
             }
 
             return result.Distinct().ToList();
@@ -1108,7 +1108,7 @@ namespace gallelia.DradaVik.Plugins
             }
             else if (plugin is IConnectionPlugin)
             {
-                result.AddRange((plugin as IConnectionPlugin).SupportedObjectsListExport());
+                result.AddRange((plugin as IConnectionPlugin).GetExportFields());
             }
 
             return result.Distinct().ToList();
@@ -1617,7 +1617,7 @@ namespace gallelia.DradaVik.Plugins
                 entry.CustomField10 = royalObject.CustomField10;
             }
 
-            EventHub.Hub.LogEntry(entry, ex);
+            EventHub.Hub.AddLogEntry(entry, ex);
         }
 
         public void LogPluginError(Guid id, RoyalBase royalObject, Exception ex)
@@ -1627,7 +1627,7 @@ namespace gallelia.DradaVik.Plugins
 
         public void ForwardLogEntry(RoyalLogEntry royalLogEntry, Exception exceptionForStackTrace)
         {
-            EventHub.Hub.LogEntry(royalLogEntry, exceptionForStackTrace);
+            EventHub.Hub.AddLogEntry(royalLogEntry, exceptionForStackTrace);
         }
 
         private PageHeader GetPropertyPageInformation(RoyalBase royalObject, bool bulkEdit = false)

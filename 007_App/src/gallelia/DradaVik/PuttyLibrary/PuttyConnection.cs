@@ -447,7 +447,7 @@ namespace gallelia.DradaVik.PuttyLibrary
 			}
 
 			// Adjust the target rectangle
-			TextEditHelper.SafeInvoke(this, delegate
+			TextEditHelper.InvokeIfRequired(this, delegate
 			{
 				// Hide the window borders and the caption bar outside of the control.
 				resizeEventArgs.Rectangle = new Rectangle(-SystemInformation.FrameBorderSize.Width,

@@ -73,7 +73,7 @@ namespace gallelia.DradaVik.Shell
         {
             if ((this.ParentConnection.PanelControlClient != null) && (this.ParentConnection.PanelControlClient.Controls.Count > 0))
             {
-                EventHub.Hub.ShellSelectionManager.method_2(this.ParentConnection.ConnectionObject, ItemState.Suspended, false, false);
+                EventHub.Hub.ShellSelectionManager.SelectItem(this.ParentConnection.ConnectionObject, ItemState.Suspended, false, false);
                 base.Focus();
                 base.Activate();
                 if (this.ParentConnection.PanelControlClient.Controls.Count > 0)
@@ -113,7 +113,7 @@ namespace gallelia.DradaVik.Shell
 
         private void OnDisplaySettingsChanged(object sender, EventArgs e)
         {
-            FormExtenstions.smethod_2(this, gallelia.DradaVik.Properties.Settings.Default.FormVisibilityCheck);
+            FormExtenstions.VerifyVisibility(this, gallelia.DradaVik.Properties.Settings.Default.FormVisibilityCheck);
         }
 
         protected override void OnClosing(CancelEventArgs e)
@@ -135,7 +135,7 @@ namespace gallelia.DradaVik.Shell
                 {
                     base.Hide();
                 }
-                EventHub.Hub.method_20(this, new ExternalWindowEventArg { 
+                EventHub.Hub.RaiseExternalWindowChanged(this, new ExternalWindowEventArg { 
                     ChangeEvent = DisplayMode2.Idle,
                     WindowTitle = this.Text,
                     ConnectionID = this.ParentConnection.ConnectionObject.ID
@@ -173,7 +173,7 @@ namespace gallelia.DradaVik.Shell
                 switch (m.WParam.ToInt32())
                 {
                     case 0x3eb:
-                        this.ParentConnection.method_5();
+                        this.ParentConnection.ReattachWindow();
                         return;
 
                     case 0xf030:

@@ -94,15 +94,15 @@ namespace gallelia.DradaVik.Shell
       {
          switch (e.ProgressType)
          {
-            case ProgressTypes.Opening:
+            case ProgressTypes.Load:
                Text = $"Loading, please wait...";
                break;
 
-            case ProgressTypes.Saving:
+            case ProgressTypes.Save:
                Text = $"Saving, please wait...";
                break;
 
-            case ProgressTypes.Backup:
+            case ProgressTypes.SaveBackup:
                Text = $"Saving backup, please wait...";
                break;
 
@@ -113,21 +113,21 @@ namespace gallelia.DradaVik.Shell
 
          switch (e.ProgressState)
          {
-            case ProgressStates.Opening:
+            case ProgressStates.Show:
                FileMarquee.BringToFront();
                break;
 
-            case ProgressStates.Collecting:
+            case ProgressStates.Marquee:
                FileMarquee.BringToFront();
                break;
 
-            case ProgressStates.Processing:
+            case ProgressStates.Progress:
                FileProgress.BringToFront();
                FileProgress.Properties.Minimum = 0;
                FileProgress.Properties.Maximum = e.ObjectCount;
                // Saves step every 250 objects, opens and merges every 25. For example, 1000
                // objects saving gives 4 steps of 250, filling the bar.
-               if (e.ProgressType == ProgressTypes.Saving || e.ProgressType == ProgressTypes.Backup)
+               if (e.ProgressType == ProgressTypes.Save || e.ProgressType == ProgressTypes.SaveBackup)
                {
                   FileProgress.Properties.Step = 250;
                   if (e.Progress % 250 == 0)
@@ -178,7 +178,7 @@ namespace gallelia.DradaVik.Shell
                   if (MessageBoxHelper.ShowMessageWithIconOwned(this, $"Error opening document '{FileName}'. {ex.Message}", $"Cannot Open Document", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
                      OpenFile();
                   else
-                     EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Error, "File", $"Error opening document '{FileName}'. {ex.Message}", string.Empty, ex);
+                     EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "File", $"Error opening document '{FileName}'. {ex.Message}", string.Empty, ex);
                   break;
             }
          }
@@ -203,12 +203,12 @@ namespace gallelia.DradaVik.Shell
             if (Document.SaveOption == RoyalSaveOption.EncryptedForThisDeviceOnlyAndMerge && System.IO.File.Exists(Document.FileName) && !bSyncFirst)
             {
                EventHub.Hub.Store.SyncSaveDocument(Document);
-               EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Information, "File", CytaTro.Utils.StringExtensions.FormatWith("Document '{0}' was saved and merged.", Document.Name), string.Empty, null);
+               EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Information, "File", CytaTro.Utils.StringExtensions.FormatWith("Document '{0}' was saved and merged.", Document.Name), string.Empty, null);
             }
             else
             {
                EventHub.Hub.Store.SaveDocument(Document);
-               EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Information, "File", CytaTro.Utils.StringExtensions.FormatWith("Document '{0}' was saved.", Document.Name), string.Empty, null);
+               EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Information, "File", CytaTro.Utils.StringExtensions.FormatWith("Document '{0}' was saved.", Document.Name), string.Empty, null);
             }
          }
          catch (System.UnauthorizedAccessException exUnauthorized)
@@ -231,7 +231,7 @@ namespace gallelia.DradaVik.Shell
                                                               "Click OK to save the document to a separate file.", "Failed to Merge Document", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.Cancel)
                return;
 
-           EventHub.Hub.TriggerNavigateTo(this, DocumentAction.SaveAs, Document);
+           EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.SaveAs, Document);
            return;
          }
          catch (Exception saveEx)
@@ -252,7 +252,7 @@ namespace gallelia.DradaVik.Shell
                return;
             }
 
-            EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Error, "File", $"Error saving document '{Document.Name}' to file '{Document.FileName}'. {exCaught.Message}", errorHeader, exCaught);
+            EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "File", $"Error saving document '{Document.Name}' to file '{Document.FileName}'. {exCaught.Message}", errorHeader, exCaught);
 
             SaveSucceeded = false;
          }
@@ -267,11 +267,11 @@ namespace gallelia.DradaVik.Shell
 
                // refresh the cached items of the trashcan after a successful save
                if (Document.Trashcan != null)
-                  EventHub.Hub.DoFolderRefresh(this, Document.Trashcan.GetChildren(true, ObjectScopes.All));
+                  EventHub.Hub.RaiseDisconnectConnections(this, Document.Trashcan.GetChildren(true, ObjectScopes.All));
 
                // Auto backup
                int generation = EventHub.Hub.Store.Options.AutoBackupGen;
-               string backupPath = StringExtensions.NotNullNotEmpty(EventHub.Hub.Store.Options.AutoBackupPath, string.Empty);
+               string backupPath = gallelia.DradaVik.StringExtensions.NotNullNotEmpty(EventHub.Hub.Store.Options.AutoBackupPath, string.Empty);
                var documentName = System.IO.Path.GetFileNameWithoutExtension(Document.FileName);
                var documentExtension = System.IO.Path.GetExtension(Document.FileName);
 
@@ -284,7 +284,7 @@ namespace gallelia.DradaVik.Shell
 
                if (!System.IO.Directory.Exists(backupPath))
                {
-                  EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Warning, "File", $"Backup skipped because the backup path '{backupPath}' was not found.", string.Empty, null);
+                  EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "File", $"Backup skipped because the backup path '{backupPath}' was not found.", string.Empty, null);
                   Close();
                   return;
                }
@@ -342,7 +342,7 @@ namespace gallelia.DradaVik.Shell
 
                if (saveTargetGenerationIndex > -1)
                {
-                  backupFileName = System.IO.Path.Combine(StringExtensions.NotNullNotEmpty(backupPath, string.Empty),
+                  backupFileName = System.IO.Path.Combine(gallelia.DradaVik.StringExtensions.NotNullNotEmpty(backupPath, string.Empty),
                      $"{documentName}_{Document.ID.ToString()}_{saveTargetGenerationIndex}{documentExtension}bu");
 
                   // The third argument marks this as the backup write, a separate write from the
@@ -350,11 +350,11 @@ namespace gallelia.DradaVik.Shell
                   EventHub.Hub.Store.SaveDocument(Document, backupFileName, true);
                }
 
-               EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Verbose, "File", $"Backup of document '{Document.Name}' was saved to '{backupFileName}'.", string.Empty, null);
+               EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Verbose, "File", $"Backup of document '{Document.Name}' was saved to '{backupFileName}'.", string.Empty, null);
             }
             catch (Exception ex)
             {
-               EventHub.Hub.DoLogEntry(null, RoyalLogEntry.Severities.Warning, "File", $"Couldn't backup document '{Document.Name}' to file '{backupFileName}'. {ex.Message}", string.Empty, ex);
+               EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "File", $"Couldn't backup document '{Document.Name}' to file '{backupFileName}'. {ex.Message}", string.Empty, ex);
             }
 
             Close();

@@ -131,7 +131,7 @@ namespace gallelia.DradaVik.Shell
 		public PopupMenu PopupMenuGrid;
 		private Timer timer;
 		protected ExtendedGridView GridViewConnection;
-		protected GridControlEx GridControlConnection;
+		protected ExtendedGridControl GridControlConnection;
 		public SplitContainerControl SplitContainerMain;
 		private BarStaticItem BarStaticItemInfo;
 
@@ -356,7 +356,7 @@ namespace gallelia.DradaVik.Shell
 				}
 				catch (Exception exception)
 				{
-					EventHub.Hub.ReportUnhandledException(exception.ToString(), exception, Connection, "", "");
+					EventHub.Hub.LogError(exception.ToString(), exception, Connection, "", "");
 				}
 				e.SuppressKeyPress = true;
 			}
@@ -436,7 +436,7 @@ namespace gallelia.DradaVik.Shell
             ManagementConnection.RequestSent += ManagementConnection_RequestSent;
             ManagementConnection.ResponseRetrieved += ManagementConnection_ResponseRetrieved;
             // Local execution is hooked only when a plugin handler exists for this connection.
-            if (EventHub.Hub.HasPluginHandler(Connection))
+            if (EventHub.Hub.IsUnmanagedConnection(Connection))
             {
                 ManagementConnection.ExecuteLocally += ManagementConnection_ExecuteLocally;
             }
@@ -497,7 +497,7 @@ namespace gallelia.DradaVik.Shell
 
         private static void ManagementConnection_ExecuteLocally(object sender, RoyalServerEventArgs e)
         {
-            e.LocalExecutionResult = EventHub.Hub.ExecuteLocally(e.Request);
+            e.LocalExecutionResult = EventHub.Hub.ProcessServerRequest(e.Request);
         }
 
         /// <summary>
@@ -569,14 +569,14 @@ namespace gallelia.DradaVik.Shell
                 {
                     if (MessageBoxHelper.ShowMessageWithDefaultButton($"{longMessage}{Environment.NewLine}{Localizer.Translate("Do you want to open the log for more details?")}", Localizer.Translate("Warning"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
-                        EventHub.Hub.ExecuteViewCommand(this, ViewCommand.ShowLog);
+                        EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.Log);
                     }
                 }
             }
 
             if (!string.IsNullOrWhiteSpace(messageForLog))
             {
-                EventHub.Hub.AddToLog(Connection, severity, "Management Endpoint", message, messageForLog, null);
+                EventHub.Hub.WriteLogEntry(Connection, severity, "Management Endpoint", message, messageForLog, null);
             }
 
             TextEditHelper.InvokeIfRequired(this, new MethodInvoker(ShowWarningPrompt));
@@ -651,7 +651,7 @@ namespace gallelia.DradaVik.Shell
 		/// </summary>
 		private void HandleOtherResponse(RoyalServerEventArgs e)
 		{
-			if (e.Response.ResponseState != ResponseStates.Successful)
+			if (e.Response.ResponseState != ResponseStates.Success)
 			{
                 OnResponseFailed(e);
 
@@ -661,7 +661,7 @@ namespace gallelia.DradaVik.Shell
                 // and report
                 var longMessageForLog = $"{longMessage}{Environment.NewLine}{Localizer.Translate(messageForLog)}";
                 ShowError(RoyalLogEntry.Severities.Error, Localizer.Translate(shortMessage), longMessage, longMessageForLog, ManagementConnectionHelper.CreateResponseMessageForLog(e), verboseErrors);
-                EventHub.Hub.AddToLog(Connection, RoyalLogEntry.Severities.Error, "Management Endpoint", longMessageForLog, "", null);
+                EventHub.Hub.WriteLogEntry(Connection, RoyalLogEntry.Severities.Error, "Management Endpoint", longMessageForLog, "", null);
             }
 			else
 			{
@@ -695,7 +695,7 @@ namespace gallelia.DradaVik.Shell
 				return;
 			}
 
-			if (e.Response.ResponseState != ResponseStates.Successful)
+			if (e.Response.ResponseState != ResponseStates.Success)
 			{
                 // first get the message, long message...
                 ManagementConnectionHelper.CreateResponseMessage(e, out var shortMessage, out var longMessage, out var messageForLog);
@@ -703,7 +703,7 @@ namespace gallelia.DradaVik.Shell
                 // and report
                 var longMessageForLog = $"{longMessage}{Environment.NewLine}{Localizer.Translate(messageForLog)}";
                 ShowError(RoyalLogEntry.Severities.Error, Localizer.Translate(shortMessage), longMessage, longMessageForLog, ManagementConnectionHelper.CreateResponseMessageForLog(e), verboseErrors);
-                EventHub.Hub.AddToLog(Connection, RoyalLogEntry.Severities.Error, "Management Endpoint", longMessageForLog, "", null);
+                EventHub.Hub.WriteLogEntry(Connection, RoyalLogEntry.Severities.Error, "Management Endpoint", longMessageForLog, "", null);
 
                 // _firstload stays false until the first successful load, so InitialQueryFailed is
                 // raised only for failures before any data was shown, never after a later refresh
@@ -887,7 +887,7 @@ namespace gallelia.DradaVik.Shell
 			this.BarButtonItemColumnChooser = new BarButtonItem();
 			this.BarButtonItemFilterEditor = new BarButtonItem();
 			this.BarCheckItemDetailsPanel = new BarCheckItem();
-			this.GridControlConnection = new GridControlEx();
+			this.GridControlConnection = new ExtendedGridControl();
 			this.GridViewConnection = new ExtendedGridView();
 			this.images = new ImageCollection(this.components);
 			this.PopupMenuGrid = new PopupMenu(this.components);

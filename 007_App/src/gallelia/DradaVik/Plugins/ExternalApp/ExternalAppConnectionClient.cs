@@ -96,15 +96,15 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
         {
             // The external window raises its events off the UI thread, so each handler is
             // marshalled to the UI thread through smethod_6.
-            TextEditHelper.smethod_6(this, new MethodInvoker(ActivateConnection));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(ActivateConnection));
         }
         protected virtual void OnApplicationStarted(EventArgs e)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(method_28));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(SetConnected));
         }
         protected virtual void OnApplicationClosed(EventArgs e)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(HandleApplicationClosed));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(HandleApplicationClosed));
         }
         protected virtual void OnBeforeResizeApplication(EventArgs e)
         {
@@ -117,7 +117,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             }
             // The handler writes the result back into the event args it was given, so the raiser
             // reads the rectangle only after this delegate has run.
-            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
             {
                 // Sets the rectangle the external window's frame is resized to, so that only its
                 // client area fills the control. The frame border and caption are pushed off the
@@ -129,8 +129,8 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
         private void ShellSelectionManager_SelectionChanged(object sender, SelectionManagerEventArgs e)
         {
             // The external window is marked inactive whenever the shell selection moves to
-            // something that method_12 rejects.
-            if (ExternalWindow != null && !method_12(e.Selection))
+            // something that IsActiveConnection rejects.
+            if (ExternalWindow != null && !IsActiveConnection(e.Selection))
             {
                 ExternalWindow.IsActive = false;
             }
@@ -169,13 +169,13 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             {
                 // In every other case any previous external window is released and a new one is
                 // created on the UI thread.
-                TextEditHelper.smethod_6(this, new MethodInvoker(RecreateExternalApplication));
+                TextEditHelper.InvokeIfRequired(this, new MethodInvoker(RecreateExternalApplication));
             }
         }
         protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
             base.OnDisconnecting(e);
-            TextEditHelper.smethod_6(this, new MethodInvoker(ReleaseExternalApplication));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(ReleaseExternalApplication));
         }
         protected override void OnConnectionAssigned(RoyalConnection connection, string action = "", RoyalCredential credential = null)
         {
@@ -191,11 +191,11 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             {
                 if (action == "ConnectWithOptions;AdHoc" || action == "ConnectWithOptions;Connect")
                 {
-                    StartUnattached = ActionsTabInstance.method_1("ConnectWithOptions;StartUnattached").IsChecked;
+                    StartUnattached = ActionsTabInstance.FindItem("ConnectWithOptions;StartUnattached").IsChecked;
                 }
             }
         }
-        protected override void ApplyProtocolUri()
+        protected override void ApplyProtocol()
         {
             if (!string.IsNullOrWhiteSpace(ProtocolString))
             {
@@ -218,7 +218,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 }
             }
         }
-        protected override void DisconnectClient(bool disconnect = true)
+        protected override void OnShown(bool disconnect = true)
         {
             IsDisconnectingRemotely = false;
             if (ConnectionObject is MiviToConnection)
@@ -246,9 +246,9 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                     return;
                 }
             });
-            base.DisconnectClient(disconnect);
+            base.OnShown(disconnect);
         }
-        protected override void RefreshExternalWindow(EventArgs e)
+        protected override void OnResized(EventArgs e)
         {
             ExternalWindow.FocusWindow();
         }
@@ -289,8 +289,8 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                     NativeWindowMethods.GetWindowRect(ExternalWindow.WindowHandle, out windowRect);
                     // The window rect holds screen edges, not a size, so width is right minus left
                     // and height is bottom minus top.
-                    Size size = new Size(windowRect.int_2 - windowRect.int_0, windowRect.int_3 - windowRect.int_1);
-                    rectangle = new Rectangle(new Point(windowRect.int_0, windowRect.int_1), size);
+                    Size size = new Size(windowRect.Right - windowRect.Left, windowRect.Bottom - windowRect.Top);
+                    rectangle = new Rectangle(new Point(windowRect.Left, windowRect.Top), size);
                 }
                 // Gives the activated tab and the focused window time to paint before the screen
                 // pixels are copied.
@@ -318,20 +318,20 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             }
             return null;
         }
-        protected override void OnVisibilityChanged(bool hidden)
+        protected override void SetPanelVisibility(bool hidden)
         {
-            base.OnVisibilityChanged(hidden);
+            base.SetPanelVisibility(hidden);
             PanelControlClient.Visible = !hidden;
         }
-        protected override void OnFocusChanged(bool focused)
+        public override void FocusClient(bool focused)
         {
-            base.OnFocusChanged(focused);
+            base.FocusClient(focused);
             if (ExternalWindow != null)
             {
                 ExternalWindow.FocusWindow();
             }
         }
-        protected override void EmbedApplication()
+        public override void ReattachWindow()
         {
             // If embedding fails with a native error, the display mode is left unchanged and the
             // rest of the setup is skipped.
@@ -347,19 +347,19 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 // embedding has succeeded.
                 ConnectionObject.DisplayMode = 0;
             });
-            method_14(false);
+            ShowExternalHint(false);
             ExternalWindow.BringToFront();
-            method_16();
+            UpdateActions();
         }
-        protected override void ApplyDisplayMode(bool reposition)
+        protected override void ShowExternalWindow(bool reposition)
         {
             UpdateExternalWindow(reposition, true);
             ExternalWindow.FocusWindow();
         }
         protected override void OnActionsTabCommand(ActionsTabEventArgs e)
         {
-            // Commands are handled only when method_12 accepts the shell's current selection.
-            if (!method_12(EventHub.Hub.ShellSelectionManager.method_6()))
+            // Commands are handled only when IsActiveConnection accepts the shell's current selection.
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
             {
                 return;
             }
@@ -368,7 +368,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             {
                 // Opens the external window's system menu at the popup location, owned by this
                 // control.
-                NativeWindowMethods.smethod_4(ExternalWindow.WindowHandle, Handle, e.PopupLocation);
+                NativeWindowMethods.ShowSystemMenu(ExternalWindow.WindowHandle, Handle, e.PopupLocation);
                 return;
             }
             base.OnActionsTabCommand(e);
@@ -385,8 +385,8 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 {
                     ExternalWindow.UnembedWindow();
                 }
-                method_14(true);
-                method_16();
+                ShowExternalHint(true);
+                UpdateActions();
                 // The default bounds take the control's own screen position, shifted left by the
                 // 3D border width, and the control's size.
                 var bounds = new Rectangle(PointToScreen(new Point(Left - SystemInformation.Border3DSize.Width, Top)).X, PointToScreen(new Point(Left - SystemInformation.Border3DSize.Width, Top)).Y, Width, Height);
@@ -439,7 +439,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                     flag2 = true;
                     // The bounds are adjusted for the configured screen after position and size,
                     // so screen placement is applied to the final rectangle.
-                    bounds = FormExtenstions.smethod_0(bounds, ConnectionObject.ExternalScreen, true);
+                    bounds = FormExtenstions.UseLastSavedScreenLocation(bounds, ConnectionObject.ExternalScreen, true);
                 }
                 if (flag2)
                 {
@@ -468,9 +468,9 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 {
                     // The working directory is expanded first, because the command is resolved
                     // against it.
-                    ext.WorkingDirectory = StringExtensions.smethod_7(StringExtensions.smethod_4(AppConnection.WorkingDirectory, AppConnection, EffectiveCredential, null, null), "");
-                    ext.Command = StringExtensions.smethod_7(StringExtensions.smethod_4(AppConnection.Command, AppConnection, EffectiveCredential, null, null), ext.WorkingDirectory);
-                    ext.Arguments = StringExtensions.smethod_6(StringExtensions.smethod_4(AppConnection.Arguments, AppConnection, EffectiveCredential, null, null));
+                    ext.WorkingDirectory = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.WorkingDirectory, AppConnection, EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null), "");
+                    ext.Command = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Command, AppConnection, EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null), ext.WorkingDirectory);
+                    ext.Arguments = gallelia.DradaVik.StringExtensions.ExpandEnvironmentVariables(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Arguments, AppConnection, EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null));
                     ext.StartHidden = AppConnection.StartHidden;
                     ext.UseCredentials = AppConnection.UseCredentials;
                     // The user name and domain are both split from the single credential user name
@@ -625,7 +625,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
             // input is routed back to the shell.
             NativeWindowMethods.BringWindowToTop(MainWindow.KeyboardHookHandle);
             Focus();
-            EventHub.Hub.ShellSelectionManager.method_2(ConnectionObject, ItemState.Active, true, false);
+            EventHub.Hub.ShellSelectionManager.SelectItem(ConnectionObject, ItemState.Active, true, false);
             ExternalWindow.FitToControl();
         }
 
@@ -633,12 +633,12 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
         private void HandleApplicationClosed()
         {
             // A stored exception means the application failed to start, so the user is shown its
-            // message before method_31 is called.
+            // message before Disconnect is called.
             if (ExternalWindow.LastException != null)
             {
                 MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("An error occurred while starting the external application: {0}.").FormatWith(new object[] { ExternalWindow.LastException.Message }), Localizer.Translate("Cannot Embed External Window"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
-            method_31(true);
+            Disconnect(true);
         }
 
 
@@ -646,10 +646,10 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
         {
             // Unlike CreateExternalApplication, these expansions get no credential. The user name
             // and password are passed to the launch call directly.
-            string text = StringExtensions.smethod_7(StringExtensions.smethod_4(AppConnection.WorkingDirectory, AppConnection, null, null, null), "");
-            string text2 = StringExtensions.smethod_7(StringExtensions.smethod_4(AppConnection.Command, AppConnection, null, null, null), text);
-            string text3 = StringExtensions.smethod_6(StringExtensions.smethod_4(AppConnection.Arguments, AppConnection, null, null, null));
-            StringExtensions.smethod_10(text2, text3, true, text, false, EffectiveCredential.Username, EffectiveCredential.Password, AppConnection.LoadProfile);
+            string text = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.WorkingDirectory, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), "");
+            string text2 = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Command, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), text);
+            string text3 = gallelia.DradaVik.StringExtensions.ExpandEnvironmentVariables(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Arguments, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
+            gallelia.DradaVik.StringExtensions.RunExternal(text2, text3, true, text, false, EffectiveCredential.Username, EffectiveCredential.Password, AppConnection.LoadProfile);
         }
         private void RecreateExternalApplication()
         {

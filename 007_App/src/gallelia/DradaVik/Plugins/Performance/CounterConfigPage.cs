@@ -52,7 +52,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 
     private string Uri
     {
-      get { return Host.GetPropertyValue(PerformanceConnectionPage.GetPageTitle(), "URI").ToString().Trim(); }
+      get { return Host.GetInformationFromOtherPropertyPage(PerformanceConnectionPage.GetPageTitle(), "URI").ToString().Trim(); }
     }
 
     private string Hostname
@@ -71,12 +71,12 @@ namespace gallelia.DradaVik.Plugins.Performance
 
     private string Username
     {
-      get { return (string)Host.GetPropertyValue("Credentials", "UserName"); }
+      get { return (string)Host.GetInformationFromOtherPropertyPage("Credentials", "UserName"); }
     }
 
     private string Password
     {
-      get { return (string)Host.GetPropertyValue("Credentials", "Password"); }
+      get { return (string)Host.GetInformationFromOtherPropertyPage("Credentials", "Password"); }
     }
 
     protected override void Dispose(bool disposing)
@@ -221,9 +221,9 @@ namespace gallelia.DradaVik.Plugins.Performance
       _backgroundWorkerCounters.Dispose(); 
     }
 
-    public override void PopulateMachines()
+    public override void RefreshAvailability()
     {
-      base.PopulateMachines();
+      base.RefreshAvailability();
 
       ComboBoxEditMachine.Properties.Items.Clear();
 
@@ -610,7 +610,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 
       var machine = ComboBoxEditMachine.Text;
 
-      // "All" is compared in translated form, because PopulateMachines inserts the localized word.
+      // "All" is compared in translated form, because RefreshAvailability inserts the localized word.
       // It adds one entry per listed machine, each with its own color.
       if (machine == Localizer.Translate("All"))
       {

@@ -825,15 +825,15 @@ namespace gallelia.DradaVik.Plugins.Performance
 			// is positive.
 			if (e.SeriesDrawOptions is LineDrawOptions)
 			{
-				((MarkerBase)((LineDrawOptions)e.SeriesDrawOptions).Marker).Kind = MarkerConverter.smethod_0(MarkerKind);
+				((MarkerBase)((LineDrawOptions)e.SeriesDrawOptions).Marker).Kind = MarkerConverter.ToPointMarkerStyle(MarkerKind);
 				if (MarkerSize > 0)
 				{
-					((SimpleMarker)((LineDrawOptions)e.SeriesDrawOptions).Marker).Size = MarkerConverter.smethod_2(MarkerSize);
+					((SimpleMarker)((LineDrawOptions)e.SeriesDrawOptions).Marker).Size = MarkerConverter.ToMarkerPixelSize(MarkerSize);
 				}
-				((MarkerBase)((LineDrawOptions)e.LegendDrawOptions).Marker).Kind = MarkerConverter.smethod_0(MarkerKind);
+				((MarkerBase)((LineDrawOptions)e.LegendDrawOptions).Marker).Kind = MarkerConverter.ToPointMarkerStyle(MarkerKind);
 				if (MarkerSize > 0)
 				{
-					((SimpleMarker)((LineDrawOptions)e.LegendDrawOptions).Marker).Size = MarkerConverter.smethod_2(MarkerSize);
+					((SimpleMarker)((LineDrawOptions)e.LegendDrawOptions).Marker).Size = MarkerConverter.ToMarkerPixelSize(MarkerSize);
 				}
 			}
 		}
@@ -927,10 +927,10 @@ namespace gallelia.DradaVik.Plugins.Performance
 			if (ChartControl.Series[ChartControl.Series.Count - 1].View is LineSeriesView)
 			{
 				((LineSeriesView)ChartControl.Series[ChartControl.Series.Count - 1].View).LineMarkerOptions.Visible = MarkerSize != 0;
-				((MarkerBase)((LineSeriesView)ChartControl.Series[ChartControl.Series.Count - 1].View).LineMarkerOptions).Kind = MarkerConverter.smethod_0(MarkerKind);
+				((MarkerBase)((LineSeriesView)ChartControl.Series[ChartControl.Series.Count - 1].View).LineMarkerOptions).Kind = MarkerConverter.ToPointMarkerStyle(MarkerKind);
 				if (MarkerSize > 0)
 				{
-					((SimpleMarker)((LineSeriesView)ChartControl.Series[ChartControl.Series.Count - 1].View).LineMarkerOptions).Size = MarkerConverter.smethod_2(MarkerSize);
+					((SimpleMarker)((LineSeriesView)ChartControl.Series[ChartControl.Series.Count - 1].View).LineMarkerOptions).Size = MarkerConverter.ToMarkerPixelSize(MarkerSize);
 				}
 			}
 			// This indexes by provider count, not series count. It only lines up when the series

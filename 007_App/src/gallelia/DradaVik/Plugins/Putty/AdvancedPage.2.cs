@@ -32,7 +32,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
 
             // Every override key is registered with its caption before any value is loaded. The
-            // key also serves as the id that OnOverrideCheckedChanged compares against.
+            // key also serves as the id that OnOverrideChanged compares against.
             this.AddOverride(this.encodingKey, Localizer.Translate(@"&Encoding").StripAccelerator(), this.encodingKey, false);
             this.AddOverride(this.eResponseKey, Localizer.Translate(@"^E &Response").StripAccelerator(), this.eResponseKey, false);
             this.AddOverride(this.puttyLocalEchoKey, Localizer.Translate(@"&Local Echo").StripAccelerator(), this.puttyLocalEchoKey, false);
@@ -129,21 +129,21 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.CheckEditDisableSwitchingToAltScreen.Checked = connection.DisableSwitchingToAltScreen;
             this.CheckEditDisableArabicTextShaping.Checked = connection.DisableArabicTextShaping;
             this.CheckEditDisableBiDirectionalDisplay.Checked = connection.DisableBiDirectionalTextDisplay;
-            // The stored index is passed through RangeHelper.EnsureInRange with bounds 0..2 and
+            // The stored index is passed through RangeHelper.Clamp with bounds 0..2 and
             // the extra argument 1 before it selects a combo item. This keeps an unexpected stored
             // number from becoming the selection directly. The save side writes SelectedIndex back
             // without this step.
-            this.ComboBoxEditResponseToRemoteTitleQuery.SelectedIndex = RangeHelper.EnsureInRange(connection.RemoteTitleQuery, 0, 2, 1);
+            this.ComboBoxEditResponseToRemoteTitleQuery.SelectedIndex = RangeHelper.Clamp(connection.RemoteTitleQuery, 0, 2, 1);
             this.SpinEditKeepalive.Value = connection.KeepAliveInterval;
             this.CheckEditNODELAY.Checked = connection.TCPNoDelayOption;
             this.CheckEditKEEPALIVE.Checked = connection.SOKeepAliveOption;
             // Same guard for the IP version index, with bounds 0..2 and extra argument 0.
-            this.ComboBoxEditIPVersion.SelectedIndex = RangeHelper.EnsureInRange(connection.IPVersion, 0, 2, 0);
+            this.ComboBoxEditIPVersion.SelectedIndex = RangeHelper.Clamp(connection.IPVersion, 0, 2, 0);
             this.TextEditLogicalName.Text = connection.LogicalNameForRemoteHost;
             this.CheckEditCJIK.Checked = connection.TreatCJIKAsWide;
             this.CheckEditCapsLockCyrillicSwitch.Checked = connection.CapsLockCyrillicSwitch;
             // Same guard for line drawing handling, with bounds 0..4 and extra argument 4.
-            this.ComboBoxEditLineDrawingHandling.SelectedIndex = RangeHelper.EnsureInRange(connection.LineDrawingHandling, 0, 4, 4);
+            this.ComboBoxEditLineDrawingHandling.SelectedIndex = RangeHelper.Clamp(connection.LineDrawingHandling, 0, 4, 4);
             this.CheckEditLineDrawingCopyPaste.Checked = connection.CopyPasteLineDrawingAslqqqk;
 
             // Clear before refilling so that loading the page again does not add the variables
@@ -169,7 +169,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
             this.GridControlEnvironment.DataSource = this.environmentVariables;
 
-            // Each load opens on the General tab. UpdateTabFields compares against the selected
+            // Each load opens on the General tab. RefreshOverrideStates compares against the selected
             // tab, so it then shows the General overrides.
             this.TabbedControlGroupAdvanced.SelectedTabPage = this.LayoutControlGroupGeneral;
         }
@@ -232,25 +232,25 @@ namespace gallelia.DradaVik.Plugins.Putty
             connection.Environment = this.environmentVariables.Select(x => string.Format("{0}={1}", x.Item1, x.Item2)).ToArray();
         }
 
-        public override void UpdatePageAvailability()
+        public override void RefreshAvailability()
         {
-            base.UpdatePageAvailability();
+            base.RefreshAvailability();
 
             // The connection type is read through the host's override value for the "Terminal"
             // page. The result is therefore the value currently being edited, not only the saved
             // one.
-            string connectionType = this.Host.GetOverrideValue(Localizer.Translate("Terminal"), "ConnectionType") as string;
+            string connectionType = this.Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string;
 
             // The prefix test is case-insensitive because of ToLower. Any type starting with
             // "putty" marks the page as unavailable. Otherwise the message is cleared so the page
             // becomes available again when the type changes back.
             if (connectionType.ToLower().StartsWith("putty"))
             {
-                this.SetNotAvailableMessage(Localizer.Translate("Advanced options are not available because the current terminal connection is configured to use an existing PuTTY session."), null, true);
+                this.SetPageMessage(Localizer.Translate("Advanced options are not available because the current terminal connection is configured to use an existing PuTTY session."), null, true);
             }
             else
             {
-                this.SetNotAvailableMessage(string.Empty, null, false);
+                this.SetPageMessage(string.Empty, null, false);
             }
         }
 
@@ -273,65 +273,65 @@ namespace gallelia.DradaVik.Plugins.Putty
         /// Only the override checkboxes that belong to the selected tab are shown. Each branch must
         /// list exactly the keys whose editors sit on that tab.
         /// </summary>
-        protected override void UpdateTabFields()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateTabFields();
+            base.RefreshOverrideStates();
 
             // The group-box caption does not show a value on this page.
-            this.ShowValueInGroupBoxCaption(false);
+            this.SetOverrideEnabled(false);
 
             if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupGeneral)
             {
-                this.ShowOverrideCheckbox(true, this.encodingKey);
-                this.ShowOverrideCheckbox(true, this.eResponseKey);
-                this.ShowOverrideCheckbox(true, this.puttyLocalEchoKey);
-                this.ShowOverrideCheckbox(true, this.puttyLocalLineEditingKey);
-                this.ShowOverrideCheckbox(true, this.autoWrapModeKey);
-                this.ShowOverrideCheckbox(true, this.decOriginModeKey);
-                this.ShowOverrideCheckbox(true, this.implicitCrInLfKey);
-                this.ShowOverrideCheckbox(true, this.implicitLfInCrKey);
-                this.ShowOverrideCheckbox(true, this.forceNonDestructiveBackspaceKey);
-                this.ShowOverrideCheckbox(true, this.terminalSpeedsKey);
-                this.ShowOverrideCheckbox(true, this.printerKey);
+                this.SetOverrideEnabled(true, this.encodingKey);
+                this.SetOverrideEnabled(true, this.eResponseKey);
+                this.SetOverrideEnabled(true, this.puttyLocalEchoKey);
+                this.SetOverrideEnabled(true, this.puttyLocalLineEditingKey);
+                this.SetOverrideEnabled(true, this.autoWrapModeKey);
+                this.SetOverrideEnabled(true, this.decOriginModeKey);
+                this.SetOverrideEnabled(true, this.implicitCrInLfKey);
+                this.SetOverrideEnabled(true, this.implicitLfInCrKey);
+                this.SetOverrideEnabled(true, this.forceNonDestructiveBackspaceKey);
+                this.SetOverrideEnabled(true, this.terminalSpeedsKey);
+                this.SetOverrideEnabled(true, this.printerKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupBelll)
             {
-                this.ShowOverrideCheckbox(true, this.bellActionKey);
-                this.ShowOverrideCheckbox(true, this.soundFileKey);
-                this.ShowOverrideCheckbox(true, this.taskbarIndicatorKey);
-                this.ShowOverrideCheckbox(true, this.bellOverloadKey);
-                this.ShowOverrideCheckbox(true, this.numberOfBellsKey);
-                this.ShowOverrideCheckbox(true, this.bellOverloadTimespanKey);
-                this.ShowOverrideCheckbox(true, this.secondsOfSilenceKey);
+                this.SetOverrideEnabled(true, this.bellActionKey);
+                this.SetOverrideEnabled(true, this.soundFileKey);
+                this.SetOverrideEnabled(true, this.taskbarIndicatorKey);
+                this.SetOverrideEnabled(true, this.bellOverloadKey);
+                this.SetOverrideEnabled(true, this.numberOfBellsKey);
+                this.SetOverrideEnabled(true, this.bellOverloadTimespanKey);
+                this.SetOverrideEnabled(true, this.secondsOfSilenceKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupFeatures)
             {
-                this.ShowOverrideCheckbox(true, this.disableRemoteControlledTermResizingKey);
-                this.ShowOverrideCheckbox(true, this.disableRemoteControlledWindowTitleChangeKey);
-                this.ShowOverrideCheckbox(true, this.disableRemoteControlledCharSetConfigKey);
-                this.ShowOverrideCheckbox(true, this.disableSwitchingToAltScreenKey);
-                this.ShowOverrideCheckbox(true, this.disableArabicTextShapingKey);
-                this.ShowOverrideCheckbox(true, this.disableBiDirectionalTextDisplayKey);
-                this.ShowOverrideCheckbox(true, this.remoteTitleQueryKey);
+                this.SetOverrideEnabled(true, this.disableRemoteControlledTermResizingKey);
+                this.SetOverrideEnabled(true, this.disableRemoteControlledWindowTitleChangeKey);
+                this.SetOverrideEnabled(true, this.disableRemoteControlledCharSetConfigKey);
+                this.SetOverrideEnabled(true, this.disableSwitchingToAltScreenKey);
+                this.SetOverrideEnabled(true, this.disableArabicTextShapingKey);
+                this.SetOverrideEnabled(true, this.disableBiDirectionalTextDisplayKey);
+                this.SetOverrideEnabled(true, this.remoteTitleQueryKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupConnection)
             {
-                this.ShowOverrideCheckbox(true, this.keepAliveIntervalKey);
-                this.ShowOverrideCheckbox(true, this.tcpNoDelayOptionKey);
-                this.ShowOverrideCheckbox(true, this.soKeepAliveOptionKey);
-                this.ShowOverrideCheckbox(true, this.ipVersionKey);
-                this.ShowOverrideCheckbox(true, this.logicalNameForRemoteHostKey);
+                this.SetOverrideEnabled(true, this.keepAliveIntervalKey);
+                this.SetOverrideEnabled(true, this.tcpNoDelayOptionKey);
+                this.SetOverrideEnabled(true, this.soKeepAliveOptionKey);
+                this.SetOverrideEnabled(true, this.ipVersionKey);
+                this.SetOverrideEnabled(true, this.logicalNameForRemoteHostKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupTranslation)
             {
-                this.ShowOverrideCheckbox(true, this.treatCjikAsWideKey);
-                this.ShowOverrideCheckbox(true, this.capsLockCyrillicSwitchKey);
-                this.ShowOverrideCheckbox(true, this.lineDrawingHandlingKey);
-                this.ShowOverrideCheckbox(true, this.copyPasteLineDrawingKey);
+                this.SetOverrideEnabled(true, this.treatCjikAsWideKey);
+                this.SetOverrideEnabled(true, this.capsLockCyrillicSwitchKey);
+                this.SetOverrideEnabled(true, this.lineDrawingHandlingKey);
+                this.SetOverrideEnabled(true, this.copyPasteLineDrawingKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupEnvironment)
             {
-                this.ShowOverrideCheckbox(true, this.environmentKey);
+                this.SetOverrideEnabled(true, this.environmentKey);
             }
         }
 
@@ -339,7 +339,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         /// Called when a bulk-edit override is toggled. The matching editor is enabled only while
         /// its override is checked, so an editor is editable only for fields that will be applied.
         /// </summary>
-        protected override void OnOverrideCheckedChanged(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
             string id = eventArgs.Override.Id;
             if (id == this.encodingKey)
@@ -527,7 +527,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         }
 
         /// <summary>
-        /// The three overload settings follow the overload checkbox. OnOverrideCheckedChanged also
+        /// The three overload settings follow the overload checkbox. OnOverrideChanged also
         /// sets Enabled on these spin editors, so whichever handler runs last decides their state.
         /// </summary>
         private void CheckEditBellOverload_CheckedChanged(object sender, EventArgs e)

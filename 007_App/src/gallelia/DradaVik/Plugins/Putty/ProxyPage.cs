@@ -36,8 +36,8 @@ namespace gallelia.DradaVik.Plugins.Putty
         /// </summary>
         private RoyalDocumentLibrary.RoyalSSHConnection rs;
         /// <summary>
-        /// These values must equal the IDs passed to AddBulkEditProperty and
-        /// SetBulkEditButtonVisible. The switch in OnOverrideChanged compares against them.
+        /// These values must equal the IDs passed to AddOverride and
+        /// SetOverrideEnabled. The switch in OnOverrideChanged compares against them.
         /// </summary>
         private const string ProxyModeKey = "ProxyMode";
         private const string ProxyServerKey = "ProxyServer";
@@ -166,25 +166,25 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.rs = dataObject as RoyalDocumentLibrary.RoyalSSHConnection;
             if (this.rs == null)
             {
-                throw new System.Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.", new object[] { dataObject.GetType().Name }));
+                throw new System.Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.", new object[] { dataObject.GetType().Name }));
             }
             // The last argument comes from the owning document, so hiding the password can be
             // locked document-wide.
             this.TextBoxPassword.ConfigurePasswordReveal(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(this.rs.GetDocument()));
             // Each ID given here must match one of the Key constants, because OnOverrideChanged
             // switches on these IDs to enable the matching control.
-            this.AddBulkEditProperty("ProxyMode", Localizer.Translate("&Proxy Mode").StripAccelerator(), "ProxyMode", false);
-            this.AddBulkEditProperty("ProxyServer", Localizer.Translate("Proxy &Server").StripAccelerator(), "ProxyServer", false);
-            this.AddBulkEditProperty("ProxyPort", Localizer.Translate("P&ort").StripAccelerator(), "ProxyPort", false);
-            this.AddBulkEditProperty("ProxyCredentialMode", global::Resources.Localizer.Translate("Credentia&l Mode").StripAccelerator(), "ProxyCredentialMode", false);
-            this.AddBulkEditProperty("ProxyUserName", global::Resources.Localizer.Translate("&Username").StripAccelerator(), "ProxyUserName", false);
-            this.AddBulkEditProperty("ProxyPassword", global::Resources.Localizer.Translate("&Password").StripAccelerator(), "ProxyPassword", false);
-            this.AddBulkEditProperty("ProxyCredentialID", global::Resources.Localizer.Translate("&Credential").StripAccelerator(), "ProxyCredentialID", false);
-            this.AddBulkEditProperty("ProxyCredentialName", global::Resources.Localizer.Translate("Credential &Name").StripAccelerator(), "ProxyCredentialName", false);
-            this.AddBulkEditProperty("ProxyExcludedHosts", Localizer.Translate("E&xclude Hosts/IPs").StripAccelerator(), "ProxyExcludedHosts", true);
-            this.AddBulkEditProperty("ProxyConsiderProxyingLocalHostConnections", Localizer.Translate("&Consider Proxying Local Host Connections").StripAccelerator(), "ProxyConsiderProxyingLocalHostConnections", false);
-            this.AddBulkEditProperty("ProxyDoDNSLookupAtProxyEnd", Localizer.Translate("&DNS Lookup at Proxy End").StripAccelerator(), "ProxyDoDNSLookupAtProxyEnd", false);
-            this.AddBulkEditProperty("ProxyTelnetOrLocalProxyCommand", Localizer.Translate("&Telnet or Local Proxy Command").StripAccelerator(), "ProxyTelnetOrLocalProxyCommand", false);
+            this.AddOverride("ProxyMode", Localizer.Translate("&Proxy Mode").StripAccelerator(), "ProxyMode", false);
+            this.AddOverride("ProxyServer", Localizer.Translate("Proxy &Server").StripAccelerator(), "ProxyServer", false);
+            this.AddOverride("ProxyPort", Localizer.Translate("P&ort").StripAccelerator(), "ProxyPort", false);
+            this.AddOverride("ProxyCredentialMode", global::Resources.Localizer.Translate("Credentia&l Mode").StripAccelerator(), "ProxyCredentialMode", false);
+            this.AddOverride("ProxyUserName", global::Resources.Localizer.Translate("&Username").StripAccelerator(), "ProxyUserName", false);
+            this.AddOverride("ProxyPassword", global::Resources.Localizer.Translate("&Password").StripAccelerator(), "ProxyPassword", false);
+            this.AddOverride("ProxyCredentialID", global::Resources.Localizer.Translate("&Credential").StripAccelerator(), "ProxyCredentialID", false);
+            this.AddOverride("ProxyCredentialName", global::Resources.Localizer.Translate("Credential &Name").StripAccelerator(), "ProxyCredentialName", false);
+            this.AddOverride("ProxyExcludedHosts", Localizer.Translate("E&xclude Hosts/IPs").StripAccelerator(), "ProxyExcludedHosts", true);
+            this.AddOverride("ProxyConsiderProxyingLocalHostConnections", Localizer.Translate("&Consider Proxying Local Host Connections").StripAccelerator(), "ProxyConsiderProxyingLocalHostConnections", false);
+            this.AddOverride("ProxyDoDNSLookupAtProxyEnd", Localizer.Translate("&DNS Lookup at Proxy End").StripAccelerator(), "ProxyDoDNSLookupAtProxyEnd", false);
+            this.AddOverride("ProxyTelnetOrLocalProxyCommand", Localizer.Translate("&Telnet or Local Proxy Command").StripAccelerator(), "ProxyTelnetOrLocalProxyCommand", false);
             // Runs before the other controls are filled so the lookup has a data source and its
             // EditValue is set to the stored credential ID. An ID that is not in the store gets a
             // placeholder row.
@@ -224,7 +224,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             RoyalDocumentLibrary.RoyalSSHConnection connection = dataObject as RoyalDocumentLibrary.RoyalSSHConnection;
             if (connection == null)
             {
-                throw new System.Exception(StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.", new object[] { dataObject.GetType().Name }));
+                throw new System.Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.", new object[] { dataObject.GetType().Name }));
             }
             // ProxyModePutty stores the combo index as is (0 to 5). ProxyMode is derived from it
             // below, so the two fields can differ for the same selection.
@@ -269,7 +269,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             // Reads the ConnectionType property from the page titled "Terminal". The title is
             // translated, so the lookup uses the same translated text. A null result, or a value
             // that is not a string, leaves the page message unchanged.
-            string str = base.Host.GetPropertyValue(Localizer.Translate("Terminal"), "ConnectionType") as string;
+            string str = base.Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Terminal"), "ConnectionType") as string;
             if (str != null)
             {
                 // The comparison ignores case through ToLower. Types beginning with "putty" or
@@ -285,7 +285,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
         }
 
-        public override bool Validate()
+        public override bool ValidatePage()
         {
             // Cleared first so GetErrorMessage never returns the text of an earlier failed check.
             this.ErrorMessage = string.Empty;
@@ -332,32 +332,32 @@ namespace gallelia.DradaVik.Plugins.Putty
             return PageImages.PageProxy_16x16;
         }
 
-        protected override void UpdateVisibility()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateVisibility();
+            base.RefreshOverrideStates();
             // All bulk-edit buttons are hidden first, then only those for the visible tab are
             // shown again.
-            base.ShowPropertyBulkEditPopupButtonStates(false);
+            base.SetOverrideEnabled(false);
             if (this.TabbedControlGroupMain.SelectedTabPage == this.LayoutControlGroupGeneral)
             {
-                base.SetBulkEditButtonVisible(true, "ProxyMode");
-                base.SetBulkEditButtonVisible(true, "ProxyServer");
-                base.SetBulkEditButtonVisible(true, "ProxyPort");
-                base.SetBulkEditButtonVisible(true, "ProxyCredentialMode");
+                base.SetOverrideEnabled(true, "ProxyMode");
+                base.SetOverrideEnabled(true, "ProxyServer");
+                base.SetOverrideEnabled(true, "ProxyPort");
+                base.SetOverrideEnabled(true, "ProxyCredentialMode");
                 // The credential-field buttons follow the same index rule as
                 // ComboBoxCredentialMode_SelectedIndexChanged: 2 for username/password, 3 for an
                 // existing credential, 4 for by name, and only while a proxy is in use.
-                base.SetBulkEditButtonVisible((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 2), "ProxyUserName");
-                base.SetBulkEditButtonVisible((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 2), "ProxyPassword");
-                base.SetBulkEditButtonVisible((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 3), "ProxyCredentialID");
-                base.SetBulkEditButtonVisible((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 4), "ProxyCredentialName");
+                base.SetOverrideEnabled((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 2), "ProxyUserName");
+                base.SetOverrideEnabled((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 2), "ProxyPassword");
+                base.SetOverrideEnabled((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 3), "ProxyCredentialID");
+                base.SetOverrideEnabled((this.ComboBoxProxyMode.SelectedIndex > 0) && (this.ComboBoxCredentialMode.SelectedIndex == 4), "ProxyCredentialName");
             }
             else if (this.TabbedControlGroupMain.SelectedTabPage == this.LayoutControlGroupAdvanced)
             {
-                base.SetBulkEditButtonVisible(true, "ProxyExcludedHosts");
-                base.SetBulkEditButtonVisible(true, "ProxyConsiderProxyingLocalHostConnections");
-                base.SetBulkEditButtonVisible(true, "ProxyDoDNSLookupAtProxyEnd");
-                base.SetBulkEditButtonVisible(true, "ProxyTelnetOrLocalProxyCommand");
+                base.SetOverrideEnabled(true, "ProxyExcludedHosts");
+                base.SetOverrideEnabled(true, "ProxyConsiderProxyingLocalHostConnections");
+                base.SetOverrideEnabled(true, "ProxyDoDNSLookupAtProxyEnd");
+                base.SetOverrideEnabled(true, "ProxyTelnetOrLocalProxyCommand");
             }
         }
 
@@ -488,7 +488,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         /// </summary>
         private void TextBoxUsername_Enter(object sender, System.EventArgs e)
         {
-            TextEditHelper.SelectAll((TextEdit)sender);
+            TextEditHelper.SelectAllText((TextEdit)sender);
         }
 
         /// <summary>

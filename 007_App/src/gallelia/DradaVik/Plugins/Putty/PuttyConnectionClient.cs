@@ -81,7 +81,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             base.OnConnecting(eventArgs);
             // All PuTTY work runs through smethod_6 on this control, and any previous instance is
             // torn down first so a reconnect never leaves two embedded processes.
-            TextEditHelper.smethod_6(this, new MethodInvoker(() =>
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(() =>
             {
                 DeinitializePutty();
 
@@ -109,14 +109,14 @@ namespace gallelia.DradaVik.Plugins.Putty
         {
             base.OnDisconnecting(eventArgs);
 
-            TextEditHelper.smethod_6(this, new MethodInvoker(DeinitializePutty));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(DeinitializePutty));
         }
 
         private void ShellSelectionManager_SelectionChanged(object sender, SelectionManagerEventArgs e)
         {
             if (puttyConnection != null)
             {
-                if (!method_12(e.Selection))
+                if (!IsActiveConnection(e.Selection))
                 {
                     puttyConnection.IsActive = false;
                 }
@@ -125,22 +125,22 @@ namespace gallelia.DradaVik.Plugins.Putty
 
         private void puttyConnection_ApplicationActivated(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(ActivateFromApplication));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(ActivateFromApplication));
         }
 
         private void puttyConnection_ConnectionEstablished(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(SetConnectionConnected));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(SetConnectionConnected));
         }
 
         private void puttyConnection_ConnectionClosed(object sender, EventArgs e)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(SetConnectionDisconnected));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(SetConnectionDisconnected));
         }
 
-        protected override void OnConnect(RoyalConnection connection, string connectCommand = "", RoyalCredential credential = null)
+        protected override void OnConnectionAssigned(RoyalConnection connection, string connectCommand = "", RoyalCredential credential = null)
         {
-            base.OnConnect(connection, connectCommand, credential);
+            base.OnConnectionAssigned(connection, connectCommand, credential);
 
             if (ActionsTabInstance != null)
             {
@@ -148,7 +148,7 @@ namespace gallelia.DradaVik.Plugins.Putty
                 // connect-with-options commands.
                 if (connectCommand == "ConnectWithOptions;Connect" || connectCommand == "ConnectWithOptions;AdHoc")
                 {
-                    PromptForCredentials = ActionsTabInstance.method_1("ConnectWithOptions;PromptForCredentials").IsChecked;
+                    PromptForCredentials = ActionsTabInstance.FindItem("ConnectWithOptions;PromptForCredentials").IsChecked;
                 }
             }
 
@@ -166,7 +166,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 
                 try
                 {
-                    var uri = StringExtensions.smethod_4(SSHConnection.URI, ConnectionObject, EffectiveCredential, null, null);
+                    var uri = RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(SSHConnection.URI, ConnectionObject, EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null);
                     this.Uri = uri.GetHost();
                     this.ResolvedPort = uri.GetPort(this.SSHConnection.Port);
                 }
@@ -179,7 +179,7 @@ namespace gallelia.DradaVik.Plugins.Putty
                 }
             });
 
-            method_16();
+            UpdateActions();
         }
 
         protected override void ApplyProtocol()
@@ -206,7 +206,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             base.ApplyProtocol();
         }
 
-        protected override void OnReconnect(bool refresh = true)
+        protected override void OnShown(bool refresh = true)
         {
             // DisplayMode 1 means an external window and 0 means embedded in a tab;
             // CaptureScreenshot treats any value above 0 as external.
@@ -216,11 +216,11 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
             else
             {
-                method_14(false);
+                ShowExternalHint(false);
                 puttyConnection.ResizeApplication();
             }
 
-            base.OnReconnect(refresh);
+            base.OnShown(refresh);
         }
 
         protected override void OnResized(EventArgs eventArgs)
@@ -234,16 +234,16 @@ namespace gallelia.DradaVik.Plugins.Putty
             PanelControlClient.Visible = !hidden;
         }
 
-        protected override void OnActivatedChanged(bool activated)
+        public override void FocusClient(bool activated)
         {
-            base.OnActivatedChanged(activated);
+            base.FocusClient(activated);
             if (puttyConnection != null)
             {
                 puttyConnection.Show();
             }
         }
 
-        protected override void OnEmbed()
+        public override void ReattachWindow()
         {
             puttyConnection.Close();
             // A native error code of 0 counts as no failure; only a non-zero code shows the
@@ -264,12 +264,12 @@ namespace gallelia.DradaVik.Plugins.Putty
             // DisplayMode goes back to 0 before re-docking, so later checks treat the session as
             // embedded.
             ConnectionObject.TemporaryAction(() => ConnectionObject.DisplayMode = 0);
-            method_14(false);
+            ShowExternalHint(false);
             puttyConnection.BringToFront();
-            method_16();
+            UpdateActions();
         }
 
-        protected override void OnExternalShown(bool keepBounds)
+        protected override void ShowExternalWindow(bool keepBounds)
         {
             MoveToExternalWindow(keepBounds, true);
             puttyConnection.Show();
@@ -319,8 +319,8 @@ namespace gallelia.DradaVik.Plugins.Putty
             {
                 NativeStructs.NativeRect windowRect;
                 NativeWindowMethods.GetWindowRect(puttyConnection.ExternalWindowHandle, out windowRect);
-                var size = new Size(windowRect.int_2 - windowRect.int_0, windowRect.int_3 - windowRect.int_1);
-                bounds = new Rectangle(new Point(windowRect.int_0, windowRect.int_1), size);
+                var size = new Size(windowRect.Right - windowRect.Left, windowRect.Bottom - windowRect.Top);
+                bounds = new Rectangle(new Point(windowRect.Left, windowRect.Top), size);
             }
 
             // The pause gives the activated window time to paint before the screen is copied.
@@ -351,21 +351,21 @@ namespace gallelia.DradaVik.Plugins.Putty
             return thumbnail;
         }
 
-        protected override void OnActionCommand(ActionsTabEventArgs eventArgs)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs eventArgs)
         {
-            // Commands are handled only while the shell's current selection passes method_12.
-            if (!method_12(EventHub.Hub.ShellSelectionManager.method_6()))
+            // Commands are handled only while the shell's current selection passes IsActiveConnection.
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection()))
             {
                 return;
             }
 
             if (eventArgs.CommandId == "Show;SysMenu")
             {
-                NativeWindowMethods.smethod_4(puttyConnection.ExternalWindowHandle, Handle, eventArgs.PopupLocation);
+                NativeWindowMethods.ShowSystemMenu(puttyConnection.ExternalWindowHandle, Handle, eventArgs.PopupLocation);
                 return;
             }
 
-            base.OnActionCommand(eventArgs);
+            base.OnActionsTabCommand(eventArgs);
         }
 
         #endregion
@@ -380,9 +380,9 @@ namespace gallelia.DradaVik.Plugins.Putty
                 useBuiltInExecutable = false;
                 // A configured path that is not found shows a warning and falls back to the
                 // built-in executable, with the path left empty.
-                if (File.Exists(StringExtensions.smethod_7(PuttyPlugin.PuttySettings.PuttyPath.Trim(), "")))
+                if (File.Exists(gallelia.DradaVik.StringExtensions.ExpandPath(PuttyPlugin.PuttySettings.PuttyPath.Trim(), "")))
                 {
-                    executablePath = StringExtensions.smethod_7(PuttyPlugin.PuttySettings.PuttyPath.Trim(), "");
+                    executablePath = gallelia.DradaVik.StringExtensions.ExpandPath(PuttyPlugin.PuttySettings.PuttyPath.Trim(), "");
                 }
                 else
                 {
@@ -469,8 +469,8 @@ namespace gallelia.DradaVik.Plugins.Putty
                 puttyConnection.Maximize();
             }
 
-            method_14(true);
-            method_16();
+            ShowExternalHint(true);
+            UpdateActions();
 
             // Starting bounds are this control's screen position shifted left by the 3D border
             // width, at the control's size.
@@ -518,7 +518,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             if (ConnectionObject.ExternalScreenMode > 0)
             {
                 applyBounds = true;
-                bounds = FormExtenstions.smethod_0(bounds, ConnectionObject.TempScreenId, true);
+                bounds = FormExtenstions.UseLastSavedScreenLocation(bounds, ConnectionObject.TempScreenId, true);
             }
 
             if (applyBounds)
@@ -597,12 +597,12 @@ namespace gallelia.DradaVik.Plugins.Putty
         {
             NativeWindowMethods.BringWindowToTop(MainWindow.KeyboardHookHandle);
             Focus();
-            EventHub.Hub.ShellSelectionManager.method_2(ConnectionObject, ItemState.Active, true, false);
+            EventHub.Hub.ShellSelectionManager.SelectItem(ConnectionObject, ItemState.Active, true, false);
         }
 
         private void SetConnectionConnected()
         {
-            method_28();
+            SetConnected();
             // Once connected, the PuTTY control is hidden only when embedded (DisplayMode 0).
             if (SSHConnection.TemporaryGet(() => SSHConnection.DisplayMode) == 0)
             {
@@ -612,7 +612,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 
         private void SetConnectionDisconnected()
         {
-            method_31(true);
+            Disconnect(true);
         }
 
         private void ApplySessionSettings(bool useBuiltInExecutable, string executablePath)
@@ -976,7 +976,7 @@ namespace gallelia.DradaVik.Plugins.Putty
                 // The suffix added here keeps a custom title matching WindowTitleMatch. For
                 // example, a title "web01" becomes "web01 - PuTTY".
                 puttyConnection.SessionSettings.WindowTitle =
-                    StringExtensions.smethod_4(SSHConnection.WindowTitle, SSHConnection, null, null, null) + " - PuTTY";
+                    RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(SSHConnection.WindowTitle, SSHConnection, null, thisResolverObject: null, thisResolverObjectCreds: null) + " - PuTTY";
             }
             puttyConnection.SessionSettings.SeparateWindowAndIconTitles = SSHConnection.SeparateWindowAndIconTitles;
             puttyConnection.SessionSettings.WarnBeforeClosingWindow = SSHConnection.WarnBeforeClosingWindow;
@@ -997,50 +997,50 @@ namespace gallelia.DradaVik.Plugins.Putty
             // Each colour falls back to the given hex default when the stored value is empty, as
             // decided by smethod_1.
             puttyConnection.SessionSettings.ColorDefaultForeground =
-                StringExtensions.smethod_1(SSHConnection.ColorDefaultForeground, StringExtensions.smethod_0("#BBBBBB"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorDefaultForeground, gallelia.DradaVik.StringExtensions.ToColor("#BBBBBB"));
             puttyConnection.SessionSettings.ColorDefaultBackground =
-                StringExtensions.smethod_1(SSHConnection.ColorDefaultBackground, StringExtensions.smethod_0("#000000"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorDefaultBackground, gallelia.DradaVik.StringExtensions.ToColor("#000000"));
             puttyConnection.SessionSettings.ColorCursorText =
-                StringExtensions.smethod_1(SSHConnection.ColorCursorText, StringExtensions.smethod_0("#000000"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorCursorText, gallelia.DradaVik.StringExtensions.ToColor("#000000"));
             puttyConnection.SessionSettings.ColorCursorColour =
-                StringExtensions.smethod_1(SSHConnection.ColorCursorColour, StringExtensions.smethod_0("#00FF00"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorCursorColour, gallelia.DradaVik.StringExtensions.ToColor("#00FF00"));
             puttyConnection.SessionSettings.ColorANSIBlack =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette0NormalBlack, StringExtensions.smethod_0("#000000"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette0NormalBlack, gallelia.DradaVik.StringExtensions.ToColor("#000000"));
             puttyConnection.SessionSettings.ColorANSIRed =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette1NormalRed, StringExtensions.smethod_0("#BB0000"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette1NormalRed, gallelia.DradaVik.StringExtensions.ToColor("#BB0000"));
             puttyConnection.SessionSettings.ColorANSIGreen =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette2NormalGreen, StringExtensions.smethod_0("#00BB00"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette2NormalGreen, gallelia.DradaVik.StringExtensions.ToColor("#00BB00"));
             puttyConnection.SessionSettings.ColorANSIYellow =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette3NormalYellow, StringExtensions.smethod_0("#BBBB00"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette3NormalYellow, gallelia.DradaVik.StringExtensions.ToColor("#BBBB00"));
             puttyConnection.SessionSettings.ColorANSIBlue =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette4NormalBlue, StringExtensions.smethod_0("#0000BB"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette4NormalBlue, gallelia.DradaVik.StringExtensions.ToColor("#0000BB"));
             puttyConnection.SessionSettings.ColorANSIMagenta =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette5NormalMagenta, StringExtensions.smethod_0("#BB00BB"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette5NormalMagenta, gallelia.DradaVik.StringExtensions.ToColor("#BB00BB"));
             puttyConnection.SessionSettings.ColorANSICyan =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette6NormalCyan, StringExtensions.smethod_0("#00BBBB"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette6NormalCyan, gallelia.DradaVik.StringExtensions.ToColor("#00BBBB"));
             puttyConnection.SessionSettings.ColorANSIWhite =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette7NormalWhite, StringExtensions.smethod_0("#BBBBBB"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette7NormalWhite, gallelia.DradaVik.StringExtensions.ToColor("#BBBBBB"));
 
             puttyConnection.SessionSettings.ColorDefaultBoldForeground =
-                StringExtensions.smethod_1(SSHConnection.ColorDefaultBoldForeground, StringExtensions.smethod_0("#FFFFFF"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorDefaultBoldForeground, gallelia.DradaVik.StringExtensions.ToColor("#FFFFFF"));
             puttyConnection.SessionSettings.ColorDefaultBoldBackground =
-                StringExtensions.smethod_1(SSHConnection.ColorDefaultBoldBackground, StringExtensions.smethod_0("#555555"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorDefaultBoldBackground, gallelia.DradaVik.StringExtensions.ToColor("#555555"));
             puttyConnection.SessionSettings.ColorANSIBlackBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette8BrightBlack, StringExtensions.smethod_0("#555555"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette8BrightBlack, gallelia.DradaVik.StringExtensions.ToColor("#555555"));
             puttyConnection.SessionSettings.ColorANSIRedBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette9BrightRed, StringExtensions.smethod_0("#FF5555"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette9BrightRed, gallelia.DradaVik.StringExtensions.ToColor("#FF5555"));
             puttyConnection.SessionSettings.ColorANSIGreenBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette10BrightGreen, StringExtensions.smethod_0("#55FF55"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette10BrightGreen, gallelia.DradaVik.StringExtensions.ToColor("#55FF55"));
             puttyConnection.SessionSettings.ColorANSIYellowBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette11BrightYellow, StringExtensions.smethod_0("#FFFF55"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette11BrightYellow, gallelia.DradaVik.StringExtensions.ToColor("#FFFF55"));
             puttyConnection.SessionSettings.ColorANSIBlueBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette12BrightBlue, StringExtensions.smethod_0("#5555FF"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette12BrightBlue, gallelia.DradaVik.StringExtensions.ToColor("#5555FF"));
             puttyConnection.SessionSettings.ColorANSIMagentaBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette13BrightMagenta, StringExtensions.smethod_0("#FF55FF"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette13BrightMagenta, gallelia.DradaVik.StringExtensions.ToColor("#FF55FF"));
             puttyConnection.SessionSettings.ColorANSICyanBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette14BrightCyan, StringExtensions.smethod_0("#55FFFF"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette14BrightCyan, gallelia.DradaVik.StringExtensions.ToColor("#55FFFF"));
             puttyConnection.SessionSettings.ColorANSIWhiteBold =
-                StringExtensions.smethod_1(SSHConnection.CustomPalette15BrightWhite, StringExtensions.smethod_0("#FFFFFF"));
+                gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.CustomPalette15BrightWhite, gallelia.DradaVik.StringExtensions.ToColor("#FFFFFF"));
             puttyConnection.SessionSettings.LoggingType =
                 (PuttySessionSettings.PuttyLoggingType)SSHConnection.PuttyLogging;
             puttyConnection.SessionSettings.LogSSHOmitKnownPasswordFields =
@@ -1053,7 +1053,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             // it is logged as a warning only, and the log path still points into that folder.
             if (SSHConnection.RecordCreateSubDir)
             {
-                outputPath = Path.Combine(outputPath, StringExtensions.smethod_5(((RoyalBase)SSHConnection).Name));
+                outputPath = Path.Combine(outputPath, gallelia.DradaVik.StringExtensions.ToSafeValidFileName(((RoyalBase)SSHConnection).Name));
                 if (!Directory.Exists(outputPath))
                 {
                     try
@@ -1075,7 +1075,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             puttyConnection.SessionSettings.LogFilename = Path.Combine(outputPath,
                 !string.IsNullOrWhiteSpace(SSHConnection.PuttyLogFileName)
                     ? SSHConnection.PuttyLogFileName
-                    : "{0}-{1}.log".FormatWith(DateTime.Now.ToString("yyyyMMddHHmmss"), StringExtensions.smethod_5(((RoyalBase)SSHConnection).Name)));
+                    : "{0}-{1}.log".FormatWith(DateTime.Now.ToString("yyyyMMddHHmmss"), gallelia.DradaVik.StringExtensions.ToSafeValidFileName(((RoyalBase)SSHConnection).Name)));
             // Forces a ".log" extension, compared case-insensitively, so "session" becomes
             // "session.log" and "a.LOG" stays as it is.
             if (!puttyConnection.SessionSettings.LogFilename.ToLower().EndsWith(".log"))
@@ -1170,7 +1170,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             // and fallback 1 before the cast, so an out-of-range stored number never reaches the
             // enum directly.
             puttyConnection.SessionSettings.SSHX11AuthenticationProtocol =
-                (PuttySessionSettings.PuttySSHX11AuthenticationProtocol)RangeHelper.smethod_0(SSHConnection.SSHX11AuthenticationProtocol, 1, 2, 1);
+                (PuttySessionSettings.PuttySSHX11AuthenticationProtocol)RangeHelper.Clamp(SSHConnection.SSHX11AuthenticationProtocol, 1, 2, 1);
             puttyConnection.SessionSettings.SSHX11AuthorityFileForLocalDisplay = SSHConnection.SSHX11AuthorityFileForLocalDisplay;
             puttyConnection.SessionSettings.SSHBugChokesOnSSH1IgnoreMessages =
                 (PuttySessionSettings.PuttySSHBugState)SSHConnection.SSHBugChokesOnSSH1IgnoreMessages;

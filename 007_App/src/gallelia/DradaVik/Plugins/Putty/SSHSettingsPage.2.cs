@@ -27,7 +27,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         /// a field left unchecked keeps its per-connection values. Every override Id needs its own
         /// case here or its editor never unlocks.
         /// </summary>
-        protected override void vmethod_7(BulkEditEventArgs e)
+        protected override void OnOverrideChanged(BulkEditEventArgs e)
         {
             // The override Id is a string holding the integer value of a ControlKey2 member; a
             // non-numeric Id makes int.Parse throw, and a number with no matching case falls

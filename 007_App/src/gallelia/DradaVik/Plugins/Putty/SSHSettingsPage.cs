@@ -35,49 +35,49 @@ namespace gallelia.DradaVik.Plugins.Putty
             #region comparability information fields
 
             // Each option is registered under a sequential string id built from this counter. The
-            // id is the key SetItemVisibility later uses to show or hide the option in the per-tab
+            // id is the key SetOverrideEnabled later uses to show or hide the option in the per-tab
             // list.
             var nResult = 0;
-            InitializeItem(nResult++.ToString(), Localizer.Translate("SSH &Remote Command").StripAccelerator(), "SSHRemoteCommand", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Preferred Protocol Version").StripAccelerator(), "SSHProtocolVersion", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Don't &Start a Shell or Command").StripAccelerator(), "SSHDontStartShellOrCommand", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Enable &Compression").StripAccelerator(), "SSHEnableCompression", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Encryption Cipher &Policy").StripAccelerator(), "SSHEncryptionCipherSelectionPolicy", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Enable &Legacy Single-DES (SSH-2)").StripAccelerator(), "SSHEnableLegazySingleDESForSSH2", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Key Exchange Algorithm Policy").StripAccelerator(), "SSHKeyExchangeAlgorithmSelectionPolicy", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Max Minutes before Rekey").StripAccelerator(), "SSHMaxMinutesBeforeRekey", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Max &Data before Rekey").StripAccelerator(), "SSHMaxDataBeforeRekey", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Bypass Authentication (SSH-2)").StripAccelerator(), "SSHBypassAuthentication", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Display Pre-Authentication Banner (SSH-2)").StripAccelerator(), "SSHDisplayPreAuthenticationBanner", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Attempt Authentication using Pageant").StripAccelerator(), "SSHAttemptAuthenticationUsingPageant", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Attempt &TIS or CryptoCard Authentication (SSH-1)").StripAccelerator(), "SSHAttemptTISOrCryptoCardAuthentication", false);
-            InitializeItem(nResult++.ToString(), "Attempt &Keyboard-Interactive Authentication (SSH-2)", "SSHAttemptKeyboardInteractiveAuthentication", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Allow Agent &Forwarding").StripAccelerator(), "SSHAllowAgentForwarding", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Allow attempted Changes of &Username (SSH-2)").StripAccelerator(), "SSHAllowAttemptedChangesOfUsername", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Attempt GSSAPI Authentication (SSH-2)").StripAccelerator(), "SSHAttemptGSSAPIAuthentication", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Allow &GSSAPI Credential Delegation").StripAccelerator(), "SSHAllowGSSAPICredentialDelegation", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("GSSAPI Library &Order").StripAccelerator(), "SSHGSSAPILibraryOrder", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("GSSAPI Library &Order").StripAccelerator(), "SSHUserSuppliedGSSAPILibraryPath", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Don't allocate a pseudo terminal").StripAccelerator(), "SSHDontAllocateAPseudoTerminal", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Terminal Modes"), "SSHTerminalModesToSend", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Enable &X11 Forwarding").StripAccelerator(), "SSHEnableX11Forwarding", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("X &Display Location").StripAccelerator(), "SSHXDisplayLocation", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("X11 Authentication &Protocol").StripAccelerator(), "SSHX11AuthenticationProtocol", false);
-            InitializeItem(nResult++.ToString(), "X Authority &File for Local Display", "SSHX11AuthorityFileForLocalDisplay", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Choke on SSH-1 Ignore Messages").StripAccelerator(), "SSHBugChokesOnSSH1IgnoreMessages", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Refuses all SSH-1 Password Camouflage").StripAccelerator(), "SSHBugRefusesAllSSH1PasswordCamouflage", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("C&hokes on SSH-1 RSA Authentication").StripAccelerator(), "SSHBugChokesOnSSH1RSAAuthentication", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Ch&okes on SSH-2 Ignore Messages").StripAccelerator(), "SSHBugChokesOnSSH2IgnoreMessages", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("&Miscomputes SSH-2 HMAC Keys").StripAccelerator(), "SSHBugMiscomputesSSH2HMACKeys", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Miscomputes SSH-2 &Encryption Keys").StripAccelerator(), "SSHBugMiscomputesSSH2EncryptionKeys", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Requires Padding on SSH-2 RSA &Signatures").StripAccelerator(), "SSHBugRequiresPaddingOnSSH2RSASignatures", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Misuses the Session I&D in SSH-2 PK Authentication").StripAccelerator(), "SSHBugMisusesTheSessionIDInSSH2PKAuth", false);
-            InitializeItem(nResult++.ToString(), Localizer.Translate("Handles SSH-2 Keys Re-E&xchange Badly").StripAccelerator(), "SSHBugHandlesSSH2KeyReExchangeBadly", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("SSH &Remote Command").StripAccelerator(), "SSHRemoteCommand", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Preferred Protocol Version").StripAccelerator(), "SSHProtocolVersion", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Don't &Start a Shell or Command").StripAccelerator(), "SSHDontStartShellOrCommand", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Enable &Compression").StripAccelerator(), "SSHEnableCompression", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Encryption Cipher &Policy").StripAccelerator(), "SSHEncryptionCipherSelectionPolicy", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Enable &Legacy Single-DES (SSH-2)").StripAccelerator(), "SSHEnableLegazySingleDESForSSH2", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Key Exchange Algorithm Policy").StripAccelerator(), "SSHKeyExchangeAlgorithmSelectionPolicy", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Max Minutes before Rekey").StripAccelerator(), "SSHMaxMinutesBeforeRekey", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Max &Data before Rekey").StripAccelerator(), "SSHMaxDataBeforeRekey", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Bypass Authentication (SSH-2)").StripAccelerator(), "SSHBypassAuthentication", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Display Pre-Authentication Banner (SSH-2)").StripAccelerator(), "SSHDisplayPreAuthenticationBanner", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Attempt Authentication using Pageant").StripAccelerator(), "SSHAttemptAuthenticationUsingPageant", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Attempt &TIS or CryptoCard Authentication (SSH-1)").StripAccelerator(), "SSHAttemptTISOrCryptoCardAuthentication", false);
+            AddOverride(nResult++.ToString(), "Attempt &Keyboard-Interactive Authentication (SSH-2)", "SSHAttemptKeyboardInteractiveAuthentication", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Allow Agent &Forwarding").StripAccelerator(), "SSHAllowAgentForwarding", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Allow attempted Changes of &Username (SSH-2)").StripAccelerator(), "SSHAllowAttemptedChangesOfUsername", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Attempt GSSAPI Authentication (SSH-2)").StripAccelerator(), "SSHAttemptGSSAPIAuthentication", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Allow &GSSAPI Credential Delegation").StripAccelerator(), "SSHAllowGSSAPICredentialDelegation", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("GSSAPI Library &Order").StripAccelerator(), "SSHGSSAPILibraryOrder", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("GSSAPI Library &Order").StripAccelerator(), "SSHUserSuppliedGSSAPILibraryPath", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Don't allocate a pseudo terminal").StripAccelerator(), "SSHDontAllocateAPseudoTerminal", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Terminal Modes"), "SSHTerminalModesToSend", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Enable &X11 Forwarding").StripAccelerator(), "SSHEnableX11Forwarding", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("X &Display Location").StripAccelerator(), "SSHXDisplayLocation", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("X11 Authentication &Protocol").StripAccelerator(), "SSHX11AuthenticationProtocol", false);
+            AddOverride(nResult++.ToString(), "X Authority &File for Local Display", "SSHX11AuthorityFileForLocalDisplay", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Choke on SSH-1 Ignore Messages").StripAccelerator(), "SSHBugChokesOnSSH1IgnoreMessages", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Refuses all SSH-1 Password Camouflage").StripAccelerator(), "SSHBugRefusesAllSSH1PasswordCamouflage", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("C&hokes on SSH-1 RSA Authentication").StripAccelerator(), "SSHBugChokesOnSSH1RSAAuthentication", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Ch&okes on SSH-2 Ignore Messages").StripAccelerator(), "SSHBugChokesOnSSH2IgnoreMessages", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&Miscomputes SSH-2 HMAC Keys").StripAccelerator(), "SSHBugMiscomputesSSH2HMACKeys", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Miscomputes SSH-2 &Encryption Keys").StripAccelerator(), "SSHBugMiscomputesSSH2EncryptionKeys", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Requires Padding on SSH-2 RSA &Signatures").StripAccelerator(), "SSHBugRequiresPaddingOnSSH2RSASignatures", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Misuses the Session I&D in SSH-2 PK Authentication").StripAccelerator(), "SSHBugMisusesTheSessionIDInSSH2PKAuth", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("Handles SSH-2 Keys Re-E&xchange Badly").StripAccelerator(), "SSHBugHandlesSSH2KeyReExchangeBadly", false);
             // The last item uses nResult without incrementing, so the ids run from "0" to "35",
-            // one per option in the order listed. UpdateTabVisibility shows them by these numeric
+            // one per option in the order listed. RefreshOverrideStates shows them by these numeric
             // ranges, so inserting, removing or reordering a line here shifts every later tab's
             // range and must be matched there.
-            InitializeItem(nResult.ToString(), Localizer.Translate("Ignores SSH-2 Maximum Packet Si&ze").StripAccelerator(), "SSHBugIgnoresSSH2MaximumPacketSize", false);
+            AddOverride(nResult.ToString(), Localizer.Translate("Ignores SSH-2 Maximum Packet Si&ze").StripAccelerator(), "SSHBugIgnoresSSH2MaximumPacketSize", false);
 
             #endregion
 
@@ -261,9 +261,9 @@ namespace gallelia.DradaVik.Plugins.Putty
             sessionSettings.SSHBugIgnoresSSH2MaximumPacketSize = ComboBoxEditSSHBugIgnoresSSH2MaximumPacketSize.SelectedIndex;
         }
 
-        public override void UpdateAvailability()
+        public override void RefreshAvailability()
         {
-            base.UpdateAvailability();
+            base.RefreshAvailability();
 
             // The connection type comes from the page registered under the translated "Terminal"
             // title. It is read as a string for the prefix checks below.
@@ -273,11 +273,11 @@ namespace gallelia.DradaVik.Plugins.Putty
             // true.
             if (!connectionType.ToLower().StartsWith("putty") && connectionType.ToLower().StartsWith("ssh"))
             {
-                SetPageDescriptionAndIcon(string.Empty, null, false);
+                SetPageMessage(string.Empty, null, false);
             }
             else
             {
-                SetPageDescriptionAndIcon(Localizer.Translate("SSH settings are not available because the current terminal connection is configured to use an existing PuTTY session or is configured to not use SSH."), null, true);
+                SetPageMessage(Localizer.Translate("SSH settings are not available because the current terminal connection is configured to use an existing PuTTY session or is configured to not use SSH."), null, true);
             }
         }
 
@@ -304,12 +304,12 @@ namespace gallelia.DradaVik.Plugins.Putty
 
         #region Protected Methods
 
-        protected override void UpdateTabVisibility()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateTabVisibility();
+            base.RefreshOverrideStates();
             // Every item is hidden first, so only the block for the selected tab ends up visible.
             // A tab that matches no branch leaves the list empty.
-            SetAllItemsVisibility(false);
+            SetOverrideEnabled(false);
 
             var selectedTab = TabbedControlGroupAdvanced.SelectedTabPage;
             // Each branch shows a contiguous block of the ids registered in SetPageFromObject:
@@ -360,7 +360,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         {
             for (var nItem = firstItem; nItem <= lastItem; nItem++)
             {
-                SetItemVisibility(true, nItem.ToString());
+                SetOverrideEnabled(true, nItem.ToString());
             }
         }
 

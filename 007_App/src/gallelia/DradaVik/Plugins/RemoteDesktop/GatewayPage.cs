@@ -724,7 +724,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             TextBoxGateway.SuperTip = ToolTipFactory.CreateToolTip(KeyedStringExtensions.ApplyKey("&Gateway Server").StripAccelerator(), KeyedStringExtensions.ApplyKey("Specifies the host name of the Remote Desktop Gateway (RD Gateway) server."), ResourceCatalog.StatusInformation_32x32, "", "");
 
             LayoutControlItemLogonMethod.Text = KeyedStringExtensions.ApplyKey("&Logon Method").AppendColon();
-            // The order must stay fixed. UpdateFieldStates and
+            // The order must stay fixed. RefreshOverrideStates and
             // ComboBoxCredentialMode_SelectedIndexChanged test for 3 (username/password), 4
             // (existing credential) and 5 (credential name), and the index is saved to
             // GatewayCredentialMode.
@@ -768,15 +768,15 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             TextBoxPassword.SetCredential(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(connection.GetDocument()));
 
-            // These override IDs must match the strings used in UpdateFieldStates and in the
+            // These override IDs must match the strings used in RefreshOverrideStates and in the
             // OnOverrideChanged switch.
-            LoadOverrideOption("GatewayUsageMethod", KeyedStringExtensions.ApplyKey("&Use Gateway Server").StripAccelerator(), "GatewayUsageMethod", false);
-            LoadOverrideOption("GatewayHostName", KeyedStringExtensions.ApplyKey("&Gateway Server").StripAccelerator(), "GatewayHostName", false);
-            LoadOverrideOption("GatewayCredentialMode", KeyedStringExtensions.ApplyKey("&Logon Method").StripAccelerator(), "GatewayCredentialMode", false);
-            LoadOverrideOption("GatewayUserName", Localizer.Translate("&Username").StripAccelerator(), "GatewayUserName", false);
-            LoadOverrideOption("GatewayPassword", KeyedStringExtensions.ApplyKey("&Password").StripAccelerator(), "GatewayPassword", false);
-            LoadOverrideOption("GatewayCredentialID", Localizer.Translate("&Credential").StripAccelerator(), "GatewayCredentialID", false);
-            LoadOverrideOption("GatewayCredentialName", Localizer.Translate("Credential &Name").StripAccelerator(), "GatewayCredentialName", false);
+            AddOverride("GatewayUsageMethod", KeyedStringExtensions.ApplyKey("&Use Gateway Server").StripAccelerator(), "GatewayUsageMethod", false);
+            AddOverride("GatewayHostName", KeyedStringExtensions.ApplyKey("&Gateway Server").StripAccelerator(), "GatewayHostName", false);
+            AddOverride("GatewayCredentialMode", KeyedStringExtensions.ApplyKey("&Logon Method").StripAccelerator(), "GatewayCredentialMode", false);
+            AddOverride("GatewayUserName", Localizer.Translate("&Username").StripAccelerator(), "GatewayUserName", false);
+            AddOverride("GatewayPassword", KeyedStringExtensions.ApplyKey("&Password").StripAccelerator(), "GatewayPassword", false);
+            AddOverride("GatewayCredentialID", Localizer.Translate("&Credential").StripAccelerator(), "GatewayCredentialID", false);
+            AddOverride("GatewayCredentialName", Localizer.Translate("Credential &Name").StripAccelerator(), "GatewayCredentialName", false);
             
             // This must run before any save, because it is the only place that sets the credential
             // lookup's EditValue.
@@ -841,15 +841,15 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         /// gateway is used. Username and password apply only in mode 3, the credential ID only in
         /// mode 4, and the credential name only in mode 5.
         /// </summary>
-        protected override void UpdateFieldStates()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateFieldStates();
-            Override(ComboBoxGateway.SelectedIndex > 0, "GatewayHostName");
-            Override(ComboBoxGateway.SelectedIndex > 0, "GatewayCredentialMode");
-            Override(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 3, "GatewayUserName");
-            Override(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 3, "GatewayPassword");
-            Override(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 4, "GatewayCredentialID");
-            Override(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 5, "GatewayCredentialName");
+            base.RefreshOverrideStates();
+            SetOverrideEnabled(ComboBoxGateway.SelectedIndex > 0, "GatewayHostName");
+            SetOverrideEnabled(ComboBoxGateway.SelectedIndex > 0, "GatewayCredentialMode");
+            SetOverrideEnabled(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 3, "GatewayUserName");
+            SetOverrideEnabled(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 3, "GatewayPassword");
+            SetOverrideEnabled(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 4, "GatewayCredentialID");
+            SetOverrideEnabled(ComboBoxGateway.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 5, "GatewayCredentialName");
         }
 
         /// <summary>

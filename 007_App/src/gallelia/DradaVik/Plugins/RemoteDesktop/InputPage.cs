@@ -146,20 +146,20 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 			base.SetPageFromObject(dataObject);
 
 			// Registers each setting for bulk-edit overrides; the ids must match the cases in
-			// UpdateOverrideEnabled.
-			this.AddProperty(
+			// OnOverrideChanged.
+			this.AddOverride(
 				"AcceleratorPassthrough",
 				"&Accelerator Passthrough".ApplyKey().StripAccelerator(),
 				"AcceleratorPassthrough",
 				false);
 
-			this.AddProperty(
+			this.AddOverride(
 				"EnableWindowsKey",
 				"&Windows Keys Passthrough".ApplyKey().StripAccelerator(),
 				"EnableWindowsKey",
 				false);
 
-			this.AddProperty(
+			this.AddOverride(
 				"KeyboardLayoutStr",
 				"&Keyboard Layout".ApplyKey().StripAccelerator(),
 				"KeyboardLayoutStr",
@@ -259,9 +259,9 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 			e.Handled = true;
 		}
 
-		protected override void UpdateOverrideEnabled(BulkEditEventArgs eventArgs1)
+		protected override void OnOverrideChanged(BulkEditEventArgs eventArgs1)
 		{
-			base.UpdateOverrideEnabled(eventArgs1);
+			base.OnOverrideChanged(eventArgs1);
 
 			// Each override checkbox enables only its own editor; unknown ids are ignored.
 			switch (eventArgs1.Override.Id)

@@ -41,17 +41,17 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             LayoutControlGroupGeneral.Text    = KeyedStringExtensions.ApplyKey("&General");
             
             CheckBoxPrinters.Text              = KeyedStringExtensions.ApplyKey("&Printers");
-            CheckBoxPrinters.SuperTip          = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Printers")), KeyedStringExtensions.ApplyKey("If checked, redirection of printers is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
+            CheckBoxPrinters.SuperTip          = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Printers")), KeyedStringExtensions.ApplyKey("If checked, redirection of printers is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
             CheckBoxClipboard.Text            = KeyedStringExtensions.ApplyKey("&Clipboard");
-            CheckBoxClipboard.SuperTip        = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Clipboard")), KeyedStringExtensions.ApplyKey("If checked, clipboard sharing is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
+            CheckBoxClipboard.SuperTip        = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Clipboard")), KeyedStringExtensions.ApplyKey("If checked, clipboard sharing is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
             CheckBoxSmartCard.Text             = KeyedStringExtensions.ApplyKey("&Smart Cards");
-            CheckBoxSmartCard.SuperTip         = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Smart Cards")), KeyedStringExtensions.ApplyKey("If checked, redirection of smart cards is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
+            CheckBoxSmartCard.SuperTip         = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Smart Cards")), KeyedStringExtensions.ApplyKey("If checked, redirection of smart cards is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
             CheckBoxPorts.Text                 = KeyedStringExtensions.ApplyKey("Por&ts");
-            CheckBoxPorts.SuperTip             = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("Por&ts")), KeyedStringExtensions.ApplyKey("If checked, redirection of local ports (for example, COM and LPT) is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
+            CheckBoxPorts.SuperTip             = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("Por&ts")), KeyedStringExtensions.ApplyKey("If checked, redirection of local ports (for example, COM and LPT) is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
             CheckBoxDevices.Text               = KeyedStringExtensions.ApplyKey("&Devices");
-            CheckBoxDevices.SuperTip           = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Devices")), KeyedStringExtensions.ApplyKey("If checked, device redirection is enabled."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("Requires Windows Vista/Windows 2008 or later."), "");
+            CheckBoxDevices.SuperTip           = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Devices")), KeyedStringExtensions.ApplyKey("If checked, device redirection is enabled."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("Requires Windows Vista/Windows 2008 or later."), "");
             CheckBoxPOSDevices.Text            = KeyedStringExtensions.ApplyKey("P&OS Devices");
-            CheckBoxPOSDevices.SuperTip        = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("P&OS Devices")), KeyedStringExtensions.ApplyKey("If checked, redirection of Point of Service device is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("Requires Windows Vista/Windows 2008 or later."), "");
+            CheckBoxPOSDevices.SuperTip        = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("P&OS Devices")), KeyedStringExtensions.ApplyKey("If checked, redirection of Point of Service device is allowed."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey("Requires Windows Vista/Windows 2008 or later."), "");
 
             LayoutControlGroupDriveRedirection.Text = KeyedStringExtensions.ApplyKey("&Drives");
 
@@ -71,10 +71,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             ComboBoxAudioRedirection.Properties.Items.Add(KeyedStringExtensions.ApplyKey("Bring to this computer"));
             ComboBoxAudioRedirection.Properties.Items.Add(KeyedStringExtensions.ApplyKey("Leave at remote computer"));
             ComboBoxAudioRedirection.Properties.Items.Add(KeyedStringExtensions.ApplyKey("Do not play"));
-            ComboBoxAudioRedirection.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Audio")), KeyedStringExtensions.ApplyKey("Select the audio redirection mode."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
+            ComboBoxAudioRedirection.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Audio")), KeyedStringExtensions.ApplyKey("Select the audio redirection mode."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
 
             CheckBoxRecordAudio.Text = KeyedStringExtensions.ApplyKey("&Record Audio from this Computer");
-            CheckBoxRecordAudio.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Record Audio from this Computer")), KeyedStringExtensions.ApplyKey("Specifies whether the default audio input device is redirected from the client to the remote session."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
+            CheckBoxRecordAudio.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(KeyedStringExtensions.ApplyKey("&Record Audio from this Computer")), KeyedStringExtensions.ApplyKey("Specifies whether the default audio input device is redirected from the client to the remote session."), ResourceCatalog.StatusInformation_32x32, KeyedStringExtensions.ApplyKey(""), "");
         }
 
         #region Component Designer generated code

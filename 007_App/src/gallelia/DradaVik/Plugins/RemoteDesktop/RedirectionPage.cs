@@ -56,26 +56,26 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                                   dataObject.GetType().Name));
 
             //General
-            AddBulkEditItem("RedirectPrinters",
+            AddOverride("RedirectPrinters",
                             KeyedStringExtensions.ApplyKey("&Printers").StripAccelerator(), "RedirectPrinters", false);
-            AddBulkEditItem("RedirectClipboard",
+            AddOverride("RedirectClipboard",
                             KeyedStringExtensions.ApplyKey("&Clipboard").StripAccelerator(), "RedirectClipboard", false);
-            AddBulkEditItem("RedirectSmartCards",
+            AddOverride("RedirectSmartCards",
                             KeyedStringExtensions.ApplyKey("&Smart Cards").StripAccelerator(), "RedirectSmartCards", false);
-            AddBulkEditItem("RedirectPorts",
+            AddOverride("RedirectPorts",
                             KeyedStringExtensions.ApplyKey("Por&ts").StripAccelerator(), "RedirectPorts", false);
-            AddBulkEditItem("RedirectDevices",
+            AddOverride("RedirectDevices",
                             KeyedStringExtensions.ApplyKey("&Devices").StripAccelerator(), "RedirectDevices", false);
-            AddBulkEditItem("RedirectPOSDevices",
+            AddOverride("RedirectPOSDevices",
                             KeyedStringExtensions.ApplyKey("P&OS Devices").StripAccelerator(), "RedirectPOSDevices", false);
 
             //Drive
-            AddBulkEditItem("Drives",
+            AddOverride("Drives",
                             KeyedStringExtensions.ApplyKey("Dri&ve Redirection").StripAccelerator(), "RedirectDrives,Drives", false);
             //Audio
-            AddBulkEditItem("AudioRedirectionMode",
+            AddOverride("AudioRedirectionMode",
                             KeyedStringExtensions.ApplyKey("&Audio").StripAccelerator(), "AudioRedirectionMode", false);
-            AddBulkEditItem("AudioCaptureRedirectionMode",
+            AddOverride("AudioCaptureRedirectionMode",
                             KeyedStringExtensions.ApplyKey("&Record Audio from this Computer").StripAccelerator(), "AudioCaptureRedirectionMode", false);
 
             var connection = (RoyalRDSConnection)dataObject;
@@ -169,38 +169,38 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             backgroundWorker.Dispose();
         }
 
-        protected override void OnPageShown()
+        protected override void RefreshOverrideStates()
         {
-            base.OnPageShown();
+            base.RefreshOverrideStates();
 
             // Override check boxes are turned off, and then override text edits are enabled only
             // for the settings on the tab that is currently selected.
-            EnableOverrideCheckBox(false);
+            SetOverrideEnabled(false);
 
             if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupGeneral)
             {
-                EnableOverrideTextEdit(true, "RedirectPrinters");
-                EnableOverrideTextEdit(true, "RedirectClipboard");
-                EnableOverrideTextEdit(true, "RedirectSmartCards");
-                EnableOverrideTextEdit(true, "RedirectPorts");
-                EnableOverrideTextEdit(true, "RedirectDevices");
-                EnableOverrideTextEdit(true, "RedirectPOSDevices");
+                SetOverrideEnabled(true, "RedirectPrinters");
+                SetOverrideEnabled(true, "RedirectClipboard");
+                SetOverrideEnabled(true, "RedirectSmartCards");
+                SetOverrideEnabled(true, "RedirectPorts");
+                SetOverrideEnabled(true, "RedirectDevices");
+                SetOverrideEnabled(true, "RedirectPOSDevices");
 
             }
             else if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupDriveRedirection)
             {
-                EnableOverrideTextEdit(true, "Drives");
+                SetOverrideEnabled(true, "Drives");
             }
             else if (TabbedControlGroupMain.SelectedTabPage == LayoutControlGroupAudio)
             {
-                EnableOverrideTextEdit(true, "AudioRedirectionMode");
-                EnableOverrideTextEdit(true, "AudioCaptureRedirectionMode");
+                SetOverrideEnabled(true, "AudioRedirectionMode");
+                SetOverrideEnabled(true, "AudioCaptureRedirectionMode");
             }
         }
 
-        protected override void OnOverrideStateChanged(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
-            base.OnOverrideStateChanged(eventArgs);
+            base.OnOverrideChanged(eventArgs);
 
             switch (eventArgs.Override.Id)
             {

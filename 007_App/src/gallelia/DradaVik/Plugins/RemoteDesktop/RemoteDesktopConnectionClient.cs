@@ -77,13 +77,13 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         {
             base.Dispose(disposing);
         }
-        protected override void OnConnectionStarting(DeferredConnectionManager.ConnectionManagerEventArgs args)
+        protected override void OnConnecting(DeferredConnectionManager.ConnectionManagerEventArgs args)
         {
-            base.OnConnectionStarting(args);
+            base.OnConnecting(args);
             // LayoutEngineWaitTime blocks the calling thread before the client is built, giving
             // the layout time to settle.
             Thread.Sleep(global::gallelia.DradaVik.Properties.Settings.Default.LayoutEngineWaitTime);
-            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
             {
                 // Any previous client is torn down and the version is detected again before each
                 // connect, so a changed ForceRDPClient takes effect.
@@ -160,10 +160,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             }));
         }
-        protected override void OnConnectionStopping(DeferredConnectionManager.ConnectionManagerEventArgs args)
+        protected override void OnDisconnecting(DeferredConnectionManager.ConnectionManagerEventArgs args)
         {
-            TextEditHelper.smethod_6(this, new MethodInvoker(DestroyClient));
-            base.OnConnectionStopping(args);
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(DestroyClient));
+            base.OnDisconnecting(args);
         }
 
         //
@@ -173,13 +173,13 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         {
             // A fresh connection clears any remote-disconnect flag left from an earlier session.
             IsDisconnectingRemotely = false;
-            TextEditHelper.smethod_6(this, new MethodInvoker(method_28));
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(SetConnected));
         }
         private void OnRdpDisconnected(object sender, AxMSTSCLib.IMsTscAxEvents_OnDisconnectedEvent e)
         {
             // The disconnect is handled through smethod_6 because HandleDisconnect touches the
             // window and the message boxes.
-            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
                 {
                     HandleDisconnect(e.discReason);
                 }));
@@ -191,9 +191,9 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             // external window. Otherwise the request is ignored here.
             if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.DisplayMode) != 2) return;
 
-            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
                 {
-                    connectionClientWindow_0.Close();
+                    connectionClientWindow.Close();
                 }));
         }
         private void OnRdpRequestGoFullScreen(object sender, EventArgs e)
@@ -202,8 +202,8 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         private void OnRdpRequestLeaveFullScreen(object sender, EventArgs e)
         {
             // The control raises this from its own thread context, so the work is marshalled
-            // through TextEditHelper.smethod_6.
-            TextEditHelper.smethod_6(this, new MethodInvoker(LeaveFullScreen));
+            // through TextEditHelper.InvokeIfRequired.
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(LeaveFullScreen));
         }
         private void OnRdpRequestContainerMinimize(object sender, EventArgs e)
         {
@@ -212,25 +212,25 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             // return to it.
             if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.DisplayMode) != 2) return;
 
-            TextEditHelper.smethod_6(this, new MethodInvoker(delegate
+            TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
                 {
-                    connectionClientWindow_0.PreviousWindowState = connectionClientWindow_0.WindowState;
-                    connectionClientWindow_0.WindowState = FormWindowState.Minimized;
+                    connectionClientWindow.PreviousWindowState = connectionClientWindow.WindowState;
+                    connectionClientWindow.WindowState = FormWindowState.Minimized;
                 }));
         }
 
         //
         // RDSConnection events
         //
-        protected override void OnConnectWithParameters(RoyalConnection connection, string command = "", RoyalCredential credential = null)
+        protected override void OnConnectionAssigned(RoyalConnection connection, string command = "", RoyalCredential credential = null)
         {
-            base.OnConnectWithParameters(connection, command, credential);
+            base.OnConnectionAssigned(connection, command, credential);
             if ((ActionsTabInstance) != null)
             {
                 if ((command) == "ConnectWithOptions;Connect" || (command) == "ConnectWithOptions;AdHoc")
                 {
-                    ConnectWithAutoLogon = (bool)(ActionsTabInstance.method_1("ConnectWithOptions;AutoLogon").IsChecked);
-                    ConnectToConsole = (bool)(ActionsTabInstance.method_1("ConnectWithOptions;ConnectToConsole").IsChecked);
+                    ConnectWithAutoLogon = (bool)(ActionsTabInstance.FindItem("ConnectWithOptions;AutoLogon").IsChecked);
+                    ConnectToConsole = (bool)(ActionsTabInstance.FindItem("ConnectWithOptions;ConnectToConsole").IsChecked);
                 }
             }
             ((RoyalBase)RDSConnection).TemporaryAction(delegate
@@ -244,7 +244,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                         // URI tokens are resolved against the connection and credential first.
                         // Host and port are then split out, with RDPPort as the port when the URI
                         // has none.
-                        string uriString = StringExtensions.smethod_4(((RoyalConnection)RDSConnection).URI, ConnectionObject, EffectiveCredential, null, null);
+                        string uriString = RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(((RoyalConnection)RDSConnection).URI, ConnectionObject, EffectiveCredential, thisResolverObject: null, thisResolverObjectCreds: null);
                         Uri = CytaTro.Utils.StringExtensions.GetHost(uriString);
                         Port = CytaTro.Utils.StringExtensions.GetPort(uriString, RDSConnection.RDPPort);
                     }
@@ -255,7 +255,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                         Port = RDSConnection.RDPPort;
                     }
                 });
-            method_16();
+            UpdateActions();
         }
 
         protected override void OnShown(bool activate = true)
@@ -274,7 +274,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             {
                 // The prompt appears when the tab is not active or the session is in its own
                 // window. Capturing the screen needs the control to be visible on screen.
-                if (!TabDocument.IsActive || (connectionClientWindow_0 != null))
+                if (!TabDocument.IsActive || (connectionClientWindow != null))
                 {
                     bool dontShowAnymore = Hub.Store.Options.DontShowActivateForScreenshotWarning;
                     DialogResult result = DialogResult.Yes;
@@ -294,15 +294,15 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                 Bitmap bitmap1;
                 // Activating the tab brings the control on screen before the pixels are copied.
                 TabDocument.Manager.View.Controller.Activate(TabDocument);
-                if (connectionClientWindow_0 != null)
+                if (connectionClientWindow != null)
                 {
                     // A minimized external window is restored to its saved state first. A
                     // minimized window has no pixels to copy.
-                    if (connectionClientWindow_0.WindowState == FormWindowState.Minimized)
+                    if (connectionClientWindow.WindowState == FormWindowState.Minimized)
                     {
-                        connectionClientWindow_0.WindowState = connectionClientWindow_0.PreviousWindowState;
+                        connectionClientWindow.WindowState = connectionClientWindow.PreviousWindowState;
                     }
-                    connectionClientWindow_0.BringToFront();
+                    connectionClientWindow.BringToFront();
                 }
                 switch (RemoteDesktopPlugin.WindowsMajorVersion)
                 {
@@ -373,19 +373,19 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             return null;
         }
-        protected override void OnPanelLayout(bool value)
+        protected override void SetPanelVisibility(bool value)
         {
-            base.OnPanelLayout(value);
+            base.SetPanelVisibility(value);
         }
         protected override void OnClientSizeChanged()
         {
             // This returns when the session is embedded in a tab; only an external window triggers
             // a refit here.
-            if (connectionClientWindow_0 == null) return;
+            if (connectionClientWindow == null) return;
             // The external window's size is read before the base class resizes. A reconnect
             // happens only when the client size actually changed.
-            int oldFormWidth = connectionClientWindow_0.ClientSize.Width;
-            int oldFormHeight = connectionClientWindow_0.ClientSize.Height;
+            int oldFormWidth = connectionClientWindow.ClientSize.Width;
+            int oldFormHeight = connectionClientWindow.ClientSize.Height;
 
             base.OnClientSizeChanged();
 
@@ -425,11 +425,11 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             }
         }
 
-        protected override void OnCommandExecuted(ActionsTabEventArgs e)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs e)
         {
             // Commands are ignored unless this client's connection is in the current shell
             // selection.
-            if (!method_12(Hub.ShellSelectionManager.method_6())) return;
+            if (!IsActiveConnection(Hub.ShellSelectionManager.GetSelection())) return;
 
             string text = e.CommandId;
             switch (text)
@@ -451,10 +451,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                                 // SmartSizing and SmartReconnect are kept mutually exclusive.
                                 // Turning one on unchecks and clears the other, both in the ribbon
                                 // and on the connection.
-                                RDSConnection.SmartSizing = e.ActionsTabInstance.method_1("Change;SmartSizing").IsChecked;
+                                RDSConnection.SmartSizing = e.ActionsTabInstance.FindItem("Change;SmartSizing").IsChecked;
                                 if (RDSConnection.SmartSizing)
                                 {
-                                    e.ActionsTabInstance.method_1("Change;SmartReconnect").IsChecked = false;
+                                    e.ActionsTabInstance.FindItem("Change;SmartReconnect").IsChecked = false;
                                     RDSConnection.SmartReconnect = false;
                                 }
                                 try
@@ -489,13 +489,13 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     {
                         ((RoyalBase)RDSConnection).TemporaryAction(delegate
                             {
-                                RDSConnection.SmartReconnect = e.ActionsTabInstance.method_1("Change;SmartReconnect").IsChecked;
+                                RDSConnection.SmartReconnect = e.ActionsTabInstance.FindItem("Change;SmartReconnect").IsChecked;
                                 // Only SmartSizing is pushed to the control here, because
                                 // SmartReconnect is applied by ReconnectToFit and not by a control
                                 // property.
                                 if (RDSConnection.SmartReconnect)
                                 {
-                                    e.ActionsTabInstance.method_1("Change;SmartSizing").IsChecked = false;
+                                    e.ActionsTabInstance.FindItem("Change;SmartSizing").IsChecked = false;
                                     RDSConnection.SmartSizing = false;
                                 }
                                 try
@@ -566,16 +566,16 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     }
                 default:
                     {
-                        base.OnCommandExecuted(e);
+                        base.OnActionsTabCommand(e);
                         break;
                     }
             }
         }
 
-        protected override void OnSelectionChanged(EventArgs e)
+        protected override void OnResized(EventArgs e)
         {
-            base.OnSelectionChanged(e);
-            if (!method_12(Hub.ShellSelectionManager.method_6())) return;
+            base.OnResized(e);
+            if (!IsActiveConnection(Hub.ShellSelectionManager.GetSelection())) return;
 
             // DisplayMode 0 is the mode that refits when the selection changes.
             if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.DisplayMode) == 0)
@@ -603,7 +603,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.DisplayMode) == 2)
             {
-                connectionClientWindow_0.FormBorderStyle = FormBorderStyle.None;
+                connectionClientWindow.FormBorderStyle = FormBorderStyle.None;
 
                 if (RemoteDesktopPlugin.WindowsMajorVersion == 6 && rdpClient6 != null)
                     rdpClient6.FullScreen = true;
@@ -615,7 +615,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     rdpClient9.FullScreen = true;
                 else if (rdpClientLegacy != null)
                     rdpClientLegacy.FullScreen = true;
-                connectionClientWindow_0.PreviousWindowState = FormWindowState.Normal;
+                connectionClientWindow.PreviousWindowState = FormWindowState.Normal;
 
                 bool useMultiMon = false;
                 int left = windowedLocation.X;
@@ -688,10 +688,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                 {
                     // The window is minimized while it is moved and resized, and then restored to
                     // Normal. The new location and size take effect on a non-maximized window.
-                    connectionClientWindow_0.WindowState = FormWindowState.Minimized;
+                    connectionClientWindow.WindowState = FormWindowState.Minimized;
                     // The location is set before the edge values are made positive, so the window
                     // starts at the true bounding-box corner.
-                    connectionClientWindow_0.Location = new Point(left, top);
+                    connectionClientWindow.Location = new Point(left, top);
 
                     // GetRemoteMonitorsBoundingBox can return negative edges for monitors left of
                     // or above the primary. Taking absolute values lets the width be computed as a
@@ -705,30 +705,30 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     PanelControlClient.Padding = new Padding(0);
                     // Worked example: left -1920 and right 1919 give 1920 + 1919 + 1 = 3840 pixels
                     // wide. The +1 is added because the box edges are inclusive.
-                    connectionClientWindow_0.ClientSize = new Size(left + right + 1, top + bottom + 1);
+                    connectionClientWindow.ClientSize = new Size(left + right + 1, top + bottom + 1);
 
-                    connectionClientWindow_0.WindowState = FormWindowState.Normal;
+                    connectionClientWindow.WindowState = FormWindowState.Normal;
                 }
                 else
                 {
                     // The window is hidden while its state toggles, so the intermediate states are
                     // not shown on screen.
-                    connectionClientWindow_0.Hide();
+                    connectionClientWindow.Hide();
 
                     // WindowState Maximized is set, then Minimized, then Maximized again. Setting
                     // a state the form already has does not change it, so the middle step forces a
                     // real re-maximize.
-                    connectionClientWindow_0.WindowState = FormWindowState.Maximized;
-                    connectionClientWindow_0.WindowState = FormWindowState.Minimized;
-                    connectionClientWindow_0.WindowState = FormWindowState.Maximized;
+                    connectionClientWindow.WindowState = FormWindowState.Maximized;
+                    connectionClientWindow.WindowState = FormWindowState.Minimized;
+                    connectionClientWindow.WindowState = FormWindowState.Maximized;
 
-                    connectionClientWindow_0.Show();
+                    connectionClientWindow.Show();
                 }
             }
             else
             {
-                connectionClientWindow_0.PreviousWindowState = FormWindowState.Normal;
-                connectionClientWindow_0.WindowState = FormWindowState.Maximized;
+                connectionClientWindow.PreviousWindowState = FormWindowState.Normal;
+                connectionClientWindow.WindowState = FormWindowState.Maximized;
             }
         }
         protected override void OnWindowMoved(EventArgs e)
@@ -736,12 +736,12 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             // Windowed bounds are saved only in multi-monitor mode, from a Normal window that lies
             // wholly inside one screen's working area. Positions that span screens are not kept
             // for restoring.
-            if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.UseMultiMon) && connectionClientWindow_0.WindowState == FormWindowState.Normal)
+            if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.UseMultiMon) && connectionClientWindow.WindowState == FormWindowState.Normal)
             {
-                if (Screen.FromControl(connectionClientWindow_0).WorkingArea.Contains(connectionClientWindow_0.DesktopBounds))
+                if (Screen.FromControl(connectionClientWindow).WorkingArea.Contains(connectionClientWindow.DesktopBounds))
                 {
-                    windowedLocation = new Point(connectionClientWindow_0.Location.X, connectionClientWindow_0.Location.Y);
-                    windowedSize = new Size(connectionClientWindow_0.Size.Width, connectionClientWindow_0.Size.Height);
+                    windowedLocation = new Point(connectionClientWindow.Location.X, connectionClientWindow.Location.Y);
+                    windowedSize = new Size(connectionClientWindow.Size.Width, connectionClientWindow.Size.Height);
                 }
             }
             // Every move also refits the remote session. ReconnectToFit itself returns early
@@ -998,7 +998,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         /// </summary>
         private void HandleDisconnect(int reason)
         {
-            // Reason 4360 is ignored entirely: no message is shown and method_31 is not called.
+            // Reason 4360 is ignored entirely: no message is shown and Disconnect is not called.
             if (reason == 4360)
                 return;
 
@@ -1220,7 +1220,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             {
                 IsDisconnectingRemotely = false;
             }
-            method_31(IsDisconnectingRemotely);
+            Disconnect(IsDisconnectingRemotely);
         }
         private ManagementObject GetVirtualMachine()
         {
@@ -1254,7 +1254,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         /// <summary>
         /// Resizes the remote session to the visible area, but only when connected and
         /// SmartReconnect is on. Versions 8 and 9 use Reconnect with the new size; other versions
-        /// go through method_33.
+        /// go through Reconnect.
         /// </summary>
         private void ReconnectToFit()
         {
@@ -1267,10 +1267,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                 PerformLayout();
                 if (RemoteDesktopPlugin.WindowsMajorVersion == 8 && rdpClient8 != null)
                 {
-                    TextEditHelper.smethod_5(this, new MethodInvoker(delegate
+                    TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(delegate
                         {
                             int height, width;
-                            if (connectionClientWindow_0 == null)
+                            if (connectionClientWindow == null)
                             {
                                 // When embedded in a tab, the selected document's control gives
                                 // the size. The padding is removed from both sides; for example,
@@ -1280,8 +1280,8 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                             }
                             else
                             {
-                                height = connectionClientWindow_0.ClientSize.Height - 2 * PanelControlClient.Padding.All;
-                                width = connectionClientWindow_0.ClientSize.Width - 2 * PanelControlClient.Padding.All;
+                                height = connectionClientWindow.ClientSize.Height - 2 * PanelControlClient.Padding.All;
+                                width = connectionClientWindow.ClientSize.Width - 2 * PanelControlClient.Padding.All;
                             }
                             // The field is checked again because the delegate runs later, and the
                             // client may have been destroyed in between.
@@ -1296,18 +1296,18 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                 }
                 if (RemoteDesktopPlugin.WindowsMajorVersion == 9 && rdpClient9 != null)
                 {
-                    TextEditHelper.smethod_5(this, new MethodInvoker(delegate
+                    TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(delegate
                         {
                             int height, width;
-                            if (connectionClientWindow_0 == null)
+                            if (connectionClientWindow == null)
                             {
                                 height = ((BaseDocument)TabDocument.Parent.SelectedDocument).Control.Size.Height - 2 * PanelControlClient.Padding.All;
                                 width = ((BaseDocument)TabDocument.Parent.SelectedDocument).Control.Size.Width - 2 * PanelControlClient.Padding.All;
                             }
                             else
                             {
-                                height = connectionClientWindow_0.ClientSize.Height - 2 * PanelControlClient.Padding.All;
-                                width = connectionClientWindow_0.ClientSize.Width - 2 * PanelControlClient.Padding.All;
+                                height = connectionClientWindow.ClientSize.Height - 2 * PanelControlClient.Padding.All;
+                                width = connectionClientWindow.ClientSize.Width - 2 * PanelControlClient.Padding.All;
                             }
                             if (rdpClient9 != null)
                             {
@@ -1319,7 +1319,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                 // The CredSSP retry flag is cleared before the generic reconnect, so a reason 2825
                 // after it can retry again.
                 credSspRetried = false;
-                method_33(false);
+                Reconnect(false);
             }
         }
         /// <summary>
@@ -1337,9 +1337,9 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             restoreFullScreen = true;
             // The current state is saved so that minimize and restore paths can return to it.
-            connectionClientWindow_0.PreviousWindowState = connectionClientWindow_0.WindowState;
-            connectionClientWindow_0.FormBorderStyle = FormBorderStyle.Sizable;
-            connectionClientWindow_0.WindowState = FormWindowState.Normal;
+            connectionClientWindow.PreviousWindowState = connectionClientWindow.WindowState;
+            connectionClientWindow.FormBorderStyle = FormBorderStyle.Sizable;
+            connectionClientWindow.WindowState = FormWindowState.Normal;
 
             switch (RemoteDesktopPlugin.WindowsMajorVersion)
             {
@@ -1364,10 +1364,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             // full-screen window spanned the remote bounding box.
             if (((RoyalBase)RDSConnection).TemporaryGet(() => RDSConnection.UseMultiMon))
             {
-                connectionClientWindow_0.Left = windowedLocation.X;
-                connectionClientWindow_0.Top = windowedLocation.Y;
-                connectionClientWindow_0.Width = windowedSize.Width;
-                connectionClientWindow_0.Height = windowedSize.Height;
+                connectionClientWindow.Left = windowedLocation.X;
+                connectionClientWindow.Top = windowedLocation.Y;
+                connectionClientWindow.Width = windowedSize.Width;
+                connectionClientWindow.Height = windowedSize.Height;
             }
 
             ReconnectToFit();
@@ -1407,9 +1407,9 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     }
                     else
                     {
-                        // Focus and key simulation run through TextEditHelper.smethod_5 on the
+                        // Focus and key simulation run through TextEditHelper.BeginInvokeIfNeeded on the
                         // control.
-                        TextEditHelper.smethod_5(this, new MethodInvoker(delegate
+                        TextEditHelper.BeginInvokeIfNeeded(this, new MethodInvoker(delegate
                             {
                                 try
                                 {
@@ -1489,19 +1489,19 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         /// </summary>
         private void EnterFullScreen(bool value)
         {
-            base.vmethod_3(value);
+            base.ShowExternalWindow(value);
             ((RoyalBase)RDSConnection).TemporaryAction(delegate
                 {
                     RDSConnection.DisplayMode = 2;
                 });
 
-            connectionClientWindow_0.Hide();
-            connectionClientWindow_0.FormBorderStyle = FormBorderStyle.None;
+            connectionClientWindow.Hide();
+            connectionClientWindow.FormBorderStyle = FormBorderStyle.None;
             // Minimized and then Maximized forces a re-maximize even if the form was already
             // maximized.
-            connectionClientWindow_0.WindowState = FormWindowState.Minimized;
-            connectionClientWindow_0.WindowState = FormWindowState.Maximized;
-            connectionClientWindow_0.Show();
+            connectionClientWindow.WindowState = FormWindowState.Minimized;
+            connectionClientWindow.WindowState = FormWindowState.Maximized;
+            connectionClientWindow.Show();
 
             switch (RemoteDesktopPlugin.WindowsMajorVersion)
             {
@@ -1539,7 +1539,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                     rdpClientLegacy.FullScreen = true;
                     break;
             }
-            method_16();
+            UpdateActions();
         }
         private void ShowDisconnectMessage()
         {
@@ -1561,7 +1561,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             // ForceRDPClient is clamped to the range 0..9, with 0 as the fallback. Any non-zero
             // result skips probing. Values 1 to 5 match no version case, so they use the legacy
             // client everywhere.
-            RemoteDesktopPlugin.WindowsMajorVersion = RangeHelper.smethod_0(RemoteDesktopPlugin.RemoteDesktopSettings.ForceRDPClient, 0, 9, 0);
+            RemoteDesktopPlugin.WindowsMajorVersion = RangeHelper.Clamp(RemoteDesktopPlugin.RemoteDesktopSettings.ForceRDPClient, 0, 9, 0);
             if (RemoteDesktopPlugin.WindowsMajorVersion != 0)
                 return;
             // The probes run in ascending order and each success overwrites the version. The
@@ -1626,7 +1626,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             // This clears anything left in the panel if a probe threw before its control was
             // removed.
             PanelControlClient.Controls.Clear();
-            method_16();
+            UpdateActions();
         }
 
         private void InitializeLayout()

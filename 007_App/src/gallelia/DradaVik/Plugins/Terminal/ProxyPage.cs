@@ -113,9 +113,9 @@ namespace gallelia.DradaVik.Plugins.Terminal
 		/// Each override ID matches the binding name registered in SetPageFromObject; an ID with no
 		/// case here leaves its editor's enabled state unchanged.
 		/// </summary>
-		protected override void ApplyOverrideState(BulkEditEventArgs args)
+		protected override void OnOverrideChanged(BulkEditEventArgs args)
 		{
-			base.ApplyOverrideState(args);
+			base.OnOverrideChanged(args);
 			switch (args.Override.Id)
 			{
 				case "ProxyMode":
@@ -268,15 +268,15 @@ namespace gallelia.DradaVik.Plugins.Terminal
 			// Password hiding follows the owning document's lock setting.
 			TextBoxPassword.AddCondition(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(sshConnection.GetDocument()));
 
-			AddEditorBinding("ProxyMode", StringGuidExtensions.WithAppGuid("&Proxy Mode").StripAccelerator(), "ProxyMode", false);
-			AddEditorBinding("ProxyServer", StringGuidExtensions.WithAppGuid("Proxy &Server").StripAccelerator(), "ProxyServer", false);
-			AddEditorBinding("ProxyPort", StringGuidExtensions.WithAppGuid("P&ort").StripAccelerator(), "ProxyPort", false);
+			AddOverride("ProxyMode", StringGuidExtensions.WithAppGuid("&Proxy Mode").StripAccelerator(), "ProxyMode", false);
+			AddOverride("ProxyServer", StringGuidExtensions.WithAppGuid("Proxy &Server").StripAccelerator(), "ProxyServer", false);
+			AddOverride("ProxyPort", StringGuidExtensions.WithAppGuid("P&ort").StripAccelerator(), "ProxyPort", false);
 
-			AddEditorBinding("ProxyCredentialMode", Localizer.Translate("Credentia&l Mode").StripAccelerator(), "ProxyCredentialMode", false);
-			AddEditorBinding("ProxyUserName", Localizer.Translate("&Username").StripAccelerator(), "ProxyUserName", false);
-			AddEditorBinding("ProxyPassword", Localizer.Translate("&Password").StripAccelerator(), "ProxyPassword", false);
-			AddEditorBinding("ProxyCredentialID", Localizer.Translate("&Credential").StripAccelerator(), "ProxyCredentialID", false);
-			AddEditorBinding("ProxyCredentialName", Localizer.Translate("Credential &Name").StripAccelerator(), "ProxyCredentialName", false);
+			AddOverride("ProxyCredentialMode", Localizer.Translate("Credentia&l Mode").StripAccelerator(), "ProxyCredentialMode", false);
+			AddOverride("ProxyUserName", Localizer.Translate("&Username").StripAccelerator(), "ProxyUserName", false);
+			AddOverride("ProxyPassword", Localizer.Translate("&Password").StripAccelerator(), "ProxyPassword", false);
+			AddOverride("ProxyCredentialID", Localizer.Translate("&Credential").StripAccelerator(), "ProxyCredentialID", false);
+			AddOverride("ProxyCredentialName", Localizer.Translate("Credential &Name").StripAccelerator(), "ProxyCredentialName", false);
 
             // Credentials are populated before the credential mode is set so the lookup already
             // has the stored ID, including an "[Unknown credential]" row when that ID no longer
@@ -331,11 +331,11 @@ namespace gallelia.DradaVik.Plugins.Terminal
             objSSHConnection.ProxyCredentialName = ComboBoxCredentialName.Text;
         }
 
-		public override void UpdateSerialWarning()
+		public override void RefreshAvailability()
 		{
-			base.UpdateSerialWarning();
+			base.RefreshAvailability();
 
-			var type = Host.GetObjectStore(StringGuidExtensions.WithAppGuid("Terminal"), "ConnectionType") as string;
+			var type = Host.GetInformationFromOtherPropertyPage(StringGuidExtensions.WithAppGuid("Terminal"), "ConnectionType") as string;
 			if (type == null)
 				return;
 
@@ -343,13 +343,13 @@ namespace gallelia.DradaVik.Plugins.Terminal
 			// with "serial" shows the notice.
 			if (type.ToLower().StartsWith("serial"))
 			{
-				SetInfoView(StringGuidExtensions.WithAppGuid("Proxy settings are not available for serial connections."), null, true);
+				SetPageMessage(StringGuidExtensions.WithAppGuid("Proxy settings are not available for serial connections."), null, true);
 				return;
 			}
 
 			// Clears the notice when the type is not serial, so switching away from serial removes
 			// it.
-			SetInfoView("", null, false);
+			SetPageMessage("", null, false);
 		}
 
 		/// <summary>
@@ -407,20 +407,20 @@ namespace gallelia.DradaVik.Plugins.Terminal
 		}
 		#endregion
 
-		protected override void UpdateFieldStates()
+		protected override void RefreshOverrideStates()
 		{
-			base.UpdateFieldStates();
+			base.RefreshOverrideStates();
 
 			// Mirrors the visibility rules in the two SelectedIndexChanged handlers so bulk edit
 			// only offers the fields the current modes actually use; keep both in step when mode
 			// indexes change.
-			AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0, "ProxyServer");
-			AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0, "ProxyPort");
-			AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0, "ProxyCredentialMode");
-            AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 2, "ProxyUserName");
-            AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 2, "ProxyPassword");
-            AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 3, "ProxyCredentialID");
-            AllowEditorInBulkEdit(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 4, "ProxyCredentialName");
+			SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0, "ProxyServer");
+			SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0, "ProxyPort");
+			SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0, "ProxyCredentialMode");
+            SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 2, "ProxyUserName");
+            SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 2, "ProxyPassword");
+            SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 3, "ProxyCredentialID");
+            SetOverrideEnabled(ComboBoxProxyMode.SelectedIndex > 0 && ComboBoxCredentialMode.SelectedIndex == 4, "ProxyCredentialName");
         }
 
 		#region Designer

@@ -102,7 +102,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
         {
             base.OnRefreshing();
 
-            var parameters = new SerializableDictionary<string, string>();
+            var parameters = new CytaTro.Utils.RUSerializableDictionary<string, string>();
 
             // Before any response has arrived, a username and password both being non-empty switch
             // credentials on; an empty value in either leaves the flag as it was.
@@ -112,7 +112,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
             }
             parameters.Add("UseCredentials", _useCredentials.ToString());
 
-            ManagementConnection.Execute("GetSessions", parameters, 0, 0, EventHub.Hub.GetOpenSessions(Connection), false, "");
+            ManagementConnection.Execute("GetSessions", parameters, 0, 0, EventHub.Hub.IsUnmanagedConnection(Connection), false, "");
         }
         // END OnRefreshing
 
@@ -132,7 +132,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
         // BEGIN UpdateRowCounts
         protected override void UpdateRowCounts(int iOverallCount, int iFilteredCount, int iMarkedCount)
         {
-            StatusSummary.UpdateItemCaption(iOverallCount, iFilteredCount, iMarkedCount, GetSelectedRowsActiveCount());
+            StatusSummary.SetCounts(iOverallCount, iFilteredCount, iMarkedCount, GetSelectedRowsActiveCount());
         }
         // END UpdateRowCounts
 
@@ -364,7 +364,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
                     // request.
                     var sessionId = sessionIdCol == null ? string.Empty : sessionIdCol.ToString();
 
-                    var parameters = new SerializableDictionary<string, string>();
+                    var parameters = new CytaTro.Utils.RUSerializableDictionary<string, string>();
                     parameters.Add("UseCredentials", _useCredentials.ToString());
                      
                     // send message needs more parameter handling
@@ -403,7 +403,7 @@ namespace gallelia.DradaVik.Plugins.TerminalServices
                     }
 
                     // Unlike the refresh call, this passes true for the boolean argument.
-                    ManagementConnection.Execute(strMethod, parameters, 0, 0, EventHub.Hub.GetOpenSessions(Connection), true, "");
+                    ManagementConnection.Execute(strMethod, parameters, 0, 0, EventHub.Hub.IsUnmanagedConnection(Connection), true, "");
 
                     // Logs the raw cell value, which is null for a row without a SessionId, and
                     // logs it even if the server later reports failure.

@@ -442,7 +442,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
       // An empty or whitespace address box does nothing.
       if (string.IsNullOrWhiteSpace(BarEditItemURL.EditValue as string))
         return;
-      StringExtensions.OpenInBrowser(BarEditItemURL.EditValue.ToString(), "", true, "", false, "", "", false);
+      gallelia.DradaVik.StringExtensions.RunExternal(BarEditItemURL.EditValue.ToString(), "", true, "", false, "", "", false);
     }
 
     /// <summary>
@@ -761,7 +761,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
         && _initialized
         && e.Request.Method == "GET")
       {
-        StringExtensions.OpenInBrowser(e.Request.Url, string.Empty, true, "", false, "", "", false);
+        gallelia.DradaVik.StringExtensions.RunExternal(e.Request.Url, string.Empty, true, "", false, "", "", false);
         e.Canceled = true;
         return;
       }
@@ -804,7 +804,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
 
     private void WebView_GotFocus(object sender, EventArgs e)
     {
-      EventHub.Hub.ProcessRole(this);
+      EventHub.Hub.RaiseClientAreaClicked(this);
     }
 
     private void WebView_IsLoadingChanged(object sender, EventArgs e)
@@ -848,7 +848,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
     {
       if (OpenPopupsInDefaultBrowser)
       {
-        StringExtensions.OpenInBrowser(e.TargetUrl, string.Empty, true, "", false, "", "", false);
+        gallelia.DradaVik.StringExtensions.RunExternal(e.TargetUrl, string.Empty, true, "", false, "", "", false);
         return;
       }
 

@@ -483,7 +483,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
       {
         if (this.OpenLinksInDefaultBrowser == true && e.Url.ToString() != homeUrl)
         {
-          BrowserLauncher.OpenUrl(e.Url.ToString());
+          BrowserLauncher.Open(e.Url.ToString());
           // Cancelling stops the embedded browser from loading the address that was just passed to
           // the external browser.
           e.Cancel = true;
@@ -548,7 +548,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
         return;
       }
 
-      StringExtensions.OpenInDefaultBrowser(this.BarEditItemUrl.EditValue.ToString(), "", true, "", false, "", "", false);
+      gallelia.DradaVik.StringExtensions.RunExternal(this.BarEditItemUrl.EditValue.ToString(), "", true, "", false, "", "", false);
     }
 
 

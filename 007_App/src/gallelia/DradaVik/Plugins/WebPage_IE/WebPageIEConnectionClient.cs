@@ -37,20 +37,20 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
         private void _webBrowserEx_DocumentCompleted(object sender,
             WebBrowserDocumentCompletedEventArgs e)
         {
-            // Only the first completed document after creation or reset triggers method_28; later
+            // Only the first completed document after creation or reset triggers SetConnected; later
             // navigations only retry auto-fill. OnReset sets the flag again.
             if (_firstNavigate)
             {
                 _firstNavigate = false;
-                method_28();
+                SetConnected();
             }
             TryAutoFill();
         }
 
-        protected override void HandleActionsTabCommand(ActionsTabEventArgs actionsTabEventArgs)
+        protected override void OnActionsTabCommand(ActionsTabEventArgs actionsTabEventArgs)
         {
             // Commands apply only while this client is the current selection and a browser exists.
-            if (!method_12(EventHub.Hub.ShellSelectionManager.method_6())) return;
+            if (!IsActiveConnection(EventHub.Hub.ShellSelectionManager.GetSelection())) return;
             if (_webBrowserEx == null) return;
             WebConnection.TemporaryAction(() =>
             {
@@ -70,11 +70,11 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                         if (WebConnection.UseCustomContent)
                         {
                             _webBrowserEx.LoadHtml(
-                                StringExtensions.smethod_4(WebConnection.Content, WebConnection, null, null, null));
+                                RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(WebConnection.Content, WebConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
                         }
                         else
                         {
-                            _webBrowserEx.Navigate(StringExtensions.smethod_4(Uri, WebConnection, null, null, null), "", "");
+                            _webBrowserEx.Navigate(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(Uri, WebConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), "", "");
                         }
                         break;
 
@@ -105,12 +105,12 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                                 "If checked, you can specify a custom width or height for the web browser.");
                         propertyDialog.NavigationVisible = false;
                         propertyDialog.ButtonBackNextVisible = false;
-                        propertyDialog.method_4(
+                        propertyDialog.AddPage(
                             AdvancedPage2.CreatePage,
                             AdvancedPage2.GetTitle(),
                             string.Empty,
                             AdvancedPage2.GetIcon());
-                        propertyDialog.method_2(AdvancedPage2.GetTitle());
+                        propertyDialog.SelectPage(AdvancedPage2.GetTitle());
 
                         if (propertyDialog.ShowDialog(this) == DialogResult.OK)
                         {
@@ -167,12 +167,12 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                                 "If checked, the web page will be refreshed automatically.");
                         propertyDialog2.NavigationVisible = false;
                         propertyDialog2.ButtonBackNextVisible = false;
-                        propertyDialog2.method_4(
+                        propertyDialog2.AddPage(
                             AdvancedPage2.CreatePage,
                             AdvancedPage2.GetTitle(),
                             string.Empty,
                             AdvancedPage2.GetIcon());
-                        propertyDialog2.method_2(AdvancedPage2.GetTitle());
+                        propertyDialog2.SelectPage(AdvancedPage2.GetTitle());
 
                         if (propertyDialog2.ShowDialog(this) == DialogResult.OK)
                         {
@@ -216,20 +216,20 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                         break;
 
                     default:
-                        base.HandleActionsTabCommand(actionsTabEventArgs);
+                        base.OnActionsTabCommand(actionsTabEventArgs);
                         break;
                 }
             });
         }
 
-        protected override void OnConnectionManagerConnected(
+        protected override void OnConnecting(
             DeferredConnectionManager.ConnectionManagerEventArgs
                 connectionManagerEventArgs)
         {
-            base.OnConnectionManagerConnected(connectionManagerEventArgs);
+            base.OnConnecting(connectionManagerEventArgs);
             // Browser creation and navigation run together in one marshalled call, so navigation
             // only starts after the control exists and has been added to the panel.
-            TextEditHelper.smethod_6(this, () =>
+            TextEditHelper.InvokeIfRequired(this, () =>
             {
                 CreateWebBrowser();
                 // Navigate after control was initialized
@@ -237,20 +237,20 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
             });
         }
 
-        protected override void OnConnectionManagerDisconnected(
+        protected override void OnDisconnecting(
             DeferredConnectionManager.ConnectionManagerEventArgs
                 connectionManagerEventArgs)
         {
-            base.OnConnectionManagerDisconnected(
+            base.OnDisconnecting(
                 connectionManagerEventArgs);
             // Disposal is marshalled the same way as creation because the browser is a UI control.
-            TextEditHelper.smethod_6(this, () => { DisposeWebBrowser(); });
+            TextEditHelper.InvokeIfRequired(this, () => { DisposeWebBrowser(); });
         }
 
-        protected override void OnConnect(RoyalConnection connection,
+        protected override void OnConnectionAssigned(RoyalConnection connection,
             string customConnectOption = "", RoyalCredential credentialOverride = null)
         {
-            base.OnConnect(connection, customConnectOption, credentialOverride);
+            base.OnConnectionAssigned(connection, customConnectOption, credentialOverride);
             if (ActionsTabInstance != null)
             {
                 // The AutoLogon toggle is read only for the two connect-with-options commands; for
@@ -260,7 +260,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                 {
                     autoLogonChecked =
                         (bool)
-                            ActionsTabInstance.method_1("ConnectWithOptions;AutoLogon")
+                            ActionsTabInstance.FindItem("ConnectWithOptions;AutoLogon")
                                 .IsChecked;
                 }
             }
@@ -272,22 +272,22 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
             });
         }
 
-        protected override void ValidateProtocol()
+        protected override void ApplyProtocol()
         {
             // Validation is skipped when there is no protocol string or when it is something other
             // than "web", compared without regard to case.
             if (string.IsNullOrWhiteSpace(ProtocolString)) return;
             if (ProtocolString.ToLower() != "web") return;
-            base.ValidateProtocol();
+            base.ApplyProtocol();
         }
 
-        protected override void OnOpened(bool byToolstrip = true)
+        protected override void OnShown(bool byToolstrip = true)
         {
             if (WebConnection.CredentialAutologon)
             {
                 TryAutoFill();
             }
-            base.OnOpened(byToolstrip);
+            base.OnShown(byToolstrip);
         }
 
         protected override void OnReset(
@@ -298,13 +298,13 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
             _firstNavigate = true;
         }
 
-        protected override Image GetScreenshot(int maximumWidthOrHeight)
+        protected override Image CaptureScreenshot(int maximumWidthOrHeight)
         {
             if (TabDocument == null || TabDocument.Manager == null) return null;
             // Asks before activating when the tab is in the background or the session runs in an
             // external window. A "No" answer still saves the "don't show again" choice before
             // returning null.
-            if (!TabDocument.IsActive || connectionClientWindow_0 != null)
+            if (!TabDocument.IsActive || connectionClientWindow != null)
             {
                 var dontShowActivateForScreenshotMessage =
                     EventHub.Hub.Store.Options.DontShowActivateForScreenshotWarning;
@@ -326,12 +326,12 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
             }
 
             TabDocument.Manager.View.Controller.Activate(TabDocument);
-            if (connectionClientWindow_0 != null)
+            if (connectionClientWindow != null)
             {
-                if (connectionClientWindow_0.WindowState == FormWindowState.Minimized)
-                    connectionClientWindow_0.WindowState =
-                        connectionClientWindow_0.PreviousWindowState;
-                connectionClientWindow_0.BringToFront();
+                if (connectionClientWindow.WindowState == FormWindowState.Minimized)
+                    connectionClientWindow.WindowState =
+                        connectionClientWindow.PreviousWindowState;
+                connectionClientWindow.BringToFront();
             }
             _webBrowserEx.Focus();
 
@@ -379,7 +379,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
         /// <summary>
         /// Runs the auto-fill script at most until it succeeds. After one attempt it only runs
         /// again when the connection asks to retry until success. The actual script call is
-        /// marshalled through TextEditHelper.smethod_5, and it checks the browser and document
+        /// marshalled through TextEditHelper.BeginInvokeIfNeeded, and it checks the browser and document
         /// again there because the browser may have been disposed in the meantime.
         /// </summary>
         private void TryAutoFill()
@@ -396,7 +396,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
 
             string script = BrowserPluginUtils.GetAutoFillMappingsForWebConnection(WebConnection, true,
                 RoyalObjectExtensions.IsPasswordHidingLocked(WebConnection.GetDocument()));
-            TextEditHelper.smethod_5(this, () =>
+            TextEditHelper.BeginInvokeIfNeeded(this, () =>
             {
                 if (_webBrowserEx != null && _webBrowserEx.Document != null)
                 {
@@ -415,10 +415,10 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
                 if (WebConnection.UseCustomContent)
                 {
                     _webBrowserEx.LoadHtml(
-                        StringExtensions.smethod_4(WebConnection.Content, WebConnection, null, null, null));
+                        RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(WebConnection.Content, WebConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
                     // Custom HTML raises no first DocumentCompleted navigation of its own to rely
-                    // on, so method_28 is called directly here.
-                    method_28();
+                    // on, so SetConnected is called directly here.
+                    SetConnected();
                 }
                 else
                 {
@@ -486,11 +486,11 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
 
             WebConnection.TemporaryAction(() =>
             {
-                // Only in external-window display mode is vmethod_3 called with the reconnect
+                // Only in external-window display mode is ShowExternalWindow called with the reconnect
                 // state once the browser exists.
-                if (WebConnection.DisplayMode == ConnectionDisplayModeEnum.connectionClientWindow)
+                if (WebConnection.DisplayMode == 1)
                 {
-                    vmethod_3(IsReconnecting);
+                    ShowExternalWindow(IsReconnecting);
                 }
             });
         }

@@ -148,7 +148,7 @@ namespace gallelia.DradaVik.Shell.Common
         // A template hands creation to the event hub, so no object is returned to the caller;
         // dataObject is cleared to null.
         dataObject = null;
-        EventHub.Hub.AddTemplateInstance(this, EditCommand.AddFromTemplate, EventHub.Hub.Store.GetObjectByID(row.Item6, ObjectScopes.User) as RoyalConnection, null, string.Empty);
+        EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.CreateFromTemplate, EventHub.Hub.Store.GetObjectByID(row.Item6, ObjectScopes.User) as RoyalConnection, null, string.Empty);
         return;
       }
 
@@ -282,7 +282,7 @@ namespace gallelia.DradaVik.Shell.Common
     {
       // Double-clicking a row accepts the dialog, which saves through UpdateObjectFromPage with
       // the selected row.
-      Host.Accept();
+      Host.AcceptDialog();
     }
 
     #endregion

@@ -37,7 +37,7 @@ namespace gallelia.DradaVik.Shell.Common
         private CheckEdit CheckEditSpecifyCred;
         private PasswordButtonEdit ButtonEditPassword;
         private TextEdit TextEditUsername;
-        private ns6.GridControlEx GridControlCredentialPicker;
+        private ns6.ExtendedGridControl GridControlCredentialPicker;
         private ExtendedGridView GridViewCredentialPicker;
         private LayoutControlGroup LayoutControlGroupMain;
         private LayoutControlItem LayoutControlItemUsername;
@@ -69,17 +69,17 @@ namespace gallelia.DradaVik.Shell.Common
         public override void LoadLanguageAndResources()
         {
             base.LoadLanguageAndResources();
-            this.GridColumnCredentialName.Caption = StringExtensions.StripAccelerator(Localizer.Translate("Credential &Name"));
-            this.GridColumnUsername.Caption = StringExtensions.StripAccelerator(Localizer.Translate("&Username"));
+            this.GridColumnCredentialName.Caption = CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Credential &Name"));
+            this.GridColumnUsername.Caption = CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Username"));
             this.GridColumnPath.Caption = Localizer.Translate("Path");
-            this.CheckEditSpecifyCred.Text = StringExtensions.AppendColon(Localizer.Translate("&Specify username and password"));
-            this.CheckEditSpecifyCred.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Specify username and password")), Localizer.Translate("If checked, you can specify username and password instead of an existing credential."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.LayoutControlItemUsername.Text = StringExtensions.AppendColon(Localizer.Translate("&Username"));
-            this.TextEditUsername.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Username")), Localizer.Translate("Specify the username."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.LayoutControlItemPassword.Text = StringExtensions.AppendColon(Localizer.Translate("&Password"));
-            this.ButtonEditPassword.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Password")), Localizer.Translate("Specify the password."), ResourceCatalog.StatusInformation_32x32, "", "");
-            this.CheckEditCreateCredential.Text = StringExtensions.AppendColon(Localizer.Translate("&Create credential object"));
-            this.CheckEditCreateCredential.SuperTip = ToolTipFactory.CreateToolTip(StringExtensions.StripAccelerator(Localizer.Translate("&Create credential object")), Localizer.Translate("If checked, the 'Add New Credential' wizard will be shown."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditSpecifyCred.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Specify username and password"));
+            this.CheckEditSpecifyCred.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Specify username and password")), Localizer.Translate("If checked, you can specify username and password instead of an existing credential."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.LayoutControlItemUsername.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Username"));
+            this.TextEditUsername.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Username")), Localizer.Translate("Specify the username."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.LayoutControlItemPassword.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Password"));
+            this.ButtonEditPassword.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Password")), Localizer.Translate("Specify the password."), ResourceCatalog.StatusInformation_32x32, "", "");
+            this.CheckEditCreateCredential.Text = CytaTro.Utils.StringExtensions.AppendColon(Localizer.Translate("&Create credential object"));
+            this.CheckEditCreateCredential.SuperTip = ToolTipFactory.CreateToolTip(CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Create credential object")), Localizer.Translate("If checked, the 'Add New Credential' wizard will be shown."), ResourceCatalog.StatusInformation_32x32, "", "");
         }
 
         private void GridViewCredentialPicker_OnSmartIconSelection(object sender, SmartIconEventArgs e)
@@ -112,12 +112,12 @@ namespace gallelia.DradaVik.Shell.Common
                 // A search text that contains a space is wrapped in quotes so the find panel
                 // matches it as one phrase. For example, "db admin" becomes "\"db admin\"" and is
                 // not split into two terms.
-                this.GridViewCredentialPicker.ApplyFindFilter(this.searchText.Contains(" ") ? StringExtensions.FormatWith("\"{0}\"", new object[] { this.searchText }) : this.searchText);
+                this.GridViewCredentialPicker.ApplyFindFilter(this.searchText.Contains(" ") ? CytaTro.Utils.StringExtensions.FormatWith("\"{0}\"", new object[] { this.searchText }) : this.searchText);
                 this.TextEditUsername.Text = this.searchText;
             }
         }
 
-        public override void SetInitialFocus()
+        public override void RefreshAvailability()
         {
             // The main layout's auto tab order is switched off here, and in InitializeComponent,
             // so the TabIndex values set there apply.
@@ -158,15 +158,15 @@ namespace gallelia.DradaVik.Shell.Common
                 // is used.
                 if (base.ParentFolder == null)
                 {
-                    if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects().Count == 1)
+                    if (EventHub.Hub.ShellSelectionManager.GetSelection().Count == 1)
                     {
-                        if (EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0] is RoyalFolder)
+                        if (EventHub.Hub.ShellSelectionManager.GetSelection()[0] is RoyalFolder)
                         {
-                            base.ParentFolder = EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0] as RoyalFolder;
+                            base.ParentFolder = EventHub.Hub.ShellSelectionManager.GetSelection()[0] as RoyalFolder;
                         }
                         else
                         {
-                            base.ParentFolder = EventHub.Hub.ShellSelectionManager.GetSelectedObjects()[0].GetParent();
+                            base.ParentFolder = EventHub.Hub.ShellSelectionManager.GetSelection()[0].GetParent();
                         }
                     }
                     else
@@ -202,7 +202,7 @@ namespace gallelia.DradaVik.Shell.Common
                             EventHub.Hub.Store.MoveTo(credential, dialog.ParentFolder);
                         }
                         dataObject = credential;
-                        EventHub.Hub.SendViewCommand(this, ViewCommand.ImportCompleted);
+                        EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
                     }
                     else
                     {
@@ -218,7 +218,7 @@ namespace gallelia.DradaVik.Shell.Common
             }
             else
             {
-                // This relies on HasValidSelection having confirmed that at least one row is
+                // This relies on ValidatePage having confirmed that at least one row is
                 // selected. The row's ID string is parsed back into a Guid to look up the
                 // credential.
                 string str = this.GridViewCredentialPicker.GetRowCellValue(this.GridViewCredentialPicker.GetSelectedRows()[0], "Item4").ToString().Trim();
@@ -226,7 +226,7 @@ namespace gallelia.DradaVik.Shell.Common
             }
         }
 
-        public override bool HasValidSelection()
+        public override bool ValidatePage()
         {
             if (this.CheckEditSpecifyCred.Checked)
             {
@@ -235,7 +235,7 @@ namespace gallelia.DradaVik.Shell.Common
             return ((this.GridViewCredentialPicker.SelectedRowsCount != 0) && (this.GridViewCredentialPicker.GetRowCellValue(this.GridViewCredentialPicker.GetSelectedRows()[0], "Item4") != null));
         }
 
-        public override string GetValidationMessage()
+        public override string GetErrorMessage()
         {
             return Localizer.Translate("No valid credential selected or specified.");
         }
@@ -315,7 +315,7 @@ namespace gallelia.DradaVik.Shell.Common
             ToolTipItem item9 = new ToolTipItem();
             this.LayoutControlMain = new LayoutControl();
             this.panelControl1 = new PanelControl();
-            this.GridControlCredentialPicker = new ns6.GridControlEx();
+            this.GridControlCredentialPicker = new ns6.ExtendedGridControl();
             this.GridViewCredentialPicker = new ExtendedGridView();
             this.GridColumnCredentialName = new GridColumn();
             this.GridColumnUsername = new GridColumn();

@@ -220,15 +220,15 @@ namespace gallelia.DradaVik.Shell.Common
 
             // Registers each bulk edit item; the third argument lists the object properties it
             // covers, so the task id item also covers the stored task name.
-            SetItemState("PreConnectTaskFromParent", "&Use connect task configuration from parent folder".Translate().StripAccelerator(), "PreConnectTaskFromParent", false);
-            SetItemState("PreConnectTaskId", "&Connect Task".Translate().StripAccelerator(), "PreConnectTaskId,PreConnectTaskName", false);
-            SetItemState("PreConnectTaskWait", "&Wait for connect task completion".Translate().StripAccelerator(), "PreConnectTaskWait", false);
-            SetItemState("PreConnectTaskConditionFirst", "E&xecute for first connection in folder".Translate().StripAccelerator(), "PreConnectTaskConditionFirst", false);
-            SetItemState("PreConnectTaskConditionAbort", "A&bort when connect task fails".Translate().StripAccelerator(), "PreConnectTaskConditionAbort", false);
-            SetItemState("PostDisconnectTaskFromParent", "&Use disconnect task configuration from parent folder".Translate().StripAccelerator(), "PostDisconnectTaskFromParent", true);
-            SetItemState("PostDisconnectTaskId", "&Disconnect Task".Translate().StripAccelerator(), "PostDisconnectTaskId,PostDisconnectTaskName", false);
-            SetItemState("PostDisconnectTaskWait", "&Wait for disconnect task completion".Translate().StripAccelerator(), "PostDisconnectTaskWait", false);
-            SetItemState("PostDisconnectTaskConditionLast", "E&xecute for first connection in folder".Translate().StripAccelerator(), "PostDisconnectTaskConditionLast", false);
+            AddOverride("PreConnectTaskFromParent", "&Use connect task configuration from parent folder".Translate().StripAccelerator(), "PreConnectTaskFromParent", false);
+            AddOverride("PreConnectTaskId", "&Connect Task".Translate().StripAccelerator(), "PreConnectTaskId,PreConnectTaskName", false);
+            AddOverride("PreConnectTaskWait", "&Wait for connect task completion".Translate().StripAccelerator(), "PreConnectTaskWait", false);
+            AddOverride("PreConnectTaskConditionFirst", "E&xecute for first connection in folder".Translate().StripAccelerator(), "PreConnectTaskConditionFirst", false);
+            AddOverride("PreConnectTaskConditionAbort", "A&bort when connect task fails".Translate().StripAccelerator(), "PreConnectTaskConditionAbort", false);
+            AddOverride("PostDisconnectTaskFromParent", "&Use disconnect task configuration from parent folder".Translate().StripAccelerator(), "PostDisconnectTaskFromParent", true);
+            AddOverride("PostDisconnectTaskId", "&Disconnect Task".Translate().StripAccelerator(), "PostDisconnectTaskId,PostDisconnectTaskName", false);
+            AddOverride("PostDisconnectTaskWait", "&Wait for disconnect task completion".Translate().StripAccelerator(), "PostDisconnectTaskWait", false);
+            AddOverride("PostDisconnectTaskConditionLast", "E&xecute for first connection in folder".Translate().StripAccelerator(), "PostDisconnectTaskConditionLast", false);
 
             RoyalObject = (RoyalObject)dataObject;
 
@@ -256,9 +256,9 @@ namespace gallelia.DradaVik.Shell.Common
             {
                 // Key sequence items are registered only for connections, matching the visibility
                 // of the tab.
-                SetItemState("KeySequenceMode", "Con&figuration".Translate().StripAccelerator(), "KeySequenceEnabled,KeySequenceMode", true);
-                SetItemState("KeySequence", "&Key Sequence".Translate().StripAccelerator(), "KeySequence", false);
-                SetItemState("KeySequenceId", "Key Sequence Task".Translate(), "KeySequenceId", false);
+                AddOverride("KeySequenceMode", "Con&figuration".Translate().StripAccelerator(), "KeySequenceEnabled,KeySequenceMode", true);
+                AddOverride("KeySequence", "&Key Sequence".Translate().StripAccelerator(), "KeySequence", false);
+                AddOverride("KeySequenceId", "Key Sequence Task".Translate(), "KeySequenceId", false);
 
                 RoyalConnection = (RoyalConnection)dataObject;
                 string[] objectTypes = new string[] {RoyalConnection.ObjectType};
@@ -386,51 +386,51 @@ namespace gallelia.DradaVik.Shell.Common
 
         #region Events
 
-        public override void UpdateAvailability()
+        public override void RefreshAvailability()
         {
-            base.UpdateAvailability();
+            base.RefreshAvailability();
 
             // During creation of a document the page shows a notice and returns early, so the sub
             // message is not cleared.
-            if (RoyalObject is RoyalDocument && EditMode == CytaTro.Interfaces.PropertyPageMode.Create)
+            if (RoyalObject is RoyalDocument && EditMode == App.PortForwarding.PageEditMode.Single)
             {
-                SetCurrentSubMessage("This page will be available when the object has been created.".Translate(), null, true);
+                SetPageMessage("This page will be available when the object has been created.".Translate(), null, true);
                 return;
             }
-            SetCurrentSubMessage("", null, false);
+            SetPageMessage("", null, false);
         }
 
-        protected override void UpdateFieldEnabledStates()
+        protected override void RefreshOverrideStates()
         {
-            base.UpdateFieldEnabledStates();
+            base.RefreshOverrideStates();
             // Every field is reset first; only the fields of the tab currently selected are then
             // switched on below.
-            SetStateReadOnly(false);
+            SetOverrideEnabled(false);
 
             if (TabbedControlGroupTasks.SelectedTabPage == LayoutControlGroupConnectTask)
             {
                 // Inherited values come from the parent folder, so the own task fields are enabled
                 // only when the inherit box is unchecked.
-                SetStateReadOnly(true, "PreConnectTaskFromParent");
-                SetStateReadOnly(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskId");
-                SetStateReadOnly(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskWait");
-                SetStateReadOnly(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskConditionFirst");
-                SetStateReadOnly(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskConditionAbort");
+                SetOverrideEnabled(true, "PreConnectTaskFromParent");
+                SetOverrideEnabled(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskId");
+                SetOverrideEnabled(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskWait");
+                SetOverrideEnabled(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskConditionFirst");
+                SetOverrideEnabled(!CheckEditConnectTaskFromParent.Checked, "PreConnectTaskConditionAbort");
             }
             else if (TabbedControlGroupTasks.SelectedTabPage == LayoutControlGroupDisconnectTask)
             {
-                SetStateReadOnly(true, "PostDisconnectTaskFromParent");
-                SetStateReadOnly(!CheckEditDisconnectTaskFromParent.Checked, "PostDisconnectTaskId");
-                SetStateReadOnly(!CheckEditDisconnectTaskFromParent.Checked, "PostDisconnectTaskWait");
-                SetStateReadOnly(!CheckEditDisconnectTaskFromParent.Checked, "PostDisconnectTaskConditionLast");
+                SetOverrideEnabled(true, "PostDisconnectTaskFromParent");
+                SetOverrideEnabled(!CheckEditDisconnectTaskFromParent.Checked, "PostDisconnectTaskId");
+                SetOverrideEnabled(!CheckEditDisconnectTaskFromParent.Checked, "PostDisconnectTaskWait");
+                SetOverrideEnabled(!CheckEditDisconnectTaskFromParent.Checked, "PostDisconnectTaskConditionLast");
             }
             else if (TabbedControlGroupTasks.SelectedTabPage == LayoutControlGroupKeySequence)
             {
-                SetStateReadOnly(true, "KeySequenceMode");
+                SetOverrideEnabled(true, "KeySequenceMode");
                 // The typed sequence applies only in mode 1 and the task lookup only in mode 2,
                 // and both only when the tab is shown for a connection.
-                SetStateReadOnly(LayoutControlGroupKeySequence.Visibility == LayoutVisibility.Always && ComboBoxEditKeySequenceMode.SelectedIndex == 1, "KeySequence");
-                SetStateReadOnly(LayoutControlGroupKeySequence.Visibility == LayoutVisibility.Always && ComboBoxEditKeySequenceMode.SelectedIndex == 2, "KeySequenceId");
+                SetOverrideEnabled(LayoutControlGroupKeySequence.Visibility == LayoutVisibility.Always && ComboBoxEditKeySequenceMode.SelectedIndex == 1, "KeySequence");
+                SetOverrideEnabled(LayoutControlGroupKeySequence.Visibility == LayoutVisibility.Always && ComboBoxEditKeySequenceMode.SelectedIndex == 2, "KeySequenceId");
             }
         }
 
@@ -438,9 +438,9 @@ namespace gallelia.DradaVik.Shell.Common
         /// Bulk editing: each override check box enables or disables the matching editor by its id,
         /// which must equal the id given to SetItemState.
         /// </summary>
-        protected override void OnPropertyOverrideChanged(BulkEditEventArgs eventArgs)
+        protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
-            base.OnPropertyOverrideChanged(eventArgs);
+            base.OnOverrideChanged(eventArgs);
 
             switch (eventArgs.Override.Id)
             {

@@ -37,7 +37,7 @@ namespace gallelia.DradaVik.Core.Controls.AnsiPlayer
         private int _terminalRows;
 
         private IContainer components;
-        public TerminalControlEx TerminalControlAnsiPlayer;
+        public App.ButtonPainting.RoyalTerminalControl TerminalControlAnsiPlayer;
         private SaveFileDialog saveFileDialog;
 
         public AnsiPlayer()
@@ -144,7 +144,7 @@ namespace gallelia.DradaVik.Core.Controls.AnsiPlayer
             catch (Exception ex)
             {
                 MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format("Could not export to file: {0}", ex.Message), Localizer.Translate("Export"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                EventHub.Hub.RaiseGeneratedEvent(null, RoyalLogEntry.Severities.Error, "Application", String.Format("Could not export to file: {0}", saveFileDialog.FileName), String.Empty, ex);
+                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", String.Format("Could not export to file: {0}", saveFileDialog.FileName), String.Empty, ex);
             }
             finally
             {
@@ -384,7 +384,7 @@ namespace gallelia.DradaVik.Core.Controls.AnsiPlayer
 
         private void InitializeComponent()
         {
-            this.TerminalControlAnsiPlayer = new TerminalControlEx();
+            this.TerminalControlAnsiPlayer = new App.ButtonPainting.RoyalTerminalControl();
             this.saveFileDialog = new SaveFileDialog();
             this.SuspendLayout();
             // 
