@@ -247,7 +247,7 @@ namespace ActionGroups{
                 PropertyPages =
                 {
                     new DashboardPageEntry(MainPage.CreatePage, MainPage.GetPageTitle(), MainPage.GetPageTitle(), MainPage.GetPageImage()),
-                    new DashboardPageEntry(DisplayOptionsPage2.Create, DisplayOptionsPage2.GetPageTitle(), MainPage.GetPageTitle(), DisplayOptionsPage2.GetPageIcon()),
+                    new DashboardPageEntry(global::DisplayOptionsPages.DisplayOptionsPage2.Create, global::DisplayOptionsPages.DisplayOptionsPage2.GetPageTitle(), MainPage.GetPageTitle(), global::DisplayOptionsPages.DisplayOptionsPage2.GetPageIcon()),
                     new DashboardPageEntry(ColorsPage2.Create, ColorsPage2.GetPageName(), MainPage.GetPageTitle(), ColorsPage2.GetPageIcon()),
                     new DashboardPageEntry(AdvancedPage.Create, AdvancedPage.GetTitle(), AdvancedPage.GetTitle(), AdvancedPage.GetIcon()),
                     new DashboardPageEntry(SSHSettingsPage.CreatePage, SSHSettingsPage.GetPageTitle(), AdvancedPage.GetTitle(), SSHSettingsPage.GetPageIcon()),

@@ -131,7 +131,7 @@ namespace ActionGroups
 
                 // move children in new document
                 foreach (var child in rdmDocument.GetChildren(
-                    false, RoyalDocumentLibrary.ObjectScopes.FirstLevelChildren))
+                    false, RoyalDocumentLibrary.ObjectScopes.ExcludeTrashcan))
                 {
                     EventHub.Hub.Store.MoveTo(child, destinationFolder);
                 }

@@ -80,7 +80,7 @@ namespace ActionGroups
 				PluginManager.Instance.FindPluginById(TightVncPlugin.CachedPluginId) as TightVncPlugin;
 
 			DisplayName.ResetButtons();
-			UriEditor.SetControlProperties();
+			UriEditor.Initialize();
 		}
 
 		#endregion
@@ -155,7 +155,7 @@ namespace ActionGroups
 			UriEditor.Text = connection.URI;
 			UriEditor.HeaderImage = PageImages.RoyalVNCConnection_48x48;
 			UriEditor.ConnectionAllowsMultipleEntries = false;
-			UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Default;
+			UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
 			UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Single;
 			UriEditor.ShowNetworkBrowser = true;
 
@@ -525,7 +525,7 @@ namespace ActionGroups
 			// UriEditor
 			// 
 			UriEditor.ConnectionAllowsMultipleEntries = false;
-			UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Default;
+			UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
 			UriEditor.EntryType = null;
 			UriEditor.HeaderImage = null;
 			UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Single;

@@ -220,7 +220,7 @@ namespace Actions
 			}
 			else
 			{
-				result = PluginManager.Instance.GetImageIndex(Hub.Store.GetObjectByID(new System.Guid(objectId), ObjectScopes.All), PluginManager.ImageVariant.Automatic, true, false);
+				result = PluginManager.Instance.GetImageIndex(Hub.Store.GetObjectByID(new System.Guid(objectId), ObjectScopes.IncludeTrashcan), PluginManager.ImageVariant.Automatic, true, false);
 			}
 			return result;
 		}

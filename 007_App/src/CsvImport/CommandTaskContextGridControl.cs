@@ -155,7 +155,7 @@ namespace CsvImport
                 if (displayRow != null && GridViewRoyalObjects.IsRowSelected(i))
                 {
                     var connection =
-                        Hub.Store.GetObjectByID(new Guid(displayRow.ID), ObjectScopes.Session) as RoyalConnection;
+                        Hub.Store.GetObjectByID(new Guid(displayRow.ID), ObjectScopes.ExcludeTrashcan) as RoyalConnection;
                     if (connection != null)
                     {
                         selection.Add(connection);

@@ -90,12 +90,12 @@ namespace CsvImport
             // "RoyalBase" as the target type means no type filter.
             if (filter.Settings.TargetType != "RoyalBase")
             {
-                result = filter.Settings.Folder.GetChildren(filter.Settings.IncludeSubfolders, ObjectScopes.ScopeFolder)
+                result = filter.Settings.Folder.GetChildren(filter.Settings.IncludeSubfolders, ObjectScopes.ExcludeTrashcan)
                     .FindAll(new Predicate<RoyalBase>(filter.MatchesTargetType));
             }
             else
             {
-                result = filter.Settings.Folder.GetChildren(filter.Settings.IncludeSubfolders, ObjectScopes.ScopeFolder);
+                result = filter.Settings.Folder.GetChildren(filter.Settings.IncludeSubfolders, ObjectScopes.ExcludeTrashcan);
             }
             return result;
         }

@@ -63,7 +63,7 @@ namespace DisplayOptions {
         /// </summary>
         public override void LoadLanguageAndResources() {
             base.LoadLanguageAndResources();
-            EmptySpaceItemInfo.Image = PluginResources.PageDisplayOptions_48x48;
+            EmptySpaceItemInfo.Image = global::ns33.PluginResources.PageDisplayOptions_48x48;
             EmptySpaceItemInfo.Text = Localizer.Translate("Configure advanced settings, like automatic refresh, number of records to be shown or options for the grid view.");
             CheckEditAutoRefreshEnabled.Text = Localizer.Translate("&Auto Refresh (in sec.)").AppendColon();
             CheckEditAutoRefreshEnabled.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Auto Refresh (in sec.)").StripAccelerator(), Localizer.Translate("If checked, the view will be refreshed automatically."), ResourceCatalog.StatusInformation_32x32, "", "");
@@ -92,7 +92,7 @@ namespace DisplayOptions {
         }
 
         public static Image GetImage() {
-            return PluginResources.PageDisplayOptions_16x16;
+            return global::ns33.PluginResources.PageDisplayOptions_16x16;
         }
 
         /// <summary>

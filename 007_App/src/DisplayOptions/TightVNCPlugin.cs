@@ -311,7 +311,7 @@ namespace DisplayOptions
                 {
                     new DashboardPageEntry(new Func<PropertyPageBase>(VncConnectionPage.Create), VncConnectionPage.GetTypeName(), VncConnectionPage.GetTypeName(), VncConnectionPage.GetSmallIcon()),
                     new DashboardPageEntry(new Func<PropertyPageBase>(AdvancedSettingsPage.CreatePage), AdvancedSettingsPage.GetTitle(), AdvancedSettingsPage.GetTitle(), AdvancedSettingsPage.GetIcon()),
-                    new DashboardPageEntry(new Func<PropertyPageBase>(InputSettingsPage.CreatePage), InputSettingsPage.GetTitle(), AdvancedSettingsPage.GetTitle(), InputSettingsPage.GetIcon())
+                    new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Export.Model.InputSettingsPage.Create), global::App.Export.Model.InputSettingsPage.GetPageTitle(), AdvancedSettingsPage.GetTitle(), global::App.Export.Model.InputSettingsPage.GetPageImage())
                 }
             };
         }

@@ -184,7 +184,7 @@ namespace Images3
         {
             base.OnConnectionChanged();
 
-            eventDetails.ResetFields();
+            eventDetails.ClearDetails();
         }
 
         protected override void OnInitializing()
@@ -250,7 +250,7 @@ namespace Images3
                 Log = GridViewConnection.GetRowCellValue(rowHandle, "Log") + "",
                 InsertionStrings = (System.String[])row.ItemArray[10]
             };
-            eventDetails.DisplayEventDetails(eventlogentry);
+            eventDetails.ShowEvent(eventlogentry);
         }
 
         protected override void OnSmartIcon(SmartIconEventArgs e)

@@ -89,7 +89,7 @@ namespace Localization
 					Environment.NewLine,
 					this.document.Name,
 					this.document.FileName,
-					this.document.SaveOption == RoyalSaveOption.MergeOnSave ? Localizer.Translate("Merge File on Save") : Localizer.Translate("Overwrite File on Save (Default)"));
+					this.document.SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave ? Localizer.Translate("Merge File on Save") : Localizer.Translate("Overwrite File on Save (Default)"));
 
 				// DocumentType "Application" is tested apart from the reference check above, so a
 				// document of that type that is not the store's ApplicationDocument still gets the

@@ -60,7 +60,7 @@ namespace UiHelpers
                         // succession, so two replaced colours can match; the random colour is also
                         // not checked against usedColors.
                         var random = new Random();
-                        text8 = Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)).ToHex();
+                        text8 = Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)).ToHtmlColor();
                     }
                     usedColors.Add(text8);
                     var item = new PerformanceCounterDataProvider(ownerId, sampleCount, text5, className, objectKey, counter, text8, interval, num2, userName, password);

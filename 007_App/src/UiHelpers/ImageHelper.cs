@@ -54,7 +54,7 @@ namespace UiHelpers
                 {
                     // The format puts the localized caption first and the exception message after
                     // it, as "{1}: {0}".
-                    EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "{1}: {0}".FormatWith(new object[]
+                    EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", "{1}: {0}".FormatWith(new object[]
                     {
                         ex.Message,
                         Localizer.Translate("Couldn't convert image")

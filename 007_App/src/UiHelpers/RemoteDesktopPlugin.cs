@@ -451,7 +451,7 @@ namespace UiHelpers
 				PropertyPages =
 				{
 					new DashboardPageEntry(RemoteDesktopPage.CreatePage, RemoteDesktopPage.GetTitle(), RemoteDesktopPage.GetTitle(), RemoteDesktopPage.GetIcon()),
-					new DashboardPageEntry(DisplayOptionsPage3.Create, DisplayOptionsPage3.GetPageTitle(), RemoteDesktopPage.GetTitle(), DisplayOptionsPage3.GetPageImage()),
+					new DashboardPageEntry(global::DisplayOptions.DisplayOptionsPage3.Create, global::DisplayOptions.DisplayOptionsPage3.GetPageTitle(), RemoteDesktopPage.GetTitle(), global::DisplayOptions.DisplayOptionsPage3.GetPageImage()),
 					new DashboardPageEntry(AdvancedRdsPage.Create, AdvancedRdsPage.GetPageTitle(), AdvancedRdsPage.GetPageTitle(), AdvancedRdsPage.GetPageIcon()),
 					new DashboardPageEntry(GatewayPage.Create, GatewayPage.GetPageName(), AdvancedRdsPage.GetPageTitle(), GatewayPage.GetPageIcon()),
 					new DashboardPageEntry(HyperVPickerPage.Create, HyperVPickerPage.GetPageTitle(), AdvancedRdsPage.GetPageTitle(), HyperVPickerPage.GetPageIcon()),
@@ -460,7 +460,7 @@ namespace UiHelpers
 					new DashboardPageEntry(InputPage.Create, InputPage.GetPageName(), AdvancedRdsPage.GetPageTitle(), InputPage.GetPageImage()),
 					new DashboardPageEntry(ProgramPage.Create, ProgramPage.GetPageTitle(), AdvancedRdsPage.GetPageTitle(), ProgramPage.GetPageIcon())
 				},
-				DashboardPage = new DashboardPageEntry(DashboardPage2.Create, DashboardPage2.GetTitle(), string.Empty, DashboardPage2.GetIcon())
+				DashboardPage = new DashboardPageEntry(global::App.ObjectMetadata.DashboardPage2.Create, global::App.ObjectMetadata.DashboardPage2.GetTitle(), string.Empty, global::App.ObjectMetadata.DashboardPage2.GetIcon())
 			};
 		}
 
@@ -540,7 +540,7 @@ namespace UiHelpers
 			{
 				PropertyPages =
 				{
-					new PluginPageEntry(DashboardPage2.Create, DashboardPage2.GetTitle(), string.Empty, RemoteDesktopPage.GetIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
+					new PluginPageEntry(global::App.ObjectMetadata.DashboardPage2.Create, global::App.ObjectMetadata.DashboardPage2.GetTitle(), string.Empty, RemoteDesktopPage.GetIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
 				}
 			};
 		}

@@ -171,7 +171,7 @@ namespace ns14 {
             this.TreeViewNavigation.BeginUnboundLoad();
             foreach (RoyalDocument document in EventHub.Hub.Store.RoyalDocuments) {
                 // Every non-Application document is shown. In Document mode, though, only the
-                // document method_5 returns is shown.
+                // document GetSelectedDocument returns is shown.
                 if (document.DocumentType != "Application" && (this.TreeMode != NavigationMode.Document || (this.TreeMode == NavigationMode.Document && EventHub.Hub.ShellSelectionManager.GetSelectedDocument() == document))) {
                     AddDocumentNode(document, selectedObject, contextObject);
                 }
@@ -731,8 +731,8 @@ namespace ns14 {
                     {
                         var value = treeListNode["ID"].ToString();
                         var objectByID = EventHub.Hub.Store.GetObjectByID(new Guid(value));
-                        // Enter on a connected connection calls method_26; any other object is
-                        // passed to method_5 as a connection, which is null for non-connections.
+                        // Enter on a connected connection raises FocusConnection; any other object is
+                        // passed to RaiseConnectConnection as a connection, which is null for non-connections.
                         if (objectByID is RoyalConnection && (objectByID as RoyalConnection).IsConnected) {
                             EventHub.Hub.RaiseFocusConnection(this, true, false);
                         } else {
@@ -953,11 +953,11 @@ namespace ns14 {
             RoyalBase contextObject) {
             List<RoyalBase> list = new List<RoyalBase>();
             if (parentObject is RoyalDocument) {
-                list = ((RoyalFolder)parentObject).GetChildren(false, ObjectScopes.All);
+                list = ((RoyalFolder)parentObject).GetChildren(false, ObjectScopes.IncludeTrashcan);
             } else {
                 
                 if (parentObject is RoyalFolder) {
-                    list = ((RoyalFolder)parentObject).GetChildren(false, ObjectScopes.Default);
+                    list = ((RoyalFolder)parentObject).GetChildren(false, ObjectScopes.ExcludeTrashcan);
                 }
             }
             foreach (RoyalBase child in list) {
@@ -1251,7 +1251,7 @@ namespace ns14 {
                 else if ((objRoyalBase is RoyalDocument && !(objRoyalBase as RoyalDocument).IsApplicationDocument)) {
                     if (!String.IsNullOrWhiteSpace((objRoyalBase as RoyalDocument).FileName))
                         text += Environment.NewLine + (objRoyalBase as RoyalDocument).FileName;
-                    text += Environment.NewLine + (((objRoyalBase as RoyalDocument).SaveOption == RoyalSaveOption.Personal) ? Resources.Localizer.Translate("Personal (Overwrite File)") : Resources.Localizer.Translate("Shared (Merge File)"));
+                    text += Environment.NewLine + (((objRoyalBase as RoyalDocument).SaveOption == RoyalSaveOption.AlwaysOverwriteFileOnSave) ? Resources.Localizer.Translate("Personal (Overwrite File)") : Resources.Localizer.Translate("Shared (Merge File)"));
                 }
 
                 if (!String.IsNullOrWhiteSpace(objRoyalBase.Description)) {
@@ -1317,7 +1317,7 @@ namespace ns14 {
         /// <summary>
         /// Main shows the shared shell menu only for a single selected object. Credentials and
         /// Tasks copy each item's enabled state from the command manager's matching items after
-        /// passing the object to method_2.
+        /// passing the object to UpdateRibbonState.
         /// </summary>
         private void ShowContextMenu(Point location, RoyalBase selectedObject = null) {
             switch (this.TreeMode) {
@@ -1585,9 +1585,9 @@ namespace ns14 {
             if (CtrlDown) {
                 // Copying stops if either license check fails while method_2 also reports false.
                 // Both checks run whether the object is a connection or a credential.
-                if (EventHub.Hub.LicenseInformation.CanAddConnection == false && EventHub.Hub.LicenseInformation.method_2() == false)
+                if (EventHub.Hub.LicenseInformation.CanAddConnection == false && EventHub.Hub.LicenseInformation.CheckLicenseLimit() == false)
                     return;
-                if (EventHub.Hub.LicenseInformation.CanAddCredential == false && EventHub.Hub.LicenseInformation.method_2() == false)
+                if (EventHub.Hub.LicenseInformation.CanAddCredential == false && EventHub.Hub.LicenseInformation.CheckLicenseLimit() == false)
                     return;
 
                 // The copy is added to the original's parent first, then moved. When dropped into

@@ -258,7 +258,7 @@ namespace ns23
                 }
             }
             ViewInfo.UpdatePaintAppearance();
-            var item = ViewInfo.CalcContentSizeByTextSize(ViewInfo.method_0((ViewInfo).DisplayText, true, realAutoSizeMode, proposedSize.Width));
+            var item = ViewInfo.CalcContentSizeByTextSize(ViewInfo.CalcTextSize((ViewInfo).DisplayText, true, realAutoSizeMode, proposedSize.Width));
             // Padding is added to the measured text size. For example, 80x16 with 2 on every side
             // gives 84x20 before limits are applied.
             item.Width += Padding.Left + Padding.Right;

@@ -500,13 +500,13 @@ namespace ns23
 			pageVisibility.PropertyPages.Add(new DashboardPageEntry(TerminalConnectionPage.Create, TerminalConnectionPage.GetPageTitle(), TerminalConnectionPage.GetPageTitle(), TerminalConnectionPage.GetPageIcon()));
 			pageVisibility.PropertyPages.Add(new DashboardPageEntry(DisplayOptionsPage.CreatePage, DisplayOptionsPage.GetPageTitle(), TerminalConnectionPage.GetPageTitle(), DisplayOptionsPage.GetPageIcon()));
 			pageVisibility.PropertyPages.Add(new DashboardPageEntry(ColorsPage.CreatePage, ColorsPage.GetPageTitle(), TerminalConnectionPage.GetPageTitle(), ColorsPage.GetPageIcon()));
-			pageVisibility.PropertyPages.Add(new DashboardPageEntry(AdvancedPage2.Create, AdvancedPage2.GetPageTitle(), AdvancedPage2.GetPageTitle(), AdvancedPage2.GetPageImage()));
-			pageVisibility.PropertyPages.Add(new DashboardPageEntry(InputPropertyPage.CreatePage, InputPropertyPage.GetPageTitle(), AdvancedPage2.GetPageTitle(), InputPropertyPage.GetPageIcon()));
-			pageVisibility.PropertyPages.Add(new DashboardPageEntry(SerialPortPage.CreatePage, SerialPortPage.GetPageName(), AdvancedPage2.GetPageTitle(), SerialPortPage.GetPageIcon()));
-			pageVisibility.PropertyPages.Add(new DashboardPageEntry(ProxyPage.CreatePage, ProxyPage.GetPageTitle(), AdvancedPage2.GetPageTitle(), ProxyPage.GetPageImage()));
-			pageVisibility.PropertyPages.Add(new DashboardPageEntry(LoggingPage2.Create, LoggingPage2.GetTitle(), AdvancedPage2.GetPageTitle(), LoggingPage2.GetImage()));
+			pageVisibility.PropertyPages.Add(new DashboardPageEntry(global::App.PortForwarding.AdvancedPage2.Create, global::App.PortForwarding.AdvancedPage2.GetPageTitle(), global::App.PortForwarding.AdvancedPage2.GetPageTitle(), global::App.PortForwarding.AdvancedPage2.GetPageImage()));
+			pageVisibility.PropertyPages.Add(new DashboardPageEntry(InputPropertyPage.CreatePage, InputPropertyPage.GetPageTitle(), global::App.PortForwarding.AdvancedPage2.GetPageTitle(), InputPropertyPage.GetPageIcon()));
+			pageVisibility.PropertyPages.Add(new DashboardPageEntry(SerialPortPage.CreatePage, SerialPortPage.GetPageName(), global::App.PortForwarding.AdvancedPage2.GetPageTitle(), SerialPortPage.GetPageIcon()));
+			pageVisibility.PropertyPages.Add(new DashboardPageEntry(ProxyPage.CreatePage, ProxyPage.GetPageTitle(), global::App.PortForwarding.AdvancedPage2.GetPageTitle(), ProxyPage.GetPageImage()));
+			pageVisibility.PropertyPages.Add(new DashboardPageEntry(LoggingPage2.Create, LoggingPage2.GetTitle(), global::App.PortForwarding.AdvancedPage2.GetPageTitle(), LoggingPage2.GetImage()));
 			// The dashboard page has an empty parent, so it sits at the top level.
-			pageVisibility.DashboardPage = new DashboardPageEntry(DashboardPage2.Create, DashboardPage2.GetPageName(), string.Empty, DashboardPage2.GetPageImage());
+			pageVisibility.DashboardPage = new DashboardPageEntry(global::Actions.DashboardPage2.Create, global::Actions.DashboardPage2.GetPageName(), string.Empty, global::Actions.DashboardPage2.GetPageImage());
 			return pageVisibility;
 		}
 
@@ -611,7 +611,7 @@ namespace ns23
 		public PresetPageSettings GetPluginDashBoardSettings()
 		{
 			var presetPageSettings = new PresetPageSettings();
-			presetPageSettings.PropertyPages.Add(new PluginPageEntry(DashboardPage2.Create, DashboardPage2.GetPageName(), string.Empty, TerminalConnectionPage.GetPageIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType));
+			presetPageSettings.PropertyPages.Add(new PluginPageEntry(global::Actions.DashboardPage2.Create, global::Actions.DashboardPage2.GetPageName(), string.Empty, TerminalConnectionPage.GetPageIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType));
 			return presetPageSettings;
 		}
 

@@ -54,9 +54,9 @@ namespace ns23
 
 			this.DisplayName.ResetButtons();
 
-			this.UriEditor.InitializeEditor();
+			this.UriEditor.Initialize();
 
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.SingleObject;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Combined;
 			this.UriEditor.ConnectionAllowsMultipleEntries = true;
 			UriEditor.ShowNetworkBrowser = true;
 		}
@@ -106,7 +106,7 @@ namespace ns23
 
 			UriEditor.Text = rdpConnection.URI;
 
-			UriEditor.EditMode = this.EditMode == PageEditMode.Single || this.EditMode == PageEditMode.BulkAdd ? RoyalObjectUriEditor.UriEditMode.New : RoyalObjectUriEditor.UriEditMode.Edit;
+			UriEditor.EditMode = this.EditMode == PageEditMode.Single || this.EditMode == PageEditMode.BulkAdd ? RoyalObjectUriEditor.UriEditMode.Add : RoyalObjectUriEditor.UriEditMode.Edit;
 
 			TextEditDescription.Text = rdpConnection.Description;
 			objectMetadataView1.Object = rdpConnection;
@@ -375,10 +375,10 @@ namespace ns23
 			// UriEditor
 			// 
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.New;
+			this.UriEditor.EditMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.Add;
 			this.UriEditor.EntryType = null;
 			this.UriEditor.HeaderImage = null;
-			this.UriEditor.InsertMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.MultipleObjects;
+			this.UriEditor.InsertMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.Location = new System.Drawing.Point(96, 102);
 			this.UriEditor.MenuManager = this.barManager1;
 			this.UriEditor.MultiEntriesHint = null;
@@ -702,7 +702,7 @@ namespace ns23
 
 		private void UriEditor_UriChanged(object sender, System.EventArgs e)
 		{
-			if (this.UriEditor.EditMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.New && this.UriEditor.InsertMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.MultipleObjects)
+			if (this.UriEditor.EditMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.Add && this.UriEditor.InsertMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.Separate)
 			{
 				if (this.UriEditor.UriList.Count > 1)
 				{
@@ -720,7 +720,7 @@ namespace ns23
 					this.EditMode = PageEditMode.Single;
 				}
 			}
-			else if (this.UriEditor.EditMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.New && this.UriEditor.InsertMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.SingleObject)
+			else if (this.UriEditor.EditMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.Add && this.UriEditor.InsertMode == gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.Combined)
 			{
 				if (this.DisplayName.Text == Resources.Localizer.Translate("[automatically generated]"))
 				{

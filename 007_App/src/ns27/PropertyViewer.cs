@@ -292,7 +292,7 @@ namespace ns27
             {
                 // The task is looked up again by ID from the current selection instead of by the
                 // displayed name. If the selection is not a connection, Guid.Empty is passed.
-                RoyalTask royalTask = EventHub.Hub.Store.GetObjectByID(identifyShownTask(propertyName), ObjectScopes.AllScopes) as RoyalTask;
+                RoyalTask royalTask = EventHub.Hub.Store.GetObjectByID(identifyShownTask(propertyName), ObjectScopes.IncludeTrashcan) as RoyalTask;
 
                 if (royalTask == null)
                 {

@@ -64,7 +64,7 @@ namespace ns27
             this.WebBrowserUpdate.DocumentText = this.versionInfo.ReleaseNotes;
             this.isLoading = false;
             // Stays true until UpdateObjectFromPage sets it back to false.
-            EventHub.Hub.DradaVikUpdateManager.UpdateDialogIsOpen = true;
+            Hub.DradaVikUpdateManager.UpdateDialogIsOpen = true;
         }
 
         public override void UpdateObjectFromPage(ref object dataObject)
@@ -81,7 +81,7 @@ namespace ns27
             switch (this.ComboBoxEditOptions.SelectedIndex)
             {
                 case 0:
-                    EventHub.Hub.DradaVikUpdateManager.StartUpdateDownload(this.versionInfo);
+                    Hub.DradaVikUpdateManager.StartUpdateDownload(this.versionInfo);
                     break;
 
                 case 1:
@@ -96,11 +96,11 @@ namespace ns27
                     break;
                 }
                 case 2:
-                    EventHub.Hub.Store.Options.VersionToSkip = RoyalVersionInfo.GetFullAvailableVersion(RoyalVersionInfo.GetAvailableVersionString(this.versionInfo));
+                    Hub.Store.Options.VersionToSkip = RoyalVersionInfo.GetFullAssemblyVersion(RoyalVersionInfo.GetAvailableVersionString(this.versionInfo));
                     break;
             }
             // Cleared after whichever option was chosen, including "Remind me later".
-            EventHub.Hub.DradaVikUpdateManager.UpdateDialogIsOpen = false;
+            Hub.DradaVikUpdateManager.UpdateDialogIsOpen = false;
         }
 
         public static UpdatePage Create()

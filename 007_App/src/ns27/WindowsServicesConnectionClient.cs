@@ -199,12 +199,12 @@ namespace ns27
             };
             dialog.HelpWizard.Visible = false;
 
-            dialog.AddPage(DisplayOptionsPage2.Create, 
-                                         DisplayOptionsPage2.GetPageTitle(),
+            dialog.AddPage(global::App.Vnc.Pages.DisplayOptionsPage2.Create, 
+                                         global::App.Vnc.Pages.DisplayOptionsPage2.GetPageTitle(),
                                          string.Empty, 
-                                         DisplayOptionsPage2.GetPageIcon());
+                                         global::App.Vnc.Pages.DisplayOptionsPage2.GetPageIcon());
 
-            dialog.SelectPage(DisplayOptionsPage2.GetPageTitle());
+            dialog.SelectPage(global::App.Vnc.Pages.DisplayOptionsPage2.GetPageTitle());
 
             return dialog;
 		}

@@ -91,7 +91,7 @@ namespace ns33
         private LayoutControlItem LayoutControlItemItalic;
         private LayoutControlItem LayoutControlItemSingleUnderline;
         private LayoutControlItem LayoutControlItemDblUnderline;
-        private ColorPickPopupControlContainer ColorPickEditPopupControlContainerMain;
+        private ns5.ColorPickEditPopupControlContainer ColorPickEditPopupControlContainerMain;
         private DevExpress.XtraBars.BarManager barManager1;
         private DevExpress.XtraBars.BarDockControl barDockControlTop;
         private DevExpress.XtraBars.BarDockControl barDockControlBottom;
@@ -720,7 +720,7 @@ namespace ns33
             DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();
             DevExpress.Utils.ToolTipItem toolTipItem1 = new DevExpress.Utils.ToolTipItem();
             this.LayoutControlMain = new DevExpress.XtraLayout.LayoutControl();
-            this.ColorPickEditPopupControlContainerMain = new ColorPickPopupControlContainer();
+            this.ColorPickEditPopupControlContainerMain = new ns5.ColorPickEditPopupControlContainer();
             this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
             this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
             this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();

@@ -47,9 +47,9 @@ namespace ns5
 				LayoutControlItemPassphrase.Visibility = LayoutVisibility.Always;
 				Tuple<string, string, string, string, RoyalBase> tuple = (Tuple<string, string, string, string, RoyalBase>)dataObject;
 				royalObject = tuple.Item5;
-				ButtonEditGenericPrompt.SetupPasswordOptions(true, false, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalObject.GetDocument()));
-				ButtonEditPassword.SetupPasswordOptions(true, false, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalObject.GetDocument()));
-				ButtonEditPassphrase.SetupPasswordOptions(true, false, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalObject.GetDocument()));
+				ButtonEditGenericPrompt.SetupEditControl(true, false, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalObject.GetDocument()));
+				ButtonEditPassword.SetupEditControl(true, false, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalObject.GetDocument()));
+				ButtonEditPassphrase.SetupEditControl(true, false, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalObject.GetDocument()));
 				TextBoxUsername.Text = tuple.Item1;
 				ButtonEditPassword.Text = tuple.Item2;
 				ButtonEditPrivateKey.Text = tuple.Item3;

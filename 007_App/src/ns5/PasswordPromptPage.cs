@@ -81,7 +81,7 @@ namespace ns5
 			this.InitializeComponent_1();
 			// The four flags configure which password buttons are shown; they must match the
 			// reveal button added in InitializeComponent_1.
-			this.ButtonEditPassword.ConfigureButtons(true, false, true, false);
+			this.ButtonEditPassword.SetupEditControl(true, false, true, false);
 		}
 
 		public override void LoadLanguageAndResources()

@@ -117,7 +117,7 @@ namespace ns6
 
 			this.InitializeComponent();
 
-			this.TextEditMasterPassword.ConfigureOptions(true, false, true, false);
+			this.TextEditMasterPassword.SetupEditControl(true, false, true, false);
 
 		}
 

@@ -100,7 +100,7 @@ namespace App.ButtonPainting {
 			{
 				throw new Exception(string.Format("Invalid object type \"{0}\". Expected object: \"RoyalCredential\" object.", dataObject.GetType().Name));
 			}
-			TextBoxPassword.method_0(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalCredential.GetDocument()));
+			TextBoxPassword.SetupEditControl(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(royalCredential.GetDocument()));
 			// PreviousText is set to the stored name so ValidatePage can skip the duplicate-name
 			// check when the user leaves the name unchanged.
 			DisplayName.PreviousText = royalCredential.Name;
@@ -130,9 +130,9 @@ namespace App.ButtonPainting {
 			royalCredential.Color = DisplayName.GetColorHex();
 			royalCredential.CustomImage = DisplayName.GetImageData();
 			royalCredential.UserName = TextBoxUsername.Text;
-			// The password is read back through method_1 rather than Text, matching how it was
-			// loaded with method_0 on the password editor.
-			royalCredential.Password = TextBoxPassword.method_1();
+			// The password is read back through GetPassword rather than Text, matching how it was
+			// set up with SetupEditControl on the password editor.
+			royalCredential.Password = TextBoxPassword.GetPassword();
 			royalCredential.Description = TextBoxDescription.Text;
 		}
 

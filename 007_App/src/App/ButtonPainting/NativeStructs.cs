@@ -6,7 +6,7 @@ namespace App.ButtonPainting
 	/// <summary>
 	/// Win32 structures read by NativeWindowMethods callers.
 	/// </summary>
-	internal static class NativeStructs
+	public static class NativeStructs
 	{
 		/// <summary>
 		/// RECT: screen edges, not a size.

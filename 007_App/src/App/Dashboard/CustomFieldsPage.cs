@@ -564,7 +564,7 @@ namespace App.Dashboard
             else
             {
                 // Plain fields take the raw editor text. The protected fields (11 to 20) go
-                // through GetConvertedText instead of Text.
+                // through GetPassword instead of Text.
                 dataObjectAsRoyalBase.CustomField1 = this.TextBoxCustomField1.Text;
                 dataObjectAsRoyalBase.CustomField2 = this.TextBoxCustomField2.Text;
                 dataObjectAsRoyalBase.CustomField3 = this.TextBoxCustomField3.Text;
@@ -575,16 +575,16 @@ namespace App.Dashboard
                 dataObjectAsRoyalBase.CustomField8 = this.TextBoxCustomField8.Text;
                 dataObjectAsRoyalBase.CustomField9 = this.TextBoxCustomField9.Text;
                 dataObjectAsRoyalBase.CustomField10 = this.TextBoxCustomField10.Text;
-                dataObjectAsRoyalBase.CustomField11 = this.TextBoxCustomField11.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField12 = this.TextBoxCustomField12.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField13 = this.TextBoxCustomField13.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField14 = this.TextBoxCustomField14.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField15 = this.TextBoxCustomField15.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField16 = this.TextBoxCustomField16.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField17 = this.TextBoxCustomField17.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField18 = this.TextBoxCustomField18.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField19 = this.TextBoxCustomField19.GetConvertedText();
-                dataObjectAsRoyalBase.CustomField20 = this.TextBoxCustomField20.GetConvertedText();
+                dataObjectAsRoyalBase.CustomField11 = this.TextBoxCustomField11.GetPassword();
+                dataObjectAsRoyalBase.CustomField12 = this.TextBoxCustomField12.GetPassword();
+                dataObjectAsRoyalBase.CustomField13 = this.TextBoxCustomField13.GetPassword();
+                dataObjectAsRoyalBase.CustomField14 = this.TextBoxCustomField14.GetPassword();
+                dataObjectAsRoyalBase.CustomField15 = this.TextBoxCustomField15.GetPassword();
+                dataObjectAsRoyalBase.CustomField16 = this.TextBoxCustomField16.GetPassword();
+                dataObjectAsRoyalBase.CustomField17 = this.TextBoxCustomField17.GetPassword();
+                dataObjectAsRoyalBase.CustomField18 = this.TextBoxCustomField18.GetPassword();
+                dataObjectAsRoyalBase.CustomField19 = this.TextBoxCustomField19.GetPassword();
+                dataObjectAsRoyalBase.CustomField20 = this.TextBoxCustomField20.GetPassword();
 
                 // The flags come from the Glyph button Tags, not from the menu, so each field
                 // keeps its own setting even though one menu serves them all.

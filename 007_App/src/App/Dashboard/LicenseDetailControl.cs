@@ -80,7 +80,7 @@ namespace App.Dashboard
 
       // Shareware has no licensee, so a fixed localized placeholder replaces whatever LicensedTo
       // holds.
-      if (Hub.LicenseInformation.Type == LicenseType.Shareware)
+      if (Hub.LicenseInformation.Type == LicenseState.LicenseType.Unregistered)
       {
         LabelControlRegistered.Text = "n/a".Translate();
       }

@@ -264,11 +264,11 @@ namespace App.Dashboard
                 {
                     (PageEntry)new DashboardPageEntry(PerformanceConnectionPage.CreatePage, PerformanceConnectionPage.GetPageTitle(), PerformanceConnectionPage.GetPageTitle(), PerformanceConnectionPage.GetPageIcon()),
                     new DashboardPageEntry(CounterConfigPage.CreatePage, CounterConfigPage.GetPageName(), PerformanceConnectionPage.GetPageTitle(), CounterConfigPage.GetPageImage()),
-                    new DashboardPageEntry(DisplayOptionsPage2.CreatePage, DisplayOptionsPage2.GetDisplayName(), PerformanceConnectionPage.GetPageTitle(), DisplayOptionsPage2.GetPageIcon()),
+                    new DashboardPageEntry(global::UiHelpers.DisplayOptionsPage2.CreatePage, global::UiHelpers.DisplayOptionsPage2.GetDisplayName(), PerformanceConnectionPage.GetPageTitle(), global::UiHelpers.DisplayOptionsPage2.GetPageIcon()),
                     new DashboardPageEntry(ColorsPage2.Create, ColorsPage2.GetPageTitle(), PerformanceConnectionPage.GetPageTitle(), ColorsPage2.GetPageIcon()),
                     new DashboardPageEntry(PerformanceAdvancedPage.Create, PerformanceAdvancedPage.GetPageTitle(), PerformanceAdvancedPage.GetPageTitle(), PerformanceAdvancedPage.GetPageImage())
                 },
-                DashboardPage = new DashboardPageEntry(DashboardPage2.Create, DashboardPage2.GetPageName(), string.Empty, DashboardPage2.GetPageIcon())
+                DashboardPage = new DashboardPageEntry(global::DisplayOptions.DashboardPage2.Create, global::DisplayOptions.DashboardPage2.GetPageName(), string.Empty, global::DisplayOptions.DashboardPage2.GetPageIcon())
             };
         }
 
@@ -349,7 +349,7 @@ namespace App.Dashboard
             return new PresetPageSettings
             {
                 PropertyPages = {
-                    (PageEntry)new PluginPageEntry(DashboardPage2.Create, DashboardPage2.GetPageName(), string.Empty, PerformanceConnectionPage.GetPageIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
+                    (PageEntry)new PluginPageEntry(global::DisplayOptions.DashboardPage2.Create, global::DisplayOptions.DashboardPage2.GetPageName(), string.Empty, PerformanceConnectionPage.GetPageIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
                 }
             };
         }

@@ -43,8 +43,8 @@ namespace App.Dashboards
         private IContainer components;
         private SplitContainer SplitContainerRecent;
         private Panel PanelRecentPlaces;
-        private BackstageViewLabel BackstageViewLabelRecent;
-        private BackstageViewLabel BackstageViewLabelPlaces;
+        private SectionHeaderLabel BackstageViewLabelRecent;
+        private SectionHeaderLabel BackstageViewLabelPlaces;
         private LabelControl LabelDivider;
         private Panel PanelDocuments;
         private Panel PanelPlaces;
@@ -524,7 +524,7 @@ namespace App.Dashboards
             this.bbiClearPinnedPlaces = new BarButtonItem();
             this.bbiClearUnpinnedPlaces = new BarButtonItem();
             this.SpinEditMaxDocs = new SpinEdit();
-            this.BackstageViewLabelRecent = new BackstageViewLabel();
+            this.BackstageViewLabelRecent = new SectionHeaderLabel();
             this.PanelDocuments = new Panel();
             this.LayoutControlGroupRecentDocuments = new LayoutControlGroup();
             this.LayoutControlItemRecentDocList = new LayoutControlItem();
@@ -537,7 +537,7 @@ namespace App.Dashboards
             this.PopupMenuClearPlaces = new PopupMenu(this.components);
             this.SpinEditMaxPlaces = new SpinEdit();
             this.PanelPlaces = new Panel();
-            this.BackstageViewLabelPlaces = new BackstageViewLabel();
+            this.BackstageViewLabelPlaces = new SectionHeaderLabel();
             this.LayoutControlGroupRecentPlaces = new LayoutControlGroup();
             this.LayoutControlItemRecentPlacesLabel = new LayoutControlItem();
             this.LayoutControlItemRecentPlacesList = new LayoutControlItem();

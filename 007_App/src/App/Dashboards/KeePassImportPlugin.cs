@@ -156,7 +156,7 @@ namespace App.Dashboards
 				{
 					// Moves only the top-level folders; other top-level items stay in the
 					// converted document, which is then closed.
-					using (IEnumerator<RoyalBase> enumerator = royalDocument.GetChildren(false, ObjectScopes.Folder).GetEnumerator())
+					using (IEnumerator<RoyalBase> enumerator = royalDocument.GetChildren(false, ObjectScopes.ExcludeTrashcan).GetEnumerator())
 					{
 						while (enumerator.MoveNext())
 						{
@@ -166,7 +166,7 @@ namespace App.Dashboards
 					}
 					// Imported folders are made static after the move so their contents remain as
 					// imported.
-					foreach (RoyalBase current in royalFolder.GetChildren(true, ObjectScopes.Folder))
+					foreach (RoyalBase current in royalFolder.GetChildren(true, ObjectScopes.ExcludeTrashcan))
 					{
 						RoyalFolder childFolder = current as RoyalFolder;
 						if (childFolder != null)

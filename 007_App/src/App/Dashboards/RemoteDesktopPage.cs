@@ -57,7 +57,7 @@ namespace App.Dashboards
             InitializeComponent();
             remoteDesktopPlugin = PluginManager.Instance.FindPluginById(RemoteDesktopPlugin.PluginGuid) as RemoteDesktopPlugin;
             DisplayName.ResetButtons();
-            UriEditor.method_0();
+            UriEditor.Initialize();
         }
 
         public override void LoadLanguageAndResources()
@@ -128,8 +128,8 @@ namespace App.Dashboards
             // Multiple entries are turned off again on every load, whatever the editor held
             // before.
             UriEditor.ConnectionAllowsMultipleEntries = false;
-            UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.const_0;
-            UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.const_0;
+            UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
+            UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
             UriEditor.ShowNetworkBrowser = true;
             // The bounds 1 and 65535 match the spin edit's MinValue and MaxValue set in
             // InitializeComponent, and 3389 is the default port named in the tooltip.
@@ -151,7 +151,7 @@ namespace App.Dashboards
             }
             else
             {
-                UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.const_1;
+                UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Single;
                 UriEditor.Properties.NullValuePromptShowForEmptyValue = false;
             }
         }
@@ -558,10 +558,10 @@ namespace App.Dashboards
             SpinEditPort.TabIndex = 2;
             SpinEditPort.Enter += new EventHandler(TextEditDescription_Enter);
             UriEditor.ConnectionAllowsMultipleEntries = false;
-            UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.const_0;
+            UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
             UriEditor.EntryType = null;
             UriEditor.HeaderImage = null;
-            UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.const_0;
+            UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
             UriEditor.Location = new System.Drawing.Point(96, 102);
             UriEditor.MenuManager = barManager;
             UriEditor.MultiEntriesHint = null;

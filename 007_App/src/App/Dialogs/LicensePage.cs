@@ -187,7 +187,7 @@ namespace App.Dialogs
 		{
 			// Shareware hides Reset, which makes Validate check the typed fields. A loaded license
 			// shows its name read-only, hides the key, and leaves Reset visible.
-			if (EventHub.Hub.LicenseInformation.Type == LicenseType.Shareware)
+			if (EventHub.Hub.LicenseInformation.Type == LicenseState.LicenseType.Unregistered)
 			{
 				EmptySpaceItemInfo.Image = ResourceCatalog.ApplicationShareware_48x48;
 

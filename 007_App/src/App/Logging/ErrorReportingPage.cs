@@ -43,7 +43,7 @@ namespace App.Logging
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem4;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
-        private ns23.HtmlLinkLabelControl linkLabelControl1;
+        private ns23.AdvancedLabel linkLabelControl1;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem7;
         private LabelControl labelControl1;
         private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemRestartWarning;
@@ -272,7 +272,7 @@ namespace App.Logging
             this.LayoutControlMain = new DevExpress.XtraLayout.LayoutControl();
             this.CheckEditResetRecentFileList = new DevExpress.XtraEditors.CheckEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
-            this.linkLabelControl1 = new ns23.HtmlLinkLabelControl();
+            this.linkLabelControl1 = new ns23.AdvancedLabel();
             this.SimpleButtonResetSettings = new DevExpress.XtraEditors.SimpleButton();
             this.CheckEditResetAllSettings = new DevExpress.XtraEditors.CheckEdit();
             this.CheckEditResetRibbonLayout = new DevExpress.XtraEditors.CheckEdit();

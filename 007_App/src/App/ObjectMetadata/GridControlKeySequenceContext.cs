@@ -110,7 +110,7 @@ namespace App.ObjectMetadata
                 {
                     // The row ID is parsed as a GUID, so a malformed ID throws a FormatException
                     // here.
-                    var royalObjectById = Hub.Store.GetObjectByID(new Guid(displayRow.ID), ObjectScopes.All);
+                    var royalObjectById = Hub.Store.GetObjectByID(new Guid(displayRow.ID), ObjectScopes.IncludeTrashcan);
                     var connection = royalObjectById as RoyalConnection;
                     // IDs that no longer resolve, or that resolve to something other than a
                     // connection, are skipped.

@@ -36,7 +36,7 @@ namespace App.ObjectMetadata
 
 	internal class TerminalConnectionPage : PropertyPageBase
 	{
-		private readonly List<Tuple<string, string>> connectionTypes;
+		protected readonly List<Tuple<string, string>> connectionTypes;
 		private IContainer components;
 		private LayoutControl LayoutControlPage;
 		private TextEdit TextEditDescription;
@@ -128,8 +128,8 @@ namespace App.ObjectMetadata
 			this.UriEditor.Text = royalSshConnection.URI;
 			this.UriEditor.HeaderImage = PageImages.RoyalSSHConnection_48x48;
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Default;
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Multiple;
+			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.ShowNetworkBrowser = true;
 			// A stored port outside 1 through 65535 is shown as 22 instead of being clamped, so a
 			// port of 0 or 70000 appears as 22.
@@ -617,10 +617,10 @@ namespace App.ObjectMetadata
 			((Control) this.objectMetadataView1).TabIndex = 6;
 			((Control)this.objectMetadataView1).TabStop = false;
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Default;
+			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
 			this.UriEditor.EntryType = null;
 			this.UriEditor.HeaderImage = null;
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Multiple;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.Location = new System.Drawing.Point(100, 134);
 			this.UriEditor.MenuManager = (IDXMenuManager)this.barManager;
 			this.UriEditor.MultiEntriesHint = null;

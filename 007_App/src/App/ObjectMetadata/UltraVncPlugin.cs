@@ -393,8 +393,8 @@ namespace App.ObjectMetadata
 				PropertyPages = 
 				{
 					new DashboardPageEntry(new Func<PropertyPageBase>(VncPropertyPage.Create), VncPropertyPage.GetTypeName(), VncPropertyPage.GetTypeName(), VncPropertyPage.GetIcon16()),
-					new DashboardPageEntry(new Func<PropertyPageBase>(AdvancedPage2.Create), AdvancedPage2.GetTitle(), AdvancedPage2.GetTitle(), AdvancedPage2.GetIcon()),
-					new DashboardPageEntry(new Func<PropertyPageBase>(InputSettingsPage.Create), InputSettingsPage.GetPageTitle(), AdvancedPage2.GetTitle(), InputSettingsPage.GetPageImage())
+					new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Vnc.Pages.AdvancedPage2.Create), global::App.Vnc.Pages.AdvancedPage2.GetTitle(), global::App.Vnc.Pages.AdvancedPage2.GetTitle(), global::App.Vnc.Pages.AdvancedPage2.GetIcon()),
+					new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Export.Model.InputSettingsPage.Create), global::App.Export.Model.InputSettingsPage.GetPageTitle(), global::App.Vnc.Pages.AdvancedPage2.GetTitle(), global::App.Export.Model.InputSettingsPage.GetPageImage())
 				}
 			};
 		}

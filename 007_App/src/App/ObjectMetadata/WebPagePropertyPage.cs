@@ -71,7 +71,7 @@ namespace App.ObjectMetadata
 			this.webPagePlugin = (PluginManager.Instance.FindPluginById(WebPagePluginProvider.pluginGuid) as WebPagePluginProvider);
 			this.DisplayName.ResetButtons();
 			this.DisplayName.ImagePickerFavIconVisible = true;
-			this.UriEditor.method_0();
+			this.UriEditor.Initialize();
 			// The button starts disabled. UriEditor_UriChanged enables it only when the text is
 			// not blank and there is at most one URL.
 			this.openInBrowserButton = new EditorButton
@@ -80,7 +80,7 @@ namespace App.ObjectMetadata
 				Image = ImageResources.ActionOpenInBrowser_16x16,
 				Kind = ButtonPredefines.Glyph
 			};
-			this.UriEditor.method_1(this.openInBrowserButton);
+			this.UriEditor.AddButton(this.openInBrowserButton);
 			// Each override id here must match a case in OnOverrideChanged. The third argument
 			// lists the object properties that the override covers, for example
 			// "Color,ColorFromParent" for the color override.
@@ -137,8 +137,8 @@ namespace App.ObjectMetadata
 			this.UriEditor.Text = RoyalWebConnection.URI;
 			this.UriEditor.HeaderImage = ImageResources.RoyalWebConnection_48x48;
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.const_0;
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.const_0;
+			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.ShowNetworkBrowser = false;
 			this.TextEditDescription.Text = RoyalWebConnection.Description;
 			this.objectMetadataView1.Object = RoyalWebConnection;
@@ -448,10 +448,10 @@ namespace App.ObjectMetadata
 			this.LayoutControlPage.TabIndex = 0;
 			this.LayoutControlPage.Text = "layoutControl1";
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.const_0;
+			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
 			this.UriEditor.EntryType = null;
 			this.UriEditor.HeaderImage = null;
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.const_0;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.Location = new Point(83, 102);
 			this.UriEditor.MultiEntriesHint = null;
 			this.UriEditor.Name = "UriEditor";

@@ -25,7 +25,7 @@ namespace App.ObjectMetadata
 			this.InitializeComponent();
 			this.plugin = (PluginManager.Instance.FindPluginById(WindowsServicesPlugin.pluginGuid) as WindowsServicesPlugin);
 			this.DisplayName.ResetButtons();
-			this.UriEditor.ResetButtons();
+			this.UriEditor.Initialize();
 			// The constructor switches the editor to combined insert mode, so UriEditor_UriChanged
 			// takes its Combined branch unless InsertMode is changed again later.
 			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Combined;

@@ -162,10 +162,10 @@ namespace App.Pages
             List<Tuple<Image, string, string, string, string, Guid>> list = new List<Tuple<Image, string, string, string, string, Guid>>();
             foreach (IPlugin current in PluginManager.Instance.GetPluginsByObjectType(pageEntry.ObjectType))
             {
-                // Each kind keeps only plugins implementing its interface: Terminal needs
+                // Each kind keeps only plugins implementing its interface: Unspecified (connection types) needs
                 // IConnectionPlugin, Custom IBackstageProvider, Advanced IFileBackstage, Standard
                 // ITaskActions. Any other kind passes every plugin for the object type.
-                if (pageEntry.PluginType != PluginPageEntry.PluginKind.Terminal || current is IConnectionPlugin)
+                if (pageEntry.PluginType != PluginPageEntry.PluginKind.Unspecified || current is IConnectionPlugin)
                 {
                     if (pageEntry.PluginType != PluginPageEntry.PluginKind.Custom || current is IBackstageProvider)
                     {
@@ -173,9 +173,9 @@ namespace App.Pages
                         {
                             if (pageEntry.PluginType != PluginPageEntry.PluginKind.Standard || current is ITaskActions)
                             {
-                                // The "Default" marker is filled only for Terminal pages; other
+                                // The "Default" marker is filled only for Unspecified (connection type) pages; other
                                 // kinds always get an empty string.
-                                list.Add(new Tuple<Image, string, string, string, string, Guid>(current.PluginIcon32, current.PluginName, Localizer.Translate("by") + " " + current.Vendor, PluginManager.Instance.FormatPluginVersion(current), (pageEntry.PluginType == PluginPageEntry.PluginKind.Terminal) ? (PluginManager.Instance.IsPluginAssigned(current) ? "Default" : string.Empty) : string.Empty, current.PluginID));
+                                list.Add(new Tuple<Image, string, string, string, string, Guid>(current.PluginIcon32, current.PluginName, Localizer.Translate("by") + " " + current.Vendor, PluginManager.Instance.FormatPluginVersion(current), (pageEntry.PluginType == PluginPageEntry.PluginKind.Unspecified) ? (PluginManager.Instance.IsPluginAssigned(current) ? "Default" : string.Empty) : string.Empty, current.PluginID));
                             }
                         }
                     }

@@ -106,12 +106,12 @@ namespace App.Pages
 		public SecurityPage()
 		{
 			this.InitializeComponent();
-            this.TextEditEncryptionPassword1.method_0(true, true, true, false);
+            this.TextEditEncryptionPassword1.SetupEditControl(true, true, true, false);
 			TextEditHelper.SetPasswordChar(this.TextEditEncryptionPassword2, true);
 			// Runs the handler once with null arguments so the password group's visibility matches
 			// the checkbox before any document is loaded. The handler never reads its arguments.
 			this.CheckEditEnableEncryption_CheckedChanged(null, null);
-            this.TextEditLockdownPassword1.method_0(true, true, true, false);
+            this.TextEditLockdownPassword1.SetupEditControl(true, true, true, false);
 			TextEditHelper.SetPasswordChar(this.TextEditLockdownPassword2, true);
 		}
 
@@ -173,8 +173,8 @@ namespace App.Pages
 				royalDocument = EventHub.Hub.Store.ApplicationDocument;
 			}
 			// The merge-on-save warning is shown only for documents saved with
-			// RoyalSaveOption.Merge.
-			this.LayoutControlItemWarningEncryption.Visibility = ((royalDocument.SaveOption == RoyalSaveOption.Merge) ? LayoutVisibility.Always : LayoutVisibility.Never);
+			// RoyalSaveOption.AlwaysMergeFileOnSave.
+			this.LayoutControlItemWarningEncryption.Visibility = ((royalDocument.SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave) ? LayoutVisibility.Always : LayoutVisibility.Never);
 			this.CheckEditEnableEncryption.Checked = !string.IsNullOrEmpty(royalDocument.Password);
 			this.TextEditEncryptionPassword1.Text = (this.CheckEditEnableEncryption.Checked ? royalDocument.Password : string.Empty);
 			this.TextEditEncryptionPassword2.Text = (this.CheckEditEnableEncryption.Checked ? royalDocument.Password : string.Empty);

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using gallelia.DradaVik.Resources;
 using gallelia.DradaVik.Shell;
 using App.RemoteTunnels;
 using App.Performance.Settings2;

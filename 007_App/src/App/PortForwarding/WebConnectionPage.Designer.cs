@@ -134,10 +134,10 @@ namespace App.PortForwarding
             // UriEditor
             // 
             this.UriEditor.ConnectionAllowsMultipleEntries = false;
-            this.UriEditor.EditMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.Auto;
+            this.UriEditor.EditMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriEditMode.Add;
             this.UriEditor.EntryType = null;
             this.UriEditor.HeaderImage = null;
-            this.UriEditor.InsertMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.Auto;
+            this.UriEditor.InsertMode = gallelia.DradaVik.Controls.RoyalObjectUriEditor.UriInsertMode.Separate;
             this.UriEditor.Location = new System.Drawing.Point(83, 102);
             this.UriEditor.MultiEntriesHint = null;
             this.UriEditor.Name = "UriEditor";

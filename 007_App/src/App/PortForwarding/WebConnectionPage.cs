@@ -38,7 +38,7 @@ namespace App.PortForwarding
 			DisplayName.ResetButtons();
 			DisplayName.ImagePickerFavIconVisible = true;
 
-			UriEditor.Init();
+			UriEditor.Initialize();
 
 			_openEditorButton = new EditorButton
 			{
@@ -100,8 +100,8 @@ namespace App.PortForwarding
 			UriEditor.Text = webConnection.URI;
 			UriEditor.HeaderImage = PageImages.RoyalWebConnection_48x48;
 			UriEditor.ConnectionAllowsMultipleEntries = false;
-			UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Auto;
-			UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Auto;
+			UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
+			UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			UriEditor.ShowNetworkBrowser = false;
 			TextEditDescription.Text = webConnection.Description;
 			objectMetadataView1.Object = webConnection;

@@ -316,7 +316,7 @@ namespace App.RemoteTunnels
                 }
                 catch (Exception ex)
                 {
-                    EventHub.Hub.AddLogEntry(_currentObject, RoyalLogEntry.Severities.Error, "Application", ex.Message, String.Empty, ex);
+                    EventHub.Hub.WriteLogEntry(_currentObject, RoyalLogEntry.Severities.Error, "Application", ex.Message, String.Empty, ex);
                 }
             }
             else if (_currentObject is RoyalWebConnection)
@@ -335,7 +335,7 @@ namespace App.RemoteTunnels
                 }
                 catch (Exception ex)
                 {
-                    EventHub.Hub.AddLogEntry(_currentObject, RoyalLogEntry.Severities.Error, "Application", ex.Message, String.Empty, ex);
+                    EventHub.Hub.WriteLogEntry(_currentObject, RoyalLogEntry.Severities.Error, "Application", ex.Message, String.Empty, ex);
                 }
             }
         }
@@ -579,7 +579,7 @@ namespace App.RemoteTunnels
                     // cleared, so it can still show elements from an earlier load.
                     if (executedEx != null || error)
                     {
-                        EventHub.Hub.AddLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, executedEx);
+                        EventHub.Hub.WriteLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, executedEx);
                         FillHTMLElementsComboBox();
                         MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.Translate("An error occurred while retrieving or parsing Auto Fill elements: {0}."), executedEx.Message), Localizer.Translate("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
@@ -595,7 +595,7 @@ namespace App.RemoteTunnels
                     }
                     catch (Exception ex)
                     {
-                        EventHub.Hub.AddLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, ex);
+                        EventHub.Hub.WriteLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, ex);
                         FillHTMLElementsComboBox();
                         MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.Translate("An error occurred while retrieving or parsing Auto Fill elements: {0}."), ex.Message), Localizer.Translate("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects

@@ -25,9 +25,9 @@ namespace App.RemoteTunnels
     private SplitContainer SplitContainerSave;
     private DevExpress.XtraBars.Ribbon.GalleryControl GalleryControlHelp;
     private DevExpress.XtraBars.Ribbon.GalleryControlClient galleryControlClient1;
-    private ns33.BackstageViewLabel BackstageViewLabelHelp;
+    private ns33.SectionHeaderLabel BackstageViewLabelHelp;
     private Panel PanelAbout;
-    private ns33.BackstageViewLabel BackstageViewLabelAbout;
+    private ns33.SectionHeaderLabel BackstageViewLabelAbout;
     private LabelControl LabelDivider;
     private LayoutControl LayoutControlAbout;
     private LayoutControlGroup Root;
@@ -166,14 +166,14 @@ namespace App.RemoteTunnels
       this.SplitContainerSave = new SplitContainer();
       this.GalleryControlHelp = new DevExpress.XtraBars.Ribbon.GalleryControl();
       this.galleryControlClient1 = new DevExpress.XtraBars.Ribbon.GalleryControlClient();
-      this.BackstageViewLabelHelp = new ns33.BackstageViewLabel();
+      this.BackstageViewLabelHelp = new ns33.SectionHeaderLabel();
       this.PanelAbout = new Panel();
       this.LayoutControlAbout = new LayoutControl();
       this.LicenseDetails = new LicenseDetailControl();
       this.Root = new LayoutControlGroup();
       this.EmptySpaceItemAppIcon = new EmptySpaceItem();
       this.layoutControlItem1 = new LayoutControlItem();
-      this.BackstageViewLabelAbout = new ns33.BackstageViewLabel();
+      this.BackstageViewLabelAbout = new ns33.SectionHeaderLabel();
       this.LabelDivider = new LabelControl();
       ((ISupportInitialize)this.SplitContainerSave).BeginInit();
       this.SplitContainerSave.Panel1.SuspendLayout();

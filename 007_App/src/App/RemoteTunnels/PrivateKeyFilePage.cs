@@ -84,7 +84,7 @@ namespace App.RemoteTunnels
             {
                 var credential = (RoyalDocumentLibrary.RoyalCredential)dataObject;
 
-                TextBoxPassphrase.Configure( true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(credential.GetDocument()) );
+                TextBoxPassphrase.SetupEditControl( true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(credential.GetDocument()) );
 
                 ButtonEditPrivateKeyFile.Text = credential.PrivateKeyPath;
                 TextBoxPassphrase.Text = credential.Passphrase;
@@ -95,7 +95,7 @@ namespace App.RemoteTunnels
             {
                 var connection = (RoyalDocumentLibrary.RoyalSSHConnection)dataObject;
 
-                TextBoxPassphrase.Configure( true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(connection.GetDocument()) );
+                TextBoxPassphrase.SetupEditControl( true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(connection.GetDocument()) );
 
                 ButtonEditPrivateKeyFile.Text = connection.PrivateKeyPath;
                 TextBoxPassphrase.Text = connection.Passphrase;

@@ -68,12 +68,12 @@ namespace App.Resources
             // not resolve to this plugin type.
             this.windowsProcessesPlugin = PluginManager.Instance.FindPluginById(App.ExternalApp.Pages.WindowsProcessesPlugin.pluginGuid) as App.ExternalApp.Pages.WindowsProcessesPlugin;
             this.DisplayName.ResetButtons();
-            this.UriEditor.InitializeEditor();
-            // This replaces the designer values (SeparateObjects and false). Because of this, a
+            this.UriEditor.Initialize();
+            // This replaces the designer values (Separate and false). Because of this, a
             // new page accepts several computers in one connection instead of creating one object
             // per entry. Moving these lines above InitializePageComponent would let the designer
             // overwrite them.
-            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.MultipleEntries;
+            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Combined;
             this.UriEditor.ConnectionAllowsMultipleEntries = true;
             this.UriEditor.ShowNetworkBrowser = true;
             // The first argument of each override is its id, and OnOverrideChanged compares
@@ -350,14 +350,14 @@ namespace App.Resources
         }
 
         /// <summary>
-        /// In SeparateObjects mode, more than one entry means one object per computer. The display
+        /// In Separate mode, more than one entry means one object per computer. The display
         /// name becomes the "[automatically generated]" marker, is locked, and the page switches to
         /// BulkAdd. Dropping back to one entry reverses this. The marker is only replaced when it
         /// is still present, so a name the user typed is kept.
         /// </summary>
         private void UriEditor_UriChanged(object sender, EventArgs e)
         {
-            if (this.UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.Add && this.UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.SeparateObjects)
+            if (this.UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.Add && this.UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.Separate)
             {
                 if (this.UriEditor.UriList.Count > 1)
                 {
@@ -380,12 +380,12 @@ namespace App.Resources
             {
                 // Outside Add mode, or with an insert mode other than these two, the page leaves
                 // the display name as it is.
-                if (this.UriEditor.EditMode != RoyalObjectUriEditor.UriEditMode.Add || this.UriEditor.InsertMode != RoyalObjectUriEditor.UriInsertMode.MultipleEntries)
+                if (this.UriEditor.EditMode != RoyalObjectUriEditor.UriEditMode.Add || this.UriEditor.InsertMode != RoyalObjectUriEditor.UriInsertMode.Combined)
                 {
                     return;
                 }
 
-                // With MultipleEntries every computer goes into one connection. A leftover marker
+                // With Combined every computer goes into one connection. A leftover marker
                 // is replaced with the computer text and the name is unlocked, but EditMode is not
                 // changed.
                 if (this.DisplayName.Text == Localizer.Translate("[automatically generated]"))
@@ -511,7 +511,7 @@ namespace App.Resources
             this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
             this.UriEditor.EntryType = (string)null;
             this.UriEditor.HeaderImage = (Image)null;
-            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.SeparateObjects;
+            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
             this.UriEditor.Location = new Point(96, 102);
             this.UriEditor.MenuManager = (IDXMenuManager)this.barManager;
             this.UriEditor.MultiEntriesHint = (string)null;

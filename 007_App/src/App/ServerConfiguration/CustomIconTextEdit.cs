@@ -16,7 +16,7 @@ namespace App.ServerConfiguration
         static CustomIconTextEdit()
         {
             // The static constructor registers the repository item before any instance is created.
-            CredentialNameRepositoryItem.smethod_0();
+            CredentialNameRepositoryItem.RegisterEditor();
         }
 
         public CustomIconTextEdit()
@@ -63,7 +63,7 @@ namespace App.ServerConfiguration
                 int x = e.X - viewInfo.IconRect.Left;
                 int y = e.Y - viewInfo.IconRect.Top;
                 MouseEventArgs args = new MouseEventArgs(e.Button, e.Clicks, x, y, e.Delta);
-                this.Properties.vmethod_0(args);
+                this.Properties.RaiseIconClick(args);
             }
             // Base handling always runs, including for clicks on the icon.
             base.OnMouseDown(e);

@@ -71,10 +71,10 @@ namespace App.SimpleButtons
             this._plugin = PluginManager.Instance.FindPluginById(PerformancePlugin.pluginGuid) as PerformancePlugin;
             this.DisplayName.ResetButtons();
             this.UriEditor.Initialize();
-            // Overrides the designer's AlwaysInsertLine. With this mode UriEditor_UriChanged takes
+            // Overrides the designer's Separate. With this mode UriEditor_UriChanged takes
             // its second branch, so typing several hosts never switches the page into BulkAdd by
             // itself.
-            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.EntryDefaultOrLastLine;
+            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Combined;
             // The designer sets both of these to false; they are enabled here so several computers
             // can be entered and browsed for.
             this.UriEditor.ConnectionAllowsMultipleEntries = true;
@@ -154,7 +154,7 @@ namespace App.SimpleButtons
             this.UriEditor.Text = connection.URI;
             // Single and BulkAdd edit one line, so several hosts go on one line separated by ';'.
             // All other modes, such as bulk edit, use the multi-line editor.
-            this.UriEditor.EditMode = ((this.EditMode == PageEditMode.Single) || (this.EditMode == PageEditMode.BulkAdd)) ? RoyalObjectUriEditor.UriEditMode.SingleLine : RoyalObjectUriEditor.UriEditMode.MultipleLines;
+            this.UriEditor.EditMode = ((this.EditMode == PageEditMode.Single) || (this.EditMode == PageEditMode.BulkAdd)) ? RoyalObjectUriEditor.UriEditMode.Add : RoyalObjectUriEditor.UriEditMode.Edit;
             this.TextEditDescription.Text = connection.Description;
             this.objectMetadataView1.Object = connection;
         }
@@ -324,7 +324,7 @@ namespace App.SimpleButtons
         /// </summary>
         private void UriEditor_UriChanged(object sender, EventArgs e)
         {
-            if ((this.UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.SingleLine) && (this.UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.AlwaysInsertLine))
+            if ((this.UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.Add) && (this.UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.Separate))
             {
                 // More than one host switches the page to BulkAdd with a locked placeholder name,
                 // for example "srv1;srv2" yields 2 entries.
@@ -346,7 +346,7 @@ namespace App.SimpleButtons
                     base.EditMode = PageEditMode.Single;
                 }
             }
-            else if ((this.UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.SingleLine) && (this.UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.EntryDefaultOrLastLine))
+            else if ((this.UriEditor.EditMode == RoyalObjectUriEditor.UriEditMode.Add) && (this.UriEditor.InsertMode == RoyalObjectUriEditor.UriInsertMode.Combined))
             {
                 // Even without bulk switching, a leftover placeholder is replaced by the current
                 // host text and the name is unlocked.
@@ -447,10 +447,10 @@ namespace App.SimpleButtons
             this.objectMetadataView1.TabIndex = 3;
             this.objectMetadataView1.TabStop = false;
             this.UriEditor.ConnectionAllowsMultipleEntries = false;
-            this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.SingleLine;
+            this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
             this.UriEditor.EntryType = null;
             this.UriEditor.HeaderImage = null;
-            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.AlwaysInsertLine;
+            this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
             this.UriEditor.Location = new Point(0x60, 0x66);
             this.UriEditor.MenuManager = this.barManager_1;
             this.UriEditor.MultiEntriesHint = null;

@@ -18,7 +18,7 @@ namespace Backstage.Import
             IconTextEditViewInfo viewInfo = info.ViewInfo as IconTextEditViewInfo;
             IconEventArgs eventArgs = new IconEventArgs(viewInfo.ImageList, viewInfo.ImageIndex);
             // The item may replace the list or index before drawing.
-            viewInfo.Item.vmethod_1(eventArgs);
+            viewInfo.Item.RaiseIconSelection(eventArgs);
             if ((eventArgs.ImageList != null) && (eventArgs.ImageIndex != -1))
             {
                 info.Cache.Paint.DrawImage(info.Cache, eventArgs.ImageList, eventArgs.ImageIndex, viewInfo.IconRect, true);

@@ -313,12 +313,12 @@ namespace Backstage.Import
                     TerminalServicesPage.GetPageTitle(), TerminalServicesPage.GetPageImage()));
 
             terminalControlPlane.PropertyPages.Add(
-                new DashboardPageEntry(() => DisplayOptionsPage2.CreatePage(), DisplayOptionsPage2.GetTitle(),
-                    TerminalServicesPage.GetPageTitle(), DisplayOptionsPage2.GetIcon()));
+                new DashboardPageEntry(() => global::Actions.DisplayOptionsPage2.CreatePage(), global::Actions.DisplayOptionsPage2.GetTitle(),
+                    TerminalServicesPage.GetPageTitle(), global::Actions.DisplayOptionsPage2.GetIcon()));
 
-            terminalControlPlane.DashboardPage = new DashboardPageEntry(() => DashboardPage2.CreatePage(),
-                DashboardPage2.GetPageTitle(), string.Empty,
-                DashboardPage2.GetPageIcon());
+            terminalControlPlane.DashboardPage = new DashboardPageEntry(() => global::ns33.DashboardPage2.CreatePage(),
+                global::ns33.DashboardPage2.GetPageTitle(), string.Empty,
+                global::ns33.DashboardPage2.GetPageIcon());
 
             return terminalControlPlane;
         }
@@ -397,8 +397,8 @@ namespace Backstage.Import
             {
                 PropertyPages =
                 {
-                    new PluginPageEntry(() => DashboardPage2.CreatePage(),
-                        DashboardPage2.GetPageTitle(), string.Empty, TerminalServicesPage.GetPageImage(),
+                    new PluginPageEntry(() => global::ns33.DashboardPage2.CreatePage(),
+                        global::ns33.DashboardPage2.GetPageTitle(), string.Empty, TerminalServicesPage.GetPageImage(),
                         PluginPageEntry.PluginKind.Unspecified, ObjectType)
                 }
             };

@@ -130,7 +130,7 @@ namespace gallelia.DradaVik
 				{
 					this.ItemContextMenu.ItemLinks.Add(this.ReloadDocumentButton, true);
 				}
-				if (((RoyalDocument)royalObject).SaveOption == RoyalSaveOption.RSO_Manual)
+				if (((RoyalDocument)royalObject).SaveOption == RoyalSaveOption.AskMeBeforeSave)
 				{
 					this.ItemContextMenu.ItemLinks.Add(this.SaveDocumentButton, true);
 				}

@@ -410,7 +410,7 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Warning, "Application", CytaTro.Utils.StringExtensions.FormatWith("Update check failed: {0}", new object[]
+			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "Application", CytaTro.Utils.StringExtensions.FormatWith("Update check failed: {0}", new object[]
 			{
 				e.VersionInfo.LastException.Message
 			}), string.Empty, e.VersionInfo.LastException);

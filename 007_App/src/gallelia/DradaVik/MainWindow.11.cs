@@ -442,7 +442,7 @@ namespace gallelia.DradaVik
 			}
 			bool flag3 = false;
 			List<RoyalBase> list = new List<RoyalBase>();
-			foreach (RoyalBase current in royalFolder.GetChildren(flag2, ObjectScopes.Connection))
+			foreach (RoyalBase current in royalFolder.GetChildren(flag2, ObjectScopes.ExcludeTrashcan))
 			{
 				RoyalConnection royalConnection = current as RoyalConnection;
 				if (royalConnection != null && royalConnection.IsConnected && !royalConnection.IsDefaultSetting && !royalConnection.IsConnectionTemplate)
@@ -488,14 +488,14 @@ namespace gallelia.DradaVik
 				}
 				if (!EventHub.Hub.LicenseInformation.CanAddConnection)
 				{
-					e.Cancel = !EventHub.Hub.LicenseInformation.ShowLicenseLimitDialog();
+					e.Cancel = !EventHub.Hub.LicenseInformation.CheckLicenseLimit();
 				}
 			}
 			else
 			{
 				if (e.RoyalObject is RoyalCredential && !EventHub.Hub.LicenseInformation.CanAddCredential)
 				{
-					e.Cancel = !EventHub.Hub.LicenseInformation.ShowLicenseLimitDialog();
+					e.Cancel = !EventHub.Hub.LicenseInformation.CheckLicenseLimit();
 				}
 			}
 		}
@@ -566,11 +566,11 @@ namespace gallelia.DradaVik
 			string descr = string.Empty;
 			switch (e.PromptReason)
 			{
-			case PromptReasons.CredentialNotFound:
+			case PromptReasons.NoCredFound:
 				title = Localizer.Translate("Credential not found");
 				descr = Localizer.Translate("Select a credential from the list below or specify username and password.");
 				break;
-			case PromptReasons.AmbiguousCredentialName:
+			case PromptReasons.MultipleCredsFound:
 				title = Localizer.Translate("Multiple credentials found");
 				descr = Localizer.Translate("Select a credential from the list below.");
 				break;
@@ -614,10 +614,10 @@ namespace gallelia.DradaVik
 			}
 			switch (e.SecurityFeature)
 			{
-			case SecurityFeatures.PrintDocument:
+			case SecurityFeatures.LockdownReadOnlyEnabled:
 				e.Value = RoyalObjectExtensions.IsReadOnlyLocked(e.Document);
 				break;
-			case SecurityFeatures.CsvExportDocument:
+			case SecurityFeatures.LockdownHidePasswordsEnabled:
 				e.Value = RoyalObjectExtensions.IsPasswordHidingLocked(e.Document);
 				break;
 			}
@@ -629,11 +629,11 @@ namespace gallelia.DradaVik
 		private void OnConnected(object sender, RoyalEventArgs e)
 		{
 			EventHub.Hub.RaiseConnectionStateChangedForConnection(this, e.RoyalObject as RoyalConnection);
-			EventHub.Hub.AddLogEntry(e.RoyalObject, RoyalLogEntry.Severities.Info, "Connect", "Connected to {0}".FormatWith(new object[]
+			EventHub.Hub.WriteLogEntry(e.RoyalObject, RoyalLogEntry.Severities.Info, "Connect", "Connected to {0}".FormatWith(new object[]
 			{
 				e.RoyalObject.Name
 			}), string.Empty, null);
-			if (EventHub.Hub.Store.GetObjectByID(e.RoyalObject.ID, ObjectScopes.All) == null)
+			if (EventHub.Hub.Store.GetObjectByID(e.RoyalObject.ID, ObjectScopes.IncludeTrashcan) == null)
 			{
 				return;
 			}
@@ -656,7 +656,7 @@ namespace gallelia.DradaVik
 			AdHocDisconnectHandler handler = new AdHocDisconnectHandler();
 			handler.owner = this;
 			handler.eventArgs = e;
-			if (EventHub.Hub.Store.GetObjectByID(handler.eventArgs.RoyalObject.ID, ObjectScopes.All) == null)
+			if (EventHub.Hub.Store.GetObjectByID(handler.eventArgs.RoyalObject.ID, ObjectScopes.IncludeTrashcan) == null)
 			{
 				return;
 			}
@@ -735,7 +735,7 @@ namespace gallelia.DradaVik
 		private RoyalDocument OpenDocumentFromDialog(string initialDirectory = "")
 		{
 			// Multiple selection is allowed for any license type except Free.
-			this.documentOpenDialog.Multiselect = (EventHub.Hub.LicenseInformation.Type != RoyalLicense.Types.Free);
+			this.documentOpenDialog.Multiselect = (EventHub.Hub.LicenseInformation.Type != Backstage.Import.LicenseState.LicenseType.Unregistered);
 			if (!string.IsNullOrWhiteSpace(initialDirectory))
 			{
 				this.documentOpenDialog.InitialDirectory = initialDirectory;

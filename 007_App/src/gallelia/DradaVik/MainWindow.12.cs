@@ -136,7 +136,7 @@ namespace gallelia.DradaVik
 							}
 
 							EventHub.Hub.Store.Options.AutoStartDocumentList = newAutoStartList.ToArray();
-							if (royalDocument.SaveOption == RoyalSaveOption.MergeFile)
+							if (royalDocument.SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave)
 							{
 								MessageBoxHelper.ShowMessageWithIconOwned(this,
 									"The document type of the converted document 'Shared (Merge File)'. In case you shared this document in a team, make sure all team members are using the converted document."
@@ -383,7 +383,7 @@ namespace gallelia.DradaVik
 		{
 			// The connection scan and the prompt run only when ConfirmClose is set. Answering No
 			// cancels the close before any tab is touched.
-			if (EventHub.Hub.Store.Options.ConfirmClose && e.RoyalDocument.GetRoyalObject<RoyalConnection>(ObjectScopes.AllDescendants).Any((RoyalConnection t) => t.IsConnected) && MessageBoxHelper.ShowMessageCore(this, "Connections are still active. If you continue, all active connections will be disconnected. Do you want to continue?".Translate(), "Close Document".Translate(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
+			if (EventHub.Hub.Store.Options.ConfirmClose && e.RoyalDocument.GetRoyalObject<RoyalConnection>(ObjectScopes.IncludeTrashcan).Any((RoyalConnection t) => t.IsConnected) && MessageBoxHelper.ShowMessageCore(this, "Connections are still active. If you continue, all active connections will be disconnected. Do you want to continue?".Translate(), "Close Document".Translate(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
 			{
 				e.Cancel = true;
 				return;
@@ -393,7 +393,7 @@ namespace gallelia.DradaVik
 			// to the closing document.
 			EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 			EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
-			EventHub.Hub.RaiseDisconnectConnections(this, e.RoyalDocument.GetRoyalObject<RoyalConnection>(ObjectScopes.AllDescendants).ToList<RoyalBase>());
+			EventHub.Hub.RaiseDisconnectConnections(this, e.RoyalDocument.GetRoyalObject<RoyalConnection>(ObjectScopes.IncludeTrashcan).ToList<RoyalBase>());
 		}
 
 		private void OnDocumentClosed(object sender, RoyalEventArgs e)

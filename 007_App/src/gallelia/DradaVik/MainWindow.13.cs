@@ -41,7 +41,7 @@ namespace gallelia.DradaVik
       // The checkbox in the warning writes into this local, which is then saved back even when the
       // warning was not shown.
       bool dontShowWarning = EventHub.Hub.Store.Options.DontShowSharedDocumentCredentialWarning;
-      if (context.selectedObject is RoyalCredential && folder.GetDocument().SaveOption == RoyalSaveOption.Shared && !dontShowWarning)
+      if (context.selectedObject is RoyalCredential && folder.GetDocument().SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave && !dontShowWarning)
         MessageBoxHelper.ShowCheckedMessageFull(Localizer.Format("The current document type is set to 'Shared (Merge File)'. Creating a credential {0}in a shared document allows users who have access to this document also access {0}this credential. Please make sure personal credentials are stored in personal documents.", new object[1]
         {
           (object) Environment.NewLine
@@ -54,7 +54,7 @@ namespace gallelia.DradaVik
       {
         context.selectedObject.Name = Localizer.Translate("New Folder");
         folder.Add(context.selectedObject, Guid.Empty, false, true);
-        EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
+        EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
         {
           Command = ViewCommand.ImportCompleted
         });
@@ -124,19 +124,19 @@ namespace gallelia.DradaVik
           // after a bulk add only the copies stay in the folder. With no non-blank URIs this
           // leaves nothing behind.
           templateObject.GetParent().Remove(templateObject);
-          EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("One or more {0} were created.", new object[1]
+          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("One or more {0} were created.", new object[1]
           {
             (object) newObject.ObjectTypeFull
           }), stringBuilder.ToString(), (Exception) null);
         }
         else
-          EventHub.Hub.AddLogEntry(newObject, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("A new {0} was created: {1}", new object[2]
+          EventHub.Hub.WriteLogEntry(newObject, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("A new {0} was created: {1}", new object[2]
           {
             (object) newObject.ObjectTypeFull,
             (object) newObject.Name
           }), string.Empty, (Exception) null);
         propertyDialog.ParentFolder.Resort(true);
-        EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
+        EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
         {
           Command = ViewCommand.ImportCompleted
         });
@@ -153,7 +153,7 @@ namespace gallelia.DradaVik
       {
         // Insert errors are only logged as a warning and the dialog is still disposed. The partly
         // built object is not removed here.
-        EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot insert object: {0}", new object[1]
+        EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot insert object: {0}", new object[1]
         {
           (object) ex.Message
         }), string.Empty, ex);
@@ -215,7 +215,7 @@ namespace gallelia.DradaVik
         catch (Exception ex)
         {
           MessageBoxHelper.ShowMessageWithIconOwned((IWin32Window) this, Localizer.Translate("No plugin found for the selected object."), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-          EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
+          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
           return;
         }
         if (propertyDialog == null)
@@ -232,18 +232,18 @@ namespace gallelia.DradaVik
             }
             catch (Exception ex)
             {
-              EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Move failed: {0}", new object[1]
+              EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Move failed: {0}", new object[1]
               {
                 (object) ex.Message
               }), string.Empty, ex);
             }
           }
-          EventHub.Hub.AddLogEntry(royalBase, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("The {0} {1} was modified.", new object[2]
+          EventHub.Hub.WriteLogEntry(royalBase, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("The {0} {1} was modified.", new object[2]
           {
             (object) royalBase.ObjectTypeFull,
             (object) royalBase.Name
           }), string.Empty, (Exception) null);
-          EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
+          EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
           {
             Command = ViewCommand.ImportCompleted
           });
@@ -270,7 +270,7 @@ namespace gallelia.DradaVik
         catch (Exception ex)
         {
           MessageBoxHelper.ShowMessageWithIcon(ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-          EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
+          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
           return;
         }
         if (propertyDialog.ShowDialog((IWin32Window) this) == DialogResult.OK)
@@ -290,7 +290,7 @@ namespace gallelia.DradaVik
           StringBuilder stringBuilder = new StringBuilder();
           foreach (RoyalBase royalBase in objects)
             stringBuilder.AppendLine(royalBase.Name);
-          EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", "One or more objects were modified.", stringBuilder.ToString(), (Exception) null);
+          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", "One or more objects were modified.", stringBuilder.ToString(), (Exception) null);
         }
         // The bulk-edit dialog edits a separate object that has its own parent. It is removed
         // whether the dialog was confirmed or not.
@@ -298,7 +298,7 @@ namespace gallelia.DradaVik
         royalBase1.GetParent().Remove(royalBase1);
         ((Component) propertyDialog).Dispose();
       }
-      EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });
@@ -327,7 +327,7 @@ namespace gallelia.DradaVik
         royalBase1 = royalBase2.GetParent();
         if (royalBase2 is RoyalConnection)
           royalBaseList.Add(royalBase2);
-        EventHub.Hub.AddLogEntry(royalBase2, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("{0} with name {1} moved to the trash.", new object[2]
+        EventHub.Hub.WriteLogEntry(royalBase2, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("{0} with name {1} moved to the trash.", new object[2]
         {
           (object) royalBase2.ObjectTypeFull,
           (object) royalBase2.Name
@@ -344,14 +344,14 @@ namespace gallelia.DradaVik
         }
         catch (Exception ex)
         {
-          EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Failed to move object with ID '{0}' to the trash: {1}", new object[2]
+          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Failed to move object with ID '{0}' to the trash: {1}", new object[2]
           {
             (object) id,
             (object) ex.Message
           }), string.Empty, ex);
         }
       }
-      EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });
@@ -378,7 +378,7 @@ namespace gallelia.DradaVik
           // Free licenses check the whole folder. Its connections added to the store total must
           // stay within 10, unless the license limit check passes. Example: 4 in the folder plus 7
           // in the store is 11, which goes over.
-          if (EventHub.Hub.LicenseInformation.Type == LicenseTypes.Free && objects[0] is RoyalFolder && ((RoyalFolder) objects[0]).GetConnectionCount() + EventHub.Hub.Store.GetConnectionCount() > 10 && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
+          if (EventHub.Hub.LicenseInformation.Type == Backstage.Import.LicenseState.LicenseType.Unregistered && objects[0] is RoyalFolder && ((RoyalFolder) objects[0]).GetConnectionCount() + EventHub.Hub.Store.GetConnectionCount() > 10 && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
             return;
           if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
             return;
@@ -399,7 +399,7 @@ namespace gallelia.DradaVik
           {
             // The license checks run for each object in turn. A later failure stops the loop,
             // while copies already made are kept.
-            if (EventHub.Hub.LicenseInformation.Type == LicenseTypes.Free && royalBase2 is RoyalFolder && ((RoyalFolder) royalBase2).GetConnectionCount() + EventHub.Hub.Store.GetConnectionCount() > 10 && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
+            if (EventHub.Hub.LicenseInformation.Type == Backstage.Import.LicenseState.LicenseType.Unregistered && royalBase2 is RoyalFolder && ((RoyalFolder) royalBase2).GetConnectionCount() + EventHub.Hub.Store.GetConnectionCount() > 10 && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
               return;
             if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
               return;
@@ -412,7 +412,7 @@ namespace gallelia.DradaVik
       }
       catch (Exception ex)
       {
-        EventHub.Hub.AddLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot duplicate object(s): {0}", new object[1]
+        EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot duplicate object(s): {0}", new object[1]
         {
           (object) ex.Message
         }), string.Empty, ex);
@@ -425,7 +425,7 @@ namespace gallelia.DradaVik
       EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
       if (royalBase is RoyalFolder)
         return;
-      EventHub.Hub.RaiseEditCommandForObject((object) this, EditCommand.Edit, royalBase, (IList<RoyalBase>) null, "");
+      EventHub.Hub.RaiseEditCommandForObject((object) this, EditCommand.Edit, royalBase, null, "");
     }
 
     private void CopyAsTemplate(List<RoyalBase> objects)
@@ -466,7 +466,7 @@ namespace gallelia.DradaVik
         return;
       // The target is the first connection in the store whose default type matches the template.
       // If there is none, nothing changes.
-      RoyalBase royalBase = Enumerable.FirstOrDefault<RoyalConnection>((IEnumerable<RoyalConnection>) EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.Global, ObjectSpecialUsages.All, (RoyalDocument) null), new Func<RoyalConnection, bool>(matcher.IsSameDefaultType));
+      RoyalBase royalBase = Enumerable.FirstOrDefault<RoyalConnection>((IEnumerable<RoyalConnection>) EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.IncludeTrashcan, ObjectSpecialUsages.Any, (RoyalDocument) null), new Func<RoyalConnection, bool>(matcher.IsSameDefaultType));
       if (royalBase == null)
         return;
       // Copying every property would overwrite the target's identity. Name is saved first and put
@@ -526,7 +526,7 @@ namespace gallelia.DradaVik
       // The folder is sorted first, then the store applies the same arguments.
       royalFolder.Sort(sortArgument);
       EventHub.Hub.Store.Sort(royalFolder, sortArgument);
-      EventHub.Hub.RaiseViewCommandOf((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });

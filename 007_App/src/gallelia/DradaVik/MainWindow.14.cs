@@ -134,7 +134,7 @@ namespace gallelia.DradaVik
             RoyalConnection tag = e.Item.Tag as RoyalConnection;
             if (tag != null)
             {
-                // method_6 can return null when nothing is selected. In that case the command does
+                // GetSelection can return null when nothing is selected. In that case the command does
                 // nothing instead of failing on the [0] index below.
                 if (EventHub.Hub.ShellSelectionManager.GetSelection() == null)
                 {
@@ -483,7 +483,7 @@ namespace gallelia.DradaVik
                     // A key sequence task needs at least one connection of the listed interactive
                     // kinds. An empty list, or a list with none of those kinds, shows a message
                     // instead of running the task.
-                    if ((royalTask_0 is RoyalKeySequenceTask) && ((list_1.Count == 0) || (list_1.Count<RoyalConnection>(c => (((((c is IRoyalProtocolConnection) | (c is RoyalLocalWindowsShell)) | (c is RoyalCommandConnection)) | (c is RoyalShellConnection)) | (c is RoyalVMwareHost)) | (c is RoyalWebPage)) == 0)))
+                    if ((royalTask_0 is RoyalKeySequenceTask) && ((list_1.Count == 0) || (list_1.Count<RoyalConnection>(c => (c is RoyalRDSConnection) | (c is RoyalVNCConnection) | (c is RoyalSSHConnection) | (c is MiviToConnection) | (c is RoyalWebConnection)) == 0)))
                     {
                         MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("Key sequence tasks can only be executed in context of one or more active connections.{0}Please select one or more active connections before executing a key sequence task.", new object[] { Environment.NewLine }), Localizer.Translate("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -526,7 +526,7 @@ namespace gallelia.DradaVik
         private void bbiAdHocKeySequence_ItemClick(object sender, ItemClickEventArgs e)
         {
             List<RoyalConnection> selectedConnections = EventHub.Hub.ShellSelectionManager.GetSelectedConnections();
-            if ((selectedConnections.Count != 0) && (selectedConnections.Count<RoyalConnection>(c => (((((c is IRoyalProtocolConnection) | (c is RoyalLocalWindowsShell)) | (c is RoyalCommandConnection)) | (c is RoyalShellConnection)) | (c is RoyalVMwareHost)) | (c is RoyalWebPage)) != 0))
+            if ((selectedConnections.Count != 0) && (selectedConnections.Count<RoyalConnection>(c => (c is RoyalRDSConnection) | (c is RoyalVNCConnection) | (c is RoyalSSHConnection) | (c is MiviToConnection) | (c is RoyalWebConnection)) != 0))
             {
                 PropertyDialog dialog = DialogFactory.CreateKeySequenceDialog(new Tuple<string, bool>("", false));
                 if (dialog.ShowDialog(this) == DialogResult.OK)
@@ -549,7 +549,7 @@ namespace gallelia.DradaVik
                             if (objectToEdit.Item2)
                             {
                                 EventHub.Hub.RaiseEditCommandForObject(sender, EditCommand.AddTask, stackItem, null, "");
-                                if (EventHub.Hub.Store.GetObjectByID(stackItem.ID, ObjectScopes.All) == null)
+                                if (EventHub.Hub.Store.GetObjectByID(stackItem.ID, ObjectScopes.IncludeTrashcan) == null)
                                 {
                                     dialog.Dispose();
                                     return;
@@ -625,7 +625,7 @@ namespace gallelia.DradaVik
                     IConnectionPlugin connectionPlugin = PluginManager.Instance.FindDashboardPluginByArgument(protocol);
                     if (connectionPlugin != null)
                     {
-                        defaultConnection = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, ObjectScopes.All).OfType<RoyalConnection>().Where<RoyalConnection>(c => (c.GetType() == connectionPlugin.ObjectType) && c.IsDefaultConnection).FirstOrDefault<RoyalConnection>();
+                        defaultConnection = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, ObjectScopes.IncludeTrashcan).OfType<RoyalConnection>().Where<RoyalConnection>(c => (c.ObjectType == connectionPlugin.ObjectType) && c.IsDefaultSetting).FirstOrDefault<RoyalConnection>();
                     }
                 }
                 // The menu update and the popup run through TextEditHelper.BeginInvokeIfNeeded instead of

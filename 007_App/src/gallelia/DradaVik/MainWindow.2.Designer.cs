@@ -20,7 +20,7 @@ namespace gallelia.DradaVik
     {
         private void OpenAdHocConnection(RoyalDocumentLibrary.RoyalConnection template, string objectType, string adHocString, bool updateButton = true)
         {
-            if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.method_2())
+            if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
             {
                 return;
             }
@@ -80,7 +80,7 @@ namespace gallelia.DradaVik
 				{
 					text3
 				}), "");
-                list = EventHub.Hub.Store.GetObjectsByName(text3, RoyalDocumentLibrary.ObjectScopes.All);
+                list = EventHub.Hub.Store.GetObjectsByName(text3, RoyalDocumentLibrary.ObjectScopes.IncludeTrashcan);
             }
             if (adHocString.Trim().Length == 0)
             {
@@ -92,7 +92,7 @@ namespace gallelia.DradaVik
             }
             if (template == null)
             {
-                RoyalDocumentLibrary.RoyalConnection royalConnection2 = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, RoyalDocumentLibrary.ObjectScopes.All).FirstOrDefault(delegate (RoyalDocumentLibrary.RoyalBase royalBase)
+                RoyalDocumentLibrary.RoyalConnection royalConnection2 = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, RoyalDocumentLibrary.ObjectScopes.IncludeTrashcan).FirstOrDefault(delegate (RoyalDocumentLibrary.RoyalBase royalBase)
 				{
 					return royalBase is RoyalDocumentLibrary.RoyalConnection && royalBase.ObjectType == objectType;
 				}) as RoyalDocumentLibrary.RoyalConnection;
@@ -178,7 +178,7 @@ namespace gallelia.DradaVik
             {
                 return;
             }
-            if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.method_2())
+            if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
             {
                 return;
             }

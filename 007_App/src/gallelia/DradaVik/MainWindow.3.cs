@@ -278,7 +278,7 @@ namespace gallelia.DradaVik
 				List<RoyalConnection> list = new List<RoyalConnection>();
 				foreach (RoyalDocument current in EventHub.Hub.Store.RoyalDocuments)
 				{
-					list.AddRange(current.GetRoyalObject<RoyalConnection>(ObjectScopes.Global));
+					list.AddRange(current.GetRoyalObject<RoyalConnection>(ObjectScopes.IncludeTrashcan));
 				}
 				EventHub.Hub.RaiseDisconnectConnections(this, list.ToList<RoyalBase>());
 			}
@@ -288,7 +288,7 @@ namespace gallelia.DradaVik
 			{
 				string[] array = new string[EventHub.Hub.Store.RoyalDocuments.Count - 1];
 				int num = 0;
-				foreach (RoyalDocument current2 in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsNotApplicationDocument))
+				foreach (RoyalDocument current2 in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsUserDocument))
 				{
 					array[num] = current2.FileName;
 					num++;
@@ -298,7 +298,7 @@ namespace gallelia.DradaVik
 			// ToList takes a snapshot because closing a document changes RoyalDocuments during the
 			// loop. If any prompt is refused, the whole close is canceled before the window state
 			// is saved.
-			foreach (RoyalDocument current3 in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsNotShellDocument).ToList<RoyalDocument>())
+			foreach (RoyalDocument current3 in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsUserDocument).ToList<RoyalDocument>())
 			{
 				if (!this.PromptAndCloseDocument(current3))
 				{

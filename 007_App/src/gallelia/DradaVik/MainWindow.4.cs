@@ -43,19 +43,19 @@ namespace gallelia.DradaVik
 			// would make MatchesCommandArgument compare against a plugin id instead.
 			if (EventHub.Hub.Store.RoyalDocuments.Count > 0 && arguments.Connection != string.Empty && arguments.Dashboard == string.Empty)
 			{
-				IEnumerable<RoyalConnection> enumerable = EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.Connection).Select((RoyalConnection connection) => connection);
+				IEnumerable<RoyalConnection> enumerable = EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.ExcludeTrashcan).Select((RoyalConnection connection) => connection);
 				// When ConnectionBy is neither "name" nor "uri", no filter is applied here, so any
 				// connection that passes MatchesCommandArgument can be chosen.
 				if (arguments.ConnectionBy == "name")
 				{
 					enumerable = from connection in enumerable
-					where string.Equals(connection.method_0(), arguments.Connection, StringComparison.OrdinalIgnoreCase)
+					where string.Equals(connection.Name, arguments.Connection, StringComparison.OrdinalIgnoreCase)
 					select connection;
 				}
 				if (arguments.ConnectionBy == "uri")
 				{
 					enumerable = from connection in enumerable
-					where string.Equals(connection.method_13(), arguments.Connection, StringComparison.OrdinalIgnoreCase)
+					where string.Equals(connection.URI, arguments.Connection, StringComparison.OrdinalIgnoreCase)
 					select connection;
 				}
 				RoyalBase royalBase = null;

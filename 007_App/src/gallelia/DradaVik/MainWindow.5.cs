@@ -17,13 +17,13 @@ namespace gallelia.DradaVik
         /// </summary>
         private void InitializeRibbonContent()
         {
-            // Small images for ribbon items come from imageCollection_0 and large images from
-            // imageCollection_1. The ImageIndex and LargeImageIndex values set later are only
+            // Small images for ribbon items come from SmallImages and large images from
+            // LargeImages. The ImageIndex and LargeImageIndex values set later are only
             // meaningful against these two collections.
             RibbonMain.Images = EventHub.Hub.SmallImages;
             RibbonMain.LargeImages = EventHub.Hub.LargeImages;
             // The backstage view and the dock manager use the same small collection as the ribbon.
-            // The 16x16 indices from method_45 therefore resolve the same way in all three places.
+            // The 16x16 indices from GetOrAddImageIndex therefore resolve the same way in all three places.
             BackstageViewControlMain.Images = EventHub.Hub.SmallImages;
             dockManager.Images = EventHub.Hub.SmallImages;
 
@@ -56,8 +56,8 @@ namespace gallelia.DradaVik
             // place of the indexed image from the shared collection.
             bsbFileNew.Caption = Localizer.Translate("New");
             bsbFileNew.Glyph = null;
-            // method_45 receives the bitmap together with a name. Its return value is used
-            // directly as an index into imageCollection_0, so it is stored in ImageIndex
+            // GetOrAddImageIndex receives the bitmap together with a name. Its return value is used
+            // directly as an index into SmallImages, so it is stored in ImageIndex
             // unchanged.
             bsbFileNew.ImageIndex = EventHub.Hub.GetOrAddImageIndex(ResourceCatalog.FileNew_16x16, "FileNew");
             bsbFileOpen.Caption = Localizer.Translate("Open");
@@ -83,8 +83,8 @@ namespace gallelia.DradaVik
             bbiEditProperties.Glyph = null;
             bbiEditProperties.ImageIndex = EventHub.Hub.GetOrAddImageIndex(ResourceCatalog.EditProperties_16x16, "EditProperties");
             // Large images follow the same rule as small ones. LargeGlyph is cleared and
-            // LargeImageIndex is taken from method_45 with the 32x32 bitmap, to be resolved
-            // against imageCollection_1.
+            // LargeImageIndex is taken from GetOrAddImageIndex with the 32x32 bitmap, to be resolved
+            // against LargeImages.
             bbiEditProperties.LargeGlyph = null;
             bbiEditProperties.LargeImageIndex = EventHub.Hub.GetOrAddImageIndex(ResourceCatalog.EditProperties_32x32, "EditProperties");
             // The tooltip title is built from separately translated pieces, so that the key names
@@ -174,7 +174,7 @@ namespace gallelia.DradaVik
             bbiConnectWithOptionsConnect.Caption = Localizer.Translate("Connect");
             bbiConnectWithOptionsConnect.Glyph = null;
             // The Connect and Connect Ad Hoc entries in the popup reuse the ActionConnect image,
-            // so method_45 is called again with the same bitmap and name.
+            // so GetOrAddImageIndex is called again with the same bitmap and name.
             bbiConnectWithOptionsConnect.ImageIndex = EventHub.Hub.GetOrAddImageIndex(ResourceCatalog.ActionConnect_16x16, "ActionConnect");
             bbiConnectWithOptionsConnectAdHoc.Caption = Localizer.Translate("Connect Ad Hoc");
             bbiConnectWithOptionsConnectAdHoc.Glyph = null;

@@ -25,7 +25,7 @@ namespace gallelia.DradaVik
 			// The context menu is set and the navigation tree initialised before the buttons are
 			// handed over.
 			Hub.ShellCommandManager.ItemContextMenu = pmContextMenu;
-			NavigationTreeMain.Init();
+			NavigationTreeMain.SubscribeCloseUp();
             Hub.ShellCommandManager.OpenDocumentButton = bbiFileNew;
 		    Hub.ShellCommandManager.OpenDocumentBackstageButton = bsbFileNew;
             Hub.ShellCommandManager.NewDocumentButton = bbiFileOpen;

@@ -13,7 +13,6 @@ using App.ObjectMetadata;
 using App.PortForwarding;
 using App.RemoteTunnels;
 using gallelia.DradaVik.Events;
-using gallelia.DradaVik.LicenseSystem;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
 using gallelia.DradaVik.Shell.Common;
@@ -64,7 +63,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Error, "Application", CytaTro.Utils.StringExtensions.FormatWith("RegisterDockPanel failed: {0}", ex.Message), string.Empty, null);
+				EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Application", CytaTro.Utils.StringExtensions.FormatWith("RegisterDockPanel failed: {0}", ex.Message), string.Empty, null);
 			}
 			finally
 			{
@@ -140,7 +139,7 @@ namespace gallelia.DradaVik
 				}
 				catch (Exception ex)
 				{
-					EventHub.Hub.AddLogEntry(null, RoyalLogEntry.Severities.Warning, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Cannot connect ad hoc: {0}", ex.Message), string.Empty, null);
+					EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Cannot connect ad hoc: {0}", ex.Message), string.Empty, null);
 				}
 			}
 		}
@@ -360,9 +359,9 @@ namespace gallelia.DradaVik
 					RoyalSaveOption saveOption = e.Document.SaveOption;
 					// Otherwise the save option decides: AutoSave saves instead of reloading,
 					// Manual closes and reopens from disk, and any other option does nothing.
-					if (saveOption != RoyalSaveOption.Manual)
+					if (saveOption != RoyalSaveOption.AskMeBeforeSave)
 					{
-						if (saveOption == RoyalSaveOption.AutoSave)
+						if (saveOption == RoyalSaveOption.AlwaysOverwriteFileOnSave)
 						{
 							SaveDocument(e.Document, false);
 						}
@@ -395,7 +394,7 @@ namespace gallelia.DradaVik
 				licenseDialog.ShowDialog(this);
 				// A Free license leads to the application document's properties, shown in the
 				// failed state, after the dialog.
-				if (EventHub.Hub.LicenseInformation.Type == LicenseType.Free)
+				if (EventHub.Hub.LicenseInformation.Type == Backstage.Import.LicenseState.LicenseType.Unregistered)
 				{
 					EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 				}
@@ -404,7 +403,7 @@ namespace gallelia.DradaVik
 			}
 			case DocumentAction.DocumentSettings:
 				ShowDocumentSettings();
-				if (EventHub.Hub.LicenseInformation.Type == LicenseType.Free)
+				if (EventHub.Hub.LicenseInformation.Type == Backstage.Import.LicenseState.LicenseType.Unregistered)
 				{
 					EventHub.Hub.ShellSelectionManager.SelectItem(EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
 				}

@@ -22,7 +22,6 @@ using ns23;
 using ns27;
 using Resources;
 using CytaTro.UpdateHandling;
-using RoyalServer.ManagementEndpoint.Module.Helper;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -596,19 +595,19 @@ namespace gallelia.DradaVik
 				// registration. No other instance is contacted, and no window opens.
 				return;
 			}
-			string languageName = Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName;
+			string languageName = gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName;
 			// A trailing "*" on the stored language code is kept only as a flag in
 			// hasLanguageMarker. The code must then be stripped before use, because "de*" is not a
 			// valid culture name and new CultureInfo would throw for it. Example: "de*" sets the
 			// flag and leaves "de".
 			hasLanguageMarker = languageName.EndsWith("*");
-			Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName = languageName.TrimEnd('*');
-			Localizer.LanguageCode = Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName;
+			gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName = languageName.TrimEnd('*');
+			Localizer.LanguageCode = gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName;
 			// Both the formatting culture and the UI culture come from the same cleaned code. That
 			// code has to be written back to the options store first, so that both threads of
 			// setup read a value without the marker.
-			Thread.CurrentThread.CurrentCulture = new CultureInfo(Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName);
-			Thread.CurrentThread.CurrentUICulture = new CultureInfo(Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName);
+			Thread.CurrentThread.CurrentCulture = new CultureInfo(gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName);
+			Thread.CurrentThread.CurrentUICulture = new CultureInfo(gallelia.DradaVik.Events.EventHub.Hub.Store.Options.TwoLetterISOLanguageName);
 			try
 			{
 				// RTSPATH is set for this process only, so child processes started later inherit
@@ -687,7 +686,7 @@ namespace gallelia.DradaVik
 			{
 				// A failure here does not stop shutdown. A message appears only at logging level
 				// 4; otherwise the failure is silent.
-				if (Events.EventHub.Hub.Store.Options.LoggingLevel == 4)
+				if (gallelia.DradaVik.Events.EventHub.Hub.Store.Options.LoggingLevel == 4)
 				{
 					MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("Failed to abort Commandline thread. Error: {0}", new object[] { ex.Message + " - " + ex.StackTrace }), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
@@ -701,7 +700,7 @@ namespace gallelia.DradaVik
 			}
 			catch (Exception ex)
 			{
-				if (Events.EventHub.Hub.Store.Options.LoggingLevel == 4)
+				if (gallelia.DradaVik.Events.EventHub.Hub.Store.Options.LoggingLevel == 4)
 				{
 					MessageBoxHelper.ShowMessageWithIcon(Localizer.Format("Failed to stop SingleInstance mode. Error: {0}", new object[] { ex.Message + " - " + ex.StackTrace }), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}

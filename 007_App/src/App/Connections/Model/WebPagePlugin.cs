@@ -508,8 +508,8 @@ namespace App.Connections.Model
 				{
 					new DashboardPageEntry(WebConnectionPage.Create, WebConnectionPage.GetDisplayName(), WebConnectionPage.GetDisplayName(), WebConnectionPage.GetIcon()),
 					new DashboardPageEntry(AutoFillPage.Create, AutoFillPage.GetPageTitle(), WebConnectionPage.GetDisplayName(), AutoFillPage.GetPageIcon()),
-					new DashboardPageEntry(AdvancedPage2.CreatePage, AdvancedPage2.GetTitle(), AdvancedPage2.GetTitle(), AdvancedPage2.GetIcon()),
-					new DashboardPageEntry(ContentPage.CreateContentPage, ContentPage.GetContentTitle(), AdvancedPage2.GetTitle(), ContentPage.GetContentIcon())
+					new DashboardPageEntry(global::App.Dashboard.AdvancedPage2.CreatePage, global::App.Dashboard.AdvancedPage2.GetTitle(), global::App.Dashboard.AdvancedPage2.GetTitle(), global::App.Dashboard.AdvancedPage2.GetIcon()),
+					new DashboardPageEntry(ContentPage.CreateContentPage, ContentPage.GetContentTitle(), global::App.Dashboard.AdvancedPage2.GetTitle(), ContentPage.GetContentIcon())
 				},
 				DashboardPage = new DashboardPageEntry(DashboardPage.CreateDashboardPage, DashboardPage.GetDashboardTitle(), string.Empty, DashboardPage.GetDashboardIcon())
 			};

@@ -42,7 +42,7 @@ namespace App.Export.Model
             this.InitializeComponent();
             // Password buttons are set up after InitializeComponent because the editor must
             // already exist.
-            this.ButtonEditPassword.ConfigurePasswordButtons(true, false, true, false);
+            this.ButtonEditPassword.SetupEditControl(true, false, true, false);
         }
 
         /// <summary>

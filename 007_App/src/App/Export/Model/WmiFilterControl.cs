@@ -1,9 +1,7 @@
 using gallelia.DradaVik;
 using gallelia.DradaVik.Events;
-using gallelia.DradaVik.EventsArgs;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
-using gallelia.Terminal;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraLayout;
@@ -267,7 +265,7 @@ namespace App.Export.Model
 			object obj = this.Host.GetInformationFromOtherPropertyPage("Management Endpoint", "ManagementEndpointID");
 			if (obj != null && obj is Guid)
 			{
-				return EventHub.Hub.Store.GetObjectByID((Guid)obj, ObjectScopes.Local) as RoyalManagementEndpoint;
+				return EventHub.Hub.Store.GetObjectByID((Guid)obj, ObjectScopes.ExcludeTrashcan) as RoyalManagementEndpoint;
 			}
 			return null;
 		}

@@ -33,9 +33,9 @@ namespace App.ExternalApp.Pages
             this.PictureEditSupport = new DevExpress.XtraEditors.PictureEdit();
             this.PictureEditHelp = new DevExpress.XtraEditors.PictureEdit();
             this.PictureEditHomepage = new DevExpress.XtraEditors.PictureEdit();
-            this.BackstageViewLabelMore = new ns33.BackstageViewLabel();
-            this.BackstageViewLabelVendorInformation = new ns33.BackstageViewLabel();
-            this.BackstageViewLabelPlugin = new ns33.BackstageViewLabel();
+            this.BackstageViewLabelMore = new ns33.SectionHeaderLabel();
+            this.BackstageViewLabelVendorInformation = new ns33.SectionHeaderLabel();
+            this.BackstageViewLabelPlugin = new ns33.SectionHeaderLabel();
             this.LabelControlPluginID = new DevExpress.XtraEditors.LabelControl();
             this.LabelControlPluginType = new DevExpress.XtraEditors.LabelControl();
             this.LabelControlVendor = new DevExpress.XtraEditors.LabelControl();
@@ -507,9 +507,9 @@ namespace App.ExternalApp.Pages
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem1;
         private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemVendor;
         private DevExpress.XtraLayout.EmptySpaceItem emptySpaceItem2;
-        private ns33.BackstageViewLabel BackstageViewLabelMore;
-        private ns33.BackstageViewLabel BackstageViewLabelVendorInformation;
-        private ns33.BackstageViewLabel BackstageViewLabelPlugin;
+        private ns33.SectionHeaderLabel BackstageViewLabelMore;
+        private ns33.SectionHeaderLabel BackstageViewLabelVendorInformation;
+        private ns33.SectionHeaderLabel BackstageViewLabelPlugin;
         private DevExpress.XtraEditors.LabelControl LabelControlPluginID;
         private DevExpress.XtraEditors.LabelControl LabelControlPluginType;
         private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemPluginType;

@@ -248,9 +248,9 @@ namespace App.ExternalApp.Pages
                 PropertyPages =
                 {
                     new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Resources.WindowsProcessesPage.CreatePage), global::App.Resources.WindowsProcessesPage.GetPageTitle(), global::App.Resources.WindowsProcessesPage.GetPageTitle(), global::App.Resources.WindowsProcessesPage.GetPageImage()),
-                    new DashboardPageEntry(new Func<PropertyPageBase>(DisplayOptionsPage3.Create), DisplayOptionsPage3.GetPageName(), global::App.Resources.WindowsProcessesPage.GetPageTitle(), DisplayOptionsPage3.GetPageImage())
+                    new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Vnc.Pages.DisplayOptionsPage3.Create), global::App.Vnc.Pages.DisplayOptionsPage3.GetPageName(), global::App.Resources.WindowsProcessesPage.GetPageTitle(), global::App.Vnc.Pages.DisplayOptionsPage3.GetPageImage())
                 },
-                DashboardPage = new DashboardPageEntry(new Func<PropertyPageBase>(DashboardPage2.Create), DashboardPage2.GetPageTitle(), string.Empty, DashboardPage2.GetPageImage())
+                DashboardPage = new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Extensions.DashboardPage2.Create), global::App.Extensions.DashboardPage2.GetPageTitle(), string.Empty, global::App.Extensions.DashboardPage2.GetPageImage())
             };
         }
 
@@ -305,7 +305,7 @@ namespace App.ExternalApp.Pages
             {
                 PropertyPages =
                 {
-                    new PluginPageEntry(new Func<PropertyPageBase>(DashboardPage2.Create), DashboardPage2.GetPageTitle(), string.Empty, global::App.Resources.WindowsProcessesPage.GetPageImage(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
+                    new PluginPageEntry(new Func<PropertyPageBase>(global::App.Extensions.DashboardPage2.Create), global::App.Extensions.DashboardPage2.GetPageTitle(), string.Empty, global::App.Resources.WindowsProcessesPage.GetPageImage(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
                 }
             };
         }

@@ -148,7 +148,7 @@ namespace App.Import.Settings2
 			object value = Host.GetInformationFromOtherPropertyPage("Management Endpoint", "ManagementEndpointID");
 			if (value is Guid)
 			{
-				return EventHub.Hub.Store.GetObjectByID((Guid)value, ObjectScopes.All) as RoyalManagementEndpoint;
+				return EventHub.Hub.Store.GetObjectByID((Guid)value, ObjectScopes.IncludeTrashcan) as RoyalManagementEndpoint;
 			}
 			return null;
 		}

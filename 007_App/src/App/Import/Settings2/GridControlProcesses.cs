@@ -6,7 +6,6 @@ using DevExpress.XtraBars;
 using System.Linq;
 
 using DevExpress.XtraGrid.Columns;
-using CytaTro.Server.ManagementEndpoint;
 using CytaTro.Server.RoyalServer;
 using RoyalDocumentLibrary;
 using gallelia.DradaVik.Shell;

@@ -267,7 +267,7 @@ namespace App.Import.Settings2
                 {
                     new DashboardPageEntry(new Func<PropertyPageBase>(WindowsEventsPage.CreatePage), WindowsEventsPage.GetDisplayName(), WindowsEventsPage.GetDisplayName(), WindowsEventsPage.GetPageIcon()),
                     new DashboardPageEntry(new Func<PropertyPageBase>(DisplayOptionsPage4.Create), DisplayOptionsPage4.GetTitle(), WindowsEventsPage.GetDisplayName(), DisplayOptionsPage4.GetImage()),
-                    new DashboardPageEntry(new Func<PropertyPageBase>(FilterPage.Create), FilterPage.GetTitle(), WindowsEventsPage.GetDisplayName(), FilterPage.GetImage())
+                    new DashboardPageEntry(new Func<PropertyPageBase>(global::App.Performance.Settings2.WindowsEventsFilterPage.CreatePage), global::App.Performance.Settings2.WindowsEventsFilterPage.GetPageTitle(), WindowsEventsPage.GetDisplayName(), global::App.Performance.Settings2.WindowsEventsFilterPage.GetPageIcon())
                 },
                 DashboardPage = new DashboardPageEntry(new Func<PropertyPageBase>(DashboardPage3.Create), DashboardPage3.GetPageTitle(), string.Empty, DashboardPage3.GetPageIcon())
             };

@@ -8,7 +8,6 @@ using App.RemoteTunnels;
 using App.Web.Pages;
 using Localization;
 using gallelia.DradaVik.Controls.ADObjectPicker;
-using HyperVControls;
 using App.Dialogs;
 using Resources;
 using ns23;

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using gallelia.DradaVik.Shell;
-using CytaTro.Server.RoyalServer.Desktop;
 using RoyalDocumentLibrary;
 using App.ServerConfiguration;
 using App.Web.Pages;

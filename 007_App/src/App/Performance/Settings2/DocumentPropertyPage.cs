@@ -113,11 +113,11 @@ namespace App.Performance.Settings2
 			this.TextBoxDescription.Text = document.Description;
 			// Any SaveOption other than Personal selects index 0. Saving the page unchanged then
 			// writes Shared back to the document.
-			if (document.SaveOption == RoyalSaveOption.Personal)
+			if (document.SaveOption == RoyalSaveOption.AlwaysOverwriteFileOnSave)
 			{
 				this.ComboBoxEditSaveMode.SelectedIndex = 1;
 			}
-			else if (document.SaveOption == RoyalSaveOption.Shared)
+			else if (document.SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave)
 			{
 				this.ComboBoxEditSaveMode.SelectedIndex = 0;
 			}
@@ -149,11 +149,11 @@ namespace App.Performance.Settings2
 			// Every index other than 0, including -1 (no selection), is saved as Personal.
 			if (this.ComboBoxEditSaveMode.SelectedIndex == 0)
 			{
-				royalDocument.SaveOption = RoyalSaveOption.Shared;
+				royalDocument.SaveOption = RoyalSaveOption.AlwaysMergeFileOnSave;
 			}
 			else
 			{
-				royalDocument.SaveOption = RoyalSaveOption.Personal;
+				royalDocument.SaveOption = RoyalSaveOption.AlwaysOverwriteFileOnSave;
 			}
 			royalDocument.AutoSaveOnClose = this.CheckEditAutoSave.Checked;
 		}

@@ -526,7 +526,7 @@ namespace App.Performance.Settings2
 
 			if (managementEndpointID is Guid)
 			{
-				return EventHub.Hub.Store.GetObjectByID((Guid)managementEndpointID, ObjectScopes.NameSpace) as RoyalManagementEndpoint;
+				return EventHub.Hub.Store.GetObjectByID((Guid)managementEndpointID, ObjectScopes.ExcludeTrashcan) as RoyalManagementEndpoint;
 			}
 			
 			return null;

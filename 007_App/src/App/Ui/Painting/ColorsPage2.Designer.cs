@@ -216,7 +216,7 @@ namespace App.Ui.Painting
 		{
 			this.icontainer_1 = new Container();
 			this.LayoutControlMain = new LayoutControl();
-			this.ColorPickEditPopupControlContainerMain = new ColorPickPopupContainer();
+			this.ColorPickEditPopupControlContainerMain = new ns5.ColorPickEditPopupControlContainer();
 			this.barManager_1 = new BarManager(this.icontainer_1);
 			this.barDockControl_4 = new BarDockControl();
 			this.barDockControl_5 = new BarDockControl();
@@ -503,7 +503,7 @@ namespace App.Ui.Painting
 
 		private LayoutControl LayoutControlMain;
 
-		private ColorPickPopupContainer ColorPickEditPopupControlContainerMain;
+		private ns5.ColorPickEditPopupControlContainer ColorPickEditPopupControlContainerMain;
 
 		private ButtonEdit ButtonEditTimeBarColor;
 

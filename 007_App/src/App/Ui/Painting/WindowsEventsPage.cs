@@ -59,7 +59,7 @@ namespace App.Ui.Painting
       // SetPageFromObject reads ActiveIcon16 from it without a check.
       windowsEventsPlugin = PluginManager.Instance.FindPluginById(WindowsEventsPlugin.pluginGuid) as WindowsEventsPlugin;
       DisplayName.ResetButtons();
-      UriEditor.InitializeButtons();
+      UriEditor.Initialize();
       // These settings replace the designer values set in InitializePageComponents (Separate,
       // single entry, no network browser), so they must stay after that call. Combined mode keeps
       // several hosts in one connection instead of creating one connection per host.
@@ -83,13 +83,13 @@ namespace App.Ui.Painting
     public override void LoadLanguageAndResources()
     {
       base.LoadLanguageAndResources();
-      EmptySpaceItemInfo.Image = PluginResources.RoyalWindowsEventsConnection_48x48;
+      EmptySpaceItemInfo.Image = global::ns33.PluginResources.RoyalWindowsEventsConnection_48x48;
       EmptySpaceItemInfo.Text = Localizer.Translate("The Windows Events View allows you to display and analyze Windows Event Log entries. You may specify multiple different hosts and display the results in one consolidated view.");
       LayoutControlItemDisplayName.Text = Localizer.Translate("Display &Name").AppendColon();
       LayoutControlItemDisplayName.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
       LayoutControlItemURI.Text = Localizer.Translate("&Computer Name").AppendColon();
       LayoutControlItemURI.AppearanceItemCaption.Font = FontHelper.GetBoldFont(LayoutControlItemDisplayName.AppearanceItemCaption.Font);
-      UriEditor.HeaderImage = PluginResources.RoyalWindowsEventsConnection_48x48;
+      UriEditor.HeaderImage = global::ns33.PluginResources.RoyalWindowsEventsConnection_48x48;
       UriEditor.EntryType = Localizer.Translate("computer names or IP addresses");
       UriEditor.MultiEntriesHint = string.Empty;
       // The tooltip gives ';' as the separator between hosts, which matches the Combined mode set
@@ -200,7 +200,7 @@ namespace App.Ui.Painting
 
     public static System.Drawing.Image GetPageIcon()
     {
-      return PluginResources.RoyalWindowsEventsConnection_16x16;
+      return global::ns33.PluginResources.RoyalWindowsEventsConnection_16x16;
     }
     
     /// <summary>

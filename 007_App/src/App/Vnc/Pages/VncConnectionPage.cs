@@ -68,7 +68,7 @@ namespace App.Vnc.Pages
 			// check, so that call needs the plugin to be registered.
 			this.royalVNCConnectionPlugin = PluginManager.Instance.FindPluginById(TightVncPlugin.CachedPluginId) as TightVncPlugin;
 			this.DisplayName.ResetButtons();
-			this.UriEditor.LoadLanguageAndThemedResource();
+			this.UriEditor.Initialize();
 		}
 
 		public override void LoadLanguageAndResources()
@@ -117,8 +117,8 @@ namespace App.Vnc.Pages
 			this.UriEditor.Text = royalVNCConnection.URI;
 			this.UriEditor.HeaderImage = ImageResources.RoyalVNCConnection_48x48;
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.ClosedList;
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Multi;
+			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.ShowNetworkBrowser = true;
 			// A stored port outside 1–65535 shows as 5900 instead of being clamped; the spin
 			// edit's own limits are the same 1–65535, so an out-of-range value would otherwise be
@@ -447,10 +447,10 @@ namespace App.Vnc.Pages
 			this.LayoutControlPage.TabIndex = 0;
 			this.LayoutControlPage.Text = "layoutControl1";
 			this.UriEditor.ConnectionAllowsMultipleEntries = false;
-			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.ClosedList;
+			this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
 			this.UriEditor.EntryType = null;
 			this.UriEditor.HeaderImage = null;
-			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Multi;
+			this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
 			this.UriEditor.Location = new Point(96, 102);
 			this.UriEditor.MenuManager = this.barManager;
 			this.UriEditor.MultiEntriesHint = null;

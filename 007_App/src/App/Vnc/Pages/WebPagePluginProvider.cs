@@ -279,10 +279,10 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 			{
 				new DashboardPageEntry(WebPagePropertyPage.Create, WebPagePropertyPage.GetTypeName(), WebPagePropertyPage.GetTypeName(), WebPagePropertyPage.GetTypeIcon()),
 				new DashboardPageEntry(AutoFillPage.Create, AutoFillPage.GetPageTitle(), WebPagePropertyPage.GetTypeName(), AutoFillPage.GetPageIcon()),
-				new DashboardPageEntry(AdvancedPage2.Create, AdvancedPage2.GetPageName(), AdvancedPage2.GetPageName(), AdvancedPage2.GetPageIcon()),
-				new DashboardPageEntry(ContentPage2.Create, ContentPage2.GetTitle(), AdvancedPage2.GetPageName(), ContentPage2.GetImage())
+				new DashboardPageEntry(global::App.SimpleButtons.AdvancedPage2.Create, global::App.SimpleButtons.AdvancedPage2.GetPageName(), global::App.SimpleButtons.AdvancedPage2.GetPageName(), global::App.SimpleButtons.AdvancedPage2.GetPageIcon()),
+				new DashboardPageEntry(ContentPage2.Create, ContentPage2.GetTitle(), global::App.SimpleButtons.AdvancedPage2.GetPageName(), ContentPage2.GetImage())
 			},
-			DashboardPage = new DashboardPageEntry(DashboardPage2.Create, DashboardPage2.GetPageTitle(), string.Empty, DashboardPage2.GetIcon())
+			DashboardPage = new DashboardPageEntry(global::App.Import.Settings2.DashboardPage2.Create, global::App.Import.Settings2.DashboardPage2.GetPageTitle(), string.Empty, global::App.Import.Settings2.DashboardPage2.GetIcon())
 		};
 	}
 
@@ -362,7 +362,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 		{
 			PropertyPages = 
 			{
-				new PluginPageEntry(DashboardPage2.Create, DashboardPage2.GetPageTitle(), string.Empty, WebPagePropertyPage.GetTypeIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
+				new PluginPageEntry(global::App.Import.Settings2.DashboardPage2.Create, global::App.Import.Settings2.DashboardPage2.GetPageTitle(), string.Empty, WebPagePropertyPage.GetTypeIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
 			}
 		};
 	}

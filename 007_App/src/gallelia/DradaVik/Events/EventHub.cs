@@ -580,7 +580,7 @@ namespace gallelia.DradaVik.Events
             Store = new RoyalStore(
                 System.Security.Principal.WindowsIdentity.GetCurrent().Name,
                 "YOUR_STORE_ENCRYPTION_KEY",
-                Platforms.Desktop,
+                Platforms.Windows,
                 new RoyalSecurityInterfaceLegacy(),
                 new RoyalSecurityInterface(),
                 2,
@@ -667,7 +667,7 @@ namespace gallelia.DradaVik.Events
                     if ( System.IO.Directory.Exists( directory ) == false )
                         System.IO.Directory.CreateDirectory( directory );
 
-                    RoyalFolder rootForTasks = Store.GetObjectByName( "Tasks", ObjectScopes.Instance ) as RoyalFolder;
+                    RoyalFolder rootForTasks = Store.GetObjectByName( "Tasks", ObjectScopes.ExcludeTrashcan ) as RoyalFolder;
                     // Default tasks are created only when a folder named "Tasks" exists. Otherwise
                     // the new document is saved without them.
                     if ( rootForTasks != null )

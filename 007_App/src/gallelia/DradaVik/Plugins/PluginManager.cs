@@ -1244,14 +1244,14 @@ namespace gallelia.DradaVik.Plugins
             var useTreeView = true;
             var useConns = true;
 
-            RoyalFolder folder = EventHub.Hub.Store.ApplicationDocument.GetChildren(true, ObjectScopes.All).FirstOrDefault(it => it.ObjectType == "RoyalFolder" && it.IsDefaultSetting) as RoyalFolder;
+            RoyalFolder folder = EventHub.Hub.Store.ApplicationDocument.GetChildren(true, ObjectScopes.IncludeTrashcan).FirstOrDefault(it => it.ObjectType == "RoyalFolder" && it.IsDefaultSetting) as RoyalFolder;
 
             if (folder == null)
             {
                 return result;
             }
 
-            var nodesInFolder = folder.GetChildren(true, ObjectScopes.All).ToList();
+            var nodesInFolder = folder.GetChildren(true, ObjectScopes.IncludeTrashcan).ToList();
 
             foreach (RoyalBase node in nodesInFolder)
             {

@@ -200,7 +200,7 @@ namespace gallelia.DradaVik.Shell
          try
          {
             // Merge is only attempted when a file already exists to merge into.
-            if (Document.SaveOption == RoyalSaveOption.EncryptedForThisDeviceOnlyAndMerge && System.IO.File.Exists(Document.FileName) && !bSyncFirst)
+            if (Document.SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave && System.IO.File.Exists(Document.FileName) && !bSyncFirst)
             {
                EventHub.Hub.Store.SyncSaveDocument(Document);
                EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Information, "File", CytaTro.Utils.StringExtensions.FormatWith("Document '{0}' was saved and merged.", Document.Name), string.Empty, null);
@@ -267,7 +267,7 @@ namespace gallelia.DradaVik.Shell
 
                // refresh the cached items of the trashcan after a successful save
                if (Document.Trashcan != null)
-                  EventHub.Hub.RaiseDisconnectConnections(this, Document.Trashcan.GetChildren(true, ObjectScopes.All));
+                  EventHub.Hub.RaiseDisconnectConnections(this, Document.Trashcan.GetChildren(true, ObjectScopes.IncludeTrashcan));
 
                // Auto backup
                int generation = EventHub.Hub.Store.Options.AutoBackupGen;

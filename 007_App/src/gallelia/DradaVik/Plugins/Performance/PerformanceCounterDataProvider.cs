@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Threading;
 using App.Import.Csv;
 using App.Logging;
+using App.Vnc.Pages;
+using CytaTro.Utils;
 using DisplayOptions;
 
 namespace gallelia.DradaVik.Plugins.Performance
@@ -85,7 +87,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 			get
 			{
 				string d = UiHelpers.CounterListParser.Delimiter;
-				return string.Join(d, Machine, objectName, counterName, instanceName, ScaleFactor.ToString(System.Globalization.CultureInfo.CreateSpecificCulture("de-de")), ColorTranslator.ToHtml(Color));
+				return string.Join(d, Machine, objectName, counterName, instanceName, ScaleFactor.ToString(System.Globalization.CultureInfo.CreateSpecificCulture("de-de")), Color.ToHtmlColor());
 			}
 		}
 

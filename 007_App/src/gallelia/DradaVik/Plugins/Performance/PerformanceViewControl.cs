@@ -1016,7 +1016,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 				};
 				try
 				{
-					TimedRunner<decimal?>.smethod_0(new TimeSpan(0, 0, 0, 0, num), () => StartCollectionTask(single));
+					TimedRunner<decimal?>.Run(new TimeSpan(0, 0, 0, 0, num), () => StartCollectionTask(single));
 				}
 				catch (Exception ex)
 				{
@@ -1047,7 +1047,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 					// overwritten before use. Example: a 3 s interval with 3 counters gives 2700 /
 					// 3 = 900 ms.
 					num = (int)((double)(SampleInterval * 1000) * 0.9 / (double)dictionary[key].Count);
-					TimedRunner<decimal?>.smethod_0(new TimeSpan(0, 0, 0, 0, num), () => StartCollectionTask(dictionary[key]));
+					TimedRunner<decimal?>.Run(new TimeSpan(0, 0, 0, 0, num), () => StartCollectionTask(dictionary[key]));
 				}
 				catch (Exception ex)
 				{

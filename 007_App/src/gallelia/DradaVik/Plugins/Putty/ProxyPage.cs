@@ -170,7 +170,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
             // The last argument comes from the owning document, so hiding the password can be
             // locked document-wide.
-            this.TextBoxPassword.ConfigurePasswordReveal(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(this.rs.GetDocument()));
+            this.TextBoxPassword.SetupEditControl(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(this.rs.GetDocument()));
             // Each ID given here must match one of the Key constants, because OnOverrideChanged
             // switches on these IDs to enable the matching control.
             this.AddOverride("ProxyMode", Localizer.Translate("&Proxy Mode").StripAccelerator(), "ProxyMode", false);
@@ -429,7 +429,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             if (this.ComboBoxPredefinedCredential.EditValue != null && (this.ComboBoxPredefinedCredential.EditValue is Guid && (Guid)this.ComboBoxPredefinedCredential.EditValue != Guid.Empty))
             {
                 RoyalStore royalStore = gallelia.DradaVik.Events.EventHub.Hub.Store;
-                RoyalCredential credential = royalStore.GetObjectByID((Guid)this.ComboBoxPredefinedCredential.EditValue, ObjectScopes.ObjectScopeDocument) as RoyalCredential;
+                RoyalCredential credential = royalStore.GetObjectByID((Guid)this.ComboBoxPredefinedCredential.EditValue, ObjectScopes.ExcludeTrashcan) as RoyalCredential;
                 if (credential != null)
                 {
                     PropertyDialog propertyDialog = PluginManager.Instance.CreateEditPropertiesDialog(credential, credential.GetParent());
@@ -500,7 +500,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             // The first row always carries Guid.Empty, so "no credential" can always be selected.
             var tupleList = new List<Tuple<System.Guid, string, string, string>> { new Tuple<System.Guid, string, string, string>(System.Guid.Empty, global::Resources.Localizer.Translate("[No credential assigned]"), string.Empty, string.Empty) };
             // Document credentials are sorted by path and then by name.
-            foreach (RoyalCredential credential in gallelia.DradaVik.Events.EventHub.Hub.Store.GetObjectList<RoyalCredential>(ObjectScopes.ObjectScopeDocument, ObjectSpecialUsages.None, null).OrderBy(c => c.ListInfoPath).ThenBy(c => c.Name))
+            foreach (RoyalCredential credential in gallelia.DradaVik.Events.EventHub.Hub.Store.GetObjectList<RoyalCredential>(ObjectScopes.ExcludeTrashcan, ObjectSpecialUsages.None, null).OrderBy(c => c.ListInfoPath).ThenBy(c => c.Name))
             {
                 tupleList.Add(new Tuple<System.Guid, string, string, string>(credential.ID, credential.Name, credential.ListInfoPath, credential.UserName));
             }

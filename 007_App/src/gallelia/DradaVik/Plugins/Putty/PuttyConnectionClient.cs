@@ -752,7 +752,7 @@ namespace gallelia.DradaVik.Plugins.Putty
                         password = SSHConnection.ProxyPassword;
                         break;
                     case RoyalProxy.EnCredentialModes.CredentialID:
-                        var result = EventHub.Hub.Store.GetObjectByID(SSHConnection.ProxyCredentialID, ObjectScopes.AllDocuments) as RoyalCredential;
+                        var result = EventHub.Hub.Store.GetObjectByID(SSHConnection.ProxyCredentialID, ObjectScopes.IncludeTrashcan) as RoyalCredential;
                         if (result != null)
                         {
                             username = result.UserName;

@@ -766,7 +766,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             if (connection == null)
                 throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalRDSConnection\" object.".FormatWith(dataObject.GetType().Name));
 
-            TextBoxPassword.SetCredential(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(connection.GetDocument()));
+            TextBoxPassword.SetupEditControl(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(connection.GetDocument()));
 
             // These override IDs must match the strings used in RefreshOverrideStates and in the
             // OnOverrideChanged switch.
@@ -898,7 +898,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             RoyalStore store = EventHub.Hub.Store;
             // The lookup can fail for an "[Unknown credential]" row, whose ID is not in the store.
-            var credential = store.GetObjectByID((Guid)ComboBoxPredefinedCredential.EditValue, ObjectScopes.All) as RoyalCredential;
+            var credential = store.GetObjectByID((Guid)ComboBoxPredefinedCredential.EditValue, ObjectScopes.IncludeTrashcan) as RoyalCredential;
             if (credential == null)
                 return;
 
@@ -969,7 +969,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
 
             // Sorted by path and then by name, so credentials from the same location list
             // together.
-            var credentials = EventHub.Hub.Store.GetObjectList<RoyalCredential>(ObjectScopes.All).OrderBy(m=>m.ListInfoPath).ThenBy(m => m.Name);
+            var credentials = EventHub.Hub.Store.GetObjectList<RoyalCredential>(ObjectScopes.IncludeTrashcan).OrderBy(m=>m.ListInfoPath).ThenBy(m => m.Name);
             foreach (var cred in credentials)
                 items.Add(new Tuple<Guid, string, string, string>(cred.ID, cred.Name, cred.ListInfoPath, cred.UserName));
 

@@ -266,7 +266,7 @@ namespace gallelia.DradaVik.Plugins.Terminal
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.".FormatWith(dataObject.GetType().Name));
 
 			// Password hiding follows the owning document's lock setting.
-			TextBoxPassword.AddCondition(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(sshConnection.GetDocument()));
+			TextBoxPassword.SetupEditControl(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(sshConnection.GetDocument()));
 
 			AddOverride("ProxyMode", StringGuidExtensions.WithAppGuid("&Proxy Mode").StripAccelerator(), "ProxyMode", false);
 			AddOverride("ProxyServer", StringGuidExtensions.WithAppGuid("Proxy &Server").StripAccelerator(), "ProxyServer", false);

@@ -63,7 +63,7 @@ namespace gallelia.DradaVik.Shell.Common
             this.GridColumnCredentialName.OptionsColumn.AllowEdit = false;
             this.GridViewCredentialPicker.OnSmartIconSelection += new DocumentEventHandler(this.GridViewCredentialPicker_OnSmartIconSelection);
             this.GridViewCredentialPicker.DoubleClick += new EventHandler(this.GridViewCredentialPicker_DoubleClick);
-            this.ButtonEditPassword.ConfigureButtons(true, false, true, false);
+            this.ButtonEditPassword.SetupEditControl(true, false, true, false);
         }
 
         public override void LoadLanguageAndResources()
@@ -99,7 +99,7 @@ namespace gallelia.DradaVik.Shell.Common
             // Each credential becomes a Tuple, so the grid columns bind to "Item1".."Item4",
             // meaning name, username, path and ID. The ID is kept as a string and parsed back to a
             // Guid when the page is committed.
-            foreach (RoyalCredential credential in EventHub.Hub.Store.GetObjectList<RoyalCredential>(ObjectScopes.Document, ObjectSpecialUsages.None, null).OrderBy<RoyalCredential, string>(o => o.ListInfoPath).ThenBy<RoyalCredential, string>(o => o.Name))
+            foreach (RoyalCredential credential in EventHub.Hub.Store.GetObjectList<RoyalCredential>(ObjectScopes.ExcludeTrashcan, ObjectSpecialUsages.None, null).OrderBy<RoyalCredential, string>(o => o.ListInfoPath).ThenBy<RoyalCredential, string>(o => o.Name))
             {
                 list.Add(new Tuple<string, string, string, string>(credential.Name, credential.UserName, credential.ListInfoPath, credential.ID.ToString()));
             }
@@ -222,7 +222,7 @@ namespace gallelia.DradaVik.Shell.Common
                 // selected. The row's ID string is parsed back into a Guid to look up the
                 // credential.
                 string str = this.GridViewCredentialPicker.GetRowCellValue(this.GridViewCredentialPicker.GetSelectedRows()[0], "Item4").ToString().Trim();
-                dataObject = EventHub.Hub.Store.GetObjectByID(new System.Guid(str), ObjectScopes.Document);
+                dataObject = EventHub.Hub.Store.GetObjectByID(new System.Guid(str), ObjectScopes.ExcludeTrashcan);
             }
         }
 

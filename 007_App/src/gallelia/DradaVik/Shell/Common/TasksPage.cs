@@ -520,7 +520,7 @@ namespace gallelia.DradaVik.Shell.Common
             TaskList.Add(new Tuple<Guid, string, string, bool>(Guid.Empty, "[No task selected]".Translate(), string.Empty, false));
 
             // Fill in list
-            foreach (RoyalTask task in EventHub.Hub.Store.GetObjectList<RoyalTask>(ObjectScopes.All).OrderBy(b => b.ListInfoPath).ThenBy(b => b.Name))
+            foreach (RoyalTask task in EventHub.Hub.Store.GetObjectList<RoyalTask>(ObjectScopes.IncludeTrashcan).OrderBy(b => b.ListInfoPath).ThenBy(b => b.Name))
             {
                 ITaskActions pluginExecutor = PluginManager.Instance.FindPluginFor(task) as ITaskActions;
                 if (pluginExecutor != null && pluginExecutor.AllowConnectTask)
@@ -571,7 +571,7 @@ namespace gallelia.DradaVik.Shell.Common
             TaskKeySequenceList.Add(new Tuple<Guid, string, string, bool>(Guid.Empty, "[No task selected]".Translate(), string.Empty, false));
 
             // Fill in list
-            foreach (RoyalTask task in EventHub.Hub.Store.GetObjectList<RoyalTask>(ObjectScopes.All).OrderBy(b => b.ListInfoPath).ThenBy(b => b.Name))
+            foreach (RoyalTask task in EventHub.Hub.Store.GetObjectList<RoyalTask>(ObjectScopes.IncludeTrashcan).OrderBy(b => b.ListInfoPath).ThenBy(b => b.Name))
             {
                 if (task is RoyalKeySequenceTask)
                 {

@@ -20,14 +20,14 @@ namespace gallelia.DradaVik.Shell.Dashboard
             {
                 // Command tasks take every connection as context, connected or not, leaving out
                 // default-setting objects and connection templates.
-                return Hub.Store.GetObjectList<RoyalBase>(ObjectScopes.All).Where(royalBase => royalBase is RoyalConnection && !royalBase.IsDefaultSetting && !((RoyalConnection) royalBase).IsConnectionTemplate);
+                return Hub.Store.GetObjectList<RoyalBase>(ObjectScopes.IncludeTrashcan).Where(royalBase => royalBase is RoyalConnection && !royalBase.IsDefaultSetting && !((RoyalConnection) royalBase).IsConnectionTemplate);
             }
 
             if (contextObject is RoyalKeySequenceTask)
             {
                 // Key sequence tasks have the same filter plus IsConnected, so only connections
                 // that are currently open are offered.
-                return Hub.Store.GetObjectList<RoyalBase>(ObjectScopes.All).Where(royalBase => royalBase is RoyalConnection && !royalBase.IsDefaultSetting && !((RoyalConnection)royalBase).IsConnectionTemplate && royalBase.IsConnected);
+                return Hub.Store.GetObjectList<RoyalBase>(ObjectScopes.IncludeTrashcan).Where(royalBase => royalBase is RoyalConnection && !royalBase.IsDefaultSetting && !((RoyalConnection)royalBase).IsConnectionTemplate && royalBase.IsConnected);
             }
 
             return new List<RoyalBase>();
