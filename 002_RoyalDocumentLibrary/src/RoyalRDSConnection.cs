@@ -26,6 +26,14 @@ namespace RoyalDocumentLibrary {
         public const string ObjectTypeFullName = "Remote Desktop Connection";
         public const string ObjectTypeShortName = "Remote Desktop";
 
+        /// <summary>AudioRedirectionMode values: play on this computer, on the remote computer, or not at all.</summary>
+        public static class RoyalRDSSoundMode
+        {
+            public const int Local = 0;
+            public const int Server = 1;
+            public const int Muted = 2;
+        }
+
         #region RoyalProperty Definitions
 
         /// <summary>

@@ -17,6 +17,12 @@ namespace RoyalDocumentLibrary
 
         public new const string ObjectTypeShortName = "VNC";
 
+        /// <summary>KeyboardMode values; 0 sends no keyboard input (the default, 1, does).</summary>
+        public static class RoyalVNCKeyboardMode
+        {
+            public const int None = 0;
+        }
+
         #endregion
 
         #region Fields

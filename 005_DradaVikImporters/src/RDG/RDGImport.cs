@@ -125,6 +125,8 @@ namespace DradaVik.Importers.RDG
 		{
 			RoyalRDSConnection royalRDSConnection = parentFolder.Store.CreateNewRoyalObjectByName("RoyalRDSConnection", true) as RoyalRDSConnection;
 			royalRDSConnection.PositionNr = parentFolder.GetNextPositionNrForAppend();
+			// The connection is added first: its passwords are encrypted with its document's key.
+			parentFolder.Add(royalRDSConnection, Guid.Empty, false, true);
 			royalRDSConnection.Name = server.displayName;
 			royalRDSConnection.URI = server.name;
 			royalRDSConnection.Description = server.comment;
@@ -212,8 +214,6 @@ namespace DradaVik.Importers.RDG
 			royalRDSConnection.RedirectSmartCards = rDGLocalResources.redirectSmartCards;
 			RDGSecuritySettings rDGSecuritySettings = (!server.securitySettings.inherit) ? server.securitySettings : RDGImport.GetEffectiveSecuritySettings(rdgFile, server.parent);
 			royalRDSConnection.AuthenticationLevel = rDGSecuritySettings.authentication;
-			// The connection is added only after all fields are set.
-			parentFolder.Add(royalRDSConnection, Guid.Empty, false, true);
 		}
 
 		/// <summary>

@@ -163,7 +163,7 @@ namespace DradaVik.Importers.RDM
             // then a link to a credential item by ID.
             if (!(royalObject is RoyalCredential))
             {
-                if (rdmItem.Credentials != null && rdmItem.Credentials.CredentialType == RDMCredentials.RDMCredentialType.Window)
+                if (rdmItem.Credentials != null && rdmItem.Credentials.CredentialType == RDMCredentials.RDMCredentialType.Default)
                 {
                     var royalSimpleObject = royalObject as RoyalObject;
 
@@ -248,7 +248,7 @@ namespace DradaVik.Importers.RDM
         /// </summary>
         private static RoyalFolder CreateOrGetFolder(RoyalFolder parentFolder, string folderName, RDMConnection rdmGroup)
         {
-            var childs = parentFolder.GetChildren(false, ObjectScopes.Own);
+            var childs = parentFolder.GetChildren(false, ObjectScopes.ExcludeTrashcan);
             foreach (var item in childs)
             {
                 if (item is RoyalFolder)
@@ -321,7 +321,7 @@ namespace DradaVik.Importers.RDM
             {
                 // Only Windows and private-key credentials carry a user name across. Other
                 // credential types are created with general properties only.
-                if (rdmCredential.Credentials.CredentialType == RDMCredentials.RDMCredentialType.Window || rdmCredential.Credentials.CredentialType == RDMCredentials.RDMCredentialType.PrivateKey)
+                if (rdmCredential.Credentials.CredentialType == RDMCredentials.RDMCredentialType.Default || rdmCredential.Credentials.CredentialType == RDMCredentials.RDMCredentialType.PrivateKey)
                 {
                     var domain = string.Empty;
                     if (rdmCredential.Credentials.Domain != null)
@@ -363,8 +363,8 @@ namespace DradaVik.Importers.RDM
 
         private static void ApplyConnectionProperties(RoyalConnection royalConnection, RDMConnection rdmConnection)
         {
-            // The whole Url is copied, including any ":port" suffix. The RDP handling below also
-            // reads the port from it.
+            // The whole Url is copied, including any ":port" suffix. The RDP handling below moves
+            // that port into RDPPort.
             if (rdmConnection.Url != null)
                 royalConnection.URI = rdmConnection.Url;
         }
@@ -386,7 +386,8 @@ namespace DradaVik.Importers.RDM
 
         private static void ApplyRdpConnectionProperties(RoyalRDSConnection royalRdsConnection, RDMConnection rdmRdpConnection)
         {
-            // The port is whatever follows the last colon. For example, "srv01:3390" gives 3390.
+            // The port is whatever follows the last colon. For example, "srv01:3390" gives 3390
+            // and leaves "srv01" as the URI.
             // Text that is not a number, overflows, or is below 1 leaves the default port in
             // place. An IPv6 address without a port would have its last group parsed as a port.
             if (!string.IsNullOrEmpty(rdmRdpConnection.Url) && rdmRdpConnection.Url.Contains(":"))
@@ -400,6 +401,7 @@ namespace DradaVik.Importers.RDM
                         if (port >= 1)
                         {
                             royalRdsConnection.RDPPort = port;
+                            royalRdsConnection.URI = rdmRdpConnection.Url.Substring(0, rdmRdpConnection.Url.LastIndexOf(":"));
                         }
                     }
                     catch

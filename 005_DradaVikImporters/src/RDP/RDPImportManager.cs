@@ -161,7 +161,7 @@ namespace DradaVik.Importers.RDP
             {
             }
 
-            connection.CredentialMode = RoyalCredentialsMode.UserPassword;
+            connection.CredentialMode = CredentialModes.ManualEntry;
 
             // The color depth of the remote session (15 - 15 bit, 16 - 16 bit, 24 - 24 bit, or 32 - 32 bit, 32 is default)
             connection.ColorDepth = rdpFile.sessionbpp;
@@ -186,7 +186,7 @@ namespace DradaVik.Importers.RDP
             connection.SmartSizing = rdpFile.smartsizing == 1;
 
             // Play Audio on the client (0), on the remote server (1) or do not play audio (2)
-            connection.AudioRedirectionMode = (RoyalRDSConnection.RoyalRDSSoundMode)rdpFile.audiomode;
+            connection.AudioRedirectionMode = rdpFile.audiomode;
 
             // Specifies whether to enable audio capture redirection enablement support (1) or not (0).
             connection.AudioCaptureRedirectionMode = rdpFile.audiocapturemode == 1 ? true : false;
@@ -262,19 +262,19 @@ namespace DradaVik.Importers.RDP
             if (rdpFile.gatewayprofileusagemethod == 0)
             {
                 // Values other than 0, 1 or 2 leave the default's gateway usage unchanged.
-                connection.GatewayUsageMethod = RoyalRDSConnection.RoyalRDSGatewayUsageMethod.Disabled;
+                connection.GatewayUsageMethod = GatewayUsageMethods.NotUsed;
             }
 
             if (rdpFile.gatewayprofileusagemethod == 1)
             {
                 // always use
-                connection.GatewayUsageMethod = RoyalRDSConnection.RoyalRDSGatewayUsageMethod.Always;
+                connection.GatewayUsageMethod = GatewayUsageMethods.Always;
             }
 
             if (rdpFile.gatewayprofileusagemethod == 2)
             {
                 // Use these settings
-                connection.GatewayUsageMethod = RoyalRDSConnection.RoyalRDSGatewayUsageMethod.Simple;
+                connection.GatewayUsageMethod = GatewayUsageMethods.BypassForLocalAddresses;
             }
 
             // Specifies the name of the Remote Desktop Gateway server.
@@ -283,14 +283,14 @@ namespace DradaVik.Importers.RDP
             // 1 - Use gateway credentials
             if (rdpFile.gatewaycredentialssource == 1)
             {
-                connection.GatewayCredentialMode = RoyalRDSConnection.RoyalRDSGatewayCredentialModeType.Credentials;
+                connection.GatewayCredentialMode = GatewayCredentialModes.SmartCard;
             }
 
             // 0 - If not specified use what server type requires
             if (rdpFile.gatewaycredentialssource == 0)
             {
                 // Any other source value keeps the default's gateway credential mode.
-                connection.GatewayCredentialMode = RoyalRDSConnection.RoyalRDSGatewayCredentialModeType.Automatic;
+                connection.GatewayCredentialMode = GatewayCredentialModes.AskForPassword;
             }
 
             return connection;

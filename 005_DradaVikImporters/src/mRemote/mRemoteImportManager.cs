@@ -372,7 +372,7 @@ namespace DradaVik.Importers.mRemote
                     
                     // Display settings are reset to window mode with automatic size before
                     // Resolution is read, so only the matching value below overrides them.
-                    rdp.DisplayMode = RoyalRDSConnection.RoyalRDSConnectionDisplayMode.Window;
+                    rdp.DisplayMode = DisplayModes.WindowedResolution;
                     rdp.DesktopHeight = 0;
                     rdp.DesktopWidth = 0;
                     rdp.SmartSizing = false;
@@ -386,7 +386,7 @@ namespace DradaVik.Importers.mRemote
                             rdp.SmartSizing = true;
                             break;
                         case "Fullscreen":
-                            rdp.DisplayMode = RoyalRDSConnection.RoyalRDSConnectionDisplayMode.Fullscreen;
+                            rdp.DisplayMode = DisplayModes.FullScreen;
                             break;
                         default:
                             break;
@@ -543,7 +543,7 @@ namespace DradaVik.Importers.mRemote
                 // Credentials are always set on the connection itself with autologon on, even when
                 // username and password are both empty.
                 connection.CredentialAutologon = true;
-                connection.CredentialMode = RoyalCredentialsMode.UserPassword;
+                connection.CredentialMode = CredentialModes.ManualEntry;
                 connection.CredentialUsername = user;
                 connection.CredentialPassword = password;
             }

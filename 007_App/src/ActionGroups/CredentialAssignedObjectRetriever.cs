@@ -13,7 +13,7 @@ namespace ActionGroups
         {
         }
 
-        protected override IEnumerable<RoyalBase> __nbe596738c2177c4627fe3444(RoyalBase contextObject)
+        protected override IEnumerable<RoyalBase> GetRoyalObjectList(RoyalBase contextObject)
         {
             // The constructor only accepts a RoyalCredential, so this cast assumes the context
             // object passed back is that credential.

@@ -21,7 +21,7 @@ namespace ActionGroups
             return new MainPage();
         }
 
-        public static string GetPageTitle()
+        public new static string GetPageTitle()
         {
             return "PuTTY";
         }

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using gallelia.DradaVik.PuttyLibrary.PuttySessionSettings;
+using static gallelia.DradaVik.PuttyLibrary.PuttySessionSettings;
 using gallelia.DradaVik.Shell;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;

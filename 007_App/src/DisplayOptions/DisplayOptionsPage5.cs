@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using CytaTro.Utils;
@@ -99,10 +98,10 @@ namespace DisplayOptions
 			// The third argument lists the property names each override covers. AutoRefresh covers
 			// both the flag and the interval, so one override toggles both editors in
 			// OnOverrideChanged.
-			this.AddFormLayoutItem("AutoRefresh", Resources.Localizer.Format("Auto{0}Refresh", new object[] { " " }), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
-			this.AddFormLayoutItem("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Max. Column Width")), "MaxColumnWidth", true);
-			this.AddFormLayoutItem("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Show &Horizontal Lines")), "ShowHorizontalLines", false);
-			this.AddFormLayoutItem("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Show &Vertical Lines")), "ShowVerticalLines", false);
+			this.AddOverride("AutoRefresh", Resources.Localizer.Format("Auto{0}Refresh", new object[] { " " }), "AutoRefresh,AutoRefreshIntervalInSeconds", false);
+			this.AddOverride("MaxColumnWidth", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Max. Column Width")), "MaxColumnWidth", true);
+			this.AddOverride("ShowHorizontalLines", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Show &Horizontal Lines")), "ShowHorizontalLines", false);
+			this.AddOverride("ShowVerticalLines", CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("Show &Vertical Lines")), "ShowVerticalLines", false);
 			RoyalHyperVConnection obj;
 		    Tuple<bool,int> tupleGeneric;
 		    // The saved connection case fills all five settings. The grid line and column width
@@ -169,7 +168,7 @@ namespace DisplayOptions
 		#region Events
 
 		/// <summary>
-		/// Each case Id must match the first argument given to AddFormLayoutItem in
+		/// Each case Id must match the first argument given to AddOverride in
 		/// SetPageFromObject. An unmatched Id leaves its editors unchanged.
 		/// </summary>
 		protected override void OnOverrideChanged(BulkEditEventArgs e)

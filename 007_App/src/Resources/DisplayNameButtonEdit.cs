@@ -105,7 +105,7 @@ namespace Resources
             if (this.applicationImage != null)
                 this.applicationImage.Dispose();
             this.applicationImage = null;
-            this.ImagePickerCustomImage.Dispose();
+            ((IDisposable)this.ImagePickerCustomImage).Dispose();
             this.ImagePickerCustomImage = null;
             base.Dispose(disposing);
         }
@@ -347,7 +347,7 @@ namespace Resources
             // Pure black serializes as an empty string, so a stored empty value and an explicit
             // black both read back as black. For example, Color.Black gives "" while a red colour
             // gives its "#RRGGBB" form.
-            return (this.ambientColor.ToHtmlString() == "#000000" ? string.Empty : this.ambientColor.ToHtmlString());
+            return (this.ambientColor.ToHtmlColor() == "#000000" ? string.Empty : this.ambientColor.ToHtmlColor());
         }
 
         public void PerformUseAppIconClick()

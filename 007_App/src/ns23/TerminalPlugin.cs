@@ -27,9 +27,7 @@ using ns33;
 using ns6;
 using Resources;
 using CytaTro;
-using CytaTro.ExtensionMethods;
 using RoyalDocumentLibrary;
-using RoyalSharedLibrary;
 using UiHelpers;
 
 namespace ns23

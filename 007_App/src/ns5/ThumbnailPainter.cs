@@ -409,7 +409,7 @@ namespace ns5
 						// Iterates a snapshot, so removing entries inside the loop does not break
 						// enumeration.
 						this.readableWindows.Remove(info.Handle);
-						info.Dispose();
+						((IDisposable)info).Dispose();
 					}
 				}
 			}

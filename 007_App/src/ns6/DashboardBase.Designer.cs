@@ -33,10 +33,10 @@ namespace ns6
         {
             this.Font = SystemFonts.MessageBoxFont;
             this.InitializeComponent();
-            this.EmptyDashboardHint.method_3(LogSeverity.None, ResourceCatalog.ViewRefresh_32x32, Localizer.Translate("Refresh"), Localizer.Translate("Shows the dashboard content."));
-            this.EmptyDashboardHint.method_3(LogSeverity.Error, ResourceCatalog.ActionConnect_32x32, Localizer.Translate("Connect"), Localizer.Translate("Connects and opens a tab for this connection."));
-            this.EmptyDashboardHint.method_3(LogSeverity.Caution, ResourceCatalog.EditProperties_32x32, Localizer.Translate("Edit Properties"), Localizer.Translate("Open and edit the connection properties."));
-            this.EmptyDashboardHint.method_4(LogSeverity.Caution);
+            this.EmptyDashboardHint.UpdateGalleryItem(LogSeverity.None, ResourceCatalog.ViewRefresh_32x32, Localizer.Translate("Refresh"), Localizer.Translate("Shows the dashboard content."));
+            this.EmptyDashboardHint.UpdateGalleryItem(LogSeverity.Error, ResourceCatalog.ActionConnect_32x32, Localizer.Translate("Connect"), Localizer.Translate("Connects and opens a tab for this connection."));
+            this.EmptyDashboardHint.UpdateGalleryItem(LogSeverity.Caution, ResourceCatalog.EditProperties_32x32, Localizer.Translate("Edit Properties"), Localizer.Translate("Open and edit the connection properties."));
+            this.EmptyDashboardHint.SetVisibleItemCount(LogSeverity.Caution);
             this.EmptyDashboardHint.ItemClicked += new EventHandler<HintItemEventArgs>(this.EmptyDashboardHint_ItemClicked);
             this.Style_Changed(null, null);
             EventHub.Hub.StyleChanged += new EventHandler<EventArgs>(this.Style_Changed);
@@ -145,7 +145,7 @@ namespace ns6
 
         private void Style_Changed(object sender, EventArgs e)
         {
-            this.EmptyDashboardHint.method_5(this.LayoutControlItemEmptyDashboardHint);
+            this.EmptyDashboardHint.RefreshLayoutItemSize(this.LayoutControlItemEmptyDashboardHint);
         }
 
         public RoyalBase CurrentDashboardObject
@@ -196,7 +196,7 @@ namespace ns6
                 IConnectionPlugin plugin = PluginManager.Instance.FindPluginFor(this.CurrentDashboardObject) as IConnectionPlugin;
                 if ((plugin != null) && !((RoyalConnection) this.CurrentDashboardObject).IsDefaultSetting && !((RoyalConnection) this.CurrentDashboardObject).IsConnectionTemplate)
                 {
-                    this.EmptyDashboardHint.method_2(plugin.DefaultIcon48, string.Format(Localizer.Translate("{0} is configured to not show the dashboard content by default. Select from the options below:"), this.CurrentDashboardObject.Name));
+                    this.EmptyDashboardHint.SetHeader(plugin.DefaultIcon48, string.Format(Localizer.Translate("{0} is configured to not show the dashboard content by default. Select from the options below:"), this.CurrentDashboardObject.Name));
                     this.SetHintVisible(plugin.IsDashboardHidden(this.CurrentDashboardObject as RoyalConnection));
                 }
                 else

@@ -126,7 +126,8 @@ namespace DevExpress.XtraLayout
 		public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
 		public bool AllowHotTrack { get; set; }
 		public bool AllowHtmlStringInCaption { get; set; }
-		public Image Image { get; set; }
+		Image image;
+		public Image Image { get { return image; } set { image = value; OnChanged(); } }
 		public ContentAlignment ImageAlignment { get; set; }
 		public int ImageToTextDistance { get; set; } = 5;
 		public Locations TextLocation { get; set; }
@@ -524,7 +525,7 @@ namespace DevExpress.XtraLayout
 			LayoutControlItem ci = item as LayoutControlItem;
 			LayoutCaption c = ci != null ? ci.Caption : item is SimpleLabelItem ? ((SimpleLabelItem)item).Caption : null;
 			if (c != null) c.Text = item.Text;
-			else if (item is LayoutGroup || item is TabbedGroup) RequestLayout();
+			else if (item.TextVisible || item is LayoutGroup || item is TabbedGroup) RequestLayout();
 		}
 
 		internal void SelectTab(TabbedGroup group)
@@ -585,9 +586,12 @@ namespace DevExpress.XtraLayout
 			int left, top, right, bottom;
 			if (!g.AutoPlaced && design.Width >= contentW && design.Height >= contentH && !(framed && design.Height - contentH < CaptionHeight / 2))
 			{
-				left = right = (design.Width - contentW) / 2;
+				// Border and padding are taken to be alike on the left, right and bottom; the caption is the rest at the top.
+				Padding sp = g.Spacing;
+				int side = Math.Max(0, (design.Width - contentW - sp.Left - sp.Right) / 2);
+				left = Math.Min(sp.Left + side, design.Width - contentW);
 				right = design.Width - contentW - left;
-				bottom = Math.Min(left, design.Height - contentH);
+				bottom = Math.Min(sp.Bottom + side, design.Height - contentH);
 				top = design.Height - contentH - bottom;
 			}
 			else

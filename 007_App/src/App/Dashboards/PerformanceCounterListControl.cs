@@ -111,6 +111,16 @@ namespace App.Dashboards
 		/// Flips the highlight of the focused row; a negative handle means no data row is focused,
 		/// so nothing happens.
 		/// </summary>
+		/// <summary>
+		/// The height that shows the column headers and every row without scrolling.
+		/// </summary>
+		public int GetPreferredHeight()
+		{
+			int rowHeight = gridView1.RowHeight > 0 ? gridView1.RowHeight : gridView1.Appearance.Row.FontHeight + App.Export.Model.ConnectionConstants.RowPadding;
+			int headerHeight = gridView1.ColumnPanelRowHeight > 0 ? gridView1.ColumnPanelRowHeight : gridView1.Appearance.HeaderPanel.FontHeight + App.Export.Model.ConnectionConstants.RowPadding;
+			return headerHeight + (rowHeight * provider.Count) + Padding.Vertical + 4;
+		}
+
 		public void ToggleHighlight()
 		{
 			if (gridView1.FocusedRowHandle < 0 || provider[gridView1.FocusedRowHandle] == null)
@@ -124,7 +134,7 @@ namespace App.Dashboards
         {
             var store = EventHub.Hub.Store;
 
-            this.gridView1.Appearance.Row.Font = new Font(PerformanceCounterList.Font.FontFamily, store.Options.TreeFontSize);
+            this.gridView1.Appearance.Row.Font = new Font(PerformanceCounterList.Font.FontFamily, (float)store.Options.TreeFontSize);
 
             // Row heights are only recomputed at a scale factor of exactly 1; otherwise the grid
             // keeps its own sizing.

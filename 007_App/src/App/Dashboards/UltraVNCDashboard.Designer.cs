@@ -11,7 +11,7 @@ namespace App.Dashboards
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl LayoutControlOuterArea;
-        private UltraVNCDashboardControl VNCDashboardItem;
+        private Actions.TightVNCDashboardControl VNCDashboardItem;
         private DevExpress.XtraLayout.LayoutControlGroup LayoutControlGroupOuterArea;
         private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemDashboardControl;
 
@@ -44,7 +44,7 @@ namespace App.Dashboards
         private void InitializeComponent()
         {
             this.LayoutControlOuterArea = new DevExpress.XtraLayout.LayoutControl();
-            this.VNCDashboardItem = new UiHelpers.UltraVNCDashboardControl();
+            this.VNCDashboardItem = new Actions.TightVNCDashboardControl();
             this.LayoutControlGroupOuterArea = new DevExpress.XtraLayout.LayoutControlGroup();
             this.LayoutControlItemDashboardControl = new DevExpress.XtraLayout.LayoutControlItem();
             ((System.ComponentModel.ISupportInitialize)(this.LayoutControlHint)).BeginInit();

@@ -21,7 +21,6 @@ namespace App.Extensions
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
 
-    using CytaTro.Controls;
     using CytaTro.Utils;
 
     using RoyalDocumentLibrary;

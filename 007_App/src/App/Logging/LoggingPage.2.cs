@@ -8,6 +8,7 @@ using RoyalDocumentLibrary;
 using System.Windows.Forms;
 using App.ExternalApp.Pages;
 using UiHelpers;
+using App.Web.Pages;
 
 namespace App.Logging
 {
@@ -27,18 +28,18 @@ namespace App.Logging
             // back to 3. The file and event log values come from the effective group policy
             // settings, not from the settings object, so a policy-enforced value is what the user
             // sees.
-            ComboBoxEditInternalLoggingLevel.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingLevelFile.Value == -1 ? 3 : GroupPolicyHandler.EffectiveLogSettings.LoggingLevelFile.Value.ConstrainTo(0, 5, 3);
-            ComboBoxSaveToFileMode.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileMode.Value.ConstrainTo(0, 2, 0);
-            NumericUpDownSaveToFileThreshold.Value = GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileThreshold.Value.ConstrainTo(1, 65535, 60);
-            ComboBoxSaveToFileUnit.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileUnit.Value.ConstrainTo(0, 1, 0);
-            ComboBoxCreateNewFileMode.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileMode.Value.ConstrainTo(0, 2, 0);
-            NumericUpDownCreateNewFileThreshold.Value = GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileThreshold.Value.ConstrainTo(1, 65535, 60);
-            ComboBoxCreateNewFileUnit.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileUnit.Value.ConstrainTo(0, 1, 0);
+            ComboBoxEditInternalLoggingLevel.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingLevelFile.Value == -1 ? 3 : RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingLevelFile.Value, 0, 5, 3);
+            ComboBoxSaveToFileMode.SelectedIndex = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileMode.Value, 0, 2, 0);
+            NumericUpDownSaveToFileThreshold.Value = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileThreshold.Value, 1, 65535, 60);
+            ComboBoxSaveToFileUnit.SelectedIndex = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileUnit.Value, 0, 1, 0);
+            ComboBoxCreateNewFileMode.SelectedIndex = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileMode.Value, 0, 2, 0);
+            NumericUpDownCreateNewFileThreshold.Value = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileThreshold.Value, 1, 65535, 60);
+            ComboBoxCreateNewFileUnit.SelectedIndex = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileUnit.Value, 0, 1, 0);
             TextBoxLogFilePath.Text = GroupPolicyHandler.EffectiveLogSettings.LoggingFilePath.Value;
             TextBoxLogFileName.Text = GroupPolicyHandler.EffectiveLogSettings.LoggingFileName.Value;
 
             CheckBoxEnableWindowsEventLogging.Checked = GroupPolicyHandler.EffectiveLogSettings.UseWindowsEventLog.Value;
-            ComboBoxEditEventLogLevel.SelectedIndex = GroupPolicyHandler.EffectiveLogSettings.LoggingLevelWindowsEventLog.Value.ConstrainTo(0, 5, 3);
+            ComboBoxEditEventLogLevel.SelectedIndex = RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingLevelWindowsEventLog.Value, 0, 5, 3);
             // The stored template holds {0} where line breaks belong; FormatWith turns them into
             // real line breaks for editing. UpdateObjectFromPage reverses this, so the two
             // conversions must stay paired.
@@ -47,11 +48,11 @@ namespace App.Logging
             CheckEditConsole.Checked = settings.LoggingUseConsoleLogging > 0;
             // Console and trace file settings are read from the settings object, with -1 and
             // out-of-range values shown as index 4.
-            ComboBoxEditConsoleLevel.SelectedIndex = settings.LoggingLevelConsole == -1 ? 4 : settings.LoggingLevelConsole.ConstrainTo(0, 5, 4);
+            ComboBoxEditConsoleLevel.SelectedIndex = settings.LoggingLevelConsole == -1 ? 4 : RangeHelper.Clamp(settings.LoggingLevelConsole, 0, 5, 4);
             CheckEditConsoleUseColors.Checked = settings.LoggingConsoleLoggingUseColors;
             
             CheckEditTraceFile.Checked = settings.LoggingUseTraceFileLogging > 0;
-            ComboBoxEditTraceFileLevel.SelectedIndex = settings.LoggingLevelTraceFile == -1 ? 4 : settings.LoggingLevelTraceFile.ConstrainTo(0, 5, 4);
+            ComboBoxEditTraceFileLevel.SelectedIndex = settings.LoggingLevelTraceFile == -1 ? 4 : RangeHelper.Clamp(settings.LoggingLevelTraceFile, 0, 5, 4);
             ButtonEditTraceFileDirectory.Text = settings.LoggingTraceFilePath;
             TextEditTraceFileName.Text = settings.LoggingTraceFileName;
             CheckEditOverwriteOnStart.Checked = settings.LoggingTraceFileOverrideOnStart;
@@ -240,7 +241,7 @@ namespace App.Logging
 
         private void TextBoxPassword_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            TextBoxPassword.SetAsPassword(false);
+            TextEditHelper.SetPasswordChar(TextBoxPassword, false);
         }
 
         private void ButtonTest_Click(object sender, EventArgs e)

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using gallelia.DradaVik;
 using gallelia.DradaVik.Shell;
-using RoyalLogging;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;

@@ -44,8 +44,8 @@ namespace App.ObjectMetadata
 
             // Both labels share the dialog font at 8 points so the two 15-pixel rows fit the fixed
             // 30-pixel height.
-            this.LabelControlCreated.Font = SystemFonts.DialogFont.WithDefaultFamilyAndSetSize(8f);
-            this.LabelControlModified.Font = SystemFonts.DialogFont.WithDefaultFamilyAndSetSize(8f);
+            this.LabelControlCreated.Font = App.Dialogs.FontHelper.GetFontWithSize(SystemFonts.DialogFont, 8f);
+            this.LabelControlModified.Font = App.Dialogs.FontHelper.GetFontWithSize(SystemFonts.DialogFont, 8f);
         }
 
         void AssignControls()

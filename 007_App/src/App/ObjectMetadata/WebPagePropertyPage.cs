@@ -24,7 +24,6 @@ using App.Import.Settings2;
 
 using App.Web.Pages;
 
-using ns24;
 
 using Resources;
 

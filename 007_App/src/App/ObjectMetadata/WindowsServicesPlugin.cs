@@ -11,7 +11,6 @@ using App.Pages;
 using App.ServerConfiguration;
 using App.Vnc.Pages;
 using App.Web.Pages;
-using gallelia.DradaVik.Plugins.WindowsServices;
 using gallelia.DradaVik.Shell;
 using Resources;
 using UiHelpers;

@@ -13,7 +13,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using RoyalUtils.Desktop;
 using UiHelpers;
 using App.Dashboard;
 using App.Web.Pages;

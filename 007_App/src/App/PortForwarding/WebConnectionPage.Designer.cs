@@ -47,7 +47,7 @@ namespace App.PortForwarding
             this.LayoutControlPage = new DevExpress.XtraLayout.LayoutControl();
             this.UriEditor = new gallelia.DradaVik.Controls.RoyalObjectUriEditor();
             this.objectMetadataView1 = new App.ObjectMetadata.ObjectMetadataView();
-            this.DisplayName = new Resources.DisplayNameButtonEdit();
+            this.DisplayName = new global::Resources.DisplayNameButtonEdit();
             this.TextEditDescription = new DevExpress.XtraEditors.TextEdit();
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.EmptySpaceItem4 = new DevExpress.XtraLayout.EmptySpaceItem();
@@ -348,7 +348,7 @@ namespace App.PortForwarding
 		private DevExpress.XtraLayout.LayoutControl LayoutControlPage;
 		private gallelia.DradaVik.Controls.RoyalObjectUriEditor UriEditor;
 		private App.ObjectMetadata.ObjectMetadataView objectMetadataView1;
-		private Resources.DisplayNameButtonEdit DisplayName;
+		private global::Resources.DisplayNameButtonEdit DisplayName;
 		private DevExpress.XtraEditors.TextEdit TextEditDescription;
 		private DevExpress.XtraLayout.LayoutControlGroup Root;
 		private DevExpress.XtraLayout.EmptySpaceItem EmptySpaceItem4;

@@ -169,7 +169,7 @@ namespace App.RemoteTunnels
 
             if (this.CustomImage != null)
             {
-                this.CustomImage.Dispose();
+                ((IDisposable)this.CustomImage).Dispose();
             }
 
             this.CustomImage = null;

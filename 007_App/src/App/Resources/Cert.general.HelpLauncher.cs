@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using App.Logging;
 using App.Web.Pages;
-using Enums;
 using App.PortForwarding;
 
 namespace App.Resources

@@ -139,7 +139,7 @@ namespace App.Resources
             // uses Edit mode. UriEditor_UriChanged only reacts while the editor is in Add mode.
             this.UriEditor.EditMode = this.EditMode == PageEditMode.Single || this.EditMode == PageEditMode.BulkAdd ? RoyalObjectUriEditor.UriEditMode.Add : RoyalObjectUriEditor.UriEditMode.Edit;
             this.TextEditDescription.Text = connection.Description;
-            this.objectMetadataView1.Object = (object)connection;
+            this.objectMetadataView1.Object = connection;
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace App.Resources
             this.objectMetadataView1.MaximumSize = new Size(0, 38);
             this.objectMetadataView1.MinimumSize = new Size(200, 38);
             this.objectMetadataView1.Name = "objectMetadataView1";
-            this.objectMetadataView1.Object = (object)null;
+            this.objectMetadataView1.Object = null;
             this.objectMetadataView1.Size = new Size(439, 38);
             this.objectMetadataView1.TabIndex = 3;
             this.objectMetadataView1.TabStop = false;
@@ -552,13 +552,13 @@ namespace App.Resources
             this.barDockControlRight.Location = new Point(490, 10);
             this.barDockControlRight.Margin = new Padding(41, 19, 41, 19);
             this.barDockControlRight.Size = new Size(0, 320);
-            customImage.ImageObject = (object)null;
+            customImage.ImageObject = null;
             customImage.StreamForImage = (System.IO.Stream)null;
             this.DisplayName.ImagePickerCustomImage = customImage;
             this.DisplayName.ImagePickerExternalApplicationVisible = false;
             this.DisplayName.ImagePickerFavIconVisible = false;
             this.DisplayName.ImagePickerPath = (string)null;
-            this.DisplayName.ImagePickerValue = (string)null;
+            this.DisplayName.ImagePickerValue = null;
             this.DisplayName.Location = new Point(96, 70);
             this.DisplayName.MenuManager = (IDXMenuManager)this.barManager;
             this.DisplayName.Name = "DisplayName";

@@ -499,7 +499,7 @@ namespace App.ServerConfiguration
 
         private void ExportPerformanceData()
         {
-            IDataProvider[] dataProviders = _performanceView.GetDataProviders();
+            IDataProvider[] dataProviders = _performanceView.GetDataProviders().ToArray();
         }
 
         /// <summary>

@@ -18,8 +18,6 @@ namespace App.SimpleButtons
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraNavBar;
-    using DevExpress.XtraRichEdit;
     using Resources;
     using CytaTro.Utils;
     using RoyalDocumentLibrary;

@@ -42,7 +42,7 @@ namespace Backstage.Import
 			// Runs on every hint visibility change; without an SSH connection the viewer keeps its
 			// previous state.
 			if (TerminalConnection == null) return;
-			LogViewer.Init();
+			LogViewer.InitViewer();
 			LogViewer.TerminalConnection = TerminalConnection;
 			LogViewer.ToolbarLabel = TerminalConnection.Name;
 			if (string.IsNullOrWhiteSpace(TerminalConnection.RecorderOutputPath))
@@ -53,7 +53,7 @@ namespace Backstage.Import
 				return;
 			}
 			LogViewer.LogPath = RoyalObjectExtensions.GetRecorderDirectory(TerminalConnection, false);
-			LogViewer.LoadLog(true);
+			LogViewer.LoadLogFile(true);
 		}
 	}
 }

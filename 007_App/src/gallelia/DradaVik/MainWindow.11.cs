@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using gallelia.DradaVik.Enumerations;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;

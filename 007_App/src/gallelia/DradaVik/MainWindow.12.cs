@@ -473,7 +473,7 @@ namespace gallelia.DradaVik
 
 			var progressWindow = new FileProgressWindow
 			                     	{
-			                     		FileOperation = saveAs ? FileProgressWindow.FileOperationKind.SaveAs : FileProgressWindow.FileOperationKind.Save,
+			                     		FileOperation = saveAs ? FileProgressWindow.FileOperationKind.SaveWithoutMerge : FileProgressWindow.FileOperationKind.Save,
 			                     		Document = document
 			                     	};
 			progressWindow.ShowDialog(this);

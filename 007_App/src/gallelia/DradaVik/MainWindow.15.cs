@@ -207,7 +207,7 @@ namespace gallelia.DradaVik
             {
                 // If the store throws, the error is logged and templates stays an empty list, so
                 // the template menus end up empty.
-                templates = (from connection in EventHub.Hub.Store.GetObjectList<RoyalConnection>() where connection.IsTemplate orderby connection.Name select connection).ToList<RoyalConnection>();
+                templates = (from connection in EventHub.Hub.Store.GetObjectList<RoyalConnection>() where connection.IsConnectionTemplate orderby connection.Name select connection).ToList<RoyalConnection>();
             }
             catch (Exception exception)
             {
@@ -455,7 +455,7 @@ namespace gallelia.DradaVik
             {
                 // Reloads only user documents that were set to notify on change and have a file
                 // name; the application document is never reloaded here.
-                if (document != EventHub.Hub.Store.ApplicationDocument && document.SaveOption == RoyalSaveOption.NotifyOnChange && document.FileName != String.Empty)
+                if (document != EventHub.Hub.Store.ApplicationDocument && document.AutoMergeOption == AutoMergeOptions.AlwaysAskToMergeFileAsSoonAsItHasChangedOutsideDradaVik && document.FileName != String.Empty)
                 {
                     EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Reload, document);
                 }

@@ -8,13 +8,12 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraTabbedMdi;
-using Icons;
+using ns14;
+using App.Web.Pages;
 using Localization;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using DevExpress.XtraNavBar;
 
 namespace gallelia.DradaVik
 {

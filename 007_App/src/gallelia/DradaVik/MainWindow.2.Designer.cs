@@ -161,7 +161,7 @@ namespace gallelia.DradaVik
                 EventHub.Hub.RaiseConnectConnections(this, new gallelia.DradaVik.Events.ConnectionEventArgs
                 {
                     AddToCurrentProject = !adHocString.ToLower().Equals("--dont-save"),
-                    Connection = rconTarget,
+                    Connections = new System.Collections.Generic.List<RoyalDocumentLibrary.RoyalBase> { rconTarget },
                     DisconnectBeforeConnecting = true
                 });
             }));
@@ -189,7 +189,7 @@ namespace gallelia.DradaVik
                 string text = string.Empty;
                 RoyalDocumentLibrary.RoyalConnection royalConnection2 = null;
                 foreach (RoyalDocumentLibrary.RoyalConnection current in from x in EventHub.Hub.ShellSelectionManager.GetSelection().OfType<RoyalDocumentLibrary.RoyalConnection>()
-                                                                         where !x.IsTemplate
+                                                                         where !x.IsConnectionTemplate
                                                                          where !x.IsDefaultSetting
                                                                          select x)
                 {
@@ -205,7 +205,7 @@ namespace gallelia.DradaVik
             else
             {
                 list.AddRange((from x in EventHub.Hub.ShellSelectionManager.GetSelection().OfType<RoyalDocumentLibrary.RoyalConnection>()
-                               where !x.IsTemplate
+                               where !x.IsConnectionTemplate
                                where !x.IsDefaultSetting
                                select x into rcon
                                select PluginManager.Instance.CreateAdHocConnection(royalConnection, rcon, rcon.URI, EventHub.Hub.Store.AdHocFolder)));
@@ -250,7 +250,7 @@ namespace gallelia.DradaVik
             }
             if (propertyDialog2.ShowDialog(this) == DialogResult.OK)
             {
-                method_178();
+                EventHub.Hub.RaiseUpdateOptions(this);
                 EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
                 EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.DocumentSettingsSaved);
             }
@@ -465,8 +465,8 @@ namespace gallelia.DradaVik
             }
             TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
             {
-                RoyalLogger.LogEntry logEntry = e.AddedLogEntry as RoyalLogger.LogEntry;
-                statusLastLogEntry.ImageIndex = Math.Max(logEntry.smethod_0() - 3, 0);
+                RoyalDocumentLibrary.RoyalLogEntry logEntry = e.AddedLogEntry;
+                statusLastLogEntry.ImageIndex = Math.Max((int)logEntry.Severity - 3, 0);
                 statusLastLogEntry.ToolTip = logEntry.DisplayMessage;
             }));
         }
@@ -553,7 +553,7 @@ namespace gallelia.DradaVik
             if (selection.Count > 0 && selection[0] != null && RoyalObjectExtensions.AllHaveObjectType(selection, selection[0].ObjectType) &&
                 selection[0] is RoyalDocumentLibrary.RoyalConnection &&
                 !selection.OfType<RoyalDocumentLibrary.RoyalConnection>().Any((RoyalDocumentLibrary.RoyalConnection connection) =>
-                    connection.IsDefaultSetting || connection.IsTemplate))
+                    connection.IsDefaultSetting || connection.IsConnectionTemplate))
             {
                 pluginBase = PluginManager.Instance.FindDashboardPluginFor(selection[0]);
             }

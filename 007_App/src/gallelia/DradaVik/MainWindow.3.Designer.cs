@@ -204,10 +204,10 @@ namespace gallelia.DradaVik
             dockManager = new DevExpress.XtraBars.Docking.DockManager(components);
             DockPanelCredentials = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer1 = new DevExpress.XtraBars.Docking.ControlContainer();
-            CredentialTreeMain = new Localization.NavigationTree();
+            CredentialTreeMain = new ns14.NavigationTree();
             DockPanelTasks = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer2 = new DevExpress.XtraBars.Docking.ControlContainer();
-            TaskTreeMain = new Localization.NavigationTree();
+            TaskTreeMain = new ns14.NavigationTree();
             DockPanelProperties = new DevExpress.XtraBars.Docking.DockPanel();
             controlContainer3 = new DevExpress.XtraBars.Docking.ControlContainer();
             PropertyViewerMain = new ns27.PropertyViewer();
@@ -217,8 +217,8 @@ namespace gallelia.DradaVik
             iconImages = new DevExpress.Utils.ImageCollection(components);
             DockPanelNavigation = new DevExpress.XtraBars.Docking.DockPanel();
             dockPanel1_Container = new DevExpress.XtraBars.Docking.ControlContainer();
-            NavigationTreeMain = new Localization.NavigationTree();
-            DockingHost = new App.Documents.AppDocumentManager(components);
+            NavigationTreeMain = new ns14.NavigationTree();
+            DockingHost = new ns23.AppDocumentManager(components);
             tabbedView = new DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView(components);
             PopupMenuNavigationTree = new DevExpress.XtraBars.PopupMenu(components);
             statusTimer = new System.Windows.Forms.Timer(components);

@@ -217,7 +217,7 @@ namespace gallelia.DradaVik
 			// Minimize-to-tray runs only after layout, and only when the option is set.
 			if (this.WindowState == FormWindowState.Minimized && EventHub.Hub.Store.Options.MinimizeToSysTray)
 			{
-				this.method_186();
+				this.MinimizeToTray();
 			}
 		}
 		protected override void OnResizeEnd(EventArgs e)

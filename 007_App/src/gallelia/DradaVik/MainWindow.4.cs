@@ -151,22 +151,22 @@ namespace gallelia.DradaVik
 			EventHub.Hub.RaiseClientAreaClicked(this);
 			RibbonMain.SaveLayoutToXml(RibbonMain.AutoSaveLayoutToXmlPath);
 			EventHub.Hub.Store.Options.WindowMaximized = (base.WindowState == FormWindowState.Maximized);
-			EventHub.Hub.Store.Options.ScreenId = this.smethod_5();
+			EventHub.Hub.Store.Options.ScreenId = this.GetScreenId();
 			// When the window is maximized or minimized, RestoreBounds holds the normal size and
 			// position. Saving it lets the next start restore a usable normal window.
 			if (base.WindowState == FormWindowState.Normal)
 			{
 				EventHub.Hub.Store.Options.WindowWidth = base.Width;
 				EventHub.Hub.Store.Options.WindowHeight = base.Height;
-				EventHub.Hub.Store.Options.PositionLeft = this.smethod_3(base.Location).X;
-				EventHub.Hub.Store.Options.PositionTop = this.smethod_3(base.Location).Y;
+				EventHub.Hub.Store.Options.PositionLeft = this.GetRelativLocation(base.Location).X;
+				EventHub.Hub.Store.Options.PositionTop = this.GetRelativLocation(base.Location).Y;
 			}
 			else
 			{
 				EventHub.Hub.Store.Options.WindowWidth = base.RestoreBounds.Width;
 				EventHub.Hub.Store.Options.WindowHeight = base.RestoreBounds.Height;
-				EventHub.Hub.Store.Options.PositionLeft = this.smethod_3(base.RestoreBounds.Location).X;
-				EventHub.Hub.Store.Options.PositionTop = this.smethod_3(base.RestoreBounds.Location).Y;
+				EventHub.Hub.Store.Options.PositionLeft = this.GetRelativLocation(base.RestoreBounds.Location).X;
+				EventHub.Hub.Store.Options.PositionTop = this.GetRelativLocation(base.RestoreBounds.Location).Y;
 			}
 			string value;
 			using (MemoryStream memoryStream = new MemoryStream())

@@ -512,7 +512,7 @@ namespace gallelia.DradaVik {
 					// DevExpress exposes no public scroll position for a document group's tab
 					// strip, so the group's non-public Info property and its ViewInfo field are
 					// read by reflection; any missing member ends the handler without scrolling.
-					PropertyInfo property = typeof(DocumentGroup).GetProperty("Info", BindingFlags.Instance | BindingFlags.NonPublic);
+					System.Reflection.PropertyInfo property = typeof(DocumentGroup).GetProperty("Info", BindingFlags.Instance | BindingFlags.NonPublic);
 					if (property == null)
 					{
 						return;

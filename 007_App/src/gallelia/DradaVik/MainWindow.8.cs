@@ -158,7 +158,7 @@ namespace gallelia.DradaVik
             {
                 // The work is queued with BeginInvoke, so the form may have lost its handle by the
                 // time it runs.
-                if (!HandleCreated)
+                if (!IsHandleCreated)
                 {
                     return;
                 }

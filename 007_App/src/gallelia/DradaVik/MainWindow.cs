@@ -21,6 +21,7 @@ using ns14;
 using ns23;
 using ns27;
 using Resources;
+using Localization;
 using CytaTro.UpdateHandling;
 using System;
 using System.Collections.Generic;

@@ -413,8 +413,8 @@ namespace gallelia.DradaVik
         {
             ColorWheelForm colorWheelForm = new ColorWheelForm();
             colorWheelForm.ShowDialog(this);
-            gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor1 = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor == Color.Empty ? "" : DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor.ToHexString();
-            gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor2 = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor2 == Color.Empty ? "" : DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor2.ToHexString();
+            gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor1 = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor == Color.Empty ? "" : DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor.ToHtmlColor();
+            gallelia.DradaVik.Events.EventHub.Hub.Store.Options.SkinMaskColor2 = DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor2 == Color.Empty ? "" : DevExpress.LookAndFeel.UserLookAndFeel.Default.SkinMaskColor2.ToHtmlColor();
         }
     }
 }

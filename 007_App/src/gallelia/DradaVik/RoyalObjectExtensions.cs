@@ -8,6 +8,7 @@ using App.Dashboard;
 using App.Dialogs;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Shell;
 using RoyalDocumentLibrary;
 using RoyalDocumentLibrary.Utils;
 using CytaTro.Utils;
@@ -97,6 +98,16 @@ namespace gallelia.DradaVik
         public static bool HasMixedObjectTypes(this List<RoyalBase> objects)
         {
             return objects.Select(o => o.ObjectType).Distinct().Count() > 1;
+        }
+
+        public static bool HasActiveConnections(this List<RoyalBase> objects)
+        {
+            return objects.OfType<RoyalConnection>().Any(c => c.IsConnected);
+        }
+
+        public static bool HasDisconnectedConnections(this List<RoyalBase> objects)
+        {
+            return objects.OfType<RoyalConnection>().Any(c => !c.IsConnected);
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ using App.Pages;
 using App.ServerConfiguration;
 using App.Vnc.Pages;
 using App.Web.Pages;
-using gallelia.DradaVik.Plugins.WindowsProcesses;
 using gallelia.DradaVik.Shell;
 using ns6;
 using Resources;

@@ -16,7 +16,6 @@ using App.ServerConfiguration;
 using App.Ui.Painting;
 using App.Web.Pages;
 using Backstage.Import;
-using gallelia.DradaVik.Plugins.WindowsEvents;
 using gallelia.DradaVik.Shell;
 using DisplayOptions;
 using ns23;

@@ -8,8 +8,6 @@ using CytaTro;
 
 using gallelia.DradaVik.Shell;
 using CytaTro.Utils;
-using RoyalDocumentLibrary.NodeInterfaces;
-using RoyalPasswords.Desktop;
 using ns14;
 using UiHelpers;
 using App.Pages;

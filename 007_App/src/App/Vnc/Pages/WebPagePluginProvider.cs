@@ -109,28 +109,28 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 			TabColor = System.Drawing.Color.SteelBlue
 		};
 		ribbonTab.TabActionItems.ConnectWithOptionsFullScreen.Visible = false;
-		autoLogonAction = new ActionItem(ribbonTab, "ConnectWithOptions;AutoLogon", Localizer.Translate("Automatic Logon"), null, null, isCheckable: true, hasBigIcon: true);
+		autoLogonAction = new ActionItem(ribbonTab, "ConnectWithOptions;AutoLogon", Localizer.Translate("Automatic Logon"), null, null, isCheckItem: true, isChecked: true);
 		ribbonTab.TabActionItems.PluginOptions.ActionItems.Add(autoLogonAction);
 		ribbonTab.TabActionItems.ChangeFullScreen.Visible = false;
-		homeAction = new ActionItem(ribbonTab, "Navigation;Home", Localizer.Translate("Home"), ImageResources.ActionHome_16x16, ImageResources.ActionHome_32x32, isCheckable: false, hasBigIcon: false)
+		homeAction = new ActionItem(ribbonTab, "Navigation;Home", Localizer.Translate("Home"), ImageResources.ActionHome_16x16, ImageResources.ActionHome_32x32, isCheckItem: false, isChecked: false)
 		{
 			Category = Localizer.Translate("Browser Navigation"),
 			Tooltip = Localizer.Translate("Navigate to the configured web page address."),
 			TooltipFooter = ""
 		};
-		backAction = new ActionItem(ribbonTab, "Navigation;Back", Localizer.Translate("Back"), ImageResources.ActionBack_16x16, ImageResources.ActionBack_32x32, isCheckable: false, hasBigIcon: false)
+		backAction = new ActionItem(ribbonTab, "Navigation;Back", Localizer.Translate("Back"), ImageResources.ActionBack_16x16, ImageResources.ActionBack_32x32, isCheckItem: false, isChecked: false)
 		{
 			Category = Localizer.Translate("Browser Navigation"),
 			Tooltip = Localizer.Translate("Go back in the browser history."),
 			TooltipFooter = ""
 		};
-		forwardAction = new ActionItem(ribbonTab, "Navigation;Forward", Localizer.Translate("Forward"), ImageResources.ActionForward_16x16, ImageResources.ActionForward_32x32, isCheckable: false, hasBigIcon: false)
+		forwardAction = new ActionItem(ribbonTab, "Navigation;Forward", Localizer.Translate("Forward"), ImageResources.ActionForward_16x16, ImageResources.ActionForward_32x32, isCheckItem: false, isChecked: false)
 		{
 			Category = Localizer.Translate("Browser Navigation"),
 			Tooltip = Localizer.Translate("Go forward in the browser history."),
 			TooltipFooter = ""
 		};
-		reloadAction = new ActionItem(ribbonTab, "Navigation;Refresh", Localizer.Translate("Reload"), ImageResources.ActionRefreshPage_16x16, ImageResources.ActionRefreshPage_32x32, isCheckable: false, hasBigIcon: false)
+		reloadAction = new ActionItem(ribbonTab, "Navigation;Refresh", Localizer.Translate("Reload"), ImageResources.ActionRefreshPage_16x16, ImageResources.ActionRefreshPage_32x32, isCheckItem: false, isChecked: false)
 		{
 			Category = Localizer.Translate("Browser Navigation"),
 			Tooltip = Localizer.Translate("Reload the current page."),
@@ -138,22 +138,22 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 		};
 		// The format argument puts a line break into the caption, and StripAccelerator is applied
 		// to the formatted result so the '&' marker is not shown in the label.
-		autoRefreshAction = new ActionItem(ribbonTab, "Advanced;AutoRefresh", global::Resources.Localizer.Format("&Auto{0}Refresh", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, isCheckable: true, hasBigIcon: false)
+		autoRefreshAction = new ActionItem(ribbonTab, "Advanced;AutoRefresh", global::Resources.Localizer.Format("&Auto{0}Refresh", Environment.NewLine).StripAccelerator(), ResourceCatalog.ViewAutoRefresh_16x16, ResourceCatalog.ViewAutoRefresh_32x32, isCheckItem: true, isChecked: false)
 		{
 			Category = Localizer.Translate("View"),
 			Tooltip = global::Resources.Localizer.Translate("If checked, the web page will be refreshed automatically.")
 		};
-		browserSizeAction = new ActionItem(ribbonTab, "Advanced;BrowserSize", Localizer.Translate("Browser Size"), ImageResources.ActionBrowserSize_16x16, ImageResources.ActionBrowserSize_32x32, isCheckable: true, hasBigIcon: false)
+		browserSizeAction = new ActionItem(ribbonTab, "Advanced;BrowserSize", Localizer.Translate("Browser Size"), ImageResources.ActionBrowserSize_16x16, ImageResources.ActionBrowserSize_32x32, isCheckItem: true, isChecked: false)
 		{
 			Category = Localizer.Translate("View"),
 			Tooltip = Localizer.Translate("Change the browser size.")
 		};
-		toolbarAction = new ActionItem(ribbonTab, "Advanced;BrowserToolbar", global::Resources.Localizer.Format("S&how{0}Toolbar", Environment.NewLine).StripAccelerator(), ImageResources.ActionToolbar_16x16, ImageResources.ActionToolbar_32x32, isCheckable: true, hasBigIcon: false)
+		toolbarAction = new ActionItem(ribbonTab, "Advanced;BrowserToolbar", global::Resources.Localizer.Format("S&how{0}Toolbar", Environment.NewLine).StripAccelerator(), ImageResources.ActionToolbar_16x16, ImageResources.ActionToolbar_32x32, isCheckItem: true, isChecked: false)
 		{
 			Category = Localizer.Translate("View"),
 			Tooltip = global::Resources.Localizer.Translate("Shows or hides the browser toolbar.")
 		};
-		autoFillAction = new ActionItem(ribbonTab, "Advanced;BrowserAutoFill", Localizer.Translate("Auto Fill"), ResourceCatalog.PageAutoFill_16x16, ResourceCatalog.PageAutoFill_32x32, isCheckable: false, hasBigIcon: false)
+		autoFillAction = new ActionItem(ribbonTab, "Advanced;BrowserAutoFill", Localizer.Translate("Auto Fill"), ResourceCatalog.PageAutoFill_16x16, ResourceCatalog.PageAutoFill_32x32, isCheckItem: false, isChecked: false)
 		{
 			Category = Localizer.Translate("Form"),
 			Tooltip = Localizer.Translate("Execute automatic form fill.")

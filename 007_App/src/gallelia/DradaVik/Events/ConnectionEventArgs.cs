@@ -22,6 +22,10 @@ namespace gallelia.DradaVik.Events
 
         public string CredentialName { get; set; }
 
+        public bool AddToCurrentProject { get; set; }
+
+        public bool DisconnectBeforeConnecting { get; set; }
+
         /// <summary>
         /// Strings start empty, not null, so an unset credential reads as an empty value.
         /// </summary>

@@ -850,7 +850,7 @@ namespace gallelia.DradaVik.Plugins
             var header = new PageHeader(
                 editorData.HeaderImage,
                 "Entry Editor".Translate(),
-                editorData.EditMode == PageEditMode.Single ? "Add Entries".Translate() : "Edit Entries".Translate(),
+                editorData.EditMode == ConnectionSettings.EditorKind.Text ? "Add Entries".Translate() : "Edit Entries".Translate(),
                 "Enter multiple entries ({0}) below".Translate(editorData.EntryType),
                 null,
                 pi);

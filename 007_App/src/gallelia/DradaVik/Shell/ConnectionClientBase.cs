@@ -642,6 +642,14 @@ namespace gallelia.DradaVik.Shell
         }
 
         /// <summary>
+        /// Called by the main window when the client's tab was floated to another window.
+        /// </summary>
+        public void NotifyWindowMoved()
+        {
+            OnWindowMoved(EventArgs.Empty);
+        }
+
+        /// <summary>
         /// Closing the external window by the user ends the session; the window itself is closed
         /// when the disconnect is done.
         /// </summary>

@@ -12,8 +12,6 @@ namespace gallelia.DradaVik.Shell
     using gallelia.DradaVik.Controls;
     using gallelia.DradaVik.Events;
     using gallelia.DradaVik.Plugins;
-    using gallelia.DradaVik.Presenters;
-    using gallelia.DradaVik.Tools;
     using FastColoredTextBoxNS;
     using CytaTro;
     using RoyalDocumentLibrary;

@@ -52,5 +52,56 @@ namespace CytaTro.Server.RoyalServer
 			}
 			return dataTable;
 		}
+
+		/// <summary>
+		/// The Name/Value rows of the response's "Metadata" tables, in which a module reports back
+		/// request parameters it settled (UseCredentials, NamespaceVersion); empty when there are none.
+		/// </summary>
+		public static DataTable GetMergedMetadataTables(RoyalServerResponse response)
+		{
+			var dataTable = new DataTable("Metadata");
+			dataTable.Columns.Add("Name");
+			dataTable.Columns.Add("Value");
+			foreach (var serviceResponse in response.ServiceResponses)
+			{
+				var table = GetResultTable(serviceResponse.ResponseData);
+				if (table.Name != "Metadata")
+				{
+					continue;
+				}
+				foreach (RUDataRow row in table.Rows)
+				{
+					if (row.Values.Count >= 2)
+					{
+						dataTable.Rows.Add(Convert.ToString(row.Values[0]), Convert.ToString(row.Values[1]));
+					}
+				}
+			}
+			return dataTable;
+		}
+
+		public static bool FindIfCredentialsUsed(DataTable metadata)
+		{
+			bool used;
+			return bool.TryParse(FindMetadataValue(metadata, "UseCredentials"), out used) && used;
+		}
+
+		public static int FindHyperVNamespaceVersion(DataTable metadata)
+		{
+			int version;
+			return int.TryParse(FindMetadataValue(metadata, "NamespaceVersion"), out version) ? version : 0;
+		}
+
+		private static string FindMetadataValue(DataTable metadata, string name)
+		{
+			foreach (DataRow row in metadata.Rows)
+			{
+				if (string.Equals(row["Name"] as string, name, StringComparison.OrdinalIgnoreCase))
+				{
+					return row["Value"] as string;
+				}
+			}
+			return null;
+		}
 	}
 }

@@ -144,7 +144,7 @@ namespace gallelia.DradaVik.Plugins.Performance
       base.SetPageFromObject(dataObject);
 
       // The counter list node is registered for bulk edit with its override initially unchecked.
-      SetTypeTreeNodeVisibility(_counters, Localizer.Translate(_counters), "CounterList", false);
+      AddOverride(_counters, Localizer.Translate(_counters), "CounterList", false);
 
       if (!(dataObject is RoyalPerformanceConnection))
         throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalPerformanceConnection\" object.".FormatWith(dataObject.GetType().Name));
@@ -207,7 +207,7 @@ namespace gallelia.DradaVik.Plugins.Performance
       {
         // The field order and the "|-|" separator must match what SetPageFromObject splits on via
         // CounterListParser.Delimiter, or the saved entries will be dropped on the next load.
-        list.Add("{0}|-|{1}|-|{2}|-|{3}|-|{4}|-|{5}".FormatWith(item.Machine, item.Object, item.Counter, item.Instance, item.Scale, item.CounterColor.ToHtmlString()));
+        list.Add("{0}|-|{1}|-|{2}|-|{3}|-|{4}|-|{5}".FormatWith(item.Machine, item.Object, item.Counter, item.Instance, item.Scale, item.CounterColor.ToHtmlColor()));
       }
 
       billDocument.CounterList = list.ToArray();

@@ -900,7 +900,7 @@ namespace gallelia.DradaVik.Plugins.Performance
 		/// </summary>
 		private void AdjustSplitterPosition()
 		{
-			int num = PerformanceCounterList.method_1();
+			int num = PerformanceCounterList.GetPreferredHeight();
 			if (num > base.Height / 3)
 			{
 				num = base.Height / 3;

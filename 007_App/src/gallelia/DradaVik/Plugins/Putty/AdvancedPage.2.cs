@@ -33,41 +33,41 @@ namespace gallelia.DradaVik.Plugins.Putty
 
             // Every override key is registered with its caption before any value is loaded. The
             // key also serves as the id that OnOverrideChanged compares against.
-            this.AddOverride(this.encodingKey, Localizer.Translate(@"&Encoding").StripAccelerator(), this.encodingKey, false);
-            this.AddOverride(this.eResponseKey, Localizer.Translate(@"^E &Response").StripAccelerator(), this.eResponseKey, false);
-            this.AddOverride(this.puttyLocalEchoKey, Localizer.Translate(@"&Local Echo").StripAccelerator(), this.puttyLocalEchoKey, false);
-            this.AddOverride(this.puttyLocalLineEditingKey, Localizer.Translate(@"Local Line E&diting").StripAccelerator(), this.puttyLocalLineEditingKey, false);
-            this.AddOverride(this.autoWrapModeKey, Localizer.Translate(@"&Auto Wrap").StripAccelerator(), this.autoWrapModeKey, false);
-            this.AddOverride(this.decOriginModeKey, Localizer.Translate(@"DEC &Origin Mode").StripAccelerator(), this.decOriginModeKey, false);
-            this.AddOverride(this.implicitCrInLfKey, Localizer.Translate(@"&Implicit CR in LF").StripAccelerator(), this.implicitCrInLfKey, false);
-            this.AddOverride(this.implicitLfInCrKey, Localizer.Translate(@"Implicit L&F in CR").StripAccelerator(), this.implicitLfInCrKey, false);
-            this.AddOverride(this.forceNonDestructiveBackspaceKey, Localizer.Translate(@"F&orce Non-Destructive Backspace").StripAccelerator(), this.forceNonDestructiveBackspaceKey, false);
-            this.AddOverride(this.terminalSpeedsKey, Localizer.Translate(@"Terminal &Speeds").StripAccelerator(), this.terminalSpeedsKey, false);
-            this.AddOverride(this.printerKey, Localizer.Translate(@"&Print").StripAccelerator(), this.printerKey, false);
-            this.AddOverride(this.bellActionKey, Localizer.Translate(@"Bell &Action").StripAccelerator(), this.bellActionKey, false);
-            this.AddOverride(this.soundFileKey, Localizer.Translate(@"&Sound File").StripAccelerator(), this.soundFileKey, false);
-            this.AddOverride(this.taskbarIndicatorKey, Localizer.Translate(@"&Taskbar Indicator").StripAccelerator(), this.taskbarIndicatorKey, false);
-            this.AddOverride(this.bellOverloadKey, Localizer.Translate(@"B&ell Overload (Temporary)").StripAccelerator(), this.bellOverloadKey, false);
-            this.AddOverride(this.numberOfBellsKey, Localizer.Translate(@"&Number of Bells").StripAccelerator(), this.numberOfBellsKey, false);
-            this.AddOverride(this.bellOverloadTimespanKey, Localizer.Translate(@"Bell &Overload Timespan").StripAccelerator(), this.bellOverloadTimespanKey, false);
-            this.AddOverride(this.secondsOfSilenceKey, Localizer.Translate(@"Se&conds of Silence").StripAccelerator(), this.secondsOfSilenceKey, false);
-            this.AddOverride(this.remoteTitleQueryKey, Localizer.Translate(@"Remote Window Title &Query").StripAccelerator(), this.remoteTitleQueryKey, false);
-            this.AddOverride(this.disableRemoteControlledTermResizingKey, Localizer.Translate(@"Disable Remote-Controlled Terminal &Resizing").StripAccelerator(), this.disableRemoteControlledTermResizingKey, true);
-            this.AddOverride(this.disableRemoteControlledWindowTitleChangeKey, Localizer.Translate(@"Disable Remote-Controlled &Window Title Change").StripAccelerator(), this.disableRemoteControlledWindowTitleChangeKey, false);
-            this.AddOverride(this.disableRemoteControlledCharSetConfigKey, Localizer.Translate(@"Disable Remote-Controlled &Character Set Configuration").StripAccelerator(), this.disableRemoteControlledCharSetConfigKey, false);
-            this.AddOverride(this.disableSwitchingToAltScreenKey, Localizer.Translate(@"Disable Switching to &Alternate Terminal Screen").StripAccelerator(), this.disableSwitchingToAltScreenKey, false);
-            this.AddOverride(this.disableArabicTextShapingKey, Localizer.Translate(@"Disable Arabic Text &Shaping").StripAccelerator(), this.disableArabicTextShapingKey, false);
-            this.AddOverride(this.disableBiDirectionalTextDisplayKey, Localizer.Translate(@"Disable &Bidirectional Text Display").StripAccelerator(), this.disableBiDirectionalTextDisplayKey, false);
-            this.AddOverride(this.logicalNameForRemoteHostKey, Localizer.Translate(@"Logical N&ame for Remote Host").StripAccelerator(), this.logicalNameForRemoteHostKey, false);
-            this.AddOverride(this.ipVersionKey, Localizer.Translate(@"Internet Protocol &Version").StripAccelerator(), this.ipVersionKey, false);
-            this.AddOverride(this.keepAliveIntervalKey, Localizer.Translate(@"&Keep Alive Interval (sec.)").StripAccelerator(), this.keepAliveIntervalKey, true);
-            this.AddOverride(this.tcpNoDelayOptionKey, Localizer.Translate(@"Disable &Nagle's Algorithm (TCP_NODELAY Option)").StripAccelerator(), this.tcpNoDelayOptionKey, false);
-            this.AddOverride(this.soKeepAliveOptionKey, Localizer.Translate(@"Enable &TCP Keepalives (SO_KEEPALIVE Option)").StripAccelerator(), this.soKeepAliveOptionKey, false);
-            this.AddOverride(this.lineDrawingHandlingKey, Localizer.Translate(@"Line &Drawing Handling").StripAccelerator(), this.lineDrawingHandlingKey, false);
-            this.AddOverride(this.treatCjikAsWideKey, Localizer.Translate(@"Treal &CJIK Ambiguous Characters as Wide").StripAccelerator(), this.treatCjikAsWideKey, true);
-            this.AddOverride(this.capsLockCyrillicSwitchKey, Localizer.Translate(@"Caps &Lock acts as Cyrillic Switch").StripAccelerator(), this.capsLockCyrillicSwitchKey, false);
-            this.AddOverride(this.copyPasteLineDrawingKey, Localizer.Translate(@"Copy and &Paste Line Drawing Characters as lqqqk").StripAccelerator(), this.copyPasteLineDrawingKey, false);
-            this.AddOverride(this.environmentKey, Localizer.Translate(@"&Environment").StripAccelerator(), this.environmentKey, false);
+            this.AddOverride(encodingKey, Localizer.Translate(@"&Encoding").StripAccelerator(), encodingKey, false);
+            this.AddOverride(eResponseKey, Localizer.Translate(@"^E &Response").StripAccelerator(), eResponseKey, false);
+            this.AddOverride(puttyLocalEchoKey, Localizer.Translate(@"&Local Echo").StripAccelerator(), puttyLocalEchoKey, false);
+            this.AddOverride(puttyLocalLineEditingKey, Localizer.Translate(@"Local Line E&diting").StripAccelerator(), puttyLocalLineEditingKey, false);
+            this.AddOverride(autoWrapModeKey, Localizer.Translate(@"&Auto Wrap").StripAccelerator(), autoWrapModeKey, false);
+            this.AddOverride(decOriginModeKey, Localizer.Translate(@"DEC &Origin Mode").StripAccelerator(), decOriginModeKey, false);
+            this.AddOverride(implicitCrInLfKey, Localizer.Translate(@"&Implicit CR in LF").StripAccelerator(), implicitCrInLfKey, false);
+            this.AddOverride(implicitLfInCrKey, Localizer.Translate(@"Implicit L&F in CR").StripAccelerator(), implicitLfInCrKey, false);
+            this.AddOverride(forceNonDestructiveBackspaceKey, Localizer.Translate(@"F&orce Non-Destructive Backspace").StripAccelerator(), forceNonDestructiveBackspaceKey, false);
+            this.AddOverride(terminalSpeedsKey, Localizer.Translate(@"Terminal &Speeds").StripAccelerator(), terminalSpeedsKey, false);
+            this.AddOverride(printerKey, Localizer.Translate(@"&Print").StripAccelerator(), printerKey, false);
+            this.AddOverride(bellActionKey, Localizer.Translate(@"Bell &Action").StripAccelerator(), bellActionKey, false);
+            this.AddOverride(soundFileKey, Localizer.Translate(@"&Sound File").StripAccelerator(), soundFileKey, false);
+            this.AddOverride(taskbarIndicatorKey, Localizer.Translate(@"&Taskbar Indicator").StripAccelerator(), taskbarIndicatorKey, false);
+            this.AddOverride(bellOverloadKey, Localizer.Translate(@"B&ell Overload (Temporary)").StripAccelerator(), bellOverloadKey, false);
+            this.AddOverride(numberOfBellsKey, Localizer.Translate(@"&Number of Bells").StripAccelerator(), numberOfBellsKey, false);
+            this.AddOverride(bellOverloadTimespanKey, Localizer.Translate(@"Bell &Overload Timespan").StripAccelerator(), bellOverloadTimespanKey, false);
+            this.AddOverride(secondsOfSilenceKey, Localizer.Translate(@"Se&conds of Silence").StripAccelerator(), secondsOfSilenceKey, false);
+            this.AddOverride(remoteTitleQueryKey, Localizer.Translate(@"Remote Window Title &Query").StripAccelerator(), remoteTitleQueryKey, false);
+            this.AddOverride(disableRemoteControlledTermResizingKey, Localizer.Translate(@"Disable Remote-Controlled Terminal &Resizing").StripAccelerator(), disableRemoteControlledTermResizingKey, true);
+            this.AddOverride(disableRemoteControlledWindowTitleChangeKey, Localizer.Translate(@"Disable Remote-Controlled &Window Title Change").StripAccelerator(), disableRemoteControlledWindowTitleChangeKey, false);
+            this.AddOverride(disableRemoteControlledCharSetConfigKey, Localizer.Translate(@"Disable Remote-Controlled &Character Set Configuration").StripAccelerator(), disableRemoteControlledCharSetConfigKey, false);
+            this.AddOverride(disableSwitchingToAltScreenKey, Localizer.Translate(@"Disable Switching to &Alternate Terminal Screen").StripAccelerator(), disableSwitchingToAltScreenKey, false);
+            this.AddOverride(disableArabicTextShapingKey, Localizer.Translate(@"Disable Arabic Text &Shaping").StripAccelerator(), disableArabicTextShapingKey, false);
+            this.AddOverride(disableBiDirectionalTextDisplayKey, Localizer.Translate(@"Disable &Bidirectional Text Display").StripAccelerator(), disableBiDirectionalTextDisplayKey, false);
+            this.AddOverride(logicalNameForRemoteHostKey, Localizer.Translate(@"Logical N&ame for Remote Host").StripAccelerator(), logicalNameForRemoteHostKey, false);
+            this.AddOverride(ipVersionKey, Localizer.Translate(@"Internet Protocol &Version").StripAccelerator(), ipVersionKey, false);
+            this.AddOverride(keepAliveIntervalKey, Localizer.Translate(@"&Keep Alive Interval (sec.)").StripAccelerator(), keepAliveIntervalKey, true);
+            this.AddOverride(tcpNoDelayOptionKey, Localizer.Translate(@"Disable &Nagle's Algorithm (TCP_NODELAY Option)").StripAccelerator(), tcpNoDelayOptionKey, false);
+            this.AddOverride(soKeepAliveOptionKey, Localizer.Translate(@"Enable &TCP Keepalives (SO_KEEPALIVE Option)").StripAccelerator(), soKeepAliveOptionKey, false);
+            this.AddOverride(lineDrawingHandlingKey, Localizer.Translate(@"Line &Drawing Handling").StripAccelerator(), lineDrawingHandlingKey, false);
+            this.AddOverride(treatCjikAsWideKey, Localizer.Translate(@"Treal &CJIK Ambiguous Characters as Wide").StripAccelerator(), treatCjikAsWideKey, true);
+            this.AddOverride(capsLockCyrillicSwitchKey, Localizer.Translate(@"Caps &Lock acts as Cyrillic Switch").StripAccelerator(), capsLockCyrillicSwitchKey, false);
+            this.AddOverride(copyPasteLineDrawingKey, Localizer.Translate(@"Copy and &Paste Line Drawing Characters as lqqqk").StripAccelerator(), copyPasteLineDrawingKey, false);
+            this.AddOverride(environmentKey, Localizer.Translate(@"&Environment").StripAccelerator(), environmentKey, false);
 
             RoyalSSHConnection connection = (RoyalSSHConnection)dataObject;
 
@@ -282,56 +282,56 @@ namespace gallelia.DradaVik.Plugins.Putty
 
             if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupGeneral)
             {
-                this.SetOverrideEnabled(true, this.encodingKey);
-                this.SetOverrideEnabled(true, this.eResponseKey);
-                this.SetOverrideEnabled(true, this.puttyLocalEchoKey);
-                this.SetOverrideEnabled(true, this.puttyLocalLineEditingKey);
-                this.SetOverrideEnabled(true, this.autoWrapModeKey);
-                this.SetOverrideEnabled(true, this.decOriginModeKey);
-                this.SetOverrideEnabled(true, this.implicitCrInLfKey);
-                this.SetOverrideEnabled(true, this.implicitLfInCrKey);
-                this.SetOverrideEnabled(true, this.forceNonDestructiveBackspaceKey);
-                this.SetOverrideEnabled(true, this.terminalSpeedsKey);
-                this.SetOverrideEnabled(true, this.printerKey);
+                this.SetOverrideEnabled(true, encodingKey);
+                this.SetOverrideEnabled(true, eResponseKey);
+                this.SetOverrideEnabled(true, puttyLocalEchoKey);
+                this.SetOverrideEnabled(true, puttyLocalLineEditingKey);
+                this.SetOverrideEnabled(true, autoWrapModeKey);
+                this.SetOverrideEnabled(true, decOriginModeKey);
+                this.SetOverrideEnabled(true, implicitCrInLfKey);
+                this.SetOverrideEnabled(true, implicitLfInCrKey);
+                this.SetOverrideEnabled(true, forceNonDestructiveBackspaceKey);
+                this.SetOverrideEnabled(true, terminalSpeedsKey);
+                this.SetOverrideEnabled(true, printerKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupBelll)
             {
-                this.SetOverrideEnabled(true, this.bellActionKey);
-                this.SetOverrideEnabled(true, this.soundFileKey);
-                this.SetOverrideEnabled(true, this.taskbarIndicatorKey);
-                this.SetOverrideEnabled(true, this.bellOverloadKey);
-                this.SetOverrideEnabled(true, this.numberOfBellsKey);
-                this.SetOverrideEnabled(true, this.bellOverloadTimespanKey);
-                this.SetOverrideEnabled(true, this.secondsOfSilenceKey);
+                this.SetOverrideEnabled(true, bellActionKey);
+                this.SetOverrideEnabled(true, soundFileKey);
+                this.SetOverrideEnabled(true, taskbarIndicatorKey);
+                this.SetOverrideEnabled(true, bellOverloadKey);
+                this.SetOverrideEnabled(true, numberOfBellsKey);
+                this.SetOverrideEnabled(true, bellOverloadTimespanKey);
+                this.SetOverrideEnabled(true, secondsOfSilenceKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupFeatures)
             {
-                this.SetOverrideEnabled(true, this.disableRemoteControlledTermResizingKey);
-                this.SetOverrideEnabled(true, this.disableRemoteControlledWindowTitleChangeKey);
-                this.SetOverrideEnabled(true, this.disableRemoteControlledCharSetConfigKey);
-                this.SetOverrideEnabled(true, this.disableSwitchingToAltScreenKey);
-                this.SetOverrideEnabled(true, this.disableArabicTextShapingKey);
-                this.SetOverrideEnabled(true, this.disableBiDirectionalTextDisplayKey);
-                this.SetOverrideEnabled(true, this.remoteTitleQueryKey);
+                this.SetOverrideEnabled(true, disableRemoteControlledTermResizingKey);
+                this.SetOverrideEnabled(true, disableRemoteControlledWindowTitleChangeKey);
+                this.SetOverrideEnabled(true, disableRemoteControlledCharSetConfigKey);
+                this.SetOverrideEnabled(true, disableSwitchingToAltScreenKey);
+                this.SetOverrideEnabled(true, disableArabicTextShapingKey);
+                this.SetOverrideEnabled(true, disableBiDirectionalTextDisplayKey);
+                this.SetOverrideEnabled(true, remoteTitleQueryKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupConnection)
             {
-                this.SetOverrideEnabled(true, this.keepAliveIntervalKey);
-                this.SetOverrideEnabled(true, this.tcpNoDelayOptionKey);
-                this.SetOverrideEnabled(true, this.soKeepAliveOptionKey);
-                this.SetOverrideEnabled(true, this.ipVersionKey);
-                this.SetOverrideEnabled(true, this.logicalNameForRemoteHostKey);
+                this.SetOverrideEnabled(true, keepAliveIntervalKey);
+                this.SetOverrideEnabled(true, tcpNoDelayOptionKey);
+                this.SetOverrideEnabled(true, soKeepAliveOptionKey);
+                this.SetOverrideEnabled(true, ipVersionKey);
+                this.SetOverrideEnabled(true, logicalNameForRemoteHostKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupTranslation)
             {
-                this.SetOverrideEnabled(true, this.treatCjikAsWideKey);
-                this.SetOverrideEnabled(true, this.capsLockCyrillicSwitchKey);
-                this.SetOverrideEnabled(true, this.lineDrawingHandlingKey);
-                this.SetOverrideEnabled(true, this.copyPasteLineDrawingKey);
+                this.SetOverrideEnabled(true, treatCjikAsWideKey);
+                this.SetOverrideEnabled(true, capsLockCyrillicSwitchKey);
+                this.SetOverrideEnabled(true, lineDrawingHandlingKey);
+                this.SetOverrideEnabled(true, copyPasteLineDrawingKey);
             }
             else if (this.TabbedControlGroupAdvanced.SelectedTabPage == this.LayoutControlGroupEnvironment)
             {
-                this.SetOverrideEnabled(true, this.environmentKey);
+                this.SetOverrideEnabled(true, environmentKey);
             }
         }
 
@@ -342,143 +342,143 @@ namespace gallelia.DradaVik.Plugins.Putty
         protected override void OnOverrideChanged(BulkEditEventArgs eventArgs)
         {
             string id = eventArgs.Override.Id;
-            if (id == this.encodingKey)
+            if (id == encodingKey)
             {
                 this.ComboBoxEditEncoding.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.eResponseKey)
+            else if (id == eResponseKey)
             {
                 this.TextEditEResponse.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.puttyLocalEchoKey)
+            else if (id == puttyLocalEchoKey)
             {
                 this.ComboBoxEditLocalEcho.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.puttyLocalLineEditingKey)
+            else if (id == puttyLocalLineEditingKey)
             {
                 this.ComboBoxEditLineEditing.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.autoWrapModeKey)
+            else if (id == autoWrapModeKey)
             {
                 this.CheckEditAutoWrap.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.decOriginModeKey)
+            else if (id == decOriginModeKey)
             {
                 this.CheckEditDECMode.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.implicitCrInLfKey)
+            else if (id == implicitCrInLfKey)
             {
                 this.CheckEditImplicitCRLF.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.implicitLfInCrKey)
+            else if (id == implicitLfInCrKey)
             {
                 this.CheckEditImplicitLFinCR.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.forceNonDestructiveBackspaceKey)
+            else if (id == forceNonDestructiveBackspaceKey)
             {
                 this.CheckEditForceNonDestructiveBackspace.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.terminalSpeedsKey)
+            else if (id == terminalSpeedsKey)
             {
                 this.TextEditTerminalSpeeds.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.printerKey)
+            else if (id == printerKey)
             {
                 this.ComboBoxEditPrinting.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.bellActionKey)
+            else if (id == bellActionKey)
             {
                 this.ComboBoxEditBellAction.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.soundFileKey)
+            else if (id == soundFileKey)
             {
                 this.ButtonEditSoundFile.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.taskbarIndicatorKey)
+            else if (id == taskbarIndicatorKey)
             {
                 this.ComboBoxEditTaskbarIndicator.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.bellOverloadKey)
+            else if (id == bellOverloadKey)
             {
                 this.CheckEditBellOverload.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.numberOfBellsKey)
+            else if (id == numberOfBellsKey)
             {
                 this.SpinEditNumberOfBells.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.bellOverloadTimespanKey)
+            else if (id == bellOverloadTimespanKey)
             {
                 this.SpinEditTimespan.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.secondsOfSilenceKey)
+            else if (id == secondsOfSilenceKey)
             {
                 this.SpinEditSilence.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.remoteTitleQueryKey)
+            else if (id == remoteTitleQueryKey)
             {
                 this.ComboBoxEditResponseToRemoteTitleQuery.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.disableRemoteControlledTermResizingKey)
+            else if (id == disableRemoteControlledTermResizingKey)
             {
                 this.CheckEditDisableRemoteControlledTermResizing.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.disableRemoteControlledWindowTitleChangeKey)
+            else if (id == disableRemoteControlledWindowTitleChangeKey)
             {
                 this.CheckEditDisableRemoteControlledWindowTitleSwitching.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.disableRemoteControlledCharSetConfigKey)
+            else if (id == disableRemoteControlledCharSetConfigKey)
             {
                 this.CheckEditDisableRemoteControlledCharSetConfig.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.disableSwitchingToAltScreenKey)
+            else if (id == disableSwitchingToAltScreenKey)
             {
                 this.CheckEditDisableSwitchingToAltScreen.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.disableArabicTextShapingKey)
+            else if (id == disableArabicTextShapingKey)
             {
                 this.CheckEditDisableArabicTextShaping.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.disableBiDirectionalTextDisplayKey)
+            else if (id == disableBiDirectionalTextDisplayKey)
             {
                 this.CheckEditDisableBiDirectionalDisplay.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.logicalNameForRemoteHostKey)
+            else if (id == logicalNameForRemoteHostKey)
             {
                 this.TextEditLogicalName.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.ipVersionKey)
+            else if (id == ipVersionKey)
             {
                 this.ComboBoxEditIPVersion.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.keepAliveIntervalKey)
+            else if (id == keepAliveIntervalKey)
             {
                 this.SpinEditKeepalive.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.tcpNoDelayOptionKey)
+            else if (id == tcpNoDelayOptionKey)
             {
                 this.CheckEditNODELAY.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.soKeepAliveOptionKey)
+            else if (id == soKeepAliveOptionKey)
             {
                 this.CheckEditKEEPALIVE.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.lineDrawingHandlingKey)
+            else if (id == lineDrawingHandlingKey)
             {
                 this.ComboBoxEditLineDrawingHandling.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.treatCjikAsWideKey)
+            else if (id == treatCjikAsWideKey)
             {
                 this.CheckEditCJIK.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.capsLockCyrillicSwitchKey)
+            else if (id == capsLockCyrillicSwitchKey)
             {
                 this.CheckEditCapsLockCyrillicSwitch.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.copyPasteLineDrawingKey)
+            else if (id == copyPasteLineDrawingKey)
             {
                 this.CheckEditLineDrawingCopyPaste.Enabled = eventArgs.Override.Checked;
             }
-            else if (id == this.environmentKey)
+            else if (id == environmentKey)
             {
                 // The environment override covers the whole tab, so it toggles the two input
                 // boxes, both buttons and the grid together.

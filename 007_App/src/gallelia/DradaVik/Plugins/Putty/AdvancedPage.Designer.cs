@@ -988,7 +988,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 			this.ComboBoxEditPrinting.StyleController = this.LayoutControlMain;
 			superToolTip21.Items.Add(toolTipTitleItem27);
 			superToolTip21.Items.Add(toolTipItem21);
-			toolTipTitleItem27.Text = this.printerKey;
+			toolTipTitleItem27.Text = printerKey;
 			toolTipItem21.Appearance.Image = (Image)componentResourceManager.GetObject("resource.Image20");
 			toolTipItem21.Appearance.Options.UseImage = true;
 			toolTipItem21.Image = (Image)componentResourceManager.GetObject("toolTipItem21.Image");
@@ -1180,7 +1180,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 			superToolTip30.Items.Add(toolTipItem30);
 			superToolTip30.Items.Add(toolTipSeparatorItem8);
 			superToolTip30.Items.Add(toolTipTitleItem38);
-			toolTipTitleItem37.Text = this.encodingKey;
+			toolTipTitleItem37.Text = encodingKey;
 			toolTipItem30.Appearance.Image = (Image)componentResourceManager.GetObject("resource.Image29");
 			toolTipItem30.Appearance.Options.UseImage = true;
 			toolTipItem30.Image = (Image)componentResourceManager.GetObject("toolTipItem30.Image");
@@ -1629,7 +1629,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 			this.LayoutControlItemLineDrawingHandling.Spacing = new XtraLayout.Utils.Padding(4, 4, 4, 4);
 			this.LayoutControlItemLineDrawingHandling.Text = "Line &Drawing Handling:";
 			this.LayoutControlItemLineDrawingHandling.TextSize = new Size(109, 13);
-			this.LayoutControlGroupEnvironment.CustomizationFormText = this.environmentKey;
+			this.LayoutControlGroupEnvironment.CustomizationFormText = environmentKey;
 			this.LayoutControlGroupEnvironment.Items.AddRange(new BaseLayoutItem[]
 			{
 				this.LayoutControlItemVariable,
@@ -1642,7 +1642,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 			this.LayoutControlGroupEnvironment.Location = new Point(0, 0);
 			this.LayoutControlGroupEnvironment.Name = "LayoutControlGroupEnvironment";
 			this.LayoutControlGroupEnvironment.Size = new Size(431, 218);
-			this.LayoutControlGroupEnvironment.Text = this.environmentKey;
+			this.LayoutControlGroupEnvironment.Text = environmentKey;
 			this.LayoutControlItemVariable.Control = this.TextEditVariable;
 			this.LayoutControlItemVariable.CustomizationFormText = "&Variable:";
 			this.LayoutControlItemVariable.Location = new Point(0, 0);

@@ -285,15 +285,15 @@ namespace gallelia.DradaVik.Plugins.Terminal
 
 			// Out-of-range stored values fall back to 0, so an unknown proxy mode opens as "No
 			// proxy" rather than throwing on SelectedIndex.
-			ComboBoxProxyMode.SelectedIndex = sshConnection.ProxyMode.RangeLimit(0, 4, 0);
+			ComboBoxProxyMode.SelectedIndex = RangeHelper.Clamp(sshConnection.ProxyMode, 0, 4, 0);
 			TextBoxProxyServer.Text = sshConnection.ProxyServer;
 			// A stored port outside 1..65535 is shown as 8022; saving the page then writes that
 			// value back, so a bad port is silently replaced.
-			SpinEditProxyPort.Value = sshConnection.ProxyPort.RangeLimit(1, 65535, 8022);
+			SpinEditProxyPort.Value = RangeHelper.Clamp(sshConnection.ProxyPort, 1, 65535, 8022);
 
 			// Credential mode indexes 0..4 map to none, from connection, username/password,
 			// existing credential, and by name; anything else opens as 0.
-			ComboBoxCredentialMode.SelectedIndex = sshConnection.ProxyCredentialMode.RangeLimit(0, 4, 0);
+			ComboBoxCredentialMode.SelectedIndex = RangeHelper.Clamp(sshConnection.ProxyCredentialMode, 0, 4, 0);
 			TextBoxUsername.Text = sshConnection.ProxyUserName;
 			TextBoxPassword.Text = sshConnection.ProxyPassword;
             ComboBoxCredentialName.Text = sshConnection.ProxyCredentialName;

@@ -57,7 +57,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
     private DevExpress.XtraBars.BarDockControl barDockControlBottom;
     private DevExpress.XtraBars.BarDockControl barDockControlLeft;
     private DevExpress.XtraBars.BarDockControl barDockControlRight;
-    private BorderPanelControl PanelControlBrowser;
+    private BorderedPanelControl PanelControlBrowser;
     private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemBrowserControl;
     private DevExpress.XtraBars.Bar barBrowserToolbar;
     private DevExpress.XtraBars.BarButtonItem BarButtonItemBack;
@@ -418,7 +418,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
 
     }
 
-    private void WebBrowser_PopupEvent(object sender, PopupEventArgs e)
+    private void WebBrowser_PopupEvent(object sender, App.Vnc.Pages.PopupEventArgs e)
     {
         if (e.PopupParent != null)
         {
@@ -744,7 +744,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
       this.components = new System.ComponentModel.Container();
       this.timerAutoRefresh = new System.Windows.Forms.Timer(this.components);
       this.LayoutControlBrowserArea = new DevExpress.XtraLayout.LayoutControl();
-      this.PanelControlBrowser = new BorderPanelControl();
+      this.PanelControlBrowser = new BorderedPanelControl();
       this.LayoutControlGroupBrowserArea = new DevExpress.XtraLayout.LayoutControlGroup();
       this.LayoutControlItemBrowserControl = new DevExpress.XtraLayout.LayoutControlItem();
       this.LabelControlStatus = new DevExpress.XtraEditors.LabelControl();

@@ -23,7 +23,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using ns27;
-using CytaTro.Misc;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
 using static Resources.Localizer;
@@ -54,12 +53,12 @@ namespace gallelia.DradaVik.Shell.Common
     private GridBand GridBandCateogyr;
     private BandedGridColumn ColumnDefault;
 
-    private string Connection = _("Connection");
-    private string Folder = _("Folder");
-    private string Task = _("&Task").StripAccelerator();
-    private string Credential = _("&Credential").StripAccelerator();
-    private string Template = _("&Template").StripAccelerator();
-    private string ManagementEndpoint = _("Management Endpoint");
+    private string Connection = Translate("Connection");
+    private string Folder = Translate("Folder");
+    private string Task = Translate("&Task").StripAccelerator();
+    private string Credential = Translate("&Credential").StripAccelerator();
+    private string Template = Translate("&Template").StripAccelerator();
+    private string ManagementEndpoint = Translate("Management Endpoint");
     /// <summary>
     /// Backs the grid; the constructor binds it once and later updates change its contents rather
     /// than replacing it.
@@ -85,16 +84,16 @@ namespace gallelia.DradaVik.Shell.Common
     {
       // Language
       base.LoadLanguageAndResources();
-      LayoutControlItemSearch.Text = _("&Search").AppendColon();
-      LayoutControlItemShow.Text = _("Sho&w").AppendColon();
+      LayoutControlItemSearch.Text = Translate("&Search").AppendColon();
+      LayoutControlItemShow.Text = Translate("Sho&w").AppendColon();
 
       // Filter
       ComboBoxEditFilter.Properties.Items.Clear();
-      ComboBoxEditFilter.Properties.Items.Add(_("All"));
-      ComboBoxEditFilter.Properties.Items.Add(_("Connections"));
-      ComboBoxEditFilter.Properties.Items.Add(_("Tasks"));
-      ComboBoxEditFilter.Properties.Items.Add(_("Credentials"));
-      ComboBoxEditFilter.Properties.Items.Add(_("Templates"));
+      ComboBoxEditFilter.Properties.Items.Add(Translate("All"));
+      ComboBoxEditFilter.Properties.Items.Add(Translate("Connections"));
+      ComboBoxEditFilter.Properties.Items.Add(Translate("Tasks"));
+      ComboBoxEditFilter.Properties.Items.Add(Translate("Credentials"));
+      ComboBoxEditFilter.Properties.Items.Add(Translate("Templates"));
 
       // Setting the index raises SelectedIndexChanged, which fills the list for the All filter.
       ComboBoxEditFilter.SelectedIndex = 0;
@@ -123,11 +122,11 @@ namespace gallelia.DradaVik.Shell.Common
     /// These labels are built from the same localized text as the filter items, so callers can pass
     /// one to SetPageFromObject to preselect that filter.
     /// </summary>
-    public static string AllFilterLabel = _("All");
-    public static string ConnectionsFilterLabel = _("Connections");
-    public static string TasksFilterLabel = _("Tasks");
-    public static string CredentialsFilterLabel = _("Credentials");
-    public static string TemplatesFilterLabel = _("Templates");
+    public static string AllFilterLabel = Translate("All");
+    public static string ConnectionsFilterLabel = Translate("Connections");
+    public static string TasksFilterLabel = Translate("Tasks");
+    public static string CredentialsFilterLabel = Translate("Credentials");
+    public static string TemplatesFilterLabel = Translate("Templates");
 
     public override void UpdateObjectFromPage(ref object dataObject)
     {
@@ -226,7 +225,7 @@ namespace gallelia.DradaVik.Shell.Common
           // Tuple layout: Item1 icon, Item2 name, Item3 category, Item4 default marker, Item5 kind
           // label, Item6 plugin or object ID, Item7 type name. The grid columns bind to Item1
           // through Item4 by field name.
-          _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(p.PluginIcon32, p.PluginName, p.Category, PluginManager.Instance.IsPluginAssigned(p) ? _("Default") : string.Empty, Connection, p.PluginID, string.Empty));
+          _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(p.PluginIcon32, p.PluginName, p.Category, PluginManager.Instance.IsPluginAssigned(p) ? Translate("Default") : string.Empty, Connection, p.PluginID, string.Empty));
         }
       }
 
@@ -240,19 +239,19 @@ namespace gallelia.DradaVik.Shell.Common
 
       if (ComboBoxEditFilter.SelectedIndex == 0 || ComboBoxEditFilter.SelectedIndex == 3)
       {
-        _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(ResourceCatalog.PageCredential_32x32, _("Credential"), _("Security"), string.Empty, Credential, Guid.Empty, typeof(RoyalCredential).Name));
+        _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(ResourceCatalog.PageCredential_32x32, Translate("Credential"), Translate("Security"), string.Empty, Credential, Guid.Empty, typeof(RoyalCredential).Name));
       }
       // Management endpoints and folders have no filter entry of their own and only appear under
       // All.
       if (ComboBoxEditFilter.SelectedIndex == 0)
       {
-        _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(ResourceCatalog.PageManagementEndpoint_32x32, _("Management Endpoint"), _("Management"), string.Empty, ManagementEndpoint, Guid.Empty, typeof(RoyalManagementEndpoint).Name));
+        _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(ResourceCatalog.PageManagementEndpoint_32x32, Translate("Management Endpoint"), Translate("Management"), string.Empty, ManagementEndpoint, Guid.Empty, typeof(RoyalManagementEndpoint).Name));
         
       }
 
       if (ComboBoxEditFilter.SelectedIndex == 0)
       {
-        _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(ResourceCatalog.FolderClosed_32x32, _("Folder"), _("Organization"), string.Empty, Folder, Guid.Empty, typeof(RoyalFolder).Name));
+        _internalList.Add(new Tuple<Image, string, string, string, string, Guid, string>(ResourceCatalog.FolderClosed_32x32, Translate("Folder"), Translate("Organization"), string.Empty, Folder, Guid.Empty, typeof(RoyalFolder).Name));
         
       }
 

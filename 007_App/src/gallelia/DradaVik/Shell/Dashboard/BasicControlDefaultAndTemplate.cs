@@ -8,7 +8,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Resources;
-using CytaTro.Desktop.Presentation;
 using CytaTro.Utils;
 using UiHelpers;
 

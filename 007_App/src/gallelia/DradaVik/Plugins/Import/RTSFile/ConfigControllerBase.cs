@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using gallelia.DradaVik.Events;
 using DisplayOptions;
 using CytaTro.Utils;
-using RoyalDocumentLibrary.RoyalLogEntry;
+using static RoyalDocumentLibrary.RoyalLogEntry;
 
 namespace gallelia.DradaVik.Plugins.Import.RTSFile
 {

@@ -3,7 +3,7 @@ using System.Xml.Serialization;
 using App.Connections.Model;
 using App.Ui.Painting;
 using CytaTro.Utils;
-using RoyalDocumentLibrary.RoyalLogEntry;
+using static RoyalDocumentLibrary.RoyalLogEntry;
 
 namespace gallelia.DradaVik.Plugins.Import.RTSFile
 {

@@ -4,7 +4,7 @@ using App.Connections.Model;
 using App.Ui.Painting;
 using gallelia.DradaVik.Plugins.Import.RTSFile;
 using CytaTro.Utils;
-using RoyalDocumentLibrary.RoyalLogEntry;
+using static RoyalDocumentLibrary.RoyalLogEntry;
 
 namespace gallelia.DradaVik.Plugins.Import.RTSFile
 {
