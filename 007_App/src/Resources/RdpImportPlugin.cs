@@ -18,6 +18,7 @@ using CsvImport;
 using DisplayOptions;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using App.Dialogs;
 
 namespace Resources
 {
@@ -246,7 +247,7 @@ namespace Resources
             propertyDialog.HeaderText = "Import one or more RDP files.".Translate();
             propertyDialog.HeaderSubText = "Specify the .rdp file(s) you want to import and the destination folder.".Translate();
             propertyDialog.AddPage(CommonImportPageFileList.Create, CommonImportPageFileList.GetTitle(), string.Empty, CommonImportPageFileList.GetIcon());
-            propertyDialog.AddPage(ParentFolderPage.Create, ParentFolderPage.GetTitle(), string.Empty, ParentFolderPage.GetIcon());
+            propertyDialog.AddPage(ParentFolderPage.CreatePage, ParentFolderPage.GetPageTitle(), string.Empty, ParentFolderPage.GetPageIcon());
             propertyDialog.SelectPage(CommonImportPageFileList.GetTitle());
             return propertyDialog;
         }

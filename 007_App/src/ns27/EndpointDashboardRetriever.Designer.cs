@@ -9,7 +9,7 @@ namespace ns27
         {
         }
 
-        protected override IEnumerable<RoyalBase> __nbe596738c2177c4627fe3444(RoyalBase contextObject)
+        protected override IEnumerable<RoyalBase> GetRoyalObjectList(RoyalBase contextObject)
         {
             return ((RoyalManagementEndpoint) contextObject).GetAssignedObjectList();
         }

@@ -36,9 +36,11 @@ namespace DevExpress.Skins
 
 	public class SkinImage
 	{
-		public Image Image { get; private set; }
+		Image image;
+		/// <summary>No skin art here: an element's image is a blank placeholder until SetImage gives one.</summary>
+		public Image Image { get { return image ?? (image = new Bitmap(16, 16)); } }
 		public Color TransparentColor { get; private set; }
-		public void SetImage(Image image, Color transparentColor) { Image = image; TransparentColor = transparentColor; }
+		public void SetImage(Image image, Color transparentColor) { this.image = image; TransparentColor = transparentColor; }
 	}
 
 	public class SkinElement

@@ -20,13 +20,13 @@ namespace DevExpress.Utils
 
 	public class ImageCollectionResolveImageEventArgs : EventArgs
 	{
-		public ImageCollectionResolveImageEventArgs(string resourceName, Type resourceType, float dpi)
+		public ImageCollectionResolveImageEventArgs(string resourceName, Type resourceType, Size dpi)
 		{
 			ResourceName = resourceName; ResourceType = resourceType; Dpi = dpi;
 		}
 		public string ResourceName { get; private set; }
 		public Type ResourceType { get; private set; }
-		public float Dpi { get; private set; }
+		public Size Dpi { get; private set; }
 		public Image Image { get; set; }
 	}
 
@@ -52,7 +52,7 @@ namespace DevExpress.Utils
 			if (index < 0 || index > images.Count) index = images.Count;
 			images.Insert(index, image); keys.Insert(index, key ?? string.Empty);
 		}
-		public void AddRange(Image[] items) { foreach (Image i in items) Add(i); }
+		public void AddRange(object[] items) { foreach (object i in items) Add(i as Image); }
 		public void SetKeyName(int index, string name) { if (index >= 0 && index < keys.Count) keys[index] = name; }
 		public void Clear() { images.Clear(); keys.Clear(); }
 		public int IndexOf(Image image) { return images.IndexOf(image); }
@@ -92,7 +92,7 @@ namespace DevExpress.Utils
 			Image img = images.List[index];
 			if (img == null && ResolveImage != null)
 			{
-				ImageCollectionResolveImageEventArgs e = new ImageCollectionResolveImageEventArgs(images.Keys[index], null, 96f);
+				ImageCollectionResolveImageEventArgs e = new ImageCollectionResolveImageEventArgs(images.Keys[index], null, new Size(96, 96));
 				ResolveImage(this, e);
 				img = images.List[index] = e.Image;
 			}

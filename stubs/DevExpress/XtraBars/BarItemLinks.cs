@@ -229,6 +229,11 @@ namespace DevExpress.XtraBars
 			return Insert(links.Count, item, beginGroup);
 		}
 
+		public BarItemLink Add(BarItem item, string keyTip)
+		{
+			return Add(item, false, keyTip);
+		}
+
 		public BarItemLink Add(BarItem item, bool beginGroup, string keyTip)
 		{
 			var link = Insert(links.Count, item, beginGroup);

@@ -37,7 +37,7 @@ namespace DevExpress.XtraBars
 		}
 	}
 
-	public class PopupMenu : PopupMenuBase
+	public class PopupMenu : PopupMenuBase, DevExpress.XtraEditors.IDXDropDownControl
 	{
 		private static readonly List<PopupMenu> openMenus = new List<PopupMenu>();
 		private ContextMenuStrip strip;
@@ -150,6 +150,21 @@ namespace DevExpress.XtraBars
 			{
 				strip.Close();
 			}
+		}
+
+		void DevExpress.XtraEditors.IDXDropDownControl.Show(DevExpress.Utils.Menu.IDXMenuManager manager, Control control, Point pos)
+		{
+			ShowPopup(control.PointToScreen(pos));
+		}
+
+		void DevExpress.XtraEditors.IDXDropDownControl.Hide()
+		{
+			HidePopup();
+		}
+
+		bool DevExpress.XtraEditors.IDXDropDownControl.Visible
+		{
+			get { return Opened; }
 		}
 
 		internal static void CloseAll()

@@ -97,6 +97,9 @@ namespace DevExpress.XtraEditors
 
 		public ImageListBoxControl() { DrawMode = DrawMode.OwnerDrawFixed; ItemHeight = 18; }
 
+		protected override ObjectCollection CreateItemCollection() { return new ImageListBoxItemCollection(this); }
+		public new ImageListBoxItemCollection Items { get { return (ImageListBoxItemCollection)base.Items; } }
+
 		public object ImageList { get { return imageList; } set { imageList = value; Invalidate(); } }
 		public string ImageIndexMember { get; set; }
 
@@ -117,11 +120,12 @@ namespace DevExpress.XtraEditors
 
 		Image ImageOf(object item)
 		{
-			if (string.IsNullOrEmpty(ImageIndexMember) || item == null) return null;
-			PropertyDescriptor pd = TypeDescriptor.GetProperties(item).Find(ImageIndexMember, true);
-			if (pd == null) return null;
+			ImageListBoxItem listItem = item as ImageListBoxItem;
+			if (listItem == null && (string.IsNullOrEmpty(ImageIndexMember) || item == null)) return null;
+			PropertyDescriptor pd = listItem != null ? null : TypeDescriptor.GetProperties(item).Find(ImageIndexMember, true);
+			if (listItem == null && pd == null) return null;
 			int index;
-			try { index = Convert.ToInt32(pd.GetValue(item)); } catch (Exception) { return null; }
+			try { index = listItem != null ? listItem.ImageIndex : Convert.ToInt32(pd.GetValue(item)); } catch (Exception) { return null; }
 			ImageList list = imageList as ImageList;
 			ImageCollection coll = imageList as ImageCollection;
 			if (list != null) return index >= 0 && index < list.Images.Count ? list.Images[index] : null;
@@ -149,12 +153,17 @@ namespace DevExpress.XtraEditors
 		public void BeginInit() { }
 		public void EndInit() { }
 
-		/// <summary>Keeps a CheckedListBoxItem's CheckState in step with its check box.</summary>
+		protected override ListBox.ObjectCollection CreateItemCollection() { return new CheckedListBoxItemCollection(this); }
+		public new CheckedListBoxItemCollection Items { get { return (CheckedListBoxItemCollection)base.Items; } }
+		public new event DevExpress.XtraEditors.Controls.ItemCheckEventHandler ItemCheck;
+
+		/// <summary>Keeps a CheckedListBoxItem's CheckState in step with its check box, then raises ItemCheck.</summary>
 		protected override void OnItemCheck(System.Windows.Forms.ItemCheckEventArgs ice)
 		{
-			CheckedListBoxItem item = ice.Index >= 0 && ice.Index < Items.Count ? Items[ice.Index] as CheckedListBoxItem : null;
-			if (item != null) item.CheckState = ice.NewValue;
+			CheckedListBoxItem item = ice.Index >= 0 && ice.Index < Items.Count ? Items[ice.Index] : null;
+			if (item != null) item.SetCheckState(ice.NewValue);
 			base.OnItemCheck(ice);
+			if (ItemCheck != null) ItemCheck(this, new DevExpress.XtraEditors.Controls.ItemCheckEventArgs(ice.Index, ice.NewValue));
 		}
 	}
 

@@ -34,6 +34,7 @@ namespace DevExpress.XtraTreeList
 		int treeImageCount = -1;
 		BorderStyles borderStyle;
 		int rowHeight = -1;
+		ToolTipController toolTipController;
 
 		public TreeList()
 		{
@@ -109,7 +110,12 @@ namespace DevExpress.XtraTreeList
 		public TreeListViewInfo ViewInfo { get; private set; }
 		public TreeListPainter Painter { get { return painter; } }
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
-		public ToolTipController ToolTipController { get; set; }
+		/// <summary>The controller raises GetActiveObjectInfo for mouse moves over the tree.</summary>
+		public ToolTipController ToolTipController
+		{
+			get { return toolTipController; }
+			set { toolTipController = value; if (value != null) value.AddClientControl(this); }
+		}
 		public TreeListDragNodesMode DragNodesMode { get; set; }
 		public int FixedLineWidth { get; set; }
 		/// <summary>Horizontal scroll position: kept, the TreeView scrolls by itself.</summary>

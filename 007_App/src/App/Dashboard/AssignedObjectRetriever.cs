@@ -12,7 +12,7 @@ namespace App.Dashboard
         /// <summary>
         /// Lists the objects configured to use the given task, as reported by the task itself.
         /// </summary>
-        protected override IEnumerable<RoyalBase> RetrieveObjects(RoyalBase contextObject)
+        protected override IEnumerable<RoyalBase> GetRoyalObjectList(RoyalBase contextObject)
         {
             return (contextObject as RoyalTask).GetAssignedObjectList();
         }

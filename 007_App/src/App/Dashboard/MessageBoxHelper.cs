@@ -173,13 +173,13 @@ namespace App.Dashboard
 			// The beep sounds before the form appears, so it is heard even if the dialog then
 			// fails to show.
 			global::App.Dashboard.MessageBoxHelper.MessageBeep((int)messageBoxIcon);
-			Form0 form = new Form0();
+			MessageDialogForm form = new MessageDialogForm();
 			global::App.Ui.Painting.MessageDialogOptions window = new global::App.Ui.Painting.MessageDialogOptions(lookAndFeel, owner, text, caption, optionText, optionChecked, buttons, icon, defaultButtonIndex);
-			// The options object is handed to Form0, which shows the dialog and returns the chosen
+			// The options object is handed to MessageDialogForm, which shows the dialog and returns the chosen
 			// result.
-			DialogResult result = form.method_1(window);
-			// Read back after method_1 returns, so the caller's ref variable reflects the final
-			// checkbox state. If method_1 throws, the caller's value stays as passed in.
+			DialogResult result = form.ShowMessageDialog(window);
+			// Read back after ShowMessageDialog returns, so the caller's ref variable reflects the final
+			// checkbox state. If it throws, the caller's value stays as passed in.
 			optionChecked = window.OptionChecked;
 			return result;
 		}
@@ -303,9 +303,9 @@ namespace App.Dashboard
 		public static DialogResult ShowLookAndFeelDialogNoOption(UserLookAndFeel lookAndFeel, IWin32Window owner, string text, string caption, DialogResult[] buttons, Icon icon, int defaultButtonIndex, MessageBoxIcon messageBoxIcon)
 		{
 			global::App.Dashboard.MessageBoxHelper.MessageBeep((int)messageBoxIcon);
-			Form0 form = new Form0();
+			MessageDialogForm form = new MessageDialogForm();
 			MessageDialogOptions window = new MessageDialogOptions(lookAndFeel, owner, text, caption, string.Empty, false, buttons, icon, defaultButtonIndex);
-			return form.method_1(window);
+			return form.ShowMessageDialog(window);
 		}
 
 		public static DialogResult ShowDialogNoOption(IWin32Window owner, string text, string caption, DialogResult[] buttons, Icon icon, int defaultButtonIndex, MessageBoxIcon messageBoxIcon)

@@ -244,7 +244,7 @@ namespace App.Dashboard
 
         public DashboardBase CreateDashboard()
         {
-            return new PerformanceDashboard();
+            return new App.ServerConfiguration.BasicControlGenericDashboard();
         }
 
         /// <summary>

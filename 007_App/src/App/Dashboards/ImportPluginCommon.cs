@@ -222,10 +222,10 @@ namespace App.Dashboards
                                        KeySequenceTaskPage.GetDisplayTitle(),
                                        KeySequenceTaskPage.GetIcon()),
                                    new DashboardPageEntry(
-                                       KeySequencePage.CreatePage,
-                                       KeySequencePage.GetPageTitle(),
+                                       App.Dialogs.KeySequencePage.CreatePage,
+                                       App.Dialogs.KeySequencePage.GetPageTitle(),
                                        KeySequenceTaskPage.GetDisplayTitle(),
-                                       KeySequencePage.GetPageImage())
+                                       App.Dialogs.KeySequencePage.GetPageImage())
                                }                
             };
         }

@@ -405,7 +405,7 @@ namespace App.ObjectMetadata
 			{
 				PropertyPages = 
 				{
-					new PluginPageEntry(new Func<PropertyPageBase>(TightVNCSettingsPage.smethod_1), TightVNCSettingsPage.smethod_2(), string.Empty, VncPropertyPage.GetIcon16(), PluginPageEntry.PluginKind.Unspecified, this.ObjectType)
+					new PluginPageEntry(new Func<PropertyPageBase>(TightVNCSettingsPage.CreatePage), TightVNCSettingsPage.GetTitle(), string.Empty, VncPropertyPage.GetIcon16(), PluginPageEntry.PluginKind.Unspecified, this.ObjectType)
 				}
 			};
 		}

@@ -375,7 +375,7 @@ namespace App.ObjectMetadata
 				bool flag = !string.IsNullOrWhiteSpace((string)this.UriEditor.EditValue);
 				if (flag)
 				{
-					this.UriEditor.EditValue.ToString().smethod_10(string.Empty, true, "", false, "", "", false);
+					this.UriEditor.EditValue.ToString().RunExternal(string.Empty, true, "", false, "", "", false);
 				}
 			}
 		}

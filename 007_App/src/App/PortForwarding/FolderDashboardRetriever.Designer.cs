@@ -10,7 +10,7 @@ namespace App.PortForwarding
         {
         }
 
-        protected override List<DisplayRow> __n7499d3b84fe5628b442b0d7c(RoyalBase contextObject)
+        protected override List<DisplayRow> GetDisplayRows(RoyalBase contextObject)
         {
             return ((RoyalFolder) contextObject).FolderObjectsAsDisplayRowList(EventHub.Hub.Store.Options.DetailsGridIncludeItemsFromAllSubfolders, 0);
         }

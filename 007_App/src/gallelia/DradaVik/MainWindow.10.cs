@@ -355,9 +355,10 @@ namespace gallelia.DradaVik
 					}
 				}
 			}
-			else
+			else if (Environment.OSVersion.Platform == PlatformID.Win32NT)
 			{
-				// With console logging off, any attached console is released.
+				// With console logging off, any attached console is released (consoles are
+				// Windows' own; elsewhere there is none to release).
 				NativeWindowMethods.FreeConsole();
 			}
 			RoyalLogStoreDirectFile logStore3 = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreDirectFile>();

@@ -83,13 +83,13 @@ namespace gallelia.DradaVik
 			// the refresh reaches this window.
 			EventHub.Hub.PolicySettingsChanged += new EventHandler<PolicyEventArgs>(this.OnPolicyChanged);
 			GroupPolicyHandler.Refresh();
-			EventHub.Hub.LogStore.LogEntryAdded += new EventHandler<RoyalLogEntryAddedEventArgs>(this.OnLogEntryAdded);
 			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: GPOs applied".FormatWith(new object[]
 			{
 				MainWindow.startupStopwatch.ElapsedMilliseconds
 			}), string.Empty, null);
 			SplashScreen.SetStatus(Localizer.Translate("Initializing components").AppendTripleDots());
 			this.InitializeComponent();
+			EventHub.Hub.LogStore.LogEntryAdded += new EventHandler<RoyalLogEntryAddedEventArgs>(this.OnLogEntryAdded);
 			this.InitializeRibbonContent();
 			this.RegisterShellCommands();
 			EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Info, "Application", "Application start {0}: Initialized components".FormatWith(new object[]

@@ -58,6 +58,11 @@ namespace gallelia.DradaVik
 			{
 				case 71:
 				{
+					// Mono sends WM_WINDOWPOSCHANGED without a WINDOWPOS; there is nothing to read.
+					if (msg.LParam == IntPtr.Zero)
+					{
+						break;
+					}
 					NativeStructs.WindowPosition windowPosition = (NativeStructs.WindowPosition)Marshal.PtrToStructure(msg.LParam, typeof(NativeStructs.WindowPosition));
 					// Flag 16 in the WINDOWPOS flags is SWP_NOACTIVATE. The hub is only notified
 					// for position changes that may activate, and not during a mouse activation or

@@ -240,6 +240,27 @@ namespace gallelia.DradaVik
         }
 
         /// <summary>
+        /// Runs a connect or disconnect task of the connection without asking, with the
+        /// connection as token context; waitForExit blocks until a command task's process ends.
+        /// Key sequence tasks go to the connection's tab.
+        /// </summary>
+        public static void ExecuteCommandTask(this RoyalTask task, RoyalConnection connection, bool waitForExit)
+        {
+            RoyalCommandTask commandTask = task as RoyalCommandTask;
+            if (commandTask == null)
+            {
+                EventHub.Hub.RaiseExecuteTaskForConnections(null, task, new List<RoyalConnection> { connection });
+                return;
+            }
+            CredentialInfo taskCredential = commandTask.RunAsCredential ? commandTask.GetEffectiveCredential(false, string.Empty) : null;
+            CredentialInfo credential = connection == null ? null : connection.GetEffectiveCredential(false, string.Empty);
+            string workingDirectory = TokenExtensions.ResolveTokens(commandTask.WorkingDirectory, connection, credential, thisResolverObject: commandTask).ExpandPath("");
+            string commandLine = TokenExtensions.ResolveTokens(commandTask.CommandLine, connection, credential, thisResolverObject: commandTask).ExpandPath(workingDirectory);
+            string arguments = TokenExtensions.ResolveTokens(commandTask.Arguments, connection, credential, thisResolverObject: commandTask).ExpandEnvironmentVariables();
+            commandLine.RunExternal(arguments, true, workingDirectory, waitForExit, taskCredential == null ? string.Empty : taskCredential.Username, taskCredential == null ? string.Empty : taskCredential.Password, commandTask.LoadUserProfile);
+        }
+
+        /// <summary>
         /// The folder the connection's recordings and logs go to (its RecorderOutputPath, in a
         /// subfolder named after the connection when RecordCreateSubDir is set); empty when no
         /// path is set.

@@ -17,6 +17,19 @@ namespace gallelia.DradaVik
     internal static class StringExtensions
     {
         /// <summary>
+        /// The password as the SecureString a process start takes.
+        /// </summary>
+        public static SecureString DecryptFromString(this string password)
+        {
+            SecureString secure = new SecureString();
+            foreach (char c in password ?? string.Empty)
+            {
+                secure.AppendChar(c);
+            }
+            return secure;
+        }
+
+        /// <summary>
         /// Starts a program, document, folder or URL. With a user name the process runs under that
         /// account ("DOMAIN\user" or "user@domain").
         /// </summary>
@@ -30,11 +43,7 @@ namespace gallelia.DradaVik
                 startInfo.UseShellExecute = false;
                 startInfo.UserName = userName.GetUsernameFromString();
                 startInfo.Domain = userName.GetDomainFromString();
-                startInfo.Password = new SecureString();
-                foreach (char c in password ?? string.Empty)
-                {
-                    startInfo.Password.AppendChar(c);
-                }
+                startInfo.Password = password.DecryptFromString();
                 startInfo.LoadUserProfile = loadUserProfile;
             }
             using (Process process = Process.Start(startInfo))

@@ -51,6 +51,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		}
 
 		public DocumentGroup Parent { get; internal set; }
+		public TabbedViewAppearances Appearance { get; } = new TabbedViewAppearances();
 		internal TabPage TabPage { get; set; }
 	}
 

@@ -443,19 +443,21 @@ namespace DevExpress.XtraBars.Ribbon
 			Rebuild();
 		}
 
-		/// <summary>Sizes the control to fit its items.</summary>
-		public void CalcBestSize()
+		/// <summary>Sizes the control to fit its items and returns that size.</summary>
+		public Size CalcBestSize()
 		{
 			RebuildNow();
 			var size = itemsPanel.PreferredSize;
+			var best = new Size(size.Width + 2, size.Height + 2);
 			if (Gallery.AutoSize == GallerySizeMode.Vertical)
 			{
-				Height = size.Height + 2;
+				Height = best.Height;
 			}
 			else if (Gallery.AutoSize == GallerySizeMode.Both)
 			{
-				Size = new Size(size.Width + 2, size.Height + 2);
+				Size = best;
 			}
+			return best;
 		}
 
 		protected override void OnControlAdded(ControlEventArgs e)

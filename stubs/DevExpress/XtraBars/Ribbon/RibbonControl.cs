@@ -195,7 +195,12 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public RibbonPage SelectedPage
 		{
-			get { return tabs.SelectedTab != null ? tabs.SelectedTab.Tag as RibbonPage : null; }
+			get
+			{
+				// Mono's TabControl can keep a SelectedIndex past its last page, where SelectedTab throws.
+				int index = tabs.SelectedIndex;
+				return index >= 0 && index < tabs.TabCount ? tabs.TabPages[index].Tag as RibbonPage : null;
+			}
 			set
 			{
 				if (value == null)
@@ -397,6 +402,10 @@ namespace DevExpress.XtraBars.Ribbon
 						tabs.TabPages.Add(page.TabPage);
 					}
 					tabs.ResumeLayout(true);
+				}
+				if (tabs.SelectedIndex >= tabs.TabCount)
+				{
+					tabs.SelectedIndex = tabs.TabCount - 1;
 				}
 				if (selected != null && visible.Contains(selected))
 				{
@@ -660,6 +669,7 @@ namespace DevExpress.XtraBars.Ribbon
 		private readonly ToolStrip strip;
 		private readonly Label caption;
 		private bool visible = true;
+		private bool enabled = true;
 
 		public RibbonPageGroup()
 		{
@@ -687,6 +697,12 @@ namespace DevExpress.XtraBars.Ribbon
 		public bool AllowMinimize { get; set; } = true;
 		public bool AllowTextClipping { get; set; } = true;
 		public bool ShowCaptionButton { get; set; } = true;
+
+		public bool Enabled
+		{
+			get { return enabled; }
+			set { enabled = value; panel.Enabled = value; }
+		}
 
 		public string Text
 		{

@@ -142,17 +142,66 @@ namespace DevExpress.XtraEditors.Controls
 
 	public class CheckedListBoxItem
 	{
+		string description;
+		CheckState checkState;
+		internal Action<CheckedListBoxItem> Changed;
+
 		public CheckedListBoxItem() { }
 		public CheckedListBoxItem(object value) : this(value, false) { }
 		public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
 		public CheckedListBoxItem(object value, string description) : this(value, false) { Description = description; }
 		public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; CheckState = checkState; }
 		public object Value { get; set; }
-		public string Description { get; set; }
-		public CheckState CheckState { get; set; }
+		public string Description { get { return description; } set { description = value; if (Changed != null) Changed(this); } }
+		public CheckState CheckState { get { return checkState; } set { if (checkState == value) return; checkState = value; if (Changed != null) Changed(this); } }
+		internal void SetCheckState(CheckState value) { checkState = value; }
 		public bool Enabled { get; set; } = true;
 		public object Tag { get; set; }
 		public override string ToString() { return Description ?? (Value == null ? string.Empty : Value.ToString()); }
+	}
+
+	/// <summary>The items of a CheckedListBoxControl: a plain value is wrapped in a CheckedListBoxItem; the list shows
+	/// each item's CheckState and Description, also when they are set later.</summary>
+	public class CheckedListBoxItemCollection : CheckedListBox.ObjectCollection
+	{
+		readonly CheckedListBox owner;
+
+		public CheckedListBoxItemCollection(CheckedListBox owner) : base(owner) { this.owner = owner; }
+
+		public new CheckedListBoxItem this[int index] { get { return (CheckedListBoxItem)base[index]; } }
+
+		public new int Add(object value)
+		{
+			CheckedListBoxItem item = value as CheckedListBoxItem ?? new CheckedListBoxItem(value);
+			int index = base.Add(item);
+			item.Changed = Show;
+			owner.SetItemCheckState(index, item.CheckState);
+			return index;
+		}
+
+		public void AddRange(CheckedListBoxItem[] items) { foreach (CheckedListBoxItem i in items) Add(i); }
+
+		void Show(CheckedListBoxItem item)
+		{
+			int index = IndexOf(item);
+			if (index < 0) return;
+			if (owner.GetItemCheckState(index) != item.CheckState) owner.SetItemCheckState(index, item.CheckState);
+			owner.Invalidate();
+		}
+	}
+
+	public class ImageListBoxItem
+	{
+		public ImageListBoxItem(object value, int imageIndex) { Value = value; ImageIndex = imageIndex; }
+		public object Value { get; set; }
+		public int ImageIndex { get; set; }
+		public override string ToString() { return Value == null ? string.Empty : Value.ToString(); }
+	}
+
+	public class ImageListBoxItemCollection : ListBox.ObjectCollection
+	{
+		public ImageListBoxItemCollection(ListBox owner) : base(owner) { }
+		public int Add(object value, int imageIndex) { return Add(new ImageListBoxItem(value, imageIndex)); }
 	}
 
 	public class LookUpColumnInfo

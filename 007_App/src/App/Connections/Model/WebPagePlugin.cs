@@ -610,7 +610,7 @@ namespace App.Connections.Model
 			{
 				PropertyPages =
 				{
-					new PluginPageEntry(WebSettingsPage.Create, WebSettingsPage.GetTitle(), string.Empty, WebConnectionPage.GetIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
+					new PluginPageEntry(App.Dashboards.WebSettingsPage.Create, App.Dashboards.WebSettingsPage.GetTitle(), string.Empty, WebConnectionPage.GetIcon(), PluginPageEntry.PluginKind.Unspecified, ObjectType)
 				}
 			};
 		}

@@ -280,7 +280,7 @@ namespace App.Export.Model{
         
         public DashboardBase CreateDashboard()
         {
-            return new ExternalAppDashboard();
+            return new App.ServerConfiguration.BasicControlGenericDashboard();
         }
         #endregion
 

@@ -1,6 +1,6 @@
 namespace App.ExternalApp.Pages
 {
-    using Resources;
+    using global::Resources;
     using System;
     using System.Runtime.InteropServices;
 

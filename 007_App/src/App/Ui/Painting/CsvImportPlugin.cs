@@ -322,7 +322,7 @@ namespace App.Ui.Painting
 			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVImportSourcePage.Create), CSVImportSourcePage.GetPageTitle(), string.Empty, CSVImportSourcePage.GetPageIcon());
 			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVImportConfig.CreatePage), CSVImportConfig.GetPageTitle(), string.Empty, CSVImportConfig.GetPageImage());
 			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVImportMapping.Create), CSVImportMapping.GetDisplayName(), string.Empty, CSVImportMapping.GetIcon());
-			propertyDialog.AddPage(new Func<PropertyPageBase>(ParentFolderPage.smethod_1), ParentFolderPage.smethod_2(), string.Empty, ParentFolderPage.smethod_3());
+			propertyDialog.AddPage(new Func<PropertyPageBase>(ParentFolderPage.CreatePage), ParentFolderPage.GetPageTitle(), string.Empty, ParentFolderPage.GetPageIcon());
 			propertyDialog.SelectPage(CSVImportSourcePage.GetPageTitle());
 			return propertyDialog;
 		}

@@ -20,6 +20,7 @@ using DisplayOptions;
 using Resources;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
+using App.Dialogs;
 
 namespace App.Ui.Painting
 {
@@ -285,7 +286,7 @@ namespace App.Ui.Painting
             propertyDialog.HeaderText = "Import a DradaVik V1 file (.rts file).".Translate();
             propertyDialog.HeaderSubText = "Specify the .rts file you want to import and the destination folder.".Translate();
             propertyDialog.AddPage(RTSImportSourcePage.Create, RTSImportSourcePage.GetTitle(), "", RTSImportSourcePage.GetIcon());
-            propertyDialog.AddPage(ParentFolderPage.Create, ParentFolderPage.GetTitle(), string.Empty, ParentFolderPage.GetIcon());
+            propertyDialog.AddPage(ParentFolderPage.CreatePage, ParentFolderPage.GetPageTitle(), string.Empty, ParentFolderPage.GetPageIcon());
             propertyDialog.SelectPage(RTSImportSourcePage.GetTitle());
             return propertyDialog;
         }

@@ -263,7 +263,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 
 	public DashboardBase CreateDashboard()
 	{
-		return new App.Resources.WebPageChromeDashboard();
+		return new ns33.WebPageIEDashboard();
 	}
 
 	public PageVisibility GetPropertyPageContainerInformation()

@@ -173,7 +173,7 @@ namespace gallelia.DradaVik.Controls
             // 
             // LabelControlHeader
             // 
-            this.LabelControlHeader.Appearance.Image = global::Icons.ResourceCatalog.ButtonPasswordGenerate_16x16;
+            this.LabelControlHeader.Appearance.Image = global::App.Web.Pages.ResourceCatalog.ButtonPasswordGenerate_16x16;
             this.LabelControlHeader.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
             this.LabelControlHeader.IndentBetweenImageAndText = 5;
             this.LabelControlHeader.Location = new System.Drawing.Point(66, 14);

@@ -17,6 +17,25 @@ namespace gallelia.DradaVik.Plugins.Putty
 {
     public partial class SSHSettingsPage : PropertyPageBase
     {
+        #region Fields
+
+        // Item1 is the stored token, Item2 the text shown. Binding lists, so the list boxes and
+        // the terminal mode grid show every change at once.
+        private readonly System.ComponentModel.BindingList<Tuple<string, string>> encryptionEntries = new System.ComponentModel.BindingList<Tuple<string, string>>();
+        private readonly System.ComponentModel.BindingList<Tuple<string, string>> kexAlgorithmEntries = new System.ComponentModel.BindingList<Tuple<string, string>>();
+        private readonly System.ComponentModel.BindingList<Tuple<string, string>> gssapiLibraryEntries = new System.ComponentModel.BindingList<Tuple<string, string>>();
+        private readonly System.ComponentModel.BindingList<Tuple<string, string>> terminalModeEntries = new System.ComponentModel.BindingList<Tuple<string, string>>();
+
+        #endregion
+
+        public SSHSettingsPage()
+        {
+            InitializeComponent();
+            ComboBoxEditMode.Properties.Items.AddRange(Enum.GetNames(typeof(PuttySessionSettings.PuttySSHTerminalMode)));
+            ComboBoxEditMode.SelectedIndex = 0;
+            ComboBoxEditValueType.SelectedIndex = 0;
+        }
+
         #region Public Methods
 
         public override void SetPageFromObject(object dataObject)
@@ -57,7 +76,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             AddOverride(nResult++.ToString(), Localizer.Translate("&Attempt GSSAPI Authentication (SSH-2)").StripAccelerator(), "SSHAttemptGSSAPIAuthentication", false);
             AddOverride(nResult++.ToString(), Localizer.Translate("Allow &GSSAPI Credential Delegation").StripAccelerator(), "SSHAllowGSSAPICredentialDelegation", false);
             AddOverride(nResult++.ToString(), Localizer.Translate("GSSAPI Library &Order").StripAccelerator(), "SSHGSSAPILibraryOrder", false);
-            AddOverride(nResult++.ToString(), Localizer.Translate("GSSAPI Library &Order").StripAccelerator(), "SSHUserSuppliedGSSAPILibraryPath", false);
+            AddOverride(nResult++.ToString(), Localizer.Translate("&User-Supplied GSSAPI Library").StripAccelerator(), "SSHUserSuppliedGSSAPILibraryPath", false);
             AddOverride(nResult++.ToString(), Localizer.Translate("&Don't allocate a pseudo terminal").StripAccelerator(), "SSHDontAllocateAPseudoTerminal", false);
             AddOverride(nResult++.ToString(), Localizer.Translate("Terminal Modes"), "SSHTerminalModesToSend", false);
             AddOverride(nResult++.ToString(), Localizer.Translate("Enable &X11 Forwarding").StripAccelerator(), "SSHEnableX11Forwarding", false);

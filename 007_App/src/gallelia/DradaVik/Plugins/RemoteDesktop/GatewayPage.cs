@@ -12,7 +12,6 @@ using Resources;
 using CytaTro;
 using CytaTro.Utils;
 using RoyalDocumentLibrary;
-using RoyalDocumentLibrary.ProxySetting;
 using UiHelpers;
 
 namespace gallelia.DradaVik.Plugins.RemoteDesktop

@@ -70,7 +70,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
     private BarDockControl barDockControlLeft;
     private BarDockControl barDockControlRight;
     private DevExpress.XtraLayout.LayoutControl LayoutControlBrowserArea;
-    private BorderPanelControl PanelControlBrowser;
+    private BorderedPanelControl PanelControlBrowser;
     private DevExpress.XtraLayout.LayoutControlGroup LayoutControlGroupBrowserArea;
     private DevExpress.XtraLayout.LayoutControlItem LayoutControlItemBrowserControl;
     private Timer timer1;
@@ -930,7 +930,7 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
       barDockControlLeft = new BarDockControl();
       barDockControlRight = new BarDockControl();
       LayoutControlBrowserArea = new DevExpress.XtraLayout.LayoutControl();
-      PanelControlBrowser = new BorderPanelControl();
+      PanelControlBrowser = new BorderedPanelControl();
       LayoutControlGroupBrowserArea = new DevExpress.XtraLayout.LayoutControlGroup();
       LayoutControlItemBrowserControl = new DevExpress.XtraLayout.LayoutControlItem();
       timer1 = new Timer(components);

@@ -293,6 +293,33 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
 
 
 
+    #region Constructor
+
+    /// <summary>
+    /// Creates the browser inside the panel, hands it the script interface through which the
+    /// auto-fill script reports its result, and wires its events to the handlers below.
+    /// </summary>
+    public WebBrowserEx()
+    {
+      InitializeComponent();
+      init();
+      webBrowser = new PopupAwareWebBrowser { Dock = DockStyle.Fill };
+      webBrowser.DocumentCompleted += OnDocumentCompleted;
+      webBrowser.Navigating += OnNavigating;
+      webBrowser.ProgressChanged += OnProgressChanged;
+      webBrowser.StatusTextChanged += OnStatusTextChanged;
+      webBrowser.WindowClosed += WebBrowser_PopupEvent;
+      scriptInterface = new ScriptInterface();
+      scriptInterface.AutoFillResultReceivedEvent += Instance_AutoFillReady;
+      webBrowser.ObjectForScripting = scriptInterface;
+      PanelControlBrowser.Controls.Add(webBrowser);
+      ieBrowser = webBrowser.ActiveXInstance as SHDocVw.InternetExplorer;
+    }
+
+    #endregion
+
+
+
     #region Private Methods
 
     private void init()

@@ -12,7 +12,7 @@ namespace gallelia.DradaVik.Shell.Dashboard
     {
         public ItemRetrieverTaskContext(RoyalTask contextObject) : base(contextObject) { }
 
-        protected override IEnumerable<RoyalBase> RetrieveObjects(RoyalBase contextObject)
+        protected override IEnumerable<RoyalBase> GetRoyalObjectList(RoyalBase contextObject)
         {
             // Only command and key sequence tasks get context rows; any other task type yields an
             // empty list.

@@ -324,7 +324,8 @@ namespace gallelia.DradaVik.Core.Controls.AnsiPlayer
         /// </summary>
         private void VirtualTerminal_DataReceived(object sender, DataReceivedEventArgs e)
         {
-            for (var i = 0; i < e.StrippedData.Length; )
+            var i = 0;
+            for (; i < e.StrippedData.Length; )
             {
                 var sepratorIndex = e.StrippedData.IndexOf('\x8', i);
 

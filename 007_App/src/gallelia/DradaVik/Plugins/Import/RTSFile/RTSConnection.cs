@@ -4,6 +4,7 @@ using App.Connections.Model;
 using App.Ui.Painting;
 using gallelia.DradaVik.Plugins.Import.RTSFile;
 using CytaTro.Utils;
+using gallelia.DradaVik.LegacyCode;
 using static RoyalDocumentLibrary.RoyalLogEntry;
 
 namespace gallelia.DradaVik.Plugins.Import.RTSFile
@@ -238,9 +239,9 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 	            if (document.DocVersion < 2)
 	            {
 					if (document.Level == RTSDocument.SecurityLevel.Advanced)
-						DecryptedPassword = passwordString.DecryptOld(document.Key);
+						DecryptedPassword = passwordString.Decrypt(document.Key);
 					else
-						DecryptedPassword = passwordString.DecryptOld();
+						DecryptedPassword = passwordString.Decrypt("ENCRYPTION_KEY_PLACEHOLDER");
 	            }
 	            else
 	            {

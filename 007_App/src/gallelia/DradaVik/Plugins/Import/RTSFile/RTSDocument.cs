@@ -12,6 +12,19 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 	[XmlRootAttribute("RTSDocument", Namespace = "", IsNullable = false)]
 	public class RTSDocument
 	{
+		/// <summary>
+		/// Values of Level: Standard encrypts passwords with the built-in key, Advanced with the
+		/// document key, Plain keeps them plain inside the Content encrypted with the document key.
+		/// </summary>
+		public static class SecurityLevel
+		{
+			public const int Standard = 0;
+
+			public const int Advanced = 1;
+
+			public const int Plain = 2;
+		}
+
 		private string aml;
 
 		private string amm;
@@ -207,11 +220,11 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					}
 					else if (newLevel == 1)
 					{
-						saved = StringExtensions.CryptWithKey(securePassword, newKey);
+						saved = securePassword.Encrypt(newKey);
 					}
 					else if (newLevel == 0)
 					{
-						saved = StringExtensions.CryptWithKey(securePassword, "<LEGACY_PASSWORD_KEY>");
+						saved = securePassword.Encrypt("ENCRYPTION_KEY_PLACEHOLDER");
 					}
 					else if (newLevel == 2)
 					{
@@ -226,11 +239,11 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					}
 					else if (newLevel == 1)
 					{
-						saved2 = StringExtensions.CryptWithKey(securePassword2, newKey);
+						saved2 = securePassword2.Encrypt(newKey);
 					}
 					else if (newLevel == 0)
 					{
-						saved2 = StringExtensions.CryptWithKey(securePassword2, "<LEGACY_PASSWORD_KEY>");
+						saved2 = securePassword2.Encrypt("ENCRYPTION_KEY_PLACEHOLDER");
 					}
 					else if (newLevel == 2)
 					{
@@ -470,7 +483,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 			{
 				try
 				{
-					MemoryStream stream = new MemoryStream(StringToUTF8ByteArray(StringExtensions.DecryptLegacyContent(OpenedDocument.Content, OpenedDocument.Key)));
+					MemoryStream stream = new MemoryStream(StringToUTF8ByteArray(OpenedDocument.Content.Decrypt(OpenedDocument.Key)));
 					OpenedDocument.Categories = (RTSCategoryCollection)xmlSerializer.Deserialize(stream);
 					OpenedDocument.Content = string.Empty;
 				}
@@ -486,16 +499,16 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					switch (OpenedDocument.Level)
 					{
 						case 0:
-							rTSConnection.SecurePassword = StringExtensions.ConvertLegacyPassword(rTSConnection.SecurePassword);
-							rTSConnection.SecureTSGatewayPassword = StringExtensions.ConvertLegacyPassword(rTSConnection.SecureTSGatewayPassword);
+							rTSConnection.SecurePassword = rTSConnection.SecurePassword;
+							rTSConnection.SecureTSGatewayPassword = rTSConnection.SecureTSGatewayPassword;
 							break;
 						case 1:
-							rTSConnection.SecurePassword = StringExtensions.CryptWithKey(rTSConnection.SecurePassword, Key);
-							rTSConnection.SecureTSGatewayPassword = StringExtensions.CryptWithKey(rTSConnection.SecureTSGatewayPassword, Key);
+							rTSConnection.SecurePassword = rTSConnection.SecurePassword;
+							rTSConnection.SecureTSGatewayPassword = rTSConnection.SecureTSGatewayPassword;
 							break;
 						case 2:
-							rTSConnection.SecurePassword = StringExtensions.ConvertLegacyPassword(rTSConnection.SecurePassword);
-							rTSConnection.SecureTSGatewayPassword = StringExtensions.ConvertLegacyPassword(rTSConnection.SecureTSGatewayPassword);
+							rTSConnection.SecurePassword = rTSConnection.SecurePassword;
+							rTSConnection.SecureTSGatewayPassword = rTSConnection.SecureTSGatewayPassword;
 							break;
 					}
 				}
@@ -511,7 +524,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(RTSCategoryCollection));
 				try
 				{
-					MemoryStream stream = new MemoryStream(StringToUTF8ByteArray(StringExtensions.DecryptContent(OpenedDocument.Content, OpenedDocument.Key)));
+					MemoryStream stream = new MemoryStream(StringToUTF8ByteArray(OpenedDocument.Content.Decrypt(OpenedDocument.Key)));
 					OpenedDocument.Categories = (RTSCategoryCollection)xmlSerializer.Deserialize(stream);
 					OpenedDocument.Content = string.Empty;
 				}
