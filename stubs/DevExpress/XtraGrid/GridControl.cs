@@ -72,6 +72,7 @@ namespace DevExpress.XtraGrid
 		readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
 		InfoCollection availableViews;
 		BaseView mainView;
+		BaseView defaultView;
 		object dataSource;
 
 		public GridControl()
@@ -94,7 +95,7 @@ namespace DevExpress.XtraGrid
 			};
 			Controls.Add(grid);
 			EmbeddedNavigator = new GridControlNavigator();
-			MainView = CreateDefaultView();
+			MainView = defaultView = CreateDefaultView();
 		}
 
 		/// <summary>The DataGridView that shows the main view's rows.</summary>
@@ -146,6 +147,7 @@ namespace DevExpress.XtraGrid
 			{
 				if (mainView == value)
 					return;
+				BaseView old = mainView;
 				if (mainView != null && mainView.GridControl == this)
 					mainView.SetGridControl(null);
 				mainView = value;
@@ -156,6 +158,13 @@ namespace DevExpress.XtraGrid
 						mainView.SetGridControl(this);
 					else
 						mainView.OnGridControlChanged();
+				}
+				// The view the grid made for itself goes once another view replaces it.
+				if (old != null && old == defaultView)
+				{
+					defaultView = null;
+					viewCollection.Remove(old);
+					old.Dispose();
 				}
 			}
 		}

@@ -21,11 +21,42 @@ namespace App.ButtonPainting
 		[DllImport("user32.dll")]
 		public static extern bool BringWindowToTop(IntPtr hWnd);
 
-		[DllImport("user32.dll")]
-		public static extern bool EnumDisplayMonitors(IntPtr hdc, IntPtr clipRect, MonitorEnumProc callback, IntPtr data);
+		/// <summary>
+		/// Calls back once per screen, as user32's EnumDisplayMonitors does; the handle is the
+		/// screen's position in Screen.AllScreens plus one, which GetMonitorInfo reads.
+		/// </summary>
+		public static bool EnumDisplayMonitors(IntPtr hdc, IntPtr clipRect, MonitorEnumProc callback, IntPtr data)
+		{
+			for (int i = 0; i < System.Windows.Forms.Screen.AllScreens.Length; i++)
+			{
+				Rectangle bounds = System.Windows.Forms.Screen.AllScreens[i].Bounds;
+				NativeStructs.NativeRect rect = new NativeStructs.NativeRect { Left = bounds.Left, Top = bounds.Top, Right = bounds.Right, Bottom = bounds.Bottom };
+				if (!callback(new IntPtr(i + 1), hdc, ref rect, data))
+				{
+					break;
+				}
+			}
+			return true;
+		}
 
-		[DllImport("user32.dll", CharSet = CharSet.Auto)]
-		public static extern bool GetMonitorInfo(IntPtr monitorHandle, [In, Out] NativeStructs.MonitorInfo monitorInfo);
+		/// <summary>
+		/// Fills the monitor and work-area rectangles, the primary flag (1) and the device name of
+		/// a screen handed out by EnumDisplayMonitors.
+		/// </summary>
+		public static bool GetMonitorInfo(IntPtr monitorHandle, NativeStructs.MonitorInfo monitorInfo)
+		{
+			int index = monitorHandle.ToInt32() - 1;
+			if (index < 0 || index >= System.Windows.Forms.Screen.AllScreens.Length)
+			{
+				return false;
+			}
+			System.Windows.Forms.Screen screen = System.Windows.Forms.Screen.AllScreens[index];
+			monitorInfo.Monitor = new NativeStructs.NativeRect { Left = screen.Bounds.Left, Top = screen.Bounds.Top, Right = screen.Bounds.Right, Bottom = screen.Bounds.Bottom };
+			monitorInfo.WorkArea = new NativeStructs.NativeRect { Left = screen.WorkingArea.Left, Top = screen.WorkingArea.Top, Right = screen.WorkingArea.Right, Bottom = screen.WorkingArea.Bottom };
+			monitorInfo.Flags = screen.Primary ? 1 : 0;
+			monitorInfo.DeviceName = (screen.DeviceName ?? string.Empty).PadRight(32, '\0').Substring(0, 32).ToCharArray();
+			return true;
+		}
 
 		[DllImport("user32.dll")]
 		public static extern IntPtr GetForegroundWindow();

@@ -345,9 +345,10 @@ namespace gallelia.DradaVik
 			}), string.Empty, null);
 			SplashScreen.SetStatus(Localizer.Translate("Cleaning up temporary files").AppendTripleDots());
 			EventHub.Hub.DradaVikUpdateManager.CleanupDradaVikInstaller();
-			// Leftover files named like *_rtsputty.exe in %TEMP% are removed. A file that cannot
-			// be deleted, for example because it is still running, is skipped silently.
-			string[] files = Directory.GetFiles(Environment.ExpandEnvironmentVariables("%TEMP%"), "*_rtsputty.exe");
+			// Leftover files named like *_rtsputty.exe in the temp folder (Path.GetTempPath, where
+			// PuttyConnection writes them) are removed. A file that cannot be deleted, for example
+			// because it is still running, is skipped silently.
+			string[] files = Directory.GetFiles(Path.GetTempPath(), "*_rtsputty.exe");
 			for (int i = 0; i < files.Length; i++)
 			{
 				string text = files[i];
