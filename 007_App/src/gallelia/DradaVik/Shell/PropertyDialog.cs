@@ -234,8 +234,10 @@ namespace gallelia.DradaVik.Shell
 
 		private void SelectNode(PageEntry entry)
 		{
+			// A hidden tree (wizards without navigation) raises no AfterSelect, so the page is shown
+			// here.
 			TreeNode node = this.FindNode(this.treeViewNavigation.Nodes, entry);
-			if (node != null && this.treeViewNavigation.SelectedNode != node)
+			if (node != null && this.treeViewNavigation.Visible && this.treeViewNavigation.SelectedNode != node)
 			{
 				this.treeViewNavigation.SelectedNode = node;
 			}
