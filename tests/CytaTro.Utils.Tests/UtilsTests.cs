@@ -118,7 +118,10 @@ namespace CytaTro.Utils.Tests
                     var ctx = listener.EndGetContext(ar);
                     ctx.Response.StatusCode = body == null ? 404 : 200;
                     if (body != null)
+                    {
+                        ctx.Response.ContentLength64 = body.Length;
                         ctx.Response.OutputStream.Write(body, 0, body.Length);
+                    }
                     ctx.Response.Close();
                 }, null);
 
@@ -129,6 +132,8 @@ namespace CytaTro.Utils.Tests
                 loader.DownloadFinished += (s, c, e, d) => { error = e; data = d; done.Set(); };
                 loader.Download();
                 Assert.True(done.WaitOne(10000));
+                // WebClient may report the last progress after the completion.
+                SpinWait.SpinUntil(() => progress == 100, body == null ? 0 : 2000);
                 return (error, data, progress);
             }
         }
