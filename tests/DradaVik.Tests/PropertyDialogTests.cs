@@ -29,8 +29,7 @@ namespace DradaVik.Tests
         [Fact]
         public void ValuesSetOnPagesAreWrittenBackOnOk()
         {
-            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
-            EventHub.Hub.Store = store;
+            RoyalStore store = EventHub.Hub.Store;
             RoyalDocument doc = store.CreateNewDocument();
             var folder = (RoyalFolder)store.CreateNewRoyalObjectByName("RoyalFolder");
             folder.Name = "Servers";

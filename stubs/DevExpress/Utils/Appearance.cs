@@ -117,7 +117,8 @@ namespace DevExpress.Utils
 		public void ApplyTo(System.Windows.Forms.Control control)
 		{
 			if (control == null) return;
-			if (!foreColor.IsEmpty) control.ForeColor = foreColor;
+			// A transparent ForeColor (designer default on some pages) would hide the text of every child control.
+			if (!foreColor.IsEmpty && foreColor.A != 0) control.ForeColor = foreColor;
 			if (!backColor.IsEmpty && backColor.A == 255) control.BackColor = backColor;
 			if (font != null) control.Font = font;
 		}

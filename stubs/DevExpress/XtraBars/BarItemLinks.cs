@@ -168,7 +168,15 @@ namespace DevExpress.XtraBars
 			BaseEdit editor = item.Edit != null ? item.Edit.CreateEditor() : new TextEdit();
 			editor.EditValue = item.EditValue;
 			editors.Add(editor);
-			editor.EditValueChanged += (s, e) => item.EditValue = editor.EditValue;
+			// The editor shares the item's repository item (and so its events) with the other editors made from it.
+			EventHandler valueChanged = (s, e) =>
+			{
+				if (s == editor)
+				{
+					item.EditValue = editor.EditValue;
+				}
+			};
+			editor.EditValueChanged += valueChanged;
 			editor.Enter += (s, e) =>
 			{
 				if (item.Manager != null)
@@ -185,7 +193,11 @@ namespace DevExpress.XtraBars
 					item.Manager.SetActiveEditor(null, null);
 				}
 			};
-			editor.Disposed += (s, e) => editors.Remove(editor);
+			editor.Disposed += (s, e) =>
+			{
+				editors.Remove(editor);
+				editor.EditValueChanged -= valueChanged;
+			};
 			var host = new ToolStripControlHost(editor);
 			host.Disposed += (s, e) => editor.Dispose();
 			return host;

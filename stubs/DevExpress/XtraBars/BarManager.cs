@@ -67,6 +67,11 @@ namespace DevExpress.XtraBars
 			}
 		}
 
+		internal bool IsInitializing
+		{
+			get { return initCount > 0; }
+		}
+
 		internal void SetActiveEditor(BaseEdit editor, BarEditItemLink link)
 		{
 			ActiveEditor = editor;
@@ -265,9 +270,10 @@ namespace DevExpress.XtraBars
 			}
 		}
 
+		/// <summary>Waits while the manager initializes: its EndInit places the bar once the dock controls are set up.</summary>
 		internal void Place()
 		{
-			if (manager == null)
+			if (manager == null || manager.IsInitializing)
 			{
 				return;
 			}

@@ -38,9 +38,23 @@ namespace DevExpress.XtraEditors
 			if (sharedProperties != null) { properties = sharedProperties; sharedProperties = null; }
 			else properties = info != null && info.EditorType == GetType() && info.PropertiesType != null ? info.CreateRepositoryItem() : CreateRepositoryItem();
 			properties.OwnerEdit = this;
-			properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
-			properties.Appearance.Changed += (s, e) => ApplyAppearance();
+			properties.PropertiesChanged += OnItemPropertiesChanged;
+			properties.Appearance.Changed += OnItemAppearanceChanged;
 			SetStyle(ControlStyles.Selectable, true);
+		}
+
+		void OnItemPropertiesChanged(object sender, EventArgs e) { OnPropertiesChanged(); }
+		void OnItemAppearanceChanged(object sender, EventArgs e) { ApplyAppearance(); }
+
+		/// <summary>A repository item can outlive the editors made from it (CreateEditor): a disposed editor stops listening to it.</summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				properties.PropertiesChanged -= OnItemPropertiesChanged;
+				properties.Appearance.Changed -= OnItemAppearanceChanged;
+			}
+			base.Dispose(disposing);
 		}
 
 		protected override Size DefaultSize { get { return new Size(100, 20); } }
@@ -74,7 +88,7 @@ namespace DevExpress.XtraEditors
 			{
 				if (Equals(editValue, value)) return;
 				ChangingEventArgs e = new ChangingEventArgs(editValue, value);
-				properties.RaiseEditValueChanging(e);
+				properties.RaiseEditValueChanging(this, e);
 				if (e.Cancel) { UpdateDisplay(); return; }
 				OldEditValue = editValue;
 				editValue = e.NewValue;
@@ -86,7 +100,7 @@ namespace DevExpress.XtraEditors
 
 		protected virtual void OnEditValueChanged()
 		{
-			properties.RaiseEditValueChanged(EventArgs.Empty);
+			properties.RaiseEditValueChanged(this, EventArgs.Empty);
 			base.OnTextChanged(EventArgs.Empty);
 		}
 

@@ -38,7 +38,7 @@ namespace DevExpress.XtraTreeList
 
 		public TreeList()
 		{
-			tree = new TreeView
+			tree = new FocusFirstTreeView
 			{
 				Dock = DockStyle.Fill,
 				HideSelection = false,
@@ -253,6 +253,20 @@ namespace DevExpress.XtraTreeList
 				UpdateNode(node);
 		}
 
+		/// <summary>A click focuses the tree before it selects the node (Mono selects first), as DX focuses the tree list first.</summary>
+		class FocusFirstTreeView : TreeView
+		{
+			protected override void OnMouseDown(MouseEventArgs e)
+			{
+				if (!Focused && CanFocus)
+					Focus();
+				base.OnMouseDown(e);
+			}
+		}
+
+		/// <summary>Mono's TreeView collapses the nodes it removes: no expand/collapse events are raised for them.</summary>
+		internal bool IsRemovingNodes { get; set; }
+
 		internal void NodeRemoved(TreeListNode node)
 		{
 			if (tree.Nodes.Count == 0)
@@ -460,6 +474,8 @@ namespace DevExpress.XtraTreeList
 
 		void Tree_BeforeExpand(object sender, TreeViewCancelEventArgs e)
 		{
+			if (IsRemovingNodes)
+				return;
 			BeforeExpandEventArgs args = new BeforeExpandEventArgs(e.Node.Tag as TreeListNode);
 			if (BeforeExpand != null)
 				BeforeExpand(this, args);
@@ -468,6 +484,8 @@ namespace DevExpress.XtraTreeList
 
 		void Tree_AfterExpand(object sender, TreeViewEventArgs e)
 		{
+			if (IsRemovingNodes)
+				return;
 			TreeListNode node = e.Node.Tag as TreeListNode;
 			if (AfterExpand != null)
 				AfterExpand(this, new NodeEventArgs(node));
@@ -477,6 +495,8 @@ namespace DevExpress.XtraTreeList
 
 		void Tree_BeforeCollapse(object sender, TreeViewCancelEventArgs e)
 		{
+			if (IsRemovingNodes)
+				return;
 			BeforeCollapseEventArgs args = new BeforeCollapseEventArgs(e.Node.Tag as TreeListNode);
 			if (BeforeCollapse != null)
 				BeforeCollapse(this, args);
@@ -485,6 +505,8 @@ namespace DevExpress.XtraTreeList
 
 		void Tree_AfterCollapse(object sender, TreeViewEventArgs e)
 		{
+			if (IsRemovingNodes)
+				return;
 			TreeListNode node = e.Node.Tag as TreeListNode;
 			if (AfterCollapse != null)
 				AfterCollapse(this, new NodeEventArgs(node));

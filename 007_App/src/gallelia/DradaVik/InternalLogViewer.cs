@@ -17,6 +17,7 @@ namespace gallelia.DradaVik
 
 		public InternalLogViewer()
 		{
+			this.Dock = DockStyle.Fill;
 			this.listViewLog = new ListView
 			{
 				Dock = DockStyle.Fill,

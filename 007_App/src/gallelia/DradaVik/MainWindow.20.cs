@@ -170,14 +170,16 @@ namespace gallelia.DradaVik
 		}
 
 		/// <summary>
-		/// Rebuilds the navigation tree after a document's content changed, keeping the document
-		/// selected.
+		/// Rebuilds the navigation tree after a document's content changed. An object selected in
+		/// that document stays selected (a new object the add just selected); otherwise the
+		/// document is selected (a document just opened).
 		/// </summary>
 		private void RefreshDocument(RoyalDocument document)
 		{
 			if (document != null)
 			{
-				this.NavigationTreeMain.RefreshTree(document);
+				RoyalBase selected = this.NavigationTreeMain.PreviouslySelectedObject;
+				this.NavigationTreeMain.RefreshTree(selected != null && selected.GetDocument() == document ? selected : document);
 			}
 		}
 

@@ -580,6 +580,10 @@ namespace gallelia.DradaVik
 			startupStopwatch.Start();
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
+			// The UI thread's context is set before the splash screen's thread makes the first
+			// form, so background work (BackgroundWorker completions) comes back to this thread
+			// under Mono too.
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 			betaExpiryDate = new DateTime(2015, 5, 1);
 			isBetaBuild = RoyalVersionInfo.IsBeta(Assembly.GetExecutingAssembly().GetName().Version.Revision.ToString());
 			// Only builds flagged as beta are checked. Once the local clock reaches

@@ -94,8 +94,8 @@ namespace DevExpress.XtraEditors.Repository
 			return edit;
 		}
 
-		internal void RaiseEditValueChanged(EventArgs e) { if (EditValueChanged != null) EditValueChanged(OwnerEdit, e); }
-		internal void RaiseEditValueChanging(ChangingEventArgs e) { if (EditValueChanging != null) EditValueChanging(OwnerEdit, e); }
+		internal void RaiseEditValueChanged(BaseEdit sender, EventArgs e) { if (EditValueChanged != null) EditValueChanged(sender, e); }
+		internal void RaiseEditValueChanging(BaseEdit sender, ChangingEventArgs e) { if (EditValueChanging != null) EditValueChanging(sender, e); }
 		internal void RaiseKeyDown(KeyEventArgs e) { if (KeyDown != null) KeyDown(OwnerEdit, e); }
 		internal void RaiseKeyUp(KeyEventArgs e) { if (KeyUp != null) KeyUp(OwnerEdit, e); }
 		internal void RaiseKeyPress(KeyPressEventArgs e) { if (KeyPress != null) KeyPress(OwnerEdit, e); }

@@ -143,14 +143,18 @@ namespace DevExpress.XtraTreeList.Nodes
 				return;
 			TreeListNodes owner = node.Owner;
 			owner.list.Remove(node);
-			node.TreeNode.Remove();
+			treeList.IsRemovingNodes = true;
+			try { node.TreeNode.Remove(); }
+			finally { treeList.IsRemovingNodes = false; }
 			treeList.NodeRemoved(node);
 		}
 
 		public void Clear()
 		{
 			list.Clear();
-			treeNodes.Clear();
+			treeList.IsRemovingNodes = true;
+			try { treeNodes.Clear(); }
+			finally { treeList.IsRemovingNodes = false; }
 			treeList.NodeRemoved(null);
 		}
 

@@ -269,6 +269,19 @@ namespace gallelia.DradaVik.Shell
 			int index = this.pages.IndexOf(this.currentPage) + step;
 			if (index >= 0 && index < this.pages.Count)
 			{
+				// A wizard's later pages build on what the earlier ones set: the page left writes
+				// its values to the object, and a page already loaded is set again from it.
+				if (this.EditMode == PageEditMode.Wizard && this.currentPage != null)
+				{
+					PropertyPageBase next;
+					object dataObject = this.ObjectToEdit;
+					this.loadedPages[this.currentPage].UpdateObjectFromPage(ref dataObject);
+					this.ObjectToEdit = dataObject;
+					if (this.loadedPages.TryGetValue(this.pages[index], out next))
+					{
+						next.SetPageFromObject(dataObject);
+					}
+				}
 				this.SelectNode(this.pages[index]);
 			}
 		}

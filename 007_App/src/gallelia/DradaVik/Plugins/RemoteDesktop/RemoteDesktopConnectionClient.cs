@@ -1544,6 +1544,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         private void ShowDisconnectMessage()
         {
             bool dontShowAnymore = Hub.Store.Options.DontShowRDPConnectionFailMessage;
+            PluginManager.Instance.LogPluginEvent(RemoteDesktopPlugin.PluginGuid, RDSConnection, RoyalLogEntry.Severities.Error, "Disconnect", DisconnectMessage, DisconnectReason, null);
             // This uses the same option as the connection-failure message, so turning off one
             // turns off both.
             if (!dontShowAnymore)

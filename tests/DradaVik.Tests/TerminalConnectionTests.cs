@@ -1,0 +1,214 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using App.ButtonPainting;
+using App.ServerConfiguration;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using gallelia.DradaVik.Events;
+using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Shell;
+using ns23;
+using RoyalDocumentLibrary;
+using Xunit;
+
+namespace DradaVik.Tests
+{
+    public class TerminalConnectionTests
+    {
+        static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
+        static RoyalSSHConnection NewConnection(string type, int port)
+        {
+            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            EventHub.Hub.Store = store;
+            var connection = (RoyalSSHConnection)store.CreateNewRoyalObjectByName("RoyalSSHConnection");
+            connection.Name = type;
+            store.CreateNewDocument().Add(connection, Guid.Empty);
+            connection.SetConnectionType(type, type);
+            connection.URI = "127.0.0.1";
+            connection.Port = port;
+            return connection;
+        }
+
+        // Opens the connection in a tab of the terminal plugin the way the main window does, types the
+        // text once the screen shows the prompt and returns the screen as Select All copies it once
+        // it shows the expected text (or after 30 s).
+        static string Session(RoyalSSHConnection connection, string user, string password, string prompt, string typed, string expected)
+        {
+            string screen = string.Empty;
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                var form = new Form { Width = 800, Height = 600 };
+                SynchronizationContext.SetSynchronizationContext(new FormContext { Form = form });
+                Application.ThreadException += (s, e) => { error = e.Exception; form.Close(); };
+                try
+                {
+                    var view = new TabbedView();
+                    EventHub.Hub.DocumentManager = new DocumentManager { ContainerControl = form, View = view };
+                    SettingsStorage.BaseConfigPath = Path.GetTempPath();
+                    PluginManager.Instance.AddPlugin(new TerminalPlugin());
+                    ConnectionClientBase client = PluginManager.Instance.FindDashboardPluginFor(connection).CreateConnectionClient();
+                    client.TabDocument = (Document)view.AddDocument(client);
+                    var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                    DateTime end = DateTime.Now.AddSeconds(30);
+                    bool sent = false;
+                    timer.Tick += delegate
+                    {
+                        var terminal = Descendants(client).OfType<RoyalTerminalControl>().FirstOrDefault();
+                        if (terminal != null && !client.IsDisconnecting)
+                        {
+                            terminal.SelectAll();
+                            screen = terminal.GetSelectedText();
+                            terminal.ResetSelection();
+                            if (!sent && screen.Contains(prompt))
+                            {
+                                terminal.PasteText(typed);
+                                sent = true;
+                            }
+                        }
+                        if ((sent && screen.Contains(expected)) || DateTime.Now > end)
+                        {
+                            // Ends the session as closing the tab does; the window goes once the terminal has.
+                            client.Disconnect();
+                            if (terminal == null || DateTime.Now > end.AddSeconds(5))
+                            {
+                                timer.Stop();
+                                form.Close();
+                            }
+                        }
+                    };
+                    form.Shown += delegate
+                    {
+                        client.Connect(connection, null, false, string.Empty, null, user, password, string.Empty);
+                        timer.Start();
+                    };
+                    Application.Run(form);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(60000), "the session hung; screen: " + screen);
+            if (error != null)
+                throw new Exception("session failed", error);
+            return screen;
+        }
+
+        // Mono's Windows Forms context posts to the first thread that made one (an earlier test's),
+        // and each new control installs it; the app's background workers must report back here.
+        class FormContext : SynchronizationContext
+        {
+            public Form Form;
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                Form.BeginInvoke(d, new[] { state });
+            }
+        }
+
+        static Control[] Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c))).ToArray();
+        }
+
+        static void Sh(string script)
+        {
+            using (Process process = Process.Start(new ProcessStartInfo("/bin/bash", "-c \"" + script + "\"") { UseShellExecute = false }))
+                process.WaitForExit();
+        }
+
+        [Fact]
+        public void SshLogsInWithAPasswordAndShowsTheOutputOfACommand()
+        {
+            // Needs root to add the user and let sshd check the password (CI runs as root).
+            if (Environment.UserName != "root" || !File.Exists("/usr/sbin/sshd"))
+                return;
+            string dir = Path.Combine(Path.GetTempPath(), "dvsshd" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string password = "Dv-" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Sh("id dvtest >/dev/null 2>&1 || useradd -m -s /bin/bash dvtest; echo dvtest:" + password + " | chpasswd; mkdir -p /run/sshd; ssh-keygen -q -t ed25519 -N '' -f " + dir + "/host_key");
+            File.WriteAllText(dir + "/sshd_config", "ListenAddress 127.0.0.1\nHostKey " + dir + "/host_key\nPidFile " + dir + "/sshd.pid\nPasswordAuthentication yes\nKbdInteractiveAuthentication yes\nUsePAM yes\nAllowUsers dvtest\n");
+            int port = FreePort();
+            Process sshd = Process.Start(new ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + dir + "/sshd_config -p " + port) { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 50 && !Accepts(port); i++)
+                    Thread.Sleep(100);
+                string token = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+                string screen = Session(NewConnection("ssh", port), "dvtest", password, "$", "echo " + token + "$((6*7))\n", token + "42");
+                Assert.Contains(token + "42", screen);
+            }
+            finally
+            {
+                sshd.Kill();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static bool Accepts(int port)
+        {
+            try
+            {
+                new TcpClient("127.0.0.1", port).Close();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        [Fact]
+        public void TelnetShowsTheBannerAndSendsWhatIsTyped()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            string received = string.Empty;
+            var server = new Thread(() =>
+            {
+                using (Socket socket = listener.AcceptSocket())
+                {
+                    // WILL ECHO, WILL SUPPRESS-GO-AHEAD, DO TERMINAL-TYPE, then the banner.
+                    socket.Send(new byte[] { 255, 251, 1, 255, 251, 3, 255, 253, 24 });
+                    socket.Send(Encoding.ASCII.GetBytes("dv telnet banner\r\nlogin: "));
+                    var buffer = new byte[1024];
+                    int read;
+                    while (!received.Contains("guest\r") && (read = socket.Receive(buffer)) > 0)
+                        received += Encoding.GetEncoding(28591).GetString(buffer, 0, read);
+                    socket.Send(Encoding.ASCII.GetBytes("guest\r\nwelcome guest\r\n"));
+                    Thread.Sleep(1000);
+                }
+            }) { IsBackground = true };
+            server.Start();
+
+            string screen = Session(NewConnection("telnet", ((IPEndPoint)listener.LocalEndpoint).Port), "guest", string.Empty, "login:", "guest\n", "welcome guest");
+            listener.Stop();
+            Assert.Contains("dv telnet banner", screen);
+            Assert.Contains("welcome guest", screen);
+            Assert.Contains("guest\r", received);
+        }
+    }
+}
