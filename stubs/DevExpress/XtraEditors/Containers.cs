@@ -19,17 +19,7 @@ namespace DevExpress.XtraEditors
 		SplitFixedPanel fixedPanel = SplitFixedPanel.Panel1;
 		bool horizontal = true;
 
-		public SplitContainerControl()
-		{
-			Orientation = Orientation.Vertical;
-			Panel1.ForeColorChanged += (s, e) => SkipTransparentForeColor(Panel1);
-			Panel2.ForeColorChanged += (s, e) => SkipTransparentForeColor(Panel2);
-		}
-
-		/// <summary>A transparent ForeColor (designer default on some pages) would hide the text of every child control.</summary>
-		public override Color ForeColor { get { return base.ForeColor; } set { if (value.A != 0) base.ForeColor = value; } }
-
-		static void SkipTransparentForeColor(Control panel) { if (panel.ForeColor.A == 0) panel.ResetForeColor(); }
+		public SplitContainerControl() { Orientation = Orientation.Vertical; }
 
 		public bool Horizontal { get { return horizontal; } set { horizontal = value; Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
 

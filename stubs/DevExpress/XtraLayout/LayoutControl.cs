@@ -449,6 +449,14 @@ namespace DevExpress.XtraLayout
 		readonly HashSet<Control> disabledByLayout = new HashSet<Control>();
 		readonly UserLookAndFeel lookAndFeel;
 
+		/// <summary>Like a skinned DX control, the layout control does not take a transparent ForeColor from its parent
+		/// (it would hide the text of every control it holds).</summary>
+		public override Color ForeColor
+		{
+			get { Color color = base.ForeColor; return color.A == 0 ? SystemColors.ControlText : color; }
+			set { base.ForeColor = value; }
+		}
+
 		public LayoutControl()
 		{
 			lookAndFeel = new UserLookAndFeel(this);

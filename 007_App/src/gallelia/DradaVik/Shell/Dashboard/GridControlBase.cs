@@ -57,7 +57,6 @@ namespace gallelia.DradaVik.Shell.Dashboard
                     SaveGridOptions();
                 }
                 contextObject = value;
-                OnDeactivated();
                 UpdateLabelGlyph();
                 LoadData();
             }
@@ -136,7 +135,8 @@ namespace gallelia.DradaVik.Shell.Dashboard
         }
 
         /// <summary>
-        /// The previous context's selection is dropped when the context changes.
+        /// Drops the grid's selection. Not called on a context change: clearing raises SelectionChanged,
+        /// which would replace the shell selection with the grid's empty one.
         /// </summary>
         public virtual void OnDeactivated()
         {
@@ -283,6 +283,7 @@ namespace gallelia.DradaVik.Shell.Dashboard
             BarSubItemOptions.ItemLinks.Add(BarCheckItemAutoClearFilter, true);
             BarSubItemOptions.ItemLinks.Add(BarCheckItemAutoSizeAllColumns);
             InfoBanner.Dock = DockStyle.Top;
+            InfoBanner.Visible = false;
             InfoBanner.BannerIcon = ResourceCatalog.StatusInformation_16x16;
             GridControlRoyalObjects.Dock = DockStyle.Fill;
             GridControlRoyalObjects.MainView = GridViewRoyalObjects;
