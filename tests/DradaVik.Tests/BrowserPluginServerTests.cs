@@ -9,8 +9,16 @@ using Xunit;
 
 namespace DradaVik.Tests
 {
-    public class BrowserPluginServerTests
+    public class BrowserPluginServerTests : IDisposable
     {
+        // Tests that put their own store into EventHub give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
         readonly RoyalStore store;
         readonly RoyalDocument doc;
         readonly string url;

@@ -24,6 +24,13 @@ namespace DradaVik.Tests
             doc.Add(credential, Guid.Empty);
             var folder = (RoyalFolder)store.CreateNewRoyalObjectByName("RoyalFolder");
             doc.Add(folder, Guid.Empty);
+            // The grid's rows come back through a background worker: its completion must reach
+            // this thread (see TerminalConnectionTests.FormContext).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            var form = new Form();
+            IntPtr handle = form.Handle;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new TerminalConnectionTests.FormContext { Form = form });
+            using (form)
             using (var gridControl = new FolderDetailsGridControl())
             {
                 var grid = gridControl.Controls.OfType<GridControl>().Single();
@@ -43,6 +50,7 @@ namespace DradaVik.Tests
                 gridControl.ContextObject = folder;
                 Assert.Equal(1, changes);
             }
+            WindowsFormsSynchronizationContext.AutoInstall = true;
             store.CloseDocument(doc, false);
         }
     }

@@ -18,8 +18,16 @@ using Xunit;
 
 namespace DradaVik.Tests
 {
-    public class ImportExportTests
+    public class ImportExportTests : IDisposable
     {
+        // Tests that put their own store into EventHub give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
         // Answers each modal window the plugin opens: message boxes with OK, the plugin's dialog
         // through fill (which gets the dialog and returns true once it is done with it). After 30
         // seconds every window is cancelled.

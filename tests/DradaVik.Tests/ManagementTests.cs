@@ -13,8 +13,16 @@ using Xunit;
 
 namespace DradaVik.Tests
 {
-    public class ManagementTests
+    public class ManagementTests : IDisposable
     {
+        // Tests that put their own store into EventHub give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
         // A management grid on a connection without a management endpoint runs the app's file
         // system module locally and shows the files of a folder.
         [Fact]

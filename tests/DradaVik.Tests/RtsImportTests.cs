@@ -16,8 +16,16 @@ using Xunit;
 
 namespace DradaVik.Tests
 {
-    public class RtsImportTests
+    public class RtsImportTests : IDisposable
     {
+        // Tests that put their own store into EventHub give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
         // Writes the .rts file, runs the import wizard into a new document (file page, then the
         // key prompt if the file asks for one, then the result message) and returns the
         // imported connection.

@@ -20,8 +20,16 @@ using Xunit;
 
 namespace DradaVik.Tests
 {
-    public class TerminalConnectionTests
+    public class TerminalConnectionTests : IDisposable
     {
+        // Tests that put their own store into EventHub give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
         static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -118,7 +126,7 @@ namespace DradaVik.Tests
 
         // Mono's Windows Forms context posts to the first thread that made one (an earlier test's),
         // and each new control installs it; the app's background workers must report back here.
-        class FormContext : SynchronizationContext
+        internal class FormContext : SynchronizationContext
         {
             public Form Form;
 
