@@ -1,6 +1,8 @@
 #!/bin/bash
 # Starts the program under Mono (build it first: dotnet build DradaVik.sln). Without a display, wrap it in xvfb-run -a.
-# MONO_IOMAP lets the program's backslash paths stand; TEMP is where Windows keeps it, which Linux does not set.
+# MONO_IOMAP lets the program's backslash paths stand; TEMP and APPDATA (where its settings go) are set as Windows sets
+# them, which Linux does not.
 export MONO_IOMAP=all
 export TEMP="${TEMP:-${TMPDIR:-/tmp}}"
+export APPDATA="${APPDATA:-${XDG_CONFIG_HOME:-$HOME/.config}}"
 exec mono "$(dirname "$0")/007_App/bin/Debug/net48/DradaVik.exe" "$@"
