@@ -150,7 +150,7 @@ namespace RoyalDocument.PowerShell
         private void QueryStore(string pattern)
         {
             foreach(RoyalDocumentLibrary.RoyalDocument doc in Store.RoyalDocuments) {
-                // IncludeTrashcan widens the scope to AnyObject; otherwise objects in the recycle
+                // -IncludeTrashcan searches the recycle bin too; otherwise objects in the recycle
                 // bin are skipped.
                 CheckForMatches(doc.GetChildren(true, (includeTrashcan) ? ObjectScopes.IncludeTrashcan : ObjectScopes.ExcludeTrashcan), pattern);
             }
