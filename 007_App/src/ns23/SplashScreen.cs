@@ -246,6 +246,10 @@ namespace ns23
                 splashScreen.dFadeIn = -splashScreen.dFadeOut;
             }
 
+            // The caller waits until the fade has closed the splash and its thread has ended: Mono
+            // runs every UI thread on one X connection, and two message loops on it hang or break.
+            if (ms_oThread != null)
+                ms_oThread.Join();
             ms_oThread = null;
             splashScreen = null;
         }
