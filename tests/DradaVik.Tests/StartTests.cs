@@ -8,9 +8,9 @@ namespace DradaVik.Tests
 {
     public class StartTests
     {
-        // Starts the program the way dradavik.sh does and waits for its main window (the one with
-        // the navigation panel; the splash screen has the program's title too) on the test's X
-        // display.
+        // Starts the program the way dradavik.sh does and waits on the test's X display for the
+        // Getting Started panel, which the main window adds at the end of OnShown: a start that
+        // hangs on its way there has the main window and its navigation panel, but not this.
         [Fact]
         public void ProgramStartsAndShowsItsMainWindow()
         {
@@ -32,7 +32,7 @@ namespace DradaVik.Tests
                     for (int i = 0; i < 120 && !shown && !program.HasExited; i++)
                     {
                         Thread.Sleep(1000);
-                        shown = Windows().Contains("\"Navigation\"");
+                        shown = Windows().Contains("\"Getting Started\"");
                     }
                     Assert.True(shown, "no main window; exited: " + program.HasExited);
                 }
