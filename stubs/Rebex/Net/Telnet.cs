@@ -1,6 +1,8 @@
 // Stand-in for Rebex.Net.Telnet: a plain TCP client (optionally through a Proxy) whose shell channel answers the
 // option negotiation a terminal needs: echo and suppress-go-ahead from the server, terminal type and window size
-// from the client; every other option is refused.
+// from the client; every other option is refused. The channel logs to the LogWriter the Telnet object has at the
+// time (a terminal binds first and is given its LogWriter afterwards): negotiation at Debug, data at Verbose, the
+// end of the connection at Info.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,17 +28,21 @@ namespace Rebex.Net
 
 		ShellChannel IShellChannelFactory.CreateShellChannel(TerminalOptions options, int columns, int rows)
 		{
-			Log("Connecting to " + host + ":" + port);
+			Log(LogLevel.Info, "Connecting to " + host + ":" + port);
 			Socket socket = (Proxy ?? new Proxy(ProxyType.None, null, 0)).Connect(host, port);
-			Log("Connected");
-			return new TelnetShellChannel(socket, (options ?? new TerminalOptions()).TerminalName, columns, rows);
+			Log(LogLevel.Info, "Connected");
+			return new TelnetShellChannel(this, socket, (options ?? new TerminalOptions()).TerminalName, columns, rows);
 		}
 
-		private void Log(string message)
+		internal void Log(LogLevel level, string message, byte[] data = null, int offset = 0, int count = 0)
 		{
 			ILogWriter writer = LogWriter;
-			if (writer != null && writer.Level <= LogLevel.Info)
-				writer.Write(LogLevel.Info, typeof(Telnet), GetHashCode(), "Telnet", message);
+			if (writer == null || writer.Level > level)
+				return;
+			if (data == null)
+				writer.Write(level, typeof(Telnet), GetHashCode(), "Telnet", message);
+			else
+				writer.Write(level, typeof(Telnet), GetHashCode(), "Telnet", message, data, offset, count);
 		}
 	}
 
@@ -45,6 +51,7 @@ namespace Rebex.Net
 		private const byte Iac = 255, Dont = 254, Do = 253, Wont = 252, Will = 251, Sb = 250, Brk = 243, Se = 240;
 		private const byte Echo = 1, SuppressGoAhead = 3, TerminalTypeOption = 24, WindowSize = 31;
 
+		private readonly Telnet telnet;
 		private readonly Socket socket;
 		private readonly string terminalName;
 		private readonly Queue<byte> data = new Queue<byte>();
@@ -54,8 +61,9 @@ namespace Rebex.Net
 		private bool connected = true, sendsWindowSize;
 		private int width, height;
 
-		internal TelnetShellChannel(Socket socket, string terminalName, int width, int height)
+		internal TelnetShellChannel(Telnet telnet, Socket socket, string terminalName, int width, int height)
 		{
+			this.telnet = telnet;
 			this.socket = socket;
 			this.terminalName = terminalName;
 			this.width = width;
@@ -90,6 +98,8 @@ namespace Rebex.Net
 			catch (ObjectDisposedException)
 			{
 			}
+			if (connected)
+				telnet.Log(LogLevel.Info, "Connection closed by the server");
 			connected = false;
 			return PollResult.Disconnected;
 		}
@@ -101,7 +111,12 @@ namespace Rebex.Net
 			{
 				int read = socket.Receive(this.buffer);
 				if (read == 0)
+				{
+					telnet.Log(LogLevel.Info, "Connection closed by the server");
 					connected = false;
+				}
+				else
+					telnet.Log(LogLevel.Verbose, "Received " + read + " bytes: ", this.buffer, 0, read);
 				for (int i = 0; i < read; i++)
 					Receive(this.buffer[i]);
 			}
@@ -137,6 +152,8 @@ namespace Rebex.Net
 
 		public override void Close()
 		{
+			if (connected)
+				telnet.Log(LogLevel.Info, "Disconnected");
 			connected = false;
 			socket.Close();
 		}
@@ -185,6 +202,7 @@ namespace Rebex.Net
 
 		private void Negotiate(byte verb, byte option)
 		{
+			telnet.Log(LogLevel.Debug, "Server sent " + (verb == Will ? "WILL " : verb == Wont ? "WONT " : verb == Do ? "DO " : "DONT ") + option);
 			// Each request is answered once, so the two sides cannot loop.
 			if (!answered.Add(verb << 8 | option))
 				return;
@@ -213,6 +231,7 @@ namespace Rebex.Net
 			{
 				lock (socket)
 					socket.Send(bytes);
+				telnet.Log(LogLevel.Verbose, "Sent " + bytes.Length + " bytes: ", bytes, 0, bytes.Length);
 			}
 			catch (SocketException ex)
 			{

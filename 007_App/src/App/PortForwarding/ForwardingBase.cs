@@ -101,9 +101,10 @@ namespace App.PortForwarding
 			}
 			catch (SocketException ex)
 			{
-				// 10054 and 10053 are the WinSock reset and aborted-connection codes; other socket
-				// errors are rethrown on this thread.
-				if (ex.ErrorCode != 10054 && ex.ErrorCode != 10053)
+				// 10054 and 10053 are the WinSock reset and aborted-connection codes, 10004 (10035
+				// under Mono) a Receive cut short when the other direction closed the socket; other
+				// socket errors are rethrown on this thread.
+				if (ex.ErrorCode != 10054 && ex.ErrorCode != 10053 && ex.ErrorCode != 10004 && ex.ErrorCode != 10035)
 				{
 					throw;
 				}
@@ -141,7 +142,7 @@ namespace App.PortForwarding
 			}
 			catch (SocketException ex)
 			{
-				if (ex.ErrorCode != 10054 && ex.ErrorCode != 10053)
+				if (ex.ErrorCode != 10054 && ex.ErrorCode != 10053 && ex.ErrorCode != 10004 && ex.ErrorCode != 10035)
 				{
 					throw;
 				}

@@ -22,12 +22,14 @@ using RoyalDocumentLibrary;
 using Rebex;
 using Rebex.Net;
 using Rebex.TerminalEmulation;
+using gallelia.DradaVik.PuttyLibrary;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -721,6 +723,11 @@ namespace App.ExternalApp.Pages
                 return;
             }
             terminalControl.Unbind();
+            foreach (LocalForwardingListener listener in forwardingListeners)
+            {
+                listener.Stop();
+            }
+            forwardingListeners.Clear();
             ssh.Disconnect();
             LogWriterBase logWriterBase = ssh.LogWriter as LogWriterBase;
             ssh.LogWriter = null;
@@ -998,6 +1005,7 @@ namespace App.ExternalApp.Pages
 					error.Message
 				});
                 DisconnectReason = error.StackTrace;
+                MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 if (ConnectSsh() == null)
                 {
                     OnSshConnected(null, true);
@@ -1029,6 +1037,7 @@ namespace App.ExternalApp.Pages
                         ConnectFailed();
                         return;
                     }
+                    StartForwardings();
                     SetConnected();
                     return;
                 }
@@ -1040,6 +1049,37 @@ namespace App.ExternalApp.Pages
 
         private void AfterLogin()
         {
+        }
+
+        /// <summary>
+        /// Starts a listener for each local forwarding of the connection (SSHForwardedPorts, as the
+        /// Tunnels page writes it, e.g. "L8080=web:80"); a forwarding that cannot listen is logged.
+        /// </summary>
+        private void StartForwardings()
+        {
+            foreach (string item in SSHConnection.TemporaryGet<string>(() => SSHConnection.SSHForwardedPorts).Split(",".ToCharArray()))
+            {
+                PuttySessionSettings.PuttySSHPortForwardingItem forwarding = PuttySessionSettings.PuttySSHPortForwardingItem.FromString(item);
+                if (forwarding == null || forwarding.Location != PuttySessionSettings.PuttySSHPortForwardingLocation.Local)
+                {
+                    continue;
+                }
+                try
+                {
+                    IPAddress localAddress = SSHConnection.TemporaryGet<bool>(() => SSHConnection.SSHLocalPortsAcceptConnectionsFromOtherHosts) ? IPAddress.Any : IPAddress.Loopback;
+                    LocalForwardingListener listener = new LocalForwardingListener(ssh.Session, new IPEndPoint(localAddress, Convert.ToInt32(forwarding.SourcePort)), CytaTro.Utils.StringExtensions.GetHost(forwarding.Destination), CytaTro.Utils.StringExtensions.GetPort(forwarding.Destination));
+                    listener.Start();
+                    forwardingListeners.Add(listener);
+                }
+                catch (Exception forwardingException)
+                {
+                    PluginManager.Instance.LogPluginEvent(TerminalPlugin.PluginGuid, SSHConnection, RoyalLogEntry.Severities.Error, "Connect", CytaTro.Utils.StringExtensions.FormatWith("Port forwarding {0} failed: {1}", new object[]
+						{
+							forwarding,
+							forwardingException.Message
+						}), string.Empty, forwardingException);
+                }
+            }
         }
 
         private void BeforeDisconnect()
@@ -1549,16 +1589,18 @@ namespace App.ExternalApp.Pages
         protected override void ExecuteKeySequence(RoyalKeySequenceTask task, List<RoyalConnection> connections, bool flag)
         {
             RoyalKeySequenceTask royalKeySequenceTask = task;
-            if (SSHConnection.TemporaryGet<bool>(() => SSHConnection.InitialSendKeySequenceToServer) || (royalKeySequenceTask != null && royalKeySequenceTask.ExecutionMode == 2))
+            if (!(SSHConnection.TemporaryGet<bool>(() => SSHConnection.InitialSendKeySequenceToServer) || (royalKeySequenceTask != null && royalKeySequenceTask.ExecutionMode == 2)))
             {
-                new KeyMacroSender(GetKeySequence(task))
-                {
-                    TerminalControl = this.terminal
-                }.ExecuteKeyStrokes();
-                FinishKeySequence(royalKeySequenceTask, connections, flag);
-                return;
+                // Keystrokes go to the focused terminal. They are not handed to SendKeys: Mono's
+                // SendKeys sends each character's code as a key code ('$' is Home), refuses '(' and
+                // '{', and reaches only the active window of a window manager.
+                FocusClient(false);
             }
-            base.ExecuteKeySequence(royalKeySequenceTask, connections, flag);
+            new KeyMacroSender(GetKeySequence(task))
+            {
+                TerminalControl = this.terminal
+            }.ExecuteKeyStrokes();
+            FinishKeySequence(royalKeySequenceTask, connections, flag);
         }
 
         protected override void OnSelectionChanged(SelectionManagerEventArgs e)
