@@ -30,7 +30,7 @@ namespace DradaVik.Tests
             EventHub.Hub.Store = programStore;
         }
 
-        static int FreePort()
+        internal static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -39,7 +39,7 @@ namespace DradaVik.Tests
             return port;
         }
 
-        static RoyalSSHConnection NewConnection(string type, int port)
+        internal static RoyalSSHConnection NewConnection(string type, int port)
         {
             var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
             store.CreateNewDocument(true);
@@ -59,6 +59,21 @@ namespace DradaVik.Tests
         // it shows the expected text (or after 30 s).
         static string Session(RoyalSSHConnection connection, string user, string password, string prompt, string typed, string expected)
         {
+            return Session(connection, user, password,
+                new Step { Ready = screen => screen.Contains(prompt), Act = (client, terminal) => terminal.PasteText(typed) },
+                new Step { Ready = screen => screen.Contains(expected) });
+        }
+
+        // One step of a session: once Ready holds for the screen, Act runs on the UI thread; the
+        // session ends after the last step is ready.
+        internal class Step
+        {
+            public Func<string, bool> Ready;
+            public Action<ConnectionClientBase, RoyalTerminalControl> Act;
+        }
+
+        internal static string Session(RoyalSSHConnection connection, string user, string password, params Step[] steps)
+        {
             string screen = string.Empty;
             Exception error = null;
             var thread = new Thread(() =>
@@ -77,22 +92,24 @@ namespace DradaVik.Tests
                     client.TabDocument = (Document)view.AddDocument(client);
                     var timer = new System.Windows.Forms.Timer { Interval = 200 };
                     DateTime end = DateTime.Now.AddSeconds(30);
-                    bool sent = false;
+                    int step = 0;
                     timer.Tick += delegate
                     {
-                        var terminal = Descendants(client).OfType<RoyalTerminalControl>().FirstOrDefault();
+                        // The terminal is in the tab, or in the connection's external window.
+                        var terminal = Descendants(client).Concat(client.connectionClientWindow == null ? new Control[0] : Descendants(client.connectionClientWindow)).OfType<RoyalTerminalControl>().FirstOrDefault();
                         if (terminal != null && !client.IsDisconnecting)
                         {
                             terminal.SelectAll();
                             screen = terminal.GetSelectedText();
                             terminal.ResetSelection();
-                            if (!sent && screen.Contains(prompt))
+                            if (step < steps.Length && steps[step].Ready(screen))
                             {
-                                terminal.PasteText(typed);
-                                sent = true;
+                                if (steps[step].Act != null)
+                                    steps[step].Act(client, terminal);
+                                step++;
                             }
                         }
-                        if ((sent && screen.Contains(expected)) || DateTime.Now > end)
+                        if (step == steps.Length || DateTime.Now > end)
                         {
                             // Ends the session as closing the tab does; the window goes once the terminal has.
                             client.Disconnect();
@@ -141,42 +158,57 @@ namespace DradaVik.Tests
             return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c))).ToArray();
         }
 
-        static void Sh(string script)
+        internal static void Sh(string script)
         {
             using (Process process = Process.Start(new ProcessStartInfo("/bin/bash", "-c \"" + script + "\"") { UseShellExecute = false }))
                 process.WaitForExit();
         }
 
-        [Fact]
-        public void SshLogsInWithAPasswordAndShowsTheOutputOfACommand()
+        // An sshd on 127.0.0.1 with its own host key and the user dvtest; null where it can't run:
+        // it needs root to add the user and let sshd check the password (CI runs as root).
+        internal class TestSshd : IDisposable
         {
-            // Needs root to add the user and let sshd check the password (CI runs as root).
-            if (Environment.UserName != "root" || !File.Exists("/usr/sbin/sshd"))
-                return;
-            string dir = Path.Combine(Path.GetTempPath(), "dvsshd" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string password = "Dv-" + Guid.NewGuid().ToString("N").Substring(0, 12);
-            Sh("id dvtest >/dev/null 2>&1 || useradd -m -s /bin/bash dvtest; echo dvtest:" + password + " | chpasswd; mkdir -p /run/sshd; ssh-keygen -q -t ed25519 -N '' -f " + dir + "/host_key");
-            File.WriteAllText(dir + "/sshd_config", "ListenAddress 127.0.0.1\nHostKey " + dir + "/host_key\nPidFile " + dir + "/sshd.pid\nPasswordAuthentication yes\nKbdInteractiveAuthentication yes\nUsePAM yes\nAllowUsers dvtest\n");
-            int port = FreePort();
-            Process sshd = Process.Start(new ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + dir + "/sshd_config -p " + port) { UseShellExecute = false });
-            try
-            {
-                for (int i = 0; i < 50 && !Accepts(port); i++)
-                    Thread.Sleep(100);
-                string token = Guid.NewGuid().ToString("N").Substring(0, 8);
+            public int Port;
+            public string Password;
+            string dir;
+            Process sshd;
 
-                string screen = Session(NewConnection("ssh", port), "dvtest", password, "$", "echo " + token + "$((6*7))\n", token + "42");
-                Assert.Contains(token + "42", screen);
+            public static TestSshd Start()
+            {
+                if (Environment.UserName != "root" || !File.Exists("/usr/sbin/sshd"))
+                    return null;
+                var server = new TestSshd { dir = Path.Combine(Path.GetTempPath(), "dvsshd" + Guid.NewGuid().ToString("N")), Password = "Dv-" + Guid.NewGuid().ToString("N").Substring(0, 12), Port = FreePort() };
+                Directory.CreateDirectory(server.dir);
+                Sh("id dvtest >/dev/null 2>&1 || useradd -m -s /bin/bash dvtest; echo dvtest:" + server.Password + " | chpasswd; mkdir -p /run/sshd; ssh-keygen -q -t ed25519 -N '' -f " + server.dir + "/host_key");
+                File.WriteAllText(server.dir + "/sshd_config", "ListenAddress 127.0.0.1\nHostKey " + server.dir + "/host_key\nPidFile " + server.dir + "/sshd.pid\nPasswordAuthentication yes\nKbdInteractiveAuthentication yes\nUsePAM yes\nAllowUsers dvtest\n");
+                server.sshd = Process.Start(new ProcessStartInfo("/usr/sbin/sshd", "-D -e -f " + server.dir + "/sshd_config -p " + server.Port) { UseShellExecute = false });
+                for (int i = 0; i < 50 && !Accepts(server.Port); i++)
+                    Thread.Sleep(100);
+                return server;
             }
-            finally
+
+            public void Dispose()
             {
                 sshd.Kill();
                 Directory.Delete(dir, true);
             }
         }
 
-        static bool Accepts(int port)
+        [Fact]
+        public void SshLogsInWithAPasswordAndShowsTheOutputOfACommand()
+        {
+            using (TestSshd sshd = TestSshd.Start())
+            {
+                if (sshd == null)
+                    return;
+                string token = Guid.NewGuid().ToString("N").Substring(0, 8);
+
+                string screen = Session(NewConnection("ssh", sshd.Port), "dvtest", sshd.Password, "$", "echo " + token + "$((6*7))\n", token + "42");
+                Assert.Contains(token + "42", screen);
+            }
+        }
+
+        internal static bool Accepts(int port)
         {
             try
             {
