@@ -69,11 +69,19 @@ namespace RoyalDocumentLibrary
         private static readonly string[] SeverityNames = { "Activity", "Information", "Warning", "Error", "Debug", "Verbose" };
 
         /// <summary>
+        /// The severity's name; Severity.ToString() may give one of its aliases.
+        /// </summary>
+        public string SeverityName
+        {
+            get { return SeverityNames[(int)Severity]; }
+        }
+
+        /// <summary>
         /// One line for text logs: time stamp, severity, action, message and details, tab separated.
         /// </summary>
         public override string ToString()
         {
-            return string.Join("\t", TimeStamp.ToString("yyyy-MM-dd HH:mm:ss.fff"), SeverityNames[(int)Severity], Action, Message,
+            return string.Join("\t", TimeStamp.ToString("yyyy-MM-dd HH:mm:ss.fff"), SeverityName, Action, Message,
                 (Details ?? string.Empty).Replace(Environment.NewLine, " | "));
         }
     }

@@ -1,14 +1,17 @@
 using System;
+using System.Collections.Generic;
 
 namespace RoyalDocumentLibrary
 {
     /// <summary>
-    /// The application's log: raises LogEntryAdded for each entry at or below its LoggingLevel and
-    /// hands the entry on to each of its LogStores. The last one created is Instance.
+    /// The application's log: keeps each entry at or below its LoggingLevel, raises LogEntryAdded
+    /// for it and hands it on to each of its LogStores. The last one created is Instance.
     /// </summary>
     public class RoyalLogStoreCompound : RoyalLogStoreBase
     {
         private static RoyalLogStoreCompound instance;
+
+        private readonly List<RoyalLogEntry> entries = new List<RoyalLogEntry>();
 
         public RoyalLogStoreCompound()
         {
@@ -25,8 +28,23 @@ namespace RoyalDocumentLibrary
 
         public event EventHandler<RoyalLogEntryAddedEventArgs> LogEntryAdded;
 
+        /// <summary>
+        /// The entries written to this log so far, oldest first.
+        /// </summary>
+        public RoyalLogEntry[] GetEntries()
+        {
+            lock (entries)
+            {
+                return entries.ToArray();
+            }
+        }
+
         protected override void Write(RoyalLogEntry logEntry)
         {
+            lock (entries)
+            {
+                entries.Add(logEntry);
+            }
             EventHandler<RoyalLogEntryAddedEventArgs> handler = LogEntryAdded;
             if (handler != null)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using CytaTro.Utils;
@@ -6,8 +7,9 @@ using CytaTro.Utils;
 namespace CytaTro.Server.RoyalServer
 {
     /// <summary>
-    /// Runs a request on this machine through the management modules in the assembly at
-    /// ModulePath and answers with the RoyalServerResponse as XML.
+    /// Runs a request on this machine through the management modules and answers with the
+    /// RoyalServerResponse as XML. The module is looked for in the assembly at ModulePath first,
+    /// then in the other module assemblies (RoyalServer.ManagementEndpoint.Module.*.dll) beside it.
     /// </summary>
     public class ServerRequestProcessor
     {
@@ -18,7 +20,8 @@ namespace CytaTro.Server.RoyalServer
             var response = new RoyalServerResponse { RequestID = request.RequestID, ResponseState = ResponseStates.Success };
             try
             {
-                var module = Assembly.LoadFrom(ModulePath).GetTypes()
+                var modulePaths = new[] { ModulePath }.Concat(Directory.GetFiles(Path.GetDirectoryName(ModulePath), "RoyalServer.ManagementEndpoint.Module.*.dll"));
+                var module = modulePaths.SelectMany(path => Assembly.LoadFrom(path).GetTypes())
                     .Where(t => !t.IsAbstract && typeof(RoyalManagementEndpointModuleBase).IsAssignableFrom(t))
                     .Select(t => (RoyalManagementEndpointModuleBase)Activator.CreateInstance(t))
                     .FirstOrDefault(m => m.ModuleID == request.RequestModule);

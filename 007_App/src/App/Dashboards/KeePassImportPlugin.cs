@@ -154,6 +154,16 @@ namespace App.Dashboards
 				royalDocument.IsExpanded = true;
 				if (flag)
 				{
+					// Imported folders are made static before the move, since dynamic objects
+					// can't be moved, and their contents remain as imported.
+					foreach (RoyalBase current in royalDocument.GetChildren(true, ObjectScopes.ExcludeTrashcan))
+					{
+						RoyalFolder childFolder = current as RoyalFolder;
+						if (childFolder != null)
+						{
+							childFolder.IsDynamic = false;
+						}
+					}
 					// Moves only the top-level folders; other top-level items stay in the
 					// converted document, which is then closed.
 					using (IEnumerator<RoyalBase> enumerator = royalDocument.GetChildren(false, ObjectScopes.ExcludeTrashcan).GetEnumerator())
@@ -162,16 +172,6 @@ namespace App.Dashboards
 						{
 							RoyalBase obj = enumerator.Current;
 							EventHub.Hub.Store.MoveTo(obj, royalFolder);
-						}
-					}
-					// Imported folders are made static after the move so their contents remain as
-					// imported.
-					foreach (RoyalBase current in royalFolder.GetChildren(true, ObjectScopes.ExcludeTrashcan))
-					{
-						RoyalFolder childFolder = current as RoyalFolder;
-						if (childFolder != null)
-						{
-							childFolder.IsDynamic = false;
 						}
 					}
 					EventHub.Hub.Store.CloseDocument(royalDocument, true);

@@ -9,7 +9,8 @@ using RoyalDocumentLibrary;
 namespace gallelia.DradaVik
 {
 	/// <summary>
-	/// The Log panel: lists the entries the application log raises while the panel is open.
+	/// The Log panel: lists the entries of the application log, newest first, those written before
+	/// the panel opened and those it raises while the panel is open.
 	/// </summary>
 	public class InternalLogViewer : XtraUserControl, IClientTab
 	{
@@ -29,6 +30,10 @@ namespace gallelia.DradaVik
 			this.listViewLog.Columns.Add("Action", 120);
 			this.listViewLog.Columns.Add("Message", 600);
 			this.Controls.Add(this.listViewLog);
+			foreach (RoyalLogEntry entry in EventHub.Hub.LogStore.GetEntries())
+			{
+				this.AddEntry(entry);
+			}
 			EventHub.Hub.LogStore.LogEntryAdded += this.OnLogEntryAdded;
 		}
 
@@ -42,8 +47,12 @@ namespace gallelia.DradaVik
 				this.BeginInvoke(new EventHandler<RoyalLogEntryAddedEventArgs>(this.OnLogEntryAdded), sender, e);
 				return;
 			}
-			RoyalLogEntry entry = e.AddedLogEntry;
-			this.listViewLog.Items.Insert(0, new ListViewItem(new string[] { entry.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss"), entry.Severity.ToString(), entry.Action, entry.DisplayMessage }));
+			this.AddEntry(e.AddedLogEntry);
+		}
+
+		private void AddEntry(RoyalLogEntry entry)
+		{
+			this.listViewLog.Items.Insert(0, new ListViewItem(new string[] { entry.TimeStamp.ToString("yyyy-MM-dd HH:mm:ss"), entry.SeverityName, entry.Action, entry.DisplayMessage }));
 		}
 
 		protected override void Dispose(bool disposing)

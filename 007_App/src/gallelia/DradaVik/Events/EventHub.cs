@@ -481,7 +481,8 @@ namespace gallelia.DradaVik.Events
         public string ProcessServerRequest( RoyalServerRequest request )
             {
             // A new processor is built per request, with the management module expected next to
-            // the executing assembly.
+            // the executing assembly; modules of other IDs are found among the module assemblies
+            // beside it.
             var requestProcessor = new ServerRequestProcessor()
                 {
                 ModulePath = System.IO.Path.Combine(

@@ -10,8 +10,8 @@ namespace CytaTro.Server.RoyalServer
 	/// <summary>
 	/// Sends requests to a management module and reports the answers. A request runs on this
 	/// machine when the caller asks for local execution: the ExecuteLocally handler runs the
-	/// module and hands back its response XML. No management endpoint server is reached from
-	/// here, so any other request is answered with an error.
+	/// module and hands back its response XML. Any other request goes to the management server,
+	/// which answers with its response XML.
 	/// </summary>
 	public class ManagementConnectionHelper : IDisposable
 	{
@@ -111,12 +111,17 @@ namespace CytaTro.Server.RoyalServer
 			try
 			{
 				var handler = ExecuteLocally;
-				if (!executeLocally || handler == null)
+				string responseXml;
+				if (executeLocally && handler != null)
 				{
-					throw new InvalidOperationException("No management endpoint server is available to run the request.");
+					handler(this, args);
+					responseXml = args.LocalExecutionResult;
 				}
-				handler(this, args);
-				args.Response = RUSerialization.Deserialize<RoyalServerResponse>(args.LocalExecutionResult);
+				else
+				{
+					responseXml = ManagementServer.SendRequest(request);
+				}
+				args.Response = RUSerialization.Deserialize<RoyalServerResponse>(responseXml);
 			}
 			catch (Exception ex)
 			{

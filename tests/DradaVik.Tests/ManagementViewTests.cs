@@ -1,0 +1,112 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using App.Import.Settings2;
+using CytaTro.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using gallelia.DradaVik.Events;
+using ns23;
+using RoyalDocumentLibrary;
+using Xunit;
+
+namespace DradaVik.Tests
+{
+    public class ManagementViewTests : IDisposable
+    {
+        // Tests that put their own store into EventHub give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+        readonly RoyalStore store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+        readonly RoyalDocument doc;
+
+        public ManagementViewTests()
+        {
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            EventHub.Hub.Store = store;
+            doc = store.CreateNewDocument();
+        }
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
+        static void WaitFor(Func<bool> condition)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition() && watch.Elapsed < TimeSpan.FromSeconds(20))
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        // The processes view of a connection without a management endpoint lists this machine's
+        // processes, and Terminate Process ends one of them.
+        [Fact]
+        public void ProcessesViewListsAndEndsAProcess()
+        {
+            var connection = (RoyalConnection)store.CreateNewRoyalObjectByName("RoyalWindowsProcessesConnection");
+            connection.URI = "localhost";
+            doc.Add(connection, Guid.Empty);
+            using (Process sleeper = Process.Start(new ProcessStartInfo("sleep", "60") { UseShellExecute = false }))
+            using (var view = new GridControlProcesses())
+            {
+                view.CreateControl();
+                view.SetConnection(connection, null, false);
+                view.RefreshData();
+                var grid = (GridControl)view.Controls.Find("GridControlConnection", true)[0];
+                var gridView = (GridView)grid.MainView;
+                WaitFor(() => grid.DataSource != null);
+                int row = Enumerable.Range(0, gridView.DataRowCount).Single(r => sleeper.Id.Equals(gridView.GetRowCellValue(r, "ProcessId")));
+
+                // The command Terminate Process sends for the row (its confirmation and plugin
+                // log entry need the running program).
+                var parameters = new RUSerializableDictionary<string, string> { { "Handle", gridView.GetRowCellValue(row, "Handle").ToString() }, { "Timeout", "1000" } };
+                view.ManagementConnection.Execute("TerminateProcess", parameters, 0, 0, EventHub.Hub.IsUnmanagedConnection(connection), true, gridView.GetRowCellValue(row, "__ComputerName").ToString());
+                Assert.True(sleeper.WaitForExit(20000));
+            }
+        }
+
+        // A management endpoint's Test sends ListDrives to the management server and reports success.
+        [Fact]
+        public void EndpointTestSucceeds()
+        {
+            var endpoint = (RoyalManagementEndpoint)store.CreateNewRoyalObjectByName("RoyalManagementEndpoint");
+            endpoint.RoyalServerHost = "localhost";
+            doc.Add(endpoint, Guid.Empty);
+            // The grid's rows come back through a background worker: its completion must reach
+            // this thread (see TerminalConnectionTests.FormContext).
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            var form = new Form();
+            IntPtr handle = form.Handle;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new TerminalConnectionTests.FormContext { Form = form });
+            using (form)
+            using (var control = new ManagementEndpointGridControl())
+            {
+                control.ContextObject = endpoint;
+                // The result comes as a message box, whose caption tells success from failure.
+                string caption = null;
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        caption = dialog.Text;
+                        dialog.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                var barManager = (BarManager)typeof(ManagementEndpointGridControl).BaseType.GetField("barManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(control);
+                barManager.Items.OfType<BarButtonItem>().Single(i => i.Caption == "Test Management Endpoint").PerformClick();
+                WaitFor(() => caption != null);
+                timer.Stop();
+                Assert.Equal("Management Endpoint", caption);
+            }
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+        }
+    }
+}
