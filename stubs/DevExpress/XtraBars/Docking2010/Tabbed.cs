@@ -308,7 +308,8 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
 		private void OnSelectedTabChanged()
 		{
-			var page = tabs.SelectedTab;
+			// Mono's tab control can keep its selected index while its pages are taken away on close.
+			var page = tabs.SelectedIndex >= 0 && tabs.SelectedIndex < tabs.TabCount ? tabs.SelectedTab : null;
 			SetActive(page != null ? page.Tag as BaseDocument : null);
 		}
 

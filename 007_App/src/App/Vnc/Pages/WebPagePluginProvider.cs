@@ -263,7 +263,7 @@ internal class WebPagePluginProvider : IConnectionPlugin, IPlugin
 
 	public DashboardBase CreateDashboard()
 	{
-		return new ns33.WebPageIEDashboard();
+		return new App.Resources.WebPageChromeDashboard();
 	}
 
 	public PageVisibility GetPropertyPageContainerInformation()
