@@ -1,8 +1,9 @@
 // Stand-in for the AxMSTSCLib client controls (AxMsTscAxNotSafeForScripting, AxMsRdpClient6/7/8/9NotSafeForScripting),
 // the AxHost wrappers aximp makes of mstscax.dll. The Remote Desktop client is a host program that isn't rebuilt
 // here, so these are plain controls (AxHost itself can't host a control on Mono): the settings they are given are
-// held, and Connect ends the way a client that can't reach its server ends, with OnDisconnected and reason 516
-// ("unable to establish a connection"). AxRdpClient is the shared base of this stand-in, not a type of AxMSTSCLib.
+// held (the advanced, secured and transport settings in SettingsObjects), and Connect ends the way a client that
+// can't reach its server ends, with OnDisconnected and reason 516 ("unable to establish a connection").
+// AxRdpClient is the shared base of this stand-in, not a type of AxMSTSCLib.
 // The events use EventHandler<T>; the project's own *EventHandler delegates have the same shape.
 using System;
 using System.ComponentModel;
@@ -16,7 +17,9 @@ namespace AxMSTSCLib
 		/// <summary>Disconnect reason the client reports when the connection can't be made.</summary>
 		const int UnableToConnect = 516;
 
-		internal readonly AdvancedSettings Settings = new AdvancedSettings();
+		internal readonly object Settings = SettingsObject.Create();
+		readonly object securedSettings = SettingsObject.Create();
+		readonly object transportSettings = SettingsObject.Create();
 
 		public event EventHandler OnConnected;
 		public event EventHandler<IMsTscAxEvents_OnDisconnectedEvent> OnDisconnected;
@@ -25,8 +28,14 @@ namespace AxMSTSCLib
 		public event EventHandler OnRequestGoFullScreen;
 		public event EventHandler OnRequestLeaveFullScreen;
 
+		public string Server { get; set; }
 		public string UserName { get; set; }
 		public string Domain { get; set; }
+		public int DesktopWidth { get; set; }
+		public int DesktopHeight { get; set; }
+		public int ColorDepth { get; set; }
+		public IMsTscSecuredSettings SecuredSettings { get { return (IMsTscSecuredSettings)securedSettings; } }
+		public IMsRdpClientTransportSettings TransportSettings { get { return (IMsRdpClientTransportSettings)transportSettings; } }
 		public bool FullScreen { get; set; }
 		/// <summary>0: not connected. No connection is ever made here.</summary>
 		public short Connected { get { return 0; } }
@@ -61,38 +70,28 @@ namespace AxMSTSCLib
 
 		void ISupportInitialize.BeginInit() { }
 		void ISupportInitialize.EndInit() { }
-
-		internal sealed class AdvancedSettings : IMsRdpClientAdvancedSettings7
-		{
-			public bool SmartSizing { get; set; }
-			public string ClearTextPassword { get; set; }
-			public bool PinConnectionBar { get; set; }
-			public bool EnableCredSspSupport { get; set; }
-			public bool ConnectToAdministerServer { get; set; }
-			public bool AudioCaptureRedirectionMode { get; set; }
-		}
 	}
 
 	public class AxMsTscAxNotSafeForScripting : AxRdpClient
 	{
-		public IMsRdpClientAdvancedSettings AdvancedSettings2 { get { return Settings; } }
+		public IMsRdpClientAdvancedSettings AdvancedSettings2 { get { return (IMsRdpClientAdvancedSettings)Settings; } }
 	}
 
 	public class AxMsRdpClient6NotSafeForScripting : AxRdpClient
 	{
-		public IMsRdpClientAdvancedSettings6 AdvancedSettings7 { get { return Settings; } }
+		public IMsRdpClientAdvancedSettings6 AdvancedSettings7 { get { return (IMsRdpClientAdvancedSettings6)Settings; } }
 	}
 
 	public class AxMsRdpClient7NotSafeForScripting : AxRdpClient
 	{
-		public IMsRdpClientAdvancedSettings7 AdvancedSettings8 { get { return Settings; } }
+		public IMsRdpClientAdvancedSettings7 AdvancedSettings8 { get { return (IMsRdpClientAdvancedSettings7)Settings; } }
 	}
 
 	public class AxMsRdpClient8NotSafeForScripting : AxRdpClient
 	{
-		public IMsRdpClientAdvancedSettings7 AdvancedSettings8 { get { return Settings; } }
+		public IMsRdpClientAdvancedSettings7 AdvancedSettings8 { get { return (IMsRdpClientAdvancedSettings7)Settings; } }
 		/// <summary>The real property returns IMsRdpClientAdvancedSettings8, which the project declares itself.</summary>
-		public IMsRdpClientAdvancedSettings7 AdvancedSettings9 { get { return Settings; } }
+		public IMsRdpClientAdvancedSettings7 AdvancedSettings9 { get { return (IMsRdpClientAdvancedSettings7)Settings; } }
 		/// <summary>Not connected: nothing to resize.</summary>
 		public void Reconnect(uint width, uint height) { }
 		/// <summary>Not connected: no session to send the action to.</summary>
@@ -102,7 +101,7 @@ namespace AxMSTSCLib
 	public class AxMsRdpClient9NotSafeForScripting : AxRdpClient
 	{
 		/// <summary>The real property returns IMsRdpClientAdvancedSettings8, which the project declares itself.</summary>
-		public IMsRdpClientAdvancedSettings7 AdvancedSettings9 { get { return Settings; } }
+		public IMsRdpClientAdvancedSettings7 AdvancedSettings9 { get { return (IMsRdpClientAdvancedSettings7)Settings; } }
 		public void Reconnect(uint width, uint height) { }
 		public void SendRemoteAction(RemoteSessionActionType actionType) { }
 	}
