@@ -313,7 +313,14 @@ namespace gallelia.DradaVik.Plugins.WebPage_IE
       scriptInterface.AutoFillResultReceivedEvent += Instance_AutoFillReady;
       webBrowser.ObjectForScripting = scriptInterface;
       PanelControlBrowser.Controls.Add(webBrowser);
-      ieBrowser = webBrowser.ActiveXInstance as SHDocVw.InternetExplorer;
+      try
+      {
+        ieBrowser = webBrowser.ActiveXInstance as SHDocVw.InternetExplorer;
+      }
+      catch (NotSupportedException)
+      {
+        // Mono's WebBrowser has no ActiveX instance; without one no pop-up window is handed over.
+      }
     }
 
     #endregion
