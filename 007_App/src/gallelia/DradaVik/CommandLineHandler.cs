@@ -26,7 +26,8 @@ namespace gallelia.DradaVik
 
 		/// <summary>
 		/// args[0] is the program itself (Environment.GetCommandLineArgs). A switch starts with
-		/// '/' or '-' and takes its value after ':'; the first other argument is a document.
+		/// '/' or '-' and takes its value after ':'; the first other argument, or a path to an
+		/// existing file (an absolute path on Linux starts with '/'), is a document.
 		/// </summary>
 		public static CommandLineArguments Parse(string[] args)
 		{
@@ -34,7 +35,7 @@ namespace gallelia.DradaVik
 			for (int i = 1; i < args.Length; i++)
 			{
 				string arg = args[i];
-				if (arg.Length < 2 || (arg[0] != '/' && arg[0] != '-'))
+				if (arg.Length < 2 || (arg[0] != '/' && arg[0] != '-') || File.Exists(arg))
 				{
 					if (result.DocumentFile == string.Empty)
 					{

@@ -34,7 +34,7 @@ namespace gallelia.DradaVik
 			bool flag = false;
 			if (arguments.DocumentFile != string.Empty)
 			{
-				EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.Open, Path.GetFullPath(arguments.DocumentFile));
+				EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.OpenFile, Path.GetFullPath(arguments.DocumentFile));
 			}
 			// The open request goes through the event hub. This pause gives it time to take effect
 			// before the loaded documents are counted and searched below.
@@ -131,14 +131,15 @@ namespace gallelia.DradaVik
 
 		/// <summary>
 		/// CommandArgumentId may list several ids separated by ';'. The comparison ignores case, so
-		/// "RDP;rdp2" matches "Rdp2". A connection with no connection plugin never matches.
+		/// "RDP;rdp2" matches "Rdp2". An empty argument (no plugin given) matches every connection
+		/// plugin. A connection with no connection plugin never matches.
 		/// </summary>
 		private bool MatchesCommandArgument(RoyalConnection connection, string commandArgument)
 		{
 			IConnectionPlugin @interface = PluginManager.Instance.FindPluginFor(connection) as IConnectionPlugin;
 			if (@interface != null)
 			{
-				return @interface.CommandArgumentId.ToLower().Split(new char[]
+				return commandArgument == string.Empty || @interface.CommandArgumentId.ToLower().Split(new char[]
 				{
 					';'
 				}).Contains(commandArgument.ToLower());

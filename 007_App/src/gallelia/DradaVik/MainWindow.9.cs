@@ -332,8 +332,8 @@ namespace gallelia.DradaVik
 				e.Document = CreateNewDocumentFromDialog();
 				break;
 			case DocumentAction.Open:
-				// A folder name opens the file dialog in that folder; anything else, a file path
-				// included, opens it at its default location.
+				// A folder name opens the file dialog in that folder; anything else opens it at its
+				// default location. A file path is opened with OpenFile.
 				e.Document = (Directory.Exists(e.FileName) ? OpenDocumentFromDialog(e.FileName) : OpenDocumentFromDialog(""));
 				break;
 			case DocumentAction.OpenFile:
