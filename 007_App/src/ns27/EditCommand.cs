@@ -1,7 +1,10 @@
 namespace ns27
 {
 	/// <summary>
-	/// The commands EventHub.RaiseEditCommand carries to the edit handlers.
+	/// The commands EventHub.RaiseEditCommand carries to the edit handlers. Each value is the
+	/// position of the first commit's const_N; a name says what its raiser asks for and what
+	/// MainWindow.OnEditCommand does with it. AddRootConnection, AddRootItem and Unused18 have no
+	/// case there.
 	/// </summary>
 	public enum EditCommand
 	{
@@ -10,7 +13,7 @@ namespace ns27
 		AddFolder,
 		AddCredential,
 		AddObject,
-		AddAdHocObject,
+		AddTemplate,
 		AddConnection,
 		AddTask,
 		AddManagementEndpoint,
@@ -23,12 +26,12 @@ namespace ns27
 		Duplicate,
 		ExecuteTask,
 		Edit,
-		CreateFromTemplate,
+		Unused18,
 		SetAsDefaultSetting,
 		CopyAsTemplate,
 		Sort,
-		SortDescending,
-		SortFoldersFirst,
+		SortWithSubfolders,
+		CustomSort,
 		MoveUp,
 		MoveDown,
 		MoveTo

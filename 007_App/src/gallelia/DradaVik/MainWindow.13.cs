@@ -456,7 +456,7 @@ namespace gallelia.DradaVik
         MessageBoxHelper.ShowMessageWithIcon(Localizer.Translate("The selected object cannot be copied as a template."), CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Template")), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
     }
 
-    private void CreateConnectionFromTemplate(List<RoyalBase> objects)
+    private void CopyToDefaultSetting(List<RoyalBase> objects)
     {
       MainWindow.DefaultSettingMatcher matcher = new MainWindow.DefaultSettingMatcher();
       if (objects.Count != 1)
@@ -464,8 +464,8 @@ namespace gallelia.DradaVik
       matcher.connection3 = objects[0] as RoyalConnection;
       if (matcher.connection3 == null)
         return;
-      // The target is the first connection in the store whose default type matches the template.
-      // If there is none, nothing changes.
+      // The target is the default setting of the selected connection's type (Copy to Default
+      // Settings). If there is none, nothing changes.
       RoyalBase royalBase = Enumerable.FirstOrDefault<RoyalConnection>((IEnumerable<RoyalConnection>) EventHub.Hub.Store.GetObjectList<RoyalConnection>(ObjectScopes.IncludeTrashcan, ObjectSpecialUsages.Any, (RoyalDocument) null), new Func<RoyalConnection, bool>(matcher.IsSameDefaultType));
       if (royalBase == null)
         return;

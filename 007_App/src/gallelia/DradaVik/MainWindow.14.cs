@@ -227,13 +227,13 @@ namespace gallelia.DradaVik
             if (this.bbiEditSort.Enabled)
             {
                 // The "apply to subfolders" check box chooses between the two sort commands.
-                EventHub.Hub.RaiseEditCommandOf(this, this.bciEditSortApplyToSubfolders.Checked ? EditCommand.SortDescending : EditCommand.Sort);
+                EventHub.Hub.RaiseEditCommandOf(this, this.bciEditSortApplyToSubfolders.Checked ? EditCommand.SortWithSubfolders : EditCommand.Sort);
             }
         }
 
         private void bbiEditSortSettings_ItemClick(object sender, ItemClickEventArgs e)
         {
-            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.SortFoldersFirst);
+            EventHub.Hub.RaiseEditCommandOf(this, EditCommand.CustomSort);
         }
 
         private void bbiEditMoveUp_ItemClick(object sender, ItemClickEventArgs e)

@@ -120,7 +120,7 @@ namespace gallelia.DradaVik
             bsiTaskFavoritesKeySequence.AddItem(bbiAdHocKeySequence);
 
             foreach (var royalTask in
-                from task in EventHub.Hub.Store.GetObjectList<RoyalTask>() where task.IsConnected orderby task.Name select task)
+                from task in EventHub.Hub.Store.GetObjectList<RoyalTask>() where task.ShowInFavoriteTasks orderby task.Name select task)
             {
                 var barButtonItem = new BarButtonItem
                 {

@@ -490,11 +490,11 @@ namespace gallelia.DradaVik
 				AddNewObject(EventHub.Hub.Store.CreateNewRoyalObjectByName("RoyalCredential") as RoyalCredential, e.ObjectsToEdit, false);
 				break;
 			case EditCommand.AddObject:
-				// AddObject, AddAdHocObject and AddConnection expect at least one object in
+				// AddObject, AddTemplate and AddConnection expect at least one object in
 				// ObjectsToEdit and fail on an empty list.
 				AddNewObject(e.ObjectsToEdit[0], e.ReferenceObject != null ? new List<RoyalBase> { e.ReferenceObject } : null, false);
 				break;
-			case EditCommand.AddAdHocObject:
+			case EditCommand.AddTemplate:
 				AddNewObject(e.ObjectsToEdit[0], e.ReferenceObject != null ? new List<RoyalBase> { e.ReferenceObject } : null, true);
 				break;
 			case EditCommand.AddConnection:
@@ -526,7 +526,7 @@ namespace gallelia.DradaVik
 				if (propertyDialog2.ShowDialog(this) == DialogResult.OK && propertyDialog2.ObjectToEdit != null && propertyDialog2.ObjectToEdit is RoyalBase)
 				{
 					// A connection template chosen in the dialog gets the same flag that
-					// AddAdHocObject passes.
+					// AddTemplate passes.
 					bool isTemplate = propertyDialog2.ObjectToEdit is RoyalConnection && (propertyDialog2.ObjectToEdit as RoyalConnection).IsConnectionTemplate;
 					AddNewObject(propertyDialog2.ObjectToEdit as RoyalBase, e.ReferenceObject != null ? new List<RoyalBase> { e.ReferenceObject } : null, isTemplate);
 				}
@@ -574,8 +574,8 @@ namespace gallelia.DradaVik
 			case EditCommand.Edit:
 				EditObjects(e.ObjectsToEdit);
 				break;
-			case EditCommand.CreateFromTemplate:
-				CreateConnectionFromTemplate(e.ObjectsToEdit);
+			case EditCommand.SetAsDefaultSetting:
+				CopyToDefaultSetting(e.ObjectsToEdit);
 				break;
 			case EditCommand.CopyAsTemplate:
 				CopyAsTemplate(e.ObjectsToEdit);
@@ -583,10 +583,10 @@ namespace gallelia.DradaVik
 			case EditCommand.Sort:
 				SortFolder(e.ObjectsToEdit, false, false);
 				break;
-			case EditCommand.SortDescending:
+			case EditCommand.SortWithSubfolders:
 				SortFolder(e.ObjectsToEdit, false, true);
 				break;
-			case EditCommand.SortFoldersFirst:
+			case EditCommand.CustomSort:
 				SortFolder(e.ObjectsToEdit, true, false);
 				break;
 			// Moving refreshes the views through ImportCompleted and skips the focus and selection
@@ -615,7 +615,7 @@ namespace gallelia.DradaVik
 			// Follow-up work only runs when exactly one object that is not null was edited.
 			if (e.ObjectsToEdit.Count == 1 && e.ObjectsToEdit[0] != null)
 			{
-				if (e.Command == EditCommand.CopyAsTemplate || e.Command == EditCommand.AddObject || e.Command == EditCommand.AddAdHocObject || e.Command == EditCommand.AddCredential || e.Command == EditCommand.AddConnection || e.Command == EditCommand.AddFolder || e.Command == EditCommand.AddTask || e.Command == EditCommand.Edit)
+				if (e.Command == EditCommand.CopyAsTemplate || e.Command == EditCommand.AddObject || e.Command == EditCommand.AddTemplate || e.Command == EditCommand.AddCredential || e.Command == EditCommand.AddConnection || e.Command == EditCommand.AddFolder || e.Command == EditCommand.AddTask || e.Command == EditCommand.Edit)
 				{
 					if (e.ObjectsToEdit.Count == 1)
 					{

@@ -111,7 +111,7 @@ namespace gallelia.DradaVik
             }
 
             RoyalDocumentLibrary.RoyalBase royalBase = gallelia.DradaVik.Events.EventHub.Hub.Store.CreateNewRoyalObjectByName(tag.ObjectType, true);
-            gallelia.DradaVik.Events.EventHub.Hub.RaiseEditCommandForObject(sender, ns27.EditCommand.AddAdHocObject, royalBase, null, "");
+            gallelia.DradaVik.Events.EventHub.Hub.RaiseEditCommandForObject(sender, ns27.EditCommand.AddTemplate, royalBase, null, "");
         }
 
         private void AddAdHocMenuItem(App.Extensions.IConnectionPlugin plugin)

@@ -147,7 +147,7 @@ namespace gallelia.DradaVik.Shell.Common
         // A template hands creation to the event hub, so no object is returned to the caller;
         // dataObject is cleared to null.
         dataObject = null;
-        EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.CreateFromTemplate, EventHub.Hub.Store.GetObjectByID(row.Item6, ObjectScopes.ExcludeTrashcan) as RoyalConnection, null, string.Empty);
+        EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.AddConnection, EventHub.Hub.Store.GetObjectByID(row.Item6, ObjectScopes.ExcludeTrashcan) as RoyalConnection, null, string.Empty);
         return;
       }
 
