@@ -119,6 +119,13 @@ namespace DevExpress.XtraBars
 				strip.Closed += (s, a) =>
 				{
 					openMenus.Remove(this);
+					// An item's ItemClick comes before the menu's CloseUp; Mono closes the strip before it
+					// raises the item's Click, so then CloseUp waits for that click.
+					if (a.CloseReason == ToolStripDropDownCloseReason.ItemClicked)
+					{
+						strip.BeginInvoke(new MethodInvoker(() => CloseUp?.Invoke(this, EventArgs.Empty)));
+						return;
+					}
 					CloseUp?.Invoke(this, EventArgs.Empty);
 				};
 			}

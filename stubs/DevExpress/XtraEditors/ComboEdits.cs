@@ -232,7 +232,8 @@ namespace DevExpress.XtraEditors
 
 		protected override Control CreateInnerControl()
 		{
-			ComboBox box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false };
+			// Its own binding context: editors bound to one list don't share the chosen row.
+			ComboBox box = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false, BindingContext = new BindingContext() };
 			box.SelectedIndexChanged += (s, e) =>
 			{
 				// Binding the list selects its first row by itself: only a choice made by the user counts.

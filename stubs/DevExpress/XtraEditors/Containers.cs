@@ -81,6 +81,17 @@ namespace DevExpress.XtraEditors
 		public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
 		public void UnSelectAll() { ClearSelected(); }
 		public object GetItem(int index) { return index >= 0 && index < Items.Count ? Items[index] : null; }
+
+		/// <summary>The list is read again when the list already shown is set once more (its items may have changed).</summary>
+		public new object DataSource
+		{
+			get { return base.DataSource; }
+			set
+			{
+				if (value != null && ReferenceEquals(base.DataSource, value) && BindingContext != null) ((CurrencyManager)BindingContext[value]).Refresh();
+				else base.DataSource = value;
+			}
+		}
 		public string GetItemText(int index) { return GetItemText(GetItem(index)); }
 		public void BeginInit() { }
 		public void EndInit() { }

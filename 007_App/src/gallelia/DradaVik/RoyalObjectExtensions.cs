@@ -141,10 +141,12 @@ namespace gallelia.DradaVik
         /// <summary>
         /// The folder a new object goes into: the one of the selected object when new objects may
         /// be placed there, otherwise the one the user picks (null when cancelled). A document's
-        /// root folder counts only when canSelectRoot is set.
+        /// root folder counts only when canSelectRoot is set. Without an object (the ribbon's Add)
+        /// the shell's selection is taken.
         /// </summary>
         public static RoyalFolder SelectFolder(IWin32Window owner, RoyalBase selectedObject, bool canSelectRoot)
         {
+            selectedObject = selectedObject ?? EventHub.Hub.ShellSelectionManager.GetSelection().FirstOrDefault();
             RoyalFolder folder = GetFolderForObject(selectedObject, EventHub.Hub.Store);
             if (folder != null && !folder.IsInTrash() && !folder.IsInDynamicFolder() && !folder.GetDocument().IsReadOnlyLocked() && (canSelectRoot || !(folder is RoyalDocument)))
             {

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress.XtraBars.Docking2010.Views.Tabbed (TabbedView, Document, DocumentGroup): the view's
 // documents are the tab pages of a tab control in its documents host, each holding its control. Selecting a
-// tab raises DocumentActivated; closing one (its menu, a middle click or Close) raises DocumentClosing first.
+// tab raises DocumentActivated (the controller's Select shows a tab without it); closing one (its menu, a middle click or Close) raises DocumentClosing first.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -143,6 +143,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 		private TabControl tabs;
 		private DocumentsHost host;
 		private int updateCount;
+		private bool selecting;
 
 		public TabbedView()
 		{
@@ -312,14 +313,28 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 			SetActive(page != null ? page.Tag as BaseDocument : null);
 		}
 
+		/// <summary>Shows the document's tab without activating it: no DocumentActivated, the focus stays where it is.</summary>
+		internal void SelectDocument(BaseDocument document)
+		{
+			var tabbed = document as Document;
+			if (tabbed == null || tabs == null || tabbed.TabPage == null)
+			{
+				return;
+			}
+			selecting = true;
+			tabs.SelectedTab = tabbed.TabPage;
+			selecting = false;
+		}
+
 		private void SetActive(BaseDocument document)
 		{
 			if (ActiveDocument == document)
 			{
 				return;
 			}
-			ActiveDocument = document;
-			if (document != null)
+			// A tab shown by the controller's Select is not active until it is activated.
+			ActiveDocument = selecting ? null : document;
+			if (ActiveDocument != null)
 			{
 				RaiseDocumentActivated(document);
 			}
@@ -480,7 +495,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 
 		public bool Select(BaseDocument document)
 		{
-			view.ActivateDocument(document);
+			view.SelectDocument(document);
 			return true;
 		}
 

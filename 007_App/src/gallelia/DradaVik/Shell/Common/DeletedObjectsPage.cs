@@ -116,7 +116,7 @@ namespace gallelia.DradaVik.Shell.Common
             if (this.document.Trashcan == null)
                 return;
 
-            var list = this.document.Trashcan.GetChildren(true);
+            var list = this.document.Trashcan.GetChildren(true, ObjectScopes.IncludeTrashcan);
             if (list == null)
                 return;
 
