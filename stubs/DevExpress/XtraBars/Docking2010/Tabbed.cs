@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraBars.Docking2010.Views.Tabbed (TabbedView, Document, DocumentGroup): the view's
 // documents are the tab pages of a tab control in its documents host, each holding its control. Selecting a
-// tab raises DocumentActivated (the controller's Select shows a tab without it); closing one (its menu, a middle click or Close) raises DocumentClosing first.
+// tab raises DocumentActivated (the controller's Select shows a tab without it); closing one (its menu, a middle
+// click or Close) raises DocumentClosing first.
 using System;
 using System.Collections;
 using System.Collections.Generic;
