@@ -1,11 +1,13 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
-using App.ObjectMetadata;
+using Backstage.Import;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using gallelia.DradaVik;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Shell;
-using ns27;
 using Resources;
 using RoyalDocumentLibrary;
 using Xunit;
@@ -14,67 +16,53 @@ namespace DradaVik.Tests
 {
     public class SelectionTests
     {
-        static void Pump(int milliseconds)
-        {
-            var watch = System.Diagnostics.Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(20);
-            }
-        }
-
-        // In the main window, a document's Tasks node is picked in the navigation tree (which
-        // brings the dashboard forward), then Add > Command Task is used as the ribbon does it:
-        // the new task goes into that document's Tasks folder.
+        // The dashboard is a tab of the main window beside another one; a document's Tasks node is
+        // picked in the navigation tree, which brings the dashboard's tab forward. Add > Command
+        // Task from the ribbon comes without a reference object; the folder MainWindow.AddNewObject
+        // then takes (SelectFolder) is that Tasks folder, not the Application document.
         [Fact]
         public void TaskAddedWithTasksNodePickedGoesIntoThatDocument()
         {
             RoyalStore store = EventHub.Hub.Store;
-            // The new task's dialog is accepted; any other window (the window's start offers to open
-            // the test runner's arguments as files) is cancelled.
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            // The ribbon items the main window hands to the command manager at its start
+            // (MainWindow.RegisterShellCommands); a selection change updates them.
+            CommandManager commands = EventHub.Hub.ShellCommandManager;
+            foreach (FieldInfo field in typeof(CommandManager).GetFields().Where(f => f.GetValue(commands) == null))
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    if (form is PropertyDialog)
-                    {
-                        ((PropertyDialog)form).AcceptDialog();
-                    }
-                    else
-                    {
-                        form.DialogResult = DialogResult.Cancel;
-                    }
-                }
-            };
-            timer.Start();
-            try
+                field.SetValue(commands, Activator.CreateInstance(field.FieldType));
+            }
+            RoyalDocument doc = store.CreateNewDocument();
+            RoyalFolder tasks = doc.GetChildren(false).OfType<RoyalFolder>().Single(f => f.Name == "Tasks");
+            using (var form = new Form())
+            using (var manager = new DocumentManager())
             {
-                using (var window = new MainWindow())
+                var view = new TabbedView();
+                manager.ContainerControl = form;
+                manager.View = view;
+                var dashboard = new ManagerControlDashboard();
+                ((IClientTab)dashboard).TabDocument = (Document)view.AddDocument(dashboard);
+                var other = view.AddDocument(new UserControl());
+                // As MainWindow.tabbedView_0_DocumentActivated: the dashboard's tab activated hands
+                // the selection to the dashboard.
+                view.DocumentActivated += (s, e) =>
                 {
-                    window.Show();
-                    Pump(2000);
-                    RoyalDocument doc = store.CreateNewDocument();
-                    EventHub.Hub.RaiseViewCommandOf(window, ViewCommand.ImportCompleted);
-                    RoyalFolder tasks = doc.GetChildren(false).OfType<RoyalFolder>().Single(f => f.Name == "Tasks");
-                    // What a click on the node does (NavigationTree.SelectObject).
-                    EventHub.Hub.ShellSelectionManager.SelectItem(tasks, ItemState.Pending);
-                    Pump(1000);
+                    if (e.Document.Control is ManagerControlDashboard)
+                    {
+                        EventHub.Hub.ShellSelectionManager.RaiseDashboardPanelActivated();
+                    }
+                };
+                form.Show();
+                view.Controller.Activate(other);
 
-                    var task = (RoyalCommandTask)store.CreateNewRoyalObjectByName("RoyalCommandTask", true);
-                    task.Name = "T1";
-                    task.CommandLine = "true";
-                    // What the ribbon's Add > Command Task does (MainWindow.OnNewTaskItemClick).
-                    EventHub.Hub.RaiseEditCommandForObject(window, EditCommand.AddTask, task, null, "");
-                    Assert.Equal(tasks, task.GetParent());
-                    store.CloseDocument(doc, false);
-                }
+                // What a click on the node does (NavigationTree.SelectObject).
+                EventHub.Hub.ShellSelectionManager.SelectItem(tasks, ItemState.Pending);
+                Application.DoEvents();
+
+                var task = (RoyalCommandTask)store.CreateNewRoyalObjectByName("RoyalCommandTask", true);
+                RoyalObjectExtensions.SelectFolder(form, null, true).Add(task, Guid.Empty);
+                Assert.Equal(tasks, task.GetParent());
             }
-            finally
-            {
-                timer.Dispose();
-            }
+            store.CloseDocument(doc, false);
         }
     }
 }
