@@ -6,7 +6,8 @@ namespace ActionGroups
 {
     /// <summary>
     /// Main page of a PuTTY connection: the terminal connection page with the PuTTY connection
-    /// types (existing PuTTY session, SSH, Telnet, serial port, raw and rlogin).
+    /// types (existing PuTTY session, SSH, Telnet, serial port, raw and rlogin). It keeps the
+    /// terminal page's title, under which its sibling pages ask it for the connection type.
     /// </summary>
     internal class MainPage : TerminalConnectionPage
     {
@@ -19,11 +20,6 @@ namespace ActionGroups
         public static MainPage CreatePage()
         {
             return new MainPage();
-        }
-
-        public new static string GetPageTitle()
-        {
-            return "PuTTY";
         }
 
         public static Image GetPageImage()

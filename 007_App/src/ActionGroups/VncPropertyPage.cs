@@ -403,7 +403,8 @@ namespace ActionGroups
 		/// <summary>
 		/// Entering more than one host switches the page into bulk-add mode: the display name is
 		/// locked to a placeholder, because each created connection gets its own name. Dropping
-		/// back to one host restores single mode and unlocks the name.
+		/// back to one host (or the page loading its host) restores the mode the dialog opened the
+		/// page in and unlocks the name.
 		/// </summary>
 		private void UriEditor_UriChanged(object sender, EventArgs e)
 		{
@@ -422,7 +423,7 @@ namespace ActionGroups
 					DisplayName.Text = UriEditor.Text;
 				}
 				DisplayName.Properties.ReadOnly = false;
-				EditMode = PageEditMode.Single;
+				EditMode = Host.EditMode;
 			}
 		}
 

@@ -1,5 +1,5 @@
 // Stand-in for Rebex.TerminalEmulation channel types: ShellChannel (the base the app's own serial, file and playback
-// channels derive from), IShellChannelFactory, TerminalOptions, and the enums and event arguments the app uses.
+// channels derive from), IShellChannelFactory, TerminalOptions, TerminalFont, and the enums and event arguments the app uses.
 using System;
 using System.Text;
 
@@ -62,12 +62,21 @@ namespace Rebex.TerminalEmulation
 
 	public static class TerminalFont
 	{
+		/// <summary>
+		/// The terminal draws fixed-width cells: a family is supported when the system draws it (by its
+		/// own name or by a font alias, as fontconfig gives "Courier New" as Liberation Mono) with
+		/// characters of one width. An unknown name is drawn in the system's fallback font.
+		/// </summary>
 		public static bool IsSupportedFamily(string familyName)
 		{
-			foreach (System.Drawing.FontFamily family in System.Drawing.FontFamily.Families)
-				if (string.Equals(family.Name, familyName, StringComparison.OrdinalIgnoreCase))
-					return true;
-			return false;
+			using (var font = new System.Drawing.Font(familyName, 10f))
+			using (var bitmap = new System.Drawing.Bitmap(1, 1))
+			using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+			{
+				float narrow = graphics.MeasureString("iiiiiiiiii", font, System.Drawing.PointF.Empty, System.Drawing.StringFormat.GenericTypographic).Width;
+				float wide = graphics.MeasureString("WWWWWWWWWW", font, System.Drawing.PointF.Empty, System.Drawing.StringFormat.GenericTypographic).Width;
+				return Math.Abs(narrow - wide) < 1f;
+			}
 		}
 	}
 

@@ -164,9 +164,9 @@ namespace App.Dashboard
 				return;
 			}
 			RoyalConnection royalConnection;
-			// A fresh object of the plugin's type is created here rather than passing the selected
-			// default setting itself.
-			if ((royalConnection = (EventHub.Hub.Store.CreateNewRoyalObjectByName(plugin.ObjectType) as RoyalConnection)) == null)
+			// A fresh object of the plugin's type, started from the default settings, is created
+			// here rather than passing the selected default setting itself.
+			if ((royalConnection = (EventHub.Hub.Store.CreateNewRoyalObjectByName(plugin.ObjectType, true) as RoyalConnection)) == null)
 			{
 				return;
 			}

@@ -398,8 +398,9 @@ namespace App.Dashboards
                 DisplayName.Text = UriEditor.Text;
             }
             DisplayName.Properties.ReadOnly = false;
-            // Any single-entry list, including an empty one, puts the page back into Single mode.
-            EditMode = PageEditMode.Single;
+            // Any single-entry list, including an empty one, puts the page back into the mode its
+            // dialog opened it in (Single when adding); the page's own load of the host lands here.
+            EditMode = Host.EditMode;
         }
 
         protected override void Dispose(bool disposing)

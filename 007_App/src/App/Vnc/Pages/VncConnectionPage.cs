@@ -358,9 +358,9 @@ namespace App.Vnc.Pages
 				this.DisplayName.Text = this.UriEditor.Text;
 			}
 			this.DisplayName.Properties.ReadOnly = false;
-			// This sets the mode back to Single even when the page was opened in another mode,
-			// which changes how ValidatePage and UpdateObjectFromPage treat the page.
-			base.EditMode = PageEditMode.Single;
+			// Back to the mode the dialog opened the page in (Single when adding); the page's own
+			// load of the host lands here.
+			base.EditMode = base.Host.EditMode;
 		}
 
 		protected override void Dispose(bool disposing)

@@ -9,9 +9,11 @@ namespace gallelia.DradaVik.Shell
 
 	using App.Dashboard;
 	using App.Export.Model;
+	using App.Import.Settings2;
 	using App.Logging;
 	using App.Pages;
 	using App.PortForwarding;
+	using App.RemoteTunnels;
 	using App.Web.Pages;
 	using gallelia.DradaVik.Shell.Common;
 
@@ -189,6 +191,15 @@ namespace gallelia.DradaVik.Shell
 			{
 				return;
 			}
+			if (visibility.CredentialsVisible)
+			{
+				// An SSH connection keeps its own private key file under its credentials.
+				this.AddPage(CredentialsPage.CreatePage, CredentialsPage.GetPageTitle(), CredentialsPage.GetPageTitle(), CredentialsPage.GetPageImage());
+				if (this.ObjectToEdit is RoyalSSHConnection)
+				{
+					this.AddPage(PrivateKeyFilePage.Create, PrivateKeyFilePage.GetPageTitle(), CredentialsPage.GetPageTitle(), PrivateKeyFilePage.GetPageIcon());
+				}
+			}
 			this.AddPage(CustomFieldsPage.Create, CustomFieldsPage.GetPageName(), string.Empty, CustomFieldsPage.GetPageIcon());
 			if (visibility.WindowModeVisible)
 			{
@@ -324,7 +335,8 @@ namespace gallelia.DradaVik.Shell
 			page = entry.PageInitializer();
 			page.Host = this;
 			page.EditMode = this.EditMode;
-			page.ObjectToEdit = this.ObjectToEdit;
+			// A page of the plugin list reads from its entry which plugins it lists.
+			page.ObjectToEdit = entry is PluginPageEntry ? entry : this.ObjectToEdit;
 			page.ParentFolder = this.ParentFolder;
 			page.Dock = DockStyle.Fill;
 			page.Visible = false;
@@ -400,7 +412,9 @@ namespace gallelia.DradaVik.Shell
 				this.modifiedProperties.AddRange(page.GetModifiedProperties().Except(this.modifiedProperties).ToList());
 				if (page.BulkAddUriList != null)
 				{
+					// The page took several hosts: the caller creates one object per entry.
 					this.UriList = page.BulkAddUriList;
+					this.EditMode = PageEditMode.BulkAdd;
 				}
 				// A page that picks another parent folder (the folder page of a wizard) moves the
 				// object; in bulk edit the move is reported as the modified property ParentID.

@@ -691,13 +691,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 		{
 			if (grid == null)
 				return new int[0];
+			// Without multi-select the focused row is the selected one, also while FocusedRowChanged
+			// runs (the DataGridView moves its selection after the current cell).
+			if (!OptionsSelection.MultiSelect && IsValidRowHandle(focusedRowHandle))
+				return new[] { focusedRowHandle };
 			List<int> selected = new List<int>();
 			foreach (DataGridViewRow row in grid.SelectedRows)
 				if (row.Index < shown.Count)
 					selected.Add(row.Index);
 			selected.Sort();
-			if (selected.Count == 0 && !OptionsSelection.MultiSelect && IsValidRowHandle(focusedRowHandle))
-				return new[] { focusedRowHandle };
 			return selected.Select(i => shown[i]).ToArray();
 		}
 

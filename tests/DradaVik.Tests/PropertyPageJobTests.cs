@@ -1,0 +1,244 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ActionGroups;
+using App.Dashboards;
+using App.Pages;
+using App.ServerConfiguration;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using gallelia.DradaVik.Events;
+using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Shell;
+using ns23;
+using RoyalDocumentLibrary;
+using UiHelpers;
+using Xunit;
+
+namespace DradaVik.Tests
+{
+    public class PropertyPageJobTests : IDisposable
+    {
+        // The tests work in a store of their own and give the program's store back afterwards.
+        readonly RoyalStore programStore = EventHub.Hub.Store;
+        readonly RoyalStore store;
+        readonly RoyalDocument document;
+
+        public PropertyPageJobTests()
+        {
+            SettingsStorage.BaseConfigPath = Path.GetTempPath();
+            store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            EventHub.Hub.Store = store;
+            document = store.CreateNewDocument();
+            // The terminal plugin comes first for SSH connections, as in the main window.
+            Plugin<TerminalPlugin>();
+        }
+
+        public void Dispose()
+        {
+            EventHub.Hub.Store = programStore;
+        }
+
+        static T Plugin<T>() where T : IPlugin, new()
+        {
+            var plugin = PluginManager.Instance.GetAllPlugins().OfType<T>().FirstOrDefault();
+            if (plugin == null)
+            {
+                plugin = new T();
+                PluginManager.Instance.AddPlugin(plugin, true);
+            }
+            return plugin;
+        }
+
+        T Add<T>(string name) where T : RoyalBase
+        {
+            var obj = (T)store.CreateNewRoyalObjectByName(typeof(T).Name);
+            obj.Name = name;
+            document.Add(obj, Guid.Empty);
+            return obj;
+        }
+
+        static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).First(c => c.Visible || !c.Created);
+        }
+
+        // Shows the dialog, runs the steps once it is up and returns its result; a step that
+        // throws, or a message box that pops up, fails the test.
+        static DialogResult Run(PropertyDialog dialog, Action steps)
+        {
+            Exception error = null;
+            var watch = new Timer { Interval = 200 };
+            watch.Tick += delegate
+            {
+                List<Form> boxes = Application.OpenForms.OfType<Form>().Where(f => !(f is PropertyDialog) && f.Visible).ToList();
+                foreach (Form box in boxes)
+                {
+                    error = error ?? new Exception("a message popped up: " + string.Join(" ", Descendants(box).Select(c => c.Text)));
+                    box.Close();
+                }
+                if (error != null && boxes.Count == 0)
+                    dialog.Close();
+            };
+            watch.Start();
+            dialog.Shown += (s, e) =>
+            {
+                try
+                {
+                    steps();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                    dialog.Close();
+                }
+            };
+            DialogResult result = dialog.ShowDialog();
+            watch.Stop();
+            if (error != null)
+                throw new Exception("dialog step failed", error);
+            return result;
+        }
+
+        static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        }
+
+        [Fact]
+        public void TerminalConnectionPropertiesShowAndSaveTheCredentialsPage()
+        {
+            var credential = Add<RoyalCredential>("dv-admin");
+            credential.UserName = "dvtest";
+            credential.Password = "secret";
+            var connection = Add<RoyalSSHConnection>("shell");
+            connection.URI = "127.0.0.1";
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.SelectPage("Credentials");
+                    Find<ComboBoxEdit>(dialog, "ComboBoxCredentialMode").SelectedIndex = 2;
+                    Find<LookUpEdit>(dialog, "ComboBoxPredefinedCredential").EditValue = credential.ID;
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Equal(CredentialModes.ByID, connection.CredentialMode);
+            Assert.Equal("dvtest", connection.GetEffectiveCredential().Username);
+        }
+
+        [Fact]
+        public void PluginListHoldsTheRegisteredPluginsAndOpensTheirSettings()
+        {
+            var keePass = Plugin<KeePassImportPlugin>();
+            string previous = KeePassImportPlugin.KeePassSettings.KeePassPath;
+            string path = "/opt/keepass-" + Guid.NewGuid().ToString("N") + "/KeePass.exe";
+            List<Guid> listed = null;
+            try
+            {
+                using (PropertyDialog dialog = PluginManager.Instance.CreatePluginsDialog())
+                {
+                    // The import plugins' page (the connection types' plugins take their version
+                    // from the entry assembly, which a test run has not).
+                    dialog.SelectPage("Import");
+                    Run(dialog, () =>
+                    {
+                        var page = Find<PluginConfigPage>(dialog, "PluginConfigPage");
+                        var grid = Find<GridControl>(page, "GridControlPlugins");
+                        listed = ((List<Tuple<Image, string, string, string, string, Guid>>)grid.DataSource).Select(r => r.Item6).ToList();
+                        ((GridView)grid.MainView).FocusedRowHandle = listed.IndexOf(keePass.PluginID);
+
+                        // Settings opens the plugin's settings dialog, where the path is typed.
+                        var timer = new Timer { Interval = 100 };
+                        timer.Tick += delegate
+                        {
+                            PropertyDialog settings = Application.OpenForms.OfType<PropertyDialog>().FirstOrDefault(f => f != dialog && f.Visible);
+                            if (settings == null)
+                                return;
+                            timer.Stop();
+                            Find<ButtonEdit>(settings, "ButtonEditViewerPath").Text = path;
+                            settings.AcceptDialog();
+                        };
+                        timer.Start();
+                        ((BarButtonItem)typeof(PluginConfigPage).GetField("BarButtonItemSettings", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).PerformClick();
+                        dialog.AcceptDialog();
+                    });
+                }
+                Assert.Contains(keePass.PluginID, listed);
+                Assert.Equal(path, KeePassImportPlugin.KeePassSettings.KeePassPath);
+            }
+            finally
+            {
+                KeePassImportPlugin.KeePassSettings.KeePassPath = previous;
+                SettingsStorage.SaveSettings(KeePassImportPlugin.KeePassSettings, keePass.PluginID, "");
+            }
+        }
+
+        [Fact]
+        public void PuttyConnectionPropertiesOpenEveryPageAndStoreTheTunnels()
+        {
+            var putty = Plugin<PuttyPlugin>();
+            PluginManager.Instance.AssignPluginToObjectType(putty);
+            var connection = Add<RoyalSSHConnection>("putty");
+            connection.URI = "127.0.0.1";
+            connection.SetConnectionType("ssh", "SSH Connection");
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    foreach (var page in putty.GetPropertyPageContainerInformation().PropertyPages)
+                        dialog.SelectPage(page.Name);
+                    dialog.SelectPage("Tunnels");
+                    Find<TextEdit>(dialog, "TextEditSourcePort").Text = "8080";
+                    Find<TextEdit>(dialog, "TextEditDestination").Text = "intranet:80";
+                    Find<SimpleButton>(dialog, "SimpleButtonAdd").PerformClick();
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Contains("8080", connection.SSHForwardedPorts);
+            Assert.Contains("intranet:80", connection.SSHForwardedPorts);
+        }
+
+        [Fact]
+        public void RemoteDesktopDefaultSettingsSave()
+        {
+            Plugin<RemoteDesktopPlugin>();
+            using (PropertyDialog dialog = PluginManager.Instance.CreateDefaultSettingsDialog(store.DefaultRoyalRDSConnection))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    Find<SpinEdit>(dialog, "SpinEditPort").Value = 3390;
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Equal(3390, ((RoyalRDSConnection)store.CreateNewRoyalObjectByName("RoyalRDSConnection", true)).RDPPort);
+        }
+
+        [Fact]
+        public void TerminalDisplayOptionsAcceptTheDefaultFont()
+        {
+            var connection = Add<RoyalSSHConnection>("shell");
+            connection.URI = "127.0.0.1";
+            Assert.Equal("Courier New", connection.Font);
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.SelectPage(DisplayOptions.DisplayOptionsPage.GetPageTitle());
+                    dialog.AcceptDialog();
+                }));
+            }
+        }
+    }
+}
