@@ -193,8 +193,8 @@ namespace gallelia.DradaVik.Shell
 			}
 			if (visibility.CredentialsVisible)
 			{
-				// An SSH connection keeps its own private key file under its credentials.
 				this.AddPage(CredentialsPage.CreatePage, CredentialsPage.GetPageTitle(), CredentialsPage.GetPageTitle(), CredentialsPage.GetPageImage());
+				// An SSH connection keeps its own private key file under its credentials.
 				if (this.ObjectToEdit is RoyalSSHConnection)
 				{
 					this.AddPage(PrivateKeyFilePage.Create, PrivateKeyFilePage.GetPageTitle(), CredentialsPage.GetPageTitle(), PrivateKeyFilePage.GetPageIcon());
