@@ -295,6 +295,12 @@ namespace DevExpress.XtraBars.Ribbon
 			KeyTipManager.HideKeyTips();
 		}
 
+		/// <summary>Not public, as in the suite (the main window calls it through reflection on Alt); no key tips are drawn.</summary>
+		internal void ActivateKeyboardNavigation()
+		{
+			KeyTipManager.Show = true;
+		}
+
 		public void SetCurrentLayoutAsDefault()
 		{
 		}
