@@ -154,7 +154,8 @@ namespace DevExpress.XtraEditors
 
 		static int DecimalsOf(string mask)
 		{
-			if (string.IsNullOrEmpty(mask)) return 2;
+			// Without a mask the suite's default one, N00, applies: no decimals.
+			if (string.IsNullOrEmpty(mask)) return 0;
 			char last = mask[mask.Length - 1];
 			if (char.IsDigit(last) && mask.Length > 1 && char.IsLetter(mask[mask.Length - 2])) return last - '0';
 			int dot = mask.IndexOf('.');
