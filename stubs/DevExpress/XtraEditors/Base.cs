@@ -79,13 +79,39 @@ namespace DevExpress.XtraEditors
 			ToolTipController c = toolTipController ?? ToolTipController.DefaultController;
 			string text = superTip != null && !superTip.IsEmpty ? superTip.ToString() : toolTip;
 			c.SetToolTip(this, text);
-			foreach (Control child in Controls) c.SetToolTip(child, text);
+			Control[] children = new Control[Controls.Count];
+			Controls.CopyTo(children, 0);
+			foreach (Control child in children) c.SetToolTip(child, text);
 		}
 
 		protected override void OnControlAdded(ControlEventArgs e)
 		{
 			base.OnControlAdded(e);
 			if (superTip != null || toolTip != null) UpdateToolTip();
+		}
+
+		protected override void OnHandleCreated(EventArgs e)
+		{
+			base.OnHandleCreated(e);
+			AdoptChildWindows(this);
+		}
+
+		/// <summary>Puts into a control's new window the windows of its children that were made before it. Mono makes the
+		/// window of a control whose parent has none yet (a text box makes one as soon as it is shown or moved, a tooltip
+		/// asks for the parent's) under a hidden window of its own, and moves it out only when the parent is shown as its
+		/// window is made, not when the parent is made hidden and shown later.</summary>
+		internal static void AdoptChildWindows(Control parent)
+		{
+			Control[] children = new Control[parent.Controls.Count];
+			parent.Controls.CopyTo(children, 0);
+			foreach (Control child in children)
+			{
+				if (!child.IsHandleCreated) continue;
+				int index = parent.Controls.GetChildIndex(child);
+				parent.Controls.Remove(child);
+				parent.Controls.Add(child);
+				parent.Controls.SetChildIndex(child, index);
+			}
 		}
 
 		public virtual void BeginInit() { }

@@ -1,8 +1,8 @@
 // Stand-in for DevExpress.XtraLayout (LayoutControl, groups, items, tabbed groups): no layout engine; each item's
 // control is placed from the Location, Size, Spacing, Padding and TextSize the designer code sets (caption in
 // the text width, control in the rest; groups offset by their own location and frame; tabbed groups shown as
-// a TabControl). Items on the right/bottom edge take up extra room when the control is larger than designed.
-// Hidden items hide their control.
+// a TabControl). Items on the right/bottom edge take up extra room when the control is larger than designed;
+// items without bounds of their own are put one below the other. Hidden items hide their control.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -266,7 +266,7 @@ namespace DevExpress.XtraLayout
 			}
 		}
 
-		void PlaceAtBottom(BaseLayoutItem item)
+		internal void PlaceAtBottom(BaseLayoutItem item)
 		{
 			Size content = ContentSize;
 			int h = 26;
@@ -436,6 +436,17 @@ namespace DevExpress.XtraLayout
 		public LayoutTabPage(LayoutGroup group) { Group = group; UseVisualStyleBackColor = true; }
 		public LayoutGroup Group { get; private set; }
 		internal readonly List<KeyValuePair<Rectangle, string>> Frames = new List<KeyValuePair<Rectangle, string>>();
+
+		/// <summary>The tab control's window is made first: Mono would make the page's under a hidden window of its own and
+		/// leave it there (the tab control shows its pages later).</summary>
+		protected override void CreateHandle()
+		{
+			if (Parent != null && !Parent.IsHandleCreated) { IntPtr tabWindow = Parent.Handle; }
+			base.CreateHandle();
+		}
+
+		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BaseControl.AdoptChildWindows(this); }
+
 		protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); LayoutControl.PaintFrames(e.Graphics, Frames, Font, ForeColor); }
 	}
 
@@ -550,7 +561,7 @@ namespace DevExpress.XtraLayout
 		}
 
 		protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); RequestLayout(); }
-		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); RequestLayout(); }
+		protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); BaseControl.AdoptChildWindows(this); RequestLayout(); }
 
 		/// <summary>Places every item's control from the designed bounds.</summary>
 		void DoLayout()
@@ -588,6 +599,8 @@ namespace DevExpress.XtraLayout
 			enabled &= g.Enabled;
 			bool framed = g.GroupBordersVisible && g != root && g.TabbedOwner == null;
 			if (framed && !hidden) hostFrames.Add(new KeyValuePair<Rectangle, string>(Deflate(bounds, g.Spacing), g.TextVisible ? g.Text : null));
+			// Items given no bounds of their own are arranged one below the other.
+			foreach (BaseLayoutItem i in g.Items) if (i.Size.IsEmpty) g.PlaceAtBottom(i);
 			int contentW = 0, contentH = 0;
 			foreach (BaseLayoutItem i in g.Items) { contentW = Math.Max(contentW, i.Bounds.Right); contentH = Math.Max(contentH, i.Bounds.Bottom); }
 			Size design = g.Size.IsEmpty ? bounds.Size : g.Size;
@@ -609,30 +622,61 @@ namespace DevExpress.XtraLayout
 			}
 			Rectangle content = new Rectangle(bounds.X + left, bounds.Y + top, Math.Max(0, bounds.Width - left - right), Math.Max(0, bounds.Height - top - bottom));
 			int dW = content.Width - contentW, dH = content.Height - contentH;
-			// Captions designed with one width get the width their longest text needs here (fonts differ).
+			// Captions designed with one width (or with none) get the width their longest text needs here (fonts differ).
 			Dictionary<int, int> captionWidths = new Dictionary<int, int>();
 			foreach (BaseLayoutItem i in g.Items)
 			{
 				LayoutControlItem ci = i as LayoutControlItem;
-				if (ci == null || ci is EmptySpaceItem || !ci.TextVisible || string.IsNullOrEmpty(ci.Text) || ci.TextSize.Width <= 0) continue;
-				int need = TextRenderer.MeasureText(ci.Text, Font).Width;
+				if (ci == null || ci is EmptySpaceItem || !ci.TextVisible || string.IsNullOrEmpty(ci.Text)) continue;
+				int need = TextRenderer.MeasureText(ci.Text, CaptionFont(ci)).Width;
 				int have;
 				captionWidths.TryGetValue(ci.TextSize.Width, out have);
 				captionWidths[ci.TextSize.Width] = Math.Max(have, Math.Max(need, ci.TextSize.Width));
 			}
+			// Hidden full-width rows above an item give their room to the rows below them.
+			Func<int, int> hiddenAbove = y =>
+			{
+				int room = 0;
+				foreach (BaseLayoutItem o in g.Items)
+					if (o.IsHidden && o.X == 0 && o.Bounds.Right == contentW && o.Bounds.Bottom <= y) room += o.Height;
+				return room;
+			};
+			// The rows at the bottom that can grow take up the extra height; labels that size their height to their
+			// text pass it to the row right above them when that row can grow.
+			int stretch = contentH, labelTop = contentH;
+			bool labels = false, others = false;
+			foreach (BaseLayoutItem i in g.Items)
+				if (!i.IsHidden && i.Bounds.Bottom == contentH)
+				{
+					LabelControl label = i is LayoutControlItem ? ((LayoutControlItem)i).Control as LabelControl : null;
+					if (label != null && label.RealAutoSizeMode == LabelAutoSizeMode.Vertical) { labels = true; labelTop = Math.Min(labelTop, i.Y); }
+					else others = true;
+				}
+			if (labels && !others)
+				foreach (BaseLayoutItem i in g.Items)
+					if (!i.IsHidden && i.Bounds.Bottom == labelTop && CanGrow(i)) stretch = labelTop;
 			foreach (BaseLayoutItem i in g.Items)
 			{
 				Rectangle b = i.Bounds;
 				int w = b.Width, h = b.Height;
-				// Hidden full-width rows above an item give their room to the rows below them.
-				int up = 0;
-				if (!i.IsHidden)
-					foreach (BaseLayoutItem o in g.Items)
-						if (o.IsHidden && o.X == 0 && o.Bounds.Right == contentW && o.Bounds.Bottom <= b.Y) up += o.Height;
+				int up = i.IsHidden ? 0 : hiddenAbove(b.Y), y = b.Y - up;
 				if (b.Right == contentW && dW != 0) { w = Math.Max(0, w + dW); if (dW > 0 && i.MaxSize.Width > 0) w = Math.Min(w, Math.Max(b.Width, i.MaxSize.Width)); }
-				if (b.Bottom == contentH && dH + up != 0) { h = Math.Max(0, h + dH + up); if (dH + up > 0 && i.MaxSize.Height > 0) h = Math.Min(h, Math.Max(b.Height, i.MaxSize.Height)); }
-				PlaceItem(i, host, new Rectangle(content.X + b.X, content.Y + b.Y - up, w, h), hidden, enabled, hostFrames, captionWidths);
+				if (b.Bottom == stretch && dH + up != 0 && (dH + up < 0 || CanGrow(i))) { h = Math.Max(0, h + dH + up); if (dH + up > 0 && i.MaxSize.Height > 0) h = Math.Min(h, Math.Max(b.Height, i.MaxSize.Height)); }
+				else if (b.Y >= stretch && stretch < contentH) y += dH + hiddenAbove(stretch);
+				PlaceItem(i, host, new Rectangle(content.X + b.X, content.Y + y, w, h), hidden, enabled, hostFrames, captionWidths);
 			}
+		}
+
+		/// <summary>Whether an item can be made taller: not one held at its maximum height, a label, a button, a check box
+		/// or a one-line editor.</summary>
+		static bool CanGrow(BaseLayoutItem item)
+		{
+			if (item.MaxSize.Height > 0 && item.MaxSize.Height <= item.Height) return false;
+			LayoutControlItem ci = item as LayoutControlItem;
+			Control c = ci != null ? ci.Control : null;
+			if (c == null) return item is LayoutGroup || item is TabbedGroup || item is EmptySpaceItem;
+			if (c.MaximumSize.Height > 0 && c.MaximumSize.Height <= c.Height) return false;
+			return !(c is LabelControl) && !(c is SimpleButton) && !(c is ButtonBase) && !(c is CheckEdit) && (!(c is TextEdit) || c is MemoEdit);
 		}
 
 		void PlaceItem(BaseLayoutItem item, Control host, Rectangle bounds, bool hidden, bool enabled, List<KeyValuePair<Rectangle, string>> hostFrames, Dictionary<int, int> captionWidths)
@@ -676,7 +720,7 @@ namespace DevExpress.XtraLayout
 				if (ci.Caption == null) ci.Caption = new LayoutCaption();
 				ci.Caption.Target = ci.Control;
 				int tw;
-				if (ci.TextSize.Width <= 0 || !captionWidths.TryGetValue(ci.TextSize.Width, out tw)) tw = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text ?? string.Empty, Font).Width;
+				if (!captionWidths.TryGetValue(ci.TextSize.Width, out tw)) tw = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text ?? string.Empty, CaptionFont(ci)).Width;
 				tw = Math.Min(tw, Math.Max(ci.TextSize.Width, r.Width * 2 / 3));
 				int th = ci.TextSize.Height > 0 ? ci.TextSize.Height : Font.Height;
 				int dist = ci.TextToControlDistance;
@@ -715,6 +759,8 @@ namespace DevExpress.XtraLayout
 			caption.Bounds = r;
 			caption.Visible = visible;
 		}
+
+		Font CaptionFont(BaseLayoutItem item) { return item.AppearanceItemCaption.Options.UseFont ? item.AppearanceItemCaption.Font : Font; }
 
 		/// <summary>The caption text options of an item, or of the nearest group that sets them.</summary>
 		static TextOptions CaptionOptions(BaseLayoutItem item)
