@@ -21,9 +21,13 @@ namespace ActionGroups
             return new MainPage();
         }
 
+        /// <summary>
+        /// The PuTTY pages (and the shared display, colour, tunnel and serial port pages) read the
+        /// connection type from the page of this title.
+        /// </summary>
         public new static string GetPageTitle()
         {
-            return "PuTTY";
+            return Resources.Localizer.Translate("Terminal");
         }
 
         public static Image GetPageImage()
