@@ -65,6 +65,8 @@ namespace DradaVik.Tests
             doc.Add(target, Guid.Empty);
             // The app sets the plugin settings folder at start.
             SettingsStorage.BaseConfigPath = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            // Mono's file dialog opens at the desktop folder and stops at a message box where there is none.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             var plugin = new KeePassImportPlugin();
             KeePassImportPlugin.KeePassSettings.KeePassPath = "/usr/lib/keepass2/KeePass.exe";
 
