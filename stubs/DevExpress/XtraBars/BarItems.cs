@@ -525,6 +525,8 @@ namespace DevExpress.XtraBars
 		{
 			view.Enabled = Enabled;
 			view.Available = link.Visible && Visibility == BarItemVisibility.Always;
+			// Mono's Available leaves the hosted editor shown; it is hidden with its item.
+			((ToolStripControlHost)view).Control.Visible = view.Available;
 			view.AutoSize = false;
 			view.Width = Width;
 			view.ToolTipText = Hint;
