@@ -324,7 +324,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 				return;
 			}
 			selecting = true;
-			tabs.SelectedTab = tabbed.TabPage;
+			TabFocus.Keep(tabs, () => tabs.SelectedTab = tabbed.TabPage);
 			selecting = false;
 		}
 

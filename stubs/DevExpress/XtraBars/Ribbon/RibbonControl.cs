@@ -211,7 +211,7 @@ namespace DevExpress.XtraBars.Ribbon
 				{
 					if (tab.Tag == value)
 					{
-						tabs.SelectedTab = tab;
+						TabFocus.Keep(tabs, () => tabs.SelectedTab = tab);
 					}
 				}
 			}
@@ -396,27 +396,30 @@ namespace DevExpress.XtraBars.Ribbon
 				var selected = SelectedPage;
 				var visible = TotalPageCategory.GetVisiblePages().Cast<RibbonPage>().ToList();
 				var current = tabs.TabPages.Cast<TabPage>().Select(t => (RibbonPage)t.Tag).ToList();
-				if (!visible.SequenceEqual(current))
+				TabFocus.Keep(tabs, () =>
 				{
-					tabs.SuspendLayout();
-					foreach (TabPage tab in tabs.TabPages.Cast<TabPage>().ToList())
+					if (!visible.SequenceEqual(current))
 					{
-						tabs.TabPages.Remove(tab);
+						tabs.SuspendLayout();
+						foreach (TabPage tab in tabs.TabPages.Cast<TabPage>().ToList())
+						{
+							tabs.TabPages.Remove(tab);
+						}
+						foreach (var page in visible)
+						{
+							tabs.TabPages.Add(page.TabPage);
+						}
+						tabs.ResumeLayout(true);
 					}
-					foreach (var page in visible)
+					if (tabs.SelectedIndex >= tabs.TabCount)
 					{
-						tabs.TabPages.Add(page.TabPage);
+						tabs.SelectedIndex = tabs.TabCount - 1;
 					}
-					tabs.ResumeLayout(true);
-				}
-				if (tabs.SelectedIndex >= tabs.TabCount)
-				{
-					tabs.SelectedIndex = tabs.TabCount - 1;
-				}
-				if (selected != null && visible.Contains(selected))
-				{
-					SelectedPage = selected;
-				}
+					if (selected != null && visible.Contains(selected))
+					{
+						SelectedPage = selected;
+					}
+				});
 			}
 			finally
 			{
