@@ -113,6 +113,7 @@ namespace DevExpress.XtraBars.Ribbon
 		private int initCount;
 		private BaseHandler handler;
 		private RibbonViewInfo viewInfo;
+		private Control focusBeforeNavigation;
 
 		public RibbonControl()
 		{
@@ -290,15 +291,27 @@ namespace DevExpress.XtraBars.Ribbon
 			RebuildHeader();
 		}
 
+		/// <summary>Gives the focus back to the control that had it when keyboard navigation began.</summary>
 		public void DeactivateKeyboardNavigation()
 		{
 			KeyTipManager.HideKeyTips();
+			if (focusBeforeNavigation != null && ContainsFocus && focusBeforeNavigation.CanFocus)
+			{
+				focusBeforeNavigation.Focus();
+			}
+			focusBeforeNavigation = null;
 		}
 
 		/// <summary>Not public, as in the suite (the main window calls it through reflection on Alt); no key tips are drawn.</summary>
 		internal void ActivateKeyboardNavigation()
 		{
 			KeyTipManager.Show = true;
+			Control focused = FindForm();
+			while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+			{
+				focused = ((ContainerControl)focused).ActiveControl;
+			}
+			focusBeforeNavigation = focused;
 		}
 
 		public void SetCurrentLayoutAsDefault()
