@@ -113,6 +113,7 @@ namespace DevExpress.XtraBars.Ribbon
 		private int initCount;
 		private BaseHandler handler;
 		private RibbonViewInfo viewInfo;
+		private Control focusBeforeNavigation;
 
 		public RibbonControl()
 		{
@@ -211,7 +212,7 @@ namespace DevExpress.XtraBars.Ribbon
 				{
 					if (tab.Tag == value)
 					{
-						tabs.SelectedTab = tab;
+						TabFocus.Keep(tabs, () => tabs.SelectedTab = tab);
 					}
 				}
 			}
@@ -290,15 +291,27 @@ namespace DevExpress.XtraBars.Ribbon
 			RebuildHeader();
 		}
 
+		/// <summary>Gives the focus back to the control that had it when keyboard navigation began.</summary>
 		public void DeactivateKeyboardNavigation()
 		{
 			KeyTipManager.HideKeyTips();
+			if (focusBeforeNavigation != null && ContainsFocus && focusBeforeNavigation.CanFocus)
+			{
+				focusBeforeNavigation.Focus();
+			}
+			focusBeforeNavigation = null;
 		}
 
 		/// <summary>Not public, as in the suite (the main window calls it through reflection on Alt); no key tips are drawn.</summary>
 		internal void ActivateKeyboardNavigation()
 		{
 			KeyTipManager.Show = true;
+			Control focused = FindForm();
+			while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+			{
+				focused = ((ContainerControl)focused).ActiveControl;
+			}
+			focusBeforeNavigation = focused;
 		}
 
 		public void SetCurrentLayoutAsDefault()
@@ -396,27 +409,30 @@ namespace DevExpress.XtraBars.Ribbon
 				var selected = SelectedPage;
 				var visible = TotalPageCategory.GetVisiblePages().Cast<RibbonPage>().ToList();
 				var current = tabs.TabPages.Cast<TabPage>().Select(t => (RibbonPage)t.Tag).ToList();
-				if (!visible.SequenceEqual(current))
+				TabFocus.Keep(tabs, () =>
 				{
-					tabs.SuspendLayout();
-					foreach (TabPage tab in tabs.TabPages.Cast<TabPage>().ToList())
+					if (!visible.SequenceEqual(current))
 					{
-						tabs.TabPages.Remove(tab);
+						tabs.SuspendLayout();
+						foreach (TabPage tab in tabs.TabPages.Cast<TabPage>().ToList())
+						{
+							tabs.TabPages.Remove(tab);
+						}
+						foreach (var page in visible)
+						{
+							tabs.TabPages.Add(page.TabPage);
+						}
+						tabs.ResumeLayout(true);
 					}
-					foreach (var page in visible)
+					if (tabs.SelectedIndex >= tabs.TabCount)
 					{
-						tabs.TabPages.Add(page.TabPage);
+						tabs.SelectedIndex = tabs.TabCount - 1;
 					}
-					tabs.ResumeLayout(true);
-				}
-				if (tabs.SelectedIndex >= tabs.TabCount)
-				{
-					tabs.SelectedIndex = tabs.TabCount - 1;
-				}
-				if (selected != null && visible.Contains(selected))
-				{
-					SelectedPage = selected;
-				}
+					if (selected != null && visible.Contains(selected))
+					{
+						SelectedPage = selected;
+					}
+				});
 			}
 			finally
 			{
