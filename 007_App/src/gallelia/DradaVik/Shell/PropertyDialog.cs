@@ -209,6 +209,14 @@ namespace gallelia.DradaVik.Shell
 			{
 				this.AddPage(TasksPage.CreatePage, TasksPage.GetPageTitle(), string.Empty, TasksPage.GetPageImage());
 			}
+			if (visibility.ManagementEndpointVisible && this.ObjectToEdit is RoyalObject)
+			{
+				this.AddPage(ManagementEndpointPage.CreatePage, ManagementEndpointPage.GetPageTitle(), string.Empty, ManagementEndpointPage.GetPageImage());
+			}
+			if (visibility.PluginVisible && this.ObjectToEdit is RoyalConnection)
+			{
+				this.AddPage(PluginPage.CreatePage, PluginPage.GetPageTitle(), string.Empty, PluginPage.GetPageImage());
+			}
 			if (visibility.DashboardVisible && visibility.DashboardPage != null)
 			{
 				this.AddPage(visibility.DashboardPage);
