@@ -480,7 +480,9 @@ namespace App.ObjectMetadata
 				((Control) this.DisplayName).Text = ((Control) this.UriEditor).Text;
 			}
 			((RepositoryItem)this.DisplayName.Properties).ReadOnly = false;
-			this.EditMode = PageEditMode.Single;
+			// Back to the mode the dialog opened the page in (Single when adding); the page's own
+			// load of the host lands here.
+			this.EditMode = this.Host.EditMode;
 		}
 
 		/// <summary>

@@ -499,7 +499,7 @@ namespace gallelia.DradaVik
 				}
 				return;
 			}
-			EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.Open, (string)sender);
+			EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.OpenFile, (string)sender);
 		}
 	}
 }

@@ -742,7 +742,7 @@ namespace gallelia.DradaVik.Shell
                 return;
             }
             FocusClient(false);
-            SendKeys.SendWait(EscapeSendKeys(text));
+            SendKeysOrLog(EscapeSendKeys(text));
         }
 
         /// <summary>
@@ -760,11 +760,11 @@ namespace gallelia.DradaVik.Shell
                 }
                 else if (keyStroke.StrokeType == RoyalKeyStroke.KeyStrokeTypes.String)
                 {
-                    SendKeys.SendWait(EscapeSendKeys(keyStroke.RawValue));
+                    SendKeysOrLog(EscapeSendKeys(keyStroke.RawValue));
                 }
                 else if (keyStroke.StrokeType == RoyalKeyStroke.KeyStrokeTypes.Press)
                 {
-                    SendKeys.SendWait("{" + keyStroke.Key.ToString().ToUpperInvariant() + "}");
+                    SendKeysOrLog(SendKeysKey(keyStroke.Key));
                 }
             }
             FinishKeySequence(task, connections, flag);
@@ -775,17 +775,52 @@ namespace gallelia.DradaVik.Shell
             return task == null ? string.Empty : task.TemporaryGet(() => task.KeySequence) ?? string.Empty;
         }
 
+        /// <summary>
+        /// The list holds the connections after this one (MainWindow.OnTaskRequested took this one
+        /// off); they get the task the same way, the next connected one first.
+        /// </summary>
         protected void FinishKeySequence(RoyalKeySequenceTask task, List<RoyalConnection> connections, bool flag)
         {
-            if (connections == null)
+            if (connections != null && connections.Count > 0)
             {
-                return;
+                EventHub.Hub.RaiseExecuteTaskForConnections(this, task, connections);
             }
-            int index = connections.IndexOf(ConnectionObject);
-            if (index >= 0 && index + 1 < connections.Count)
+        }
+
+        /// <summary>
+        /// A string SendKeys refuses (Mono's refuses "{(}", "{{}", a bare "(" ...) is logged, as
+        /// other failed keyboard simulations are, and the sequence goes on.
+        /// </summary>
+        private void SendKeysOrLog(string keys)
+        {
+            try
             {
-                EventHub.Hub.RaiseExecuteKeySequenceTask(this, task, connections[index + 1], connections);
+                SendKeys.SendWait(keys);
             }
+            catch (ArgumentException ex)
+            {
+                PluginManager.Instance.LogPluginEvent(ConnectionPlugin.PluginID, ConnectionObject, RoyalLogEntry.Severities.Error, "Plugin", ex.Message, keys, ex);
+            }
+        }
+
+        /// <summary>
+        /// The SendKeys name of a key whose name differs from SendKeys' own.
+        /// </summary>
+        private static string SendKeysKey(RoyalKeyStroke.KeyStrokeKeys key)
+        {
+            switch (key)
+            {
+                case RoyalKeyStroke.KeyStrokeKeys.Space: return " ";
+                case RoyalKeyStroke.KeyStrokeKeys.Escape: return "{ESC}";
+                case RoyalKeyStroke.KeyStrokeKeys.CursorUp: return "{UP}";
+                case RoyalKeyStroke.KeyStrokeKeys.CursorDown: return "{DOWN}";
+                case RoyalKeyStroke.KeyStrokeKeys.CursorLeft: return "{LEFT}";
+                case RoyalKeyStroke.KeyStrokeKeys.CursorRight: return "{RIGHT}";
+                case RoyalKeyStroke.KeyStrokeKeys.PageUp: return "{PGUP}";
+                case RoyalKeyStroke.KeyStrokeKeys.PageDown: return "{PGDN}";
+                case RoyalKeyStroke.KeyStrokeKeys.Print: return "{PRTSC}";
+            }
+            return "{" + key.ToString().ToUpperInvariant() + "}";
         }
 
         private static string EscapeSendKeys(string text)
