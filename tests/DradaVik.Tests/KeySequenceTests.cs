@@ -5,6 +5,7 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
+using ActionGroups;
 using App.ServerConfiguration;
 using App.Vnc.Pages;
 using DevExpress.XtraBars.Docking2010;
@@ -39,7 +40,7 @@ namespace DradaVik.Tests
 
         // The test host has no entry assembly, which the plugin takes its version from when it
         // logs.
-        class WebPagePlugin : WebPagePluginProvider, ActionGroups.IPlugin
+        class WebPagePlugin : WebPagePluginProvider, IPlugin
         {
             public new int MajorVersion { get { return 1; } }
             public new int MinorVersion { get { return 0; } }
@@ -71,7 +72,10 @@ namespace DradaVik.Tests
                 try
                 {
                     SettingsStorage.BaseConfigPath = Path.GetTempPath();
+                    // In place of the plugin other tests registered under the same ID.
                     var plugin = new WebPagePlugin();
+                    foreach (IPlugin other in PluginManager.Instance.GetAllPlugins().Where(p => p.PluginID == plugin.PluginID).ToList())
+                        PluginManager.Instance.RemovePlugin(other);
                     PluginManager.Instance.AddPlugin(plugin);
                     foreach (string name in names)
                     {
