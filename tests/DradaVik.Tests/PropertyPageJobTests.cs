@@ -240,5 +240,25 @@ namespace DradaVik.Tests
                 }));
             }
         }
+
+        // TEMPLATES > SSH: the template dialog (name only) saves with a name and no computer
+        // name, as a Remote Desktop template does.
+        [Fact]
+        public void SshTemplateSavesWithItsNameOnly()
+        {
+            var connection = (RoyalSSHConnection)EventHub.Hub.Store.CreateNewRoyalObjectByName("RoyalSSHConnection", true);
+            connection.IsConnectionTemplate = true;
+            RoyalDocument document = EventHub.Hub.Store.CreateNewDocument();
+            document.Add(connection, Guid.Empty);
+            using (PropertyDialog dialog = PluginManager.Instance.CreateNewTemplateDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.Controls.Find("DisplayName", true)[0].Text = "ssh template";
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Equal("ssh template", connection.Name);
+        }
     }
 }
