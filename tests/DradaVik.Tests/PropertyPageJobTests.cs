@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -7,6 +8,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using ActionGroups;
 using App.Dashboards;
+using App.ExternalApp.Pages;
+using App.Import.Settings2;
 using App.Pages;
 using App.ServerConfiguration;
 using DevExpress.XtraBars;
@@ -259,6 +262,69 @@ namespace DradaVik.Tests
                 }));
             }
             Assert.Equal("ssh template", connection.Name);
+        }
+
+        // Configure Management Endpoint leads to the connection's Management Endpoint page; bound
+        // there, the processes view lists this machine's processes through the endpoint.
+        [Fact]
+        public void ProcessesConnectionBoundToAnEndpointListsThroughIt()
+        {
+            Plugin<WindowsProcessesPlugin>();
+            var endpoint = Add<RoyalManagementEndpoint>("me");
+            endpoint.RoyalServerHost = "localhost";
+            var connection = Add<RoyalWindowsProcessesConnection>("processes");
+            connection.URI = "localhost";
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    Find<SimpleButton>(dialog, "RoyalImageButtonConfigME").PerformClick();
+                    Find<LookUpEdit>(dialog, "LookUpEditManagementEndpoint").EditValue = endpoint.ID;
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Equal(endpoint.ID, connection.ManagementEndpointID);
+            Assert.False(EventHub.Hub.IsUnmanagedConnection(connection));
+
+            using (var view = new GridControlProcesses())
+            {
+                view.CreateControl();
+                view.SetConnection(connection, null, false);
+                view.RefreshData();
+                var grid = (GridControl)view.Controls.Find("GridControlConnection", true)[0];
+                var watch = Stopwatch.StartNew();
+                while (grid.DataSource == null && watch.Elapsed < TimeSpan.FromSeconds(20))
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
+                var gridView = (GridView)grid.MainView;
+                Assert.Contains(Enumerable.Range(0, gridView.DataRowCount), r => Process.GetCurrentProcess().Id.Equals(gridView.GetRowCellValue(r, "ProcessId")));
+            }
+        }
+
+        // The Plugin page sets an SSH connection to the PuTTY-based plugin, which then handles it.
+        [Fact]
+        public void SshConnectionSetToPuttyOnThePluginPageUsesIt()
+        {
+            PluginManager.Instance.AssignPluginToObjectType(Plugin<TerminalPlugin>());
+            var putty = Plugin<PuttyPlugin>();
+            var connection = Add<RoyalSSHConnection>("shell");
+            connection.URI = "127.0.0.1";
+            Assert.IsType<TerminalPlugin>(PluginManager.Instance.FindDashboardPluginFor(connection));
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.SelectPage("Plugin");
+                    Find<CheckEdit>(dialog, "CheckEditUseDefault").Checked = false;
+                    Find<LookUpEdit>(dialog, "LookUpEditPlugin").EditValue = putty.PluginID;
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Same(putty, PluginManager.Instance.FindDashboardPluginFor(connection));
         }
     }
 }
