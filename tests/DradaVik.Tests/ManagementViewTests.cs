@@ -75,8 +75,22 @@ namespace DradaVik.Tests
         [Fact]
         public void EndpointTestSucceeds()
         {
+            Assert.Equal("Management Endpoint", TestEndpoint("localhost"));
+        }
+
+        // Test against an endpoint on a host that isn't this machine reports the failure.
+        [Fact]
+        public void EndpointTestOnAnotherHostFails()
+        {
+            Assert.Equal("The management request failed.", TestEndpoint("no-such-host.invalid"));
+        }
+
+        // Clicks Test Management Endpoint for an endpoint on the host and returns the caption of
+        // the message box that reports the result.
+        string TestEndpoint(string host)
+        {
             var endpoint = (RoyalManagementEndpoint)store.CreateNewRoyalObjectByName("RoyalManagementEndpoint");
-            endpoint.RoyalServerHost = "localhost";
+            endpoint.RoyalServerHost = host;
             doc.Add(endpoint, Guid.Empty);
             // The grid's rows come back through a background worker: its completion must reach
             // this thread (see TerminalConnectionTests.FormContext).
@@ -84,12 +98,12 @@ namespace DradaVik.Tests
             var form = new Form();
             IntPtr handle = form.Handle;
             System.Threading.SynchronizationContext.SetSynchronizationContext(new TerminalConnectionTests.FormContext { Form = form });
+            // The result comes as a message box, whose caption tells success from failure.
+            string caption = null;
             using (form)
             using (var control = new ManagementEndpointGridControl())
             {
                 control.ContextObject = endpoint;
-                // The result comes as a message box, whose caption tells success from failure.
-                string caption = null;
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
@@ -104,9 +118,9 @@ namespace DradaVik.Tests
                 barManager.Items.OfType<BarButtonItem>().Single(i => i.Caption == "Test Management Endpoint").PerformClick();
                 WaitFor(() => caption != null);
                 timer.Stop();
-                Assert.Equal("Management Endpoint", caption);
             }
             WindowsFormsSynchronizationContext.AutoInstall = true;
+            return caption;
         }
     }
 }

@@ -10,8 +10,8 @@ namespace CytaTro.Server.RoyalServer
 	/// <summary>
 	/// Sends requests to a management module and reports the answers. A request runs on this
 	/// machine when the caller asks for local execution: the ExecuteLocally handler runs the
-	/// module and hands back its response XML. Any other request goes to the management server,
-	/// which answers with its response XML.
+	/// module and hands back its response XML. Any other request goes to the management server at
+	/// the ManagementEndpoint's host and port, which answers with its response XML.
 	/// </summary>
 	public class ManagementConnectionHelper : IDisposable
 	{
@@ -37,6 +37,10 @@ namespace CytaTro.Server.RoyalServer
 			: this(moduleId, credentials, updateManager, userName)
 		{
 			DestinationHost = connection.URI;
+			// The endpoint is read as EventHub.IsUnmanagedConnection reads it.
+			connection.BeginTemporaryMode(false);
+			ManagementEndpoint = connection.Store.GetObjectByID(connection.ManagementEndpointID) as RoyalManagementEndpoint;
+			connection.EndTemporaryMode(false);
 		}
 
 		public string DestinationHost { get; set; }
@@ -119,7 +123,7 @@ namespace CytaTro.Server.RoyalServer
 				}
 				else
 				{
-					responseXml = ManagementServer.SendRequest(request);
+					responseXml = ManagementServer.SendRequest(ManagementEndpoint.RoyalServerHost, ManagementEndpoint.RoyalServerPort, request);
 				}
 				args.Response = RUSerialization.Deserialize<RoyalServerResponse>(responseXml);
 			}
