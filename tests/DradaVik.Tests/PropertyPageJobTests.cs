@@ -140,6 +140,28 @@ namespace DradaVik.Tests
         }
 
         [Fact]
+        public void CommandTaskPropertiesSaveTheCredentialChosenOnTheCredentialsPage()
+        {
+            Plugin<CommandTaskPlugin>();
+            var credential = Add<RoyalCredential>("dv-runas");
+            credential.UserName = "dvtask";
+            var task = Add<RoyalCommandTask>("whoami");
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(task, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.SelectPage("Credentials");
+                    Find<ComboBoxEdit>(dialog, "ComboBoxCredentialMode").SelectedIndex = 2;
+                    Find<LookUpEdit>(dialog, "ComboBoxPredefinedCredential").EditValue = credential.ID;
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Equal(CredentialModes.ByID, task.CredentialMode);
+            Assert.Equal("dvtask", task.GetEffectiveCredential().Username);
+        }
+
+        [Fact]
         public void PluginListHoldsTheRegisteredPluginsAndOpensTheirSettings()
         {
             var keePass = Plugin<KeePassImportPlugin>();

@@ -19,9 +19,9 @@ using ns33;
 namespace gallelia.DradaVik.Shell.Common
 {
     /// <summary>
-    /// The credentials of a connection, folder or document (or of a management endpoint): taken
-    /// from the parent folder, typed username and password, an existing credential by ID or a
-    /// credential looked up by name at connect time. Other pages ask it for "UserName" and
+    /// The credentials of a connection, folder or document (or of a task or management endpoint):
+    /// taken from the parent folder, typed username and password, an existing credential by ID or
+    /// a credential looked up by name at connect time. Other pages ask it for "UserName" and
     /// "Password".
     /// </summary>
     public class CredentialsPage : PropertyPageBase
@@ -31,6 +31,11 @@ namespace gallelia.DradaVik.Shell.Common
         /// existing credential, credential by name.
         /// </summary>
         private static readonly int[] CredentialModeValues = { 0, CredentialModes.ManualEntry, CredentialModes.ByID, CredentialModes.ByName };
+
+        /// <summary>
+        /// The same entries as a key sequence task numbers them.
+        /// </summary>
+        private static readonly int[] KeySequenceCredentialModeValues = { 0, KeySequenceCredentialModes.UseSpecifiedUsername, KeySequenceCredentialModes.ById, KeySequenceCredentialModes.ByName };
 
         private IContainer components;
         private LayoutControl LayoutControlPage;
@@ -92,9 +97,10 @@ namespace gallelia.DradaVik.Shell.Common
             base.SetPageFromObject(dataObject);
 
             var endpoint = dataObject as RoyalManagementEndpoint;
+            var task = dataObject as RoyalTask;
             var royalObject = dataObject as RoyalObject;
-            if (endpoint == null && royalObject == null)
-                throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalObject\" or \"RoyalManagementEndpoint\" object.".FormatWith(dataObject.GetType().Name));
+            if (endpoint == null && task == null && royalObject == null)
+                throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalObject\", \"RoyalTask\" or \"RoyalManagementEndpoint\" object.".FormatWith(dataObject.GetType().Name));
 
             TextBoxPassword.SetupEditControl(true, true, true, RoyalObjectExtensions.IsPasswordHidingLocked(((RoyalBase)dataObject).GetDocument()));
 
@@ -109,6 +115,17 @@ namespace gallelia.DradaVik.Shell.Common
                 TextBoxUsername.Text = endpoint.RoyalServerUsername;
                 TextBoxPassword.Text = endpoint.RoyalServerPassword;
                 ComboBoxCredentialName.Text = endpoint.RoyalServerCredentialName;
+            }
+            else if (task != null)
+            {
+                // A task has its own credential fields, like an endpoint.
+                LayoutControlItemFromParent.Visibility = LayoutVisibility.Never;
+                LayoutControlItemAutologon.Visibility = LayoutVisibility.Never;
+                PopulateCredentials(task.CredentialId);
+                ComboBoxCredentialMode.SelectedIndex = Math.Max(0, Array.IndexOf(ModeValuesOf(task), task.CredentialMode));
+                TextBoxUsername.Text = task.CredentialUsername;
+                TextBoxPassword.Text = task.CredentialPassword;
+                ComboBoxCredentialName.Text = task.CredentialName;
             }
             else
             {
@@ -129,7 +146,7 @@ namespace gallelia.DradaVik.Shell.Common
         {
             base.UpdateObjectFromPage(ref dataObject);
 
-            int mode = CredentialModeValues[Math.Max(0, ComboBoxCredentialMode.SelectedIndex)];
+            int mode = ModeValuesOf(dataObject)[Math.Max(0, ComboBoxCredentialMode.SelectedIndex)];
             Guid credentialId = ComboBoxPredefinedCredential.EditValue is Guid ? (Guid)ComboBoxPredefinedCredential.EditValue : Guid.Empty;
             var endpoint = dataObject as RoyalManagementEndpoint;
             if (endpoint != null)
@@ -142,9 +159,20 @@ namespace gallelia.DradaVik.Shell.Common
                 return;
             }
 
+            var task = dataObject as RoyalTask;
+            if (task != null)
+            {
+                task.CredentialMode = mode;
+                task.CredentialUsername = TextBoxUsername.Text;
+                task.CredentialPassword = TextBoxPassword.GetPassword();
+                task.CredentialId = credentialId;
+                task.CredentialName = ComboBoxCredentialName.Text;
+                return;
+            }
+
             var royalObject = dataObject as RoyalObject;
             if (royalObject == null)
-                throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalObject\" or \"RoyalManagementEndpoint\" object.".FormatWith(dataObject.GetType().Name));
+                throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalObject\", \"RoyalTask\" or \"RoyalManagementEndpoint\" object.".FormatWith(dataObject.GetType().Name));
 
             // While the parent's credentials are used, the fields show the parent's values; they
             // are not copied into the object.
@@ -222,6 +250,11 @@ namespace gallelia.DradaVik.Shell.Common
             LayoutControlItemPassword.Visibility = LayoutControlItemUsername.Visibility;
             LayoutControlItemCredential.Visibility = own && mode == CredentialModes.ByID ? LayoutVisibility.Always : LayoutVisibility.Never;
             LayoutControlItemCredentialName.Visibility = own && mode == CredentialModes.ByName ? LayoutVisibility.Always : LayoutVisibility.Never;
+        }
+
+        private static int[] ModeValuesOf(object dataObject)
+        {
+            return dataObject is RoyalKeySequenceTask ? KeySequenceCredentialModeValues : CredentialModeValues;
         }
 
         private void PopulateCredentials(Guid guid)
