@@ -206,13 +206,18 @@ namespace ns6
 			sortArgument.SortDirection3 = (((int)ComboBoxSortDirection3.EditValue == 0) ? RoyalStore.SortDirection.Ascending : RoyalStore.SortDirection.Descending);
 			sortArgument.ApplyToSubfolders = CheckBoxApplyToSubfolders.Checked;
 			// In ApplicationSettings mode the result is written to the stored options and
-			// dataObject is left unchanged; otherwise the caller receives the new argument.
+			// dataObject is left unchanged; otherwise the caller receives the new argument, and
+			// with "Save as default sort setting" checked it becomes the stored default as well.
 			if (base.EditMode == PageEditMode.ApplicationSettings)
 			{
 				EventHub.Hub.Store.Options.SortDefaultCriteria = sortArgument;
 			}
 			else
 			{
+				if (CheckBoxSetAsDefault.Checked)
+				{
+					EventHub.Hub.Store.Options.SortDefaultCriteria = sortArgument;
+				}
 				dataObject = sortArgument;
 			}
 		}

@@ -488,8 +488,8 @@ namespace gallelia.DradaVik
       if (objects.Count != 1)
         return;
       RoyalBase royalBase = objects[0];
-      // The sort starts from a copy of the stored default criteria, so changes in the dialog never
-      // change the saved defaults.
+      // The sort starts from a copy of the stored default criteria, so the arguments changed below
+      // never change the saved defaults; only the dialog's "Save as default sort setting" does.
       RoyalStore.SortArgument sortArgument = new RoyalStore.SortArgument()
       {
         ApplyToSubfolders = EventHub.Hub.Store.Options.SortDefaultCriteria.ApplyToSubfolders,
@@ -519,6 +519,9 @@ namespace gallelia.DradaVik
           }
           else
             ((Component) propertyDialog).Dispose();
+          // As after the Options dialog: the settings are saved with the criteria the page may have
+          // made the default.
+          EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
         }
       }
       else
