@@ -1,9 +1,14 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Backstage.Import;
 using App.Dialogs;
 using DevExpress.XtraEditors;
+using ns27;
+using gallelia.DradaVik;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Shell;
 using gallelia.DradaVik.Shell.Common;
@@ -142,6 +147,68 @@ namespace DradaVik.Tests
             store.Sort(folder, criteria);
             Assert.Equal(new[] { "echo-ssh", "charlie-rdp", "bravo-rdp", "alpha-ssh" }, folder.GetChildren(false).Select(c => c.Name));
             store.CloseDocument(doc, false);
+        }
+
+        // Runs the command as the main window's edit handler does; the window is built as a plain
+        // form only, enough to own the dialogs the command opens.
+        static void Run(EditCommand command, RoyalFolder folder)
+        {
+            MainWindow window = TaskMenuTests.MenuWindow();
+            typeof(Form).GetConstructor(Type.EmptyTypes).Invoke(window, null);
+            typeof(MainWindow).GetMethod("OnEditCommand", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[]
+            {
+                null, new EditCommandEventArgs { Command = command, ObjectsToEdit = new List<RoyalBase> { folder } }
+            });
+        }
+
+        // With "Save as default sort setting" ticked, as it starts, the criteria picked in Custom
+        // Sort become the default and the settings are saved (SortPage, MainWindow.SortFolder):
+        // Sort then sorts by them, and the saved settings hold them for the next start.
+        [Fact]
+        public void CustomSortSavedAsDefaultIsWhatSortUses()
+        {
+            RoyalStore programStore = EventHub.Hub.Store;
+            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            string settings = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".config");
+            store.ApplicationDocument.FileName = settings;
+            EventHub.Hub.Store = store;
+            try
+            {
+                var folder = (RoyalFolder)store.CreateNewRoyalObjectByName("RoyalFolder");
+                store.CreateNewDocument().Add(folder, Guid.Empty);
+                AddConnection(folder, "RoyalSSHConnection", "alpha-ssh");
+                AddConnection(folder, "RoyalRDSConnection", "charlie-rdp");
+                using (var timer = new Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (PropertyDialog dialog in Application.OpenForms.OfType<PropertyDialog>().ToList())
+                        {
+                            Pick(dialog, "ComboBoxSortCriteria1", "Display Name");
+                            Pick(dialog, "ComboBoxSortDirection1", "Sort Descending");
+                            dialog.AcceptDialog();
+                        }
+                    };
+                    timer.Start();
+                    Run(EditCommand.CustomSort, folder);
+                }
+                AddConnection(folder, "RoyalSSHConnection", "bravo-ssh");
+
+                Run(EditCommand.Sort, folder);
+
+                Assert.Equal(new[] { "charlie-rdp", "bravo-ssh", "alpha-ssh" }, folder.GetChildren(false).Select(c => c.Name));
+                var restarted = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+                restarted.LoadDocument(settings);
+                RoyalStore.SortArgument saved = restarted.Options.SortDefaultCriteria;
+                Assert.Equal(new object[] { RoyalStore.SortCriteria.Name, RoyalStore.SortDirection.Descending }, new object[] { saved.SortCriteria1, saved.SortDirection1 });
+            }
+            finally
+            {
+                EventHub.Hub.Store = programStore;
+                File.Delete(settings);
+            }
         }
     }
 }
