@@ -1,13 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using App.ButtonPainting;
+using DevExpress.XtraEditors;
 using gallelia.DradaVik.Events;
+using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
+using ns27;
 using RoyalDocumentLibrary;
 using Xunit;
 using static DradaVik.Tests.TerminalConnectionTests;
@@ -142,6 +147,56 @@ namespace DradaVik.Tests
                 Assert.NotSame(external, embeddedForm);
                 Assert.True(external.IsDisposed);
                 Assert.Contains("emb-7", screen);
+            }
+        }
+
+        // Properties of a connected terminal, the text colour changed on the Colors page, OK, and
+        // Yes to applying the settings now: the terminal takes the colour and goes on working.
+        [Fact]
+        public void EditedSettingsAreAppliedToTheConnectedTerminal()
+        {
+            using (TestSshd sshd = TestSshd.Start())
+            {
+                if (sshd == null)
+                    return;
+                RoyalSSHConnection connection = NewConnection("ssh", sshd.Port);
+                bool edited = false;
+                Color foreColor = Color.Empty;
+
+                string screen = Session(connection, "dvtest", sshd.Password,
+                    new Step
+                    {
+                        Ready = s => s.Contains("$") && !edited,
+                        Act = (client, terminal) =>
+                        {
+                            edited = true;
+                            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, connection.GetParent()))
+                            {
+                                dialog.Shown += (s, e) =>
+                                {
+                                    dialog.SelectPage(ns33.ColorsPage.GetPageTitle());
+                                    // Custom Palette and Text Colors shows the text colour.
+                                    ((ComboBoxEdit)dialog.Controls.Find("ComboBoxEditColorScheme", true)[0]).SelectedIndex = 2;
+                                    ((ComboBoxEdit)dialog.Controls.Find("ComboBoxEditText", true)[0]).SelectedIndex = 10;
+                                    dialog.AcceptDialog();
+                                };
+                                dialog.ShowDialog();
+                            }
+                            // The apply question is answered Yes.
+                            var answer = new System.Windows.Forms.Timer { Interval = 200 };
+                            answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.DialogResult = DialogResult.Yes);
+                            answer.Start();
+                            EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, connection);
+                            answer.Dispose();
+                            foreColor = terminal.ForeColor;
+                            terminal.PasteText("echo ed-$((4*4))\n");
+                        }
+                    },
+                    new Step { Ready = s => s.Contains("ed-16") });
+
+                Assert.Equal("10", connection.ForeColor);
+                Assert.Equal(Color.FromArgb(0x55, 0xFF, 0x55).ToArgb(), foreColor.ToArgb());
+                Assert.Contains("ed-16", screen);
             }
         }
     }

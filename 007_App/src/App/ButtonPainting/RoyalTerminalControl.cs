@@ -48,7 +48,9 @@ namespace App.ButtonPainting
         }
 
         /// <summary>
-        /// Font and colours; a colour that is not set or cannot be read keeps the current one.
+        /// Font and colours; BackColor and ForeColor hold palette indexes, so the colours are the
+        /// ones the Colors page resolves from them. A colour that is not set or cannot be read keeps
+        /// the current one.
         /// </summary>
         public void ApplyAppearance(RoyalSSHConnection connection)
         {
@@ -58,8 +60,8 @@ namespace App.ButtonPainting
                 {
                     Font = new Font(connection.Font, connection.FontSize > 0 ? connection.FontSize : 10f, connection.FontIsBold ? FontStyle.Bold : FontStyle.Regular);
                 }
-                BackColor = ReadColor(connection.BackColor, BackColor);
-                ForeColor = ReadColor(connection.ForeColor, ForeColor);
+                BackColor = ReadColor(connection.ColorDefaultBackground, BackColor);
+                ForeColor = ReadColor(connection.ColorDefaultForeground, ForeColor);
             });
         }
 
