@@ -1,13 +1,16 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Backstage.Import;
+using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using gallelia.DradaVik;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Shell;
+using ns14;
 using Resources;
 using RoyalDocumentLibrary;
 using Xunit;
@@ -62,6 +65,49 @@ namespace DradaVik.Tests
                 RoyalObjectExtensions.SelectFolder(form, null, true).Add(task, Guid.Empty);
                 Assert.Equal(tasks, task.GetParent());
             }
+            store.CloseDocument(doc, false);
+        }
+
+        // Tasks is right-clicked in the navigation tree; the shared context menu shows Add, the
+        // main window's drop-down button (bbiEditAddGeneral, whose own command opens the Add dialog).
+        // Clicking Add in the menu only opens its submenu: the dialog's command does not run.
+        [Fact]
+        public void AddInTheContextMenuOfTasksOnlyOpensItsSubmenu()
+        {
+            const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+            RoyalStore store = EventHub.Hub.Store;
+            CommandManager commands = EventHub.Hub.ShellCommandManager;
+            foreach (FieldInfo field in typeof(CommandManager).GetFields().Where(f => f.GetValue(commands) == null))
+            {
+                field.SetValue(commands, Activator.CreateInstance(field.FieldType));
+            }
+            BarButtonItem shellAdd = commands.AddItemButton;
+            var addMenu = new PopupMenu();
+            addMenu.AddItem(new BarButtonItem { Caption = "Command Task" });
+            commands.AddItemButton = new BarButtonItem { Caption = "Add", ButtonStyle = BarButtonStyle.DropDown, DropDownControl = addMenu };
+            int addCommands = 0;
+            commands.AddItemButton.ItemClick += (s, e) => addCommands++;
+            RoyalDocument doc = store.CreateNewDocument();
+            using (var form = new Form { Width = 400, Height = 400 })
+            using (var tree = new NavigationTree { TreeMode = NavigationTree.NavigationMode.Main, Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(tree);
+                form.Show();
+                tree.RefreshTree(doc);
+                Application.DoEvents();
+                var list = (DevExpress.XtraTreeList.TreeList)typeof(NavigationTree).GetField("TreeViewNavigation", Private).GetValue(tree);
+                Point tasks = Enumerable.Range(0, list.Height).SelectMany(y => Enumerable.Range(0, list.Width / 4).Select(x => new Point(x * 4, y)))
+                    .First(p => list.CalcHitInfo(p).HitInfoType == DevExpress.XtraTreeList.HitInfoType.Cell && "Tasks".Equals(list.CalcHitInfo(p).Node["Name"]));
+
+                typeof(NavigationTree).GetMethod("TreeViewNavigation_MouseClick", Private).Invoke(tree, new object[] { list, new MouseEventArgs(MouseButtons.Right, 1, tasks.X, tasks.Y, 0) });
+                var strip = (ContextMenuStrip)typeof(PopupMenu).GetField("strip", Private).GetValue(commands.ItemContextMenu);
+                strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Add").PerformClick();
+
+                Assert.Equal(0, addCommands);
+                commands.ItemContextMenu.HidePopup();
+            }
+            commands.AddItemButton = shellAdd;
+            EventHub.Hub.ShellSelectionManager.SelectItem(store.ApplicationDocument, ItemState.Pending);
             store.CloseDocument(doc, false);
         }
     }

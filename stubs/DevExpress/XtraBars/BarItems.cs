@@ -312,8 +312,8 @@ namespace DevExpress.XtraBars
 				ToolStripDropDownItem view;
 				if (place == BarLinkPlace.Menu)
 				{
+					// In a menu the item only opens its drop-down as a submenu.
 					view = new ToolStripMenuItem();
-					view.Click += (s, e) => link.OnViewClick();
 				}
 				else if (ActAsDropDown)
 				{
