@@ -1,5 +1,7 @@
 using System;
+using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using App.Dashboard;
 using DevExpress.XtraGrid;
@@ -49,6 +51,58 @@ namespace DradaVik.Tests
                 Assert.Contains(credential, gridControl.GetSelectedObjects());
                 gridControl.ContextObject = folder;
                 Assert.Equal(1, changes);
+            }
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+            store.CloseDocument(doc, false);
+        }
+
+        // Two rows of the folder grid are picked, then another row is clicked: the dashboard
+        // hears of the new selection once, with the clicked row alone (each change of selection
+        // reselects the shell's objects, which is slow; a ctrl-click made meanwhile lost its ctrl).
+        [Fact]
+        public void AClickOnARowChangesTheSelectionOnce()
+        {
+            RoyalStore store = EventHub.Hub.Store;
+            RoyalDocument doc = store.CreateNewDocument();
+            foreach (string name in new[] { "A", "B", "C" })
+            {
+                var credential = (RoyalCredential)store.CreateNewRoyalObjectByName("RoyalCredential");
+                credential.Name = name;
+                doc.Add(credential, Guid.Empty);
+            }
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            var form = new Form { Width = 800, Height = 600 };
+            IntPtr handle = form.Handle;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new TerminalConnectionTests.FormContext { Form = form });
+            using (form)
+            using (var gridControl = new FolderDetailsGridControl { Dock = DockStyle.Fill })
+            {
+                form.Controls.Add(gridControl);
+                form.Show();
+                var grid = gridControl.Controls.OfType<GridControl>().Single();
+                var view = (GridView)grid.MainView;
+                gridControl.ContextObject = doc;
+                for (int i = 0; i < 100 && grid.DataSource == null; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Func<string, int> row = name => Enumerable.Range(0, view.DataRowCount).Single(r => name.Equals(view.GetRowCellValue(r, "Name")));
+                view.SelectRow(row("A"));
+                view.SelectRow(row("B"));
+                Application.DoEvents();
+                int changes = 0;
+                gridControl.SelectionChanged += (s, e) => changes++;
+
+                var rows = grid.Controls.OfType<DataGridView>().Single();
+                Rectangle cell = rows.GetCellDisplayRectangle(0, row("C"), false);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0);
+                typeof(DataGridView).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { click });
+                typeof(DataGridView).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rows, new object[] { click });
+                Application.DoEvents();
+
+                Assert.Equal(1, changes);
+                Assert.Equal(new[] { "C" }, gridControl.GetSelectedObjects().Select(o => o.Name).ToArray());
             }
             WindowsFormsSynchronizationContext.AutoInstall = true;
             store.CloseDocument(doc, false);

@@ -1065,7 +1065,14 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 		void Grid_Click(object sender, EventArgs e) { RaiseClick(e); }
 		void Grid_DoubleClick(object sender, EventArgs e) { RaiseDoubleClick(e); }
-		void Grid_MouseDown(object sender, MouseEventArgs e) { RaiseMouseDown(e); }
+		void Grid_MouseDown(object sender, MouseEventArgs e)
+		{
+			RaiseMouseDown(e);
+			// The DataGridView then changes the selection cell by cell and row by row; the view's
+			// SelectionChanged comes once for the click, when the DataGridView is done with it.
+			BeginSelection();
+			grid.BeginInvoke(new MethodInvoker(EndSelection));
+		}
 		void Grid_MouseUp(object sender, MouseEventArgs e) { RaiseMouseUp(e); }
 		void Grid_MouseMove(object sender, MouseEventArgs e) { RaiseMouseMove(e); }
 		void Grid_MouseWheel(object sender, MouseEventArgs e) { RaiseMouseWheel(e); }
