@@ -409,6 +409,11 @@ namespace DevExpress.XtraBars.Ribbon
 				var selected = SelectedPage;
 				var visible = TotalPageCategory.GetVisiblePages().Cast<RibbonPage>().ToList();
 				var current = tabs.TabPages.Cast<TabPage>().Select(t => (RibbonPage)t.Tag).ToList();
+				if (visible.SequenceEqual(current))
+				{
+					// The same pages: nothing to change, and no focus to keep (which takes seconds on Mono).
+					return;
+				}
 				TabFocus.Keep(tabs, () =>
 				{
 					if (!visible.SequenceEqual(current))
