@@ -416,19 +416,16 @@ namespace DevExpress.XtraBars.Ribbon
 				}
 				TabFocus.Keep(tabs, () =>
 				{
-					if (!visible.SequenceEqual(current))
+					tabs.SuspendLayout();
+					foreach (TabPage tab in tabs.TabPages.Cast<TabPage>().ToList())
 					{
-						tabs.SuspendLayout();
-						foreach (TabPage tab in tabs.TabPages.Cast<TabPage>().ToList())
-						{
-							tabs.TabPages.Remove(tab);
-						}
-						foreach (var page in visible)
-						{
-							tabs.TabPages.Add(page.TabPage);
-						}
-						tabs.ResumeLayout(true);
+						tabs.TabPages.Remove(tab);
 					}
+					foreach (var page in visible)
+					{
+						tabs.TabPages.Add(page.TabPage);
+					}
+					tabs.ResumeLayout(true);
 					if (tabs.SelectedIndex >= tabs.TabCount)
 					{
 						tabs.SelectedIndex = tabs.TabCount - 1;
