@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -203,8 +204,18 @@ namespace DradaVik.Tests
                     return;
                 string token = Guid.NewGuid().ToString("N").Substring(0, 8);
 
-                string screen = Session(NewConnection("ssh", sshd.Port), "dvtest", sshd.Password, "$", "echo " + token + "$((6*7))\n", token + "42");
+                RoyalSSHConnection connection = NewConnection("ssh", sshd.Port);
+                // Custom colours as the Colors page saves them: the terminal connects with them.
+                connection.ColorDefaultBackground = "#0000BB";
+                connection.ColorDefaultForeground = "#FFFF55";
+                Color back = Color.Empty, fore = Color.Empty;
+
+                string screen = Session(connection, "dvtest", sshd.Password,
+                    new Step { Ready = s => s.Contains("$"), Act = (client, terminal) => { back = terminal.BackColor; fore = terminal.ForeColor; terminal.PasteText("echo " + token + "$((6*7))\n"); } },
+                    new Step { Ready = s => s.Contains(token + "42") });
                 Assert.Contains(token + "42", screen);
+                Assert.Equal(Color.FromArgb(0, 0, 0xBB).ToArgb(), back.ToArgb());
+                Assert.Equal(Color.FromArgb(0xFF, 0xFF, 0x55).ToArgb(), fore.ToArgb());
             }
         }
 

@@ -178,6 +178,8 @@ namespace DradaVik.Tests
                                     // Custom Palette and Text Colors shows the text colour.
                                     ((ComboBoxEdit)dialog.Controls.Find("ComboBoxEditColorScheme", true)[0]).SelectedIndex = 2;
                                     ((ComboBoxEdit)dialog.Controls.Find("ComboBoxEditText", true)[0]).SelectedIndex = 10;
+                                    // A colour the terminal can't show as its background keeps the current one.
+                                    dialog.Controls.Find("ButtonEdit0NormalBlack", true)[0].Text = "Transparent";
                                     dialog.AcceptDialog();
                                 };
                                 dialog.ShowDialog();

@@ -49,8 +49,8 @@ namespace App.ButtonPainting
 
         /// <summary>
         /// Font and colours; BackColor and ForeColor hold palette indexes, so the colours are the
-        /// ones the Colors page resolves from them. A colour that is not set or cannot be read keeps
-        /// the current one.
+        /// ones the Colors page resolves from them. A colour that is not set, cannot be read or is not
+        /// opaque (the control can't show it) keeps the current one.
         /// </summary>
         public void ApplyAppearance(RoyalSSHConnection connection)
         {
@@ -69,7 +69,8 @@ namespace App.ButtonPainting
         {
             try
             {
-                return string.IsNullOrWhiteSpace(value) ? current : ColorTranslator.FromHtml(value);
+                Color color = string.IsNullOrWhiteSpace(value) ? current : ColorTranslator.FromHtml(value);
+                return color.A == 255 ? color : current;
             }
             catch (Exception)
             {

@@ -612,6 +612,7 @@ namespace App.ExternalApp.Pages
                         break;
                 }
             }
+            terminal.ApplyAppearance(SSHConnection);
             terminal.ApplyConnectionSettings(SSHConnection);
             if (SSHConnection.TemporaryGet<int>(() => SSHConnection.DisplayMode) == 1)
             {
