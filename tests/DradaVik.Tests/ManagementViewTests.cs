@@ -1,13 +1,21 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using App.ExternalApp.Pages;
 using App.Import.Settings2;
+using App.ServerConfiguration;
 using CytaTro.Utils;
 using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using gallelia.DradaVik.Events;
+using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Shell;
 using ns23;
 using RoyalDocumentLibrary;
 using Xunit;
@@ -69,6 +77,53 @@ namespace DradaVik.Tests
                 view.ManagementConnection.Execute("TerminateProcess", parameters, 0, 0, EventHub.Hub.IsUnmanagedConnection(connection), true, gridView.GetRowCellValue(row, "__ComputerName").ToString());
                 Assert.True(sleeper.WaitForExit(20000));
             }
+        }
+
+        // A processes connection whose management endpoint names another host, opened in a tab
+        // as the main window does, reports the failure once and is not connected again by itself.
+        [Fact]
+        public void ProcessesViewOnAnUnreachableEndpointReportsOnce()
+        {
+            var endpoint = (RoyalManagementEndpoint)store.CreateNewRoyalObjectByName("RoyalManagementEndpoint");
+            endpoint.RoyalServerHost = "no-such-host.invalid";
+            doc.Add(endpoint, Guid.Empty);
+            var connection = (RoyalConnection)store.CreateNewRoyalObjectByName("RoyalWindowsProcessesConnection");
+            connection.URI = "localhost";
+            connection.ManagementEndpointID = endpoint.ID;
+            doc.Add(connection, Guid.Empty);
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            var form = new Form();
+            IntPtr handle = form.Handle;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new TerminalConnectionTests.FormContext { Form = form });
+            var boxes = new HashSet<Form>();
+            using (form)
+            {
+                var view = new TabbedView();
+                EventHub.Hub.DocumentManager = new DocumentManager { ContainerControl = form, View = view };
+                SettingsStorage.BaseConfigPath = Path.GetTempPath();
+                PluginManager.Instance.AddPlugin(new WindowsProcessesPlugin());
+                ConnectionClientBase client = PluginManager.Instance.FindDashboardPluginFor(connection).CreateConnectionClient();
+                client.TabDocument = (Document)view.AddDocument(client);
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        boxes.Add(dialog);
+                        dialog.DialogResult = DialogResult.No;
+                    }
+                };
+                timer.Start();
+                client.Connect(connection, null, false, string.Empty, null, string.Empty, string.Empty, string.Empty);
+                WaitFor(() => boxes.Count > 0);
+                object grid = connection.ObjectState;
+                DateTime end = DateTime.Now.AddSeconds(3);
+                WaitFor(() => DateTime.Now > end);
+                timer.Stop();
+                Assert.Single(boxes);
+                Assert.Same(grid, connection.ObjectState);
+            }
+            WindowsFormsSynchronizationContext.AutoInstall = true;
         }
 
         // A management endpoint's Test sends ListDrives to the management server and reports success.

@@ -173,11 +173,15 @@ namespace gallelia.DradaVik.Shell
         }
 
         /// <summary>
-        /// Tears the session down and connects it again in the same tab.
+        /// Tears the session down and connects it again in the same tab. The program's own
+        /// reconnect (userInitiated false) is not made for a management view: its tab stays as it
+        /// is.
         /// </summary>
         public void Reconnect(bool userInitiated = false)
         {
-            if (ConnectionObject == null || IsReconnecting || connectionManager.IsConnecting || connectionManager.IsDisconnecting)
+            // A management view asks for it when its first query failed, which a new view only
+            // meets again; whether the view has shown data can't be read from here.
+            if (ConnectionObject == null || IsReconnecting || connectionManager.IsConnecting || connectionManager.IsDisconnecting || (!userInitiated && ConnectionObject.ObjectState is GridControlManagementEndpointBase))
             {
                 return;
             }
