@@ -80,7 +80,8 @@ namespace DradaVik.Tests
         }
 
         // A processes connection whose management endpoint names another host, opened in a tab
-        // as the main window does, reports the failure once and is not connected again by itself.
+        // as the main window does, reports the failure once and is not connected again by itself;
+        // closing its tab ends the connection.
         [Fact]
         public void ProcessesViewOnAnUnreachableEndpointReportsOnce()
         {
@@ -122,6 +123,12 @@ namespace DradaVik.Tests
                 timer.Stop();
                 Assert.Single(boxes);
                 Assert.Same(grid, connection.ObjectState);
+
+                // Closing the tab, as the main window does once disconnecting is agreed, ends the connection.
+                client.Disconnect();
+                client.TabDocument.Close();
+                WaitFor(() => !connection.IsConnected);
+                Assert.False(connection.IsConnected);
             }
             WindowsFormsSynchronizationContext.AutoInstall = true;
         }

@@ -39,6 +39,7 @@ namespace gallelia.DradaVik.Shell
         public LabelControl DisconnectedHint;
 
         private readonly DeferredConnectionManager connectionManager = new DeferredConnectionManager();
+        private readonly SynchronizationContext uiContext = SynchronizationContext.Current;
         private List<RoyalBase> pendingConnections;
         private string connectCommandId = string.Empty;
         private RoyalCredential connectCredential;
@@ -179,8 +180,8 @@ namespace gallelia.DradaVik.Shell
         /// </summary>
         public void Reconnect(bool userInitiated = false)
         {
-            // A management view asks for it when its first query failed, which a new view only
-            // meets again; whether the view has shown data can't be read from here.
+            // A management view asks for one when its first query failed, which a new view would
+            // only meet again, with its message.
             if (ConnectionObject == null || IsReconnecting || connectionManager.IsConnecting || connectionManager.IsDisconnecting || (!userInitiated && ConnectionObject.ObjectState is GridControlManagementEndpointBase))
             {
                 return;
@@ -350,6 +351,13 @@ namespace gallelia.DradaVik.Shell
             }
             if (e.Command == DeferredConnectionManager.ConnectionCommand.Disconnect)
             {
+                // Closing the tab disposes the client before its session is down; the disconnect
+                // is still finished, on the thread that made the client.
+                if (IsDisposed)
+                {
+                    uiContext.Post(delegate { FinishDisconnect(); }, null);
+                    return;
+                }
                 InvokeOnUiThread(FinishDisconnect);
                 return;
             }
