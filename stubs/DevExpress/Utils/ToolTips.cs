@@ -122,7 +122,9 @@ namespace DevExpress.Utils
 		public DefaultBoolean AllowHtmlText { get; set; }
 	}
 
-	/// <summary>Shows tooltips through a WinForms ToolTip. GetActiveObjectInfo is asked on mouse moves over the controls it serves.</summary>
+	/// <summary>Shows tooltips through a WinForms ToolTip. GetActiveObjectInfo is asked on mouse moves over the controls it serves;
+	/// a mouse press there hides the hint until the pointer reaches another object, as under Mono the hint's window (over the
+	/// next row) takes a click made on it before the program has handled the pointer leaving the control (while a pick loads).</summary>
 	public class ToolTipController : Component, ISupportInitialize
 	{
 		static ToolTipController defaultController;
@@ -194,6 +196,7 @@ namespace DevExpress.Utils
 		{
 			c.MouseMove += (s, e) => OnClientMouseMove(client, c, e);
 			c.MouseLeave += (s, e) => HideHint();
+			c.MouseDown += (s, e) => toolTip.Hide(client);
 			c.ControlAdded += (s, e) => Hook(client, e.Control);
 			foreach (Control child in c.Controls) Hook(client, child);
 		}
