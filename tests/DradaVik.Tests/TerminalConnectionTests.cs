@@ -143,7 +143,7 @@ namespace DradaVik.Tests
         }
 
         // Mono's Windows Forms context posts to the first thread that made one (an earlier test's),
-        // and each new control installs it; the app's background workers must report back here.
+        // and each new control installs it; the app's background workers must report back, or run, here.
         internal class FormContext : SynchronizationContext
         {
             public Form Form;
@@ -151,6 +151,11 @@ namespace DradaVik.Tests
             public override void Post(SendOrPostCallback d, object state)
             {
                 Form.BeginInvoke(d, new[] { state });
+            }
+
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                Form.Invoke(d, new[] { state });
             }
         }
 

@@ -109,7 +109,11 @@ namespace gallelia.DradaVik.Shell
             if (disposing)
             {
                 CloseExternalWindow();
-                ((IDisposable)connectionManager).Dispose();
+                // A disconnect under way still needs its workers; FinishDisconnect disposes them.
+                if (!IsDisconnecting)
+                {
+                    ((IDisposable)connectionManager).Dispose();
+                }
             }
             base.Dispose(disposing);
         }
@@ -272,14 +276,18 @@ namespace gallelia.DradaVik.Shell
                 DisconnectedHint.Text = string.IsNullOrEmpty(DisconnectMessage) ? Localizer.Translate("The connection has been closed.") : DisconnectMessage;
                 ShowLayout(LayoutControlDisconnectedHint);
                 UpdateTabImage();
-                UpdateActions();
             }
             else
             {
                 CloseTab();
             }
+            UpdateActions();
             IsDisconnectingRemotely = false;
             ConnectPendingConnections();
+            if (IsDisposed)
+            {
+                ((IDisposable)connectionManager).Dispose();
+            }
         }
 
         private void CloseTab()
@@ -326,7 +334,9 @@ namespace gallelia.DradaVik.Shell
 
         private void ConnectionManager_QueryDisconnectClientDestroy(object sender, DeferredConnectionManager.ConnectionManagerEventArgs e)
         {
-            OnDisconnecting(e);
+            // Run through the thread that made the client: closing the tab may have disposed it,
+            // and a disposed control can't be invoked on.
+            uiContext.Send(delegate { OnDisconnecting(e); }, null);
         }
 
         private void ConnectionManager_ConnectFailedOrCanceled(object sender, DeferredConnectionManager.ConnectionManagerEventArgs e)
@@ -351,14 +361,9 @@ namespace gallelia.DradaVik.Shell
             }
             if (e.Command == DeferredConnectionManager.ConnectionCommand.Disconnect)
             {
-                // Closing the tab disposes the client before its session is down; the disconnect
-                // is still finished, on the thread that made the client.
-                if (IsDisposed)
-                {
-                    uiContext.Post(delegate { FinishDisconnect(); }, null);
-                    return;
-                }
-                InvokeOnUiThread(FinishDisconnect);
+                // Closing the tab may dispose the client before its session is down; the
+                // disconnect is still finished, on the thread that made the client.
+                uiContext.Post(delegate { FinishDisconnect(); }, null);
                 return;
             }
             InvokeOnUiThread(() =>
