@@ -1,7 +1,7 @@
 // Stand-in for DevExpress.XtraBars.Docking2010.Views.Tabbed (TabbedView, Document, DocumentGroup): the view's
 // documents are the tab pages of a tab control in its documents host, each holding its control. Selecting a
 // tab raises DocumentActivated (the controller's Select shows a tab without it); closing one (its menu, a middle
-// click or Close) raises DocumentClosing first.
+// click or Close) raises DocumentClosing first; a double-click on a tab raises BeginFloating.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -205,6 +205,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 			tabs = new TabControl { Dock = DockStyle.Fill, ShowToolTips = true };
 			tabs.SelectedIndexChanged += (s, e) => OnSelectedTabChanged();
 			tabs.MouseUp += OnTabsMouseUp;
+			tabs.MouseDoubleClick += OnTabsMouseDoubleClick;
 			tabs.MouseWheel += (s, e) => host.ForwardMouseWheel(e);
 			host.Controls.Add(tabs);
 			if (Manager != null)
@@ -437,6 +438,16 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 			else if (e.Button == MouseButtons.Right)
 			{
 				ShowDocumentMenu(info, e.Location);
+			}
+		}
+
+		/// <summary>A double-click on a header asks BeginFloating; nothing floats, there are no floating panels.</summary>
+		private void OnTabsMouseDoubleClick(object sender, MouseEventArgs e)
+		{
+			var info = (TabbedViewHitInfo)CalcHitInfo(host.PointToClient(tabs.PointToScreen(e.Location)));
+			if (e.Button == MouseButtons.Left && info.Document != null)
+			{
+				RaiseBeginFloating(info.Document, FloatingReason.DoubleClick);
 			}
 		}
 

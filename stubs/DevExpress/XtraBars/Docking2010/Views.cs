@@ -477,6 +477,11 @@ namespace DevExpress.XtraBars.Docking2010.Views
 			return !e.Cancel;
 		}
 
+		protected void RaiseBeginFloating(BaseDocument document, FloatingReason reason)
+		{
+			BeginFloating?.Invoke(this, new BeginFloatingEventArgs(document, reason));
+		}
+
 		protected bool RaisePopupMenuShowing(PopupMenuShowingEventArgs e)
 		{
 			PopupMenuShowing?.Invoke(this, e);
