@@ -175,14 +175,14 @@ namespace gallelia.DradaVik.Shell
 
         /// <summary>
         /// Tears the session down and connects it again in the same tab. The program's own
-        /// reconnect (userInitiated false) is not made for a management view: its tab stays as it
-        /// is.
+        /// reconnect (userInitiated false) is not made for a management view whose grid has no
+        /// data yet: its tab stays as it is.
         /// </summary>
         public void Reconnect(bool userInitiated = false)
         {
             // A management view asks for one when its first query failed, which a new view would
             // only meet again, with its message.
-            if (ConnectionObject == null || IsReconnecting || connectionManager.IsConnecting || connectionManager.IsDisconnecting || (!userInitiated && ConnectionObject.ObjectState is GridControlManagementEndpointBase))
+            if (ConnectionObject == null || IsReconnecting || connectionManager.IsConnecting || connectionManager.IsDisconnecting || (!userInitiated && ConnectionObject.ObjectState is GridControlManagementEndpointBase view && (view.SplitContainerMain.Panel1.Controls[0] as DevExpress.XtraGrid.GridControl)?.DataSource == null))
             {
                 return;
             }
