@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using App.ExternalApp.Pages;
 using App.Import.Settings2;
@@ -10,9 +12,11 @@ using App.ServerConfiguration;
 using CytaTro.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
+using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using gallelia.DradaVik;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
@@ -129,6 +133,48 @@ namespace DradaVik.Tests
                 client.TabDocument.Close();
                 WaitFor(() => !connection.IsConnected);
                 Assert.False(connection.IsConnected);
+            }
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+        }
+
+        // A connected processes tab whose header is double-clicked, with the main window's handler
+        // on the tabbed view and the tab option 2, connects again: a new view lists the processes.
+        [Fact]
+        public void ProcessesTabDoubleClickedReconnects()
+        {
+            var connection = (RoyalConnection)store.CreateNewRoyalObjectByName("RoyalWindowsProcessesConnection");
+            connection.URI = "localhost";
+            doc.Add(connection, Guid.Empty);
+            store.Options.MouseDoubleClickModeConnectionTabs = 2;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            var form = new Form();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(new TerminalConnectionTests.FormContext { Form = form });
+            using (form)
+            {
+                var view = new TabbedView();
+                EventHub.Hub.DocumentManager = new DocumentManager { ContainerControl = form, View = view };
+                var window = (MainWindow)FormatterServices.GetUninitializedObject(typeof(MainWindow));
+                GC.SuppressFinalize(window);
+                view.BeginFloating += (DocumentCancelEventHandler)Delegate.CreateDelegate(typeof(DocumentCancelEventHandler), window, "tabbedView_0_BeginFloating");
+                SettingsStorage.BaseConfigPath = Path.GetTempPath();
+                PluginManager.Instance.AddPlugin(new WindowsProcessesPlugin());
+                ConnectionClientBase client = PluginManager.Instance.FindDashboardPluginFor(connection).CreateConnectionClient();
+                client.TabDocument = (Document)view.AddDocument(client);
+                form.Show();
+                client.Connect(connection, null, false, string.Empty, null, string.Empty, string.Empty, string.Empty);
+                Func<object> rows = () => ((GridControl)((Control)connection.ObjectState).Controls.Find("GridControlConnection", true)[0]).DataSource;
+                WaitFor(() => connection.IsConnected && rows() != null);
+                object first = connection.ObjectState;
+
+                var tabs = (TabControl)client.Parent.Parent;
+                var header = tabs.GetTabRect(tabs.TabPages.IndexOf((TabPage)client.Parent));
+                typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabs, new object[] { new MouseEventArgs(MouseButtons.Left, 2, header.X + 5, header.Y + 5, 0) });
+                WaitFor(() => connection.ObjectState != first && connection.IsConnected && rows() != null);
+                Assert.NotSame(first, connection.ObjectState);
+                Assert.NotNull(rows());
+
+                client.Disconnect();
+                WaitFor(() => !connection.IsConnected);
             }
             WindowsFormsSynchronizationContext.AutoInstall = true;
         }
