@@ -127,9 +127,9 @@ namespace CytaTro.KeePass
 
         internal static string CalculateHash(this string plainText)
         {
-            // ASCII encoding turns non-ASCII characters into '?', so passwords differing only
-            // there hash alike.
-            var textBytes = System.Text.Encoding.ASCII.GetBytes(plainText);
+            // UTF-8 keeps non-ASCII characters distinct, so passwords differing only there hash
+            // differently; ASCII text gives the same bytes as in ASCII encoding.
+            var textBytes = System.Text.Encoding.UTF8.GetBytes(plainText);
 
             var hashAlgo = new SHA512Managed();
             // Hex output without dashes, 128 characters for the 64-byte digest.
