@@ -12,12 +12,6 @@ namespace RoyalDocumentLibrary
 	/// </summary>
 	internal static class RoyalDocumentHelper
 	{
-		/// <summary>
-		/// Shared across calls and only cleared at the end of ProcessObjectElement, so concurrent
-		/// or re-entrant parsing would mix pairs from different objects.
-		/// </summary>
-		private static List<DocumentKeyValuePair> m_tempContent = new List<DocumentKeyValuePair>();
-		
 		#region  Private Static variables 
 
 		private const string NEWDATASET = "NewDataSet";
@@ -188,6 +182,7 @@ namespace RoyalDocumentLibrary
 			string objectId = string.Empty;
 			string elementName = string.Empty;
 
+			List<DocumentKeyValuePair> m_tempContent = new List<DocumentKeyValuePair>();
 			m_tempContent.Add(new DocumentKeyValuePair() { Key = "ZensaTia", Value = reader.Name });
 
 			bool foundEndElement = false;
