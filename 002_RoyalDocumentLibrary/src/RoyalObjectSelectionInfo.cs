@@ -145,9 +145,9 @@ namespace RoyalDocumentLibrary
 					if (!AtLeastOneObjectInTemporaryMode)
 						if (o.TemporaryMode)
 							AtLeastOneObjectInTemporaryMode = true;
-					// Once a document has been seen, later documents are not looked at, so
-					// AtLeastOneApplicationDocument reflects only the first document in the list.
-					if (!AtLeastOneDocument)
+					// Documents are looked at until an application document has been seen, so
+					// AtLeastOneApplicationDocument reflects every document in the list.
+					if (!AtLeastOneApplicationDocument)
 					{
 						if (o as RoyalDocument != null)
 						{
