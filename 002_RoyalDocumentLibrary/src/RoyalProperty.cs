@@ -253,13 +253,15 @@ namespace RoyalDocumentLibrary
             }
             StringBuilder stringBuilder = new StringBuilder(num);
             stringBuilder.Append("{");
+            bool first = true;
             foreach (string text2 in sa)
             {
-                if (stringBuilder.Length != 1)
+                if (!first)
                 {
                     stringBuilder.Append("};{");                    
                 }
                 stringBuilder.Append(text2.Replace("\\", "\\\\").Replace("{", "\\{"));
+                first = false;
             }
             // The builder always holds at least "{", so the closing brace is always appended.
             if (stringBuilder.Length != 0)
