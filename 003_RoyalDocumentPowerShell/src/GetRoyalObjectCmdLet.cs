@@ -184,8 +184,8 @@ namespace RoyalDocument.PowerShell
                 // every enum member must match a class name exactly.
                 var istype = (robase.GetType().Name.Equals(Type.ToString()));
 
-                // With neither a name pattern nor a type given, nothing is written; giving only
-                // Folder or Store returns nothing.
+                // With neither a name pattern nor a type given, every object is written; giving only
+                // Folder or Store returns all objects.
                 if (hasPattern && hastype) {
                     if (isWildcardMatch && istype)
                         WriteObject(robase);
@@ -197,6 +197,9 @@ namespace RoyalDocument.PowerShell
                 else if (hastype) {
                     if (istype)
                         WriteObject(robase);
+                }
+                else {
+                    WriteObject(robase);
                 }
             }
         }    
