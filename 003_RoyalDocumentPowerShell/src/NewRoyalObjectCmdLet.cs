@@ -50,6 +50,8 @@ namespace RoyalDocument.PowerShell
 			// objects.
 			foreach (var currentname in Name)
 			{
+				if (!ShouldProcess(currentname, "Create " + newtype))
+					continue;
 				RoyalDocumentLibrary.RoyalBase newobj = Folder.Store.CreateNewRoyalObjectByName(newtype, true);
 				newobj.Name = currentname;
 				newobj.Description = Description;
