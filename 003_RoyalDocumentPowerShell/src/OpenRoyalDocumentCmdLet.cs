@@ -137,7 +137,7 @@ namespace RoyalDocument.PowerShell
 			// -Interactive replaces any -Password value with the typed one.
 			if (Interactive)
 				{					
-					WriteObject("Password:");
+					Host.UI.Write("Password:");
 					var password = InvokeCommand.InvokeScript("Read-Host -AsSecureString" + System.Environment.NewLine);                    
 					Password = (SecureString)password[0].BaseObject;
 				}
