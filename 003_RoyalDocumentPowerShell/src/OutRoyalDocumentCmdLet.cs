@@ -54,8 +54,9 @@ namespace RoyalDocument.PowerShell
                         case ".rtsx":
                             if (Document.IsLockdownConfigured())
                             {
-                                // With lockdown configured an .rtsx save returns here without
-                                // saving or reporting anything.
+                                // With lockdown configured an .rtsx save is refused and reported.
+                                var e = new Exception("Saving the RoyalDocument as .rtsx is not possible because lockdown is configured.");
+                                WriteError(new ErrorRecord(e, "", ErrorCategory.InvalidOperation, e));
                                 return;
                             }
                             encryptmode = 0;
