@@ -41,13 +41,19 @@ namespace RoyalDocument.PowerShell
 
                     if (Interactive)
                     {
-                        // The current password is asked only when PasswordOld is non-empty.
-                        if (string.IsNullOrEmpty(Document.PasswordOld) == false)
+                        // The current password is asked only when Password is non-empty.
+                        if (string.IsNullOrEmpty(Document.Password) == false)
                         {
                             WriteObject("Current password:");
                             Collection<PSObject> oldresult = InvokeCommand.InvokeScript("Read-Host -AsSecureString" + System.Environment.NewLine);
                             oldpass = ((SecureString)oldresult[0].BaseObject).ConvertToUnsecureString();
                             OldPassword = (SecureString)oldresult[0].BaseObject;
+                            if (oldpass != Document.Password)
+                            {
+                                var e = new Exception("Provided password does not match the Document's password.");
+                                WriteError(new ErrorRecord(e, "Password wrong", ErrorCategory.InvalidData, e));
+                                return;
+                            }
                         }
 
                         WriteObject("New password:");
