@@ -51,7 +51,7 @@ namespace RoyalServer.ManagementEndpoint.Module.FileSystem
                 Environment.NewLine);
 
             {
-                string[] files = Directory.GetFiles(path, "*", recursive ? SearchOption.AllDirectories : SearchOption.TopDirectoryOnly);
+                string[] files = recursive ? GetFilesInReadableDirectories(path) : Directory.GetFiles(path, "*", SearchOption.TopDirectoryOnly);
                 builder.TotalRecords = files.Length;
 
                 List<FileInfo> allFiles = new List<FileInfo>();
@@ -77,6 +77,29 @@ namespace RoyalServer.ManagementEndpoint.Module.FileSystem
                 }
                 builder.TotalRecords = allFiles.Count;
             }
+        }
+
+        private static string[] GetFilesInReadableDirectories(string path)
+        {
+            List<string> result = new List<string>();
+            Queue<string> pending = new Queue<string>();
+            pending.Enqueue(path);
+            while (pending.Count > 0)
+            {
+                string directory = pending.Dequeue();
+                try
+                {
+                    result.AddRange(Directory.GetFiles(directory, "*", SearchOption.TopDirectoryOnly));
+                    foreach (string subDirectory in Directory.GetDirectories(directory))
+                        pending.Enqueue(subDirectory);
+                }
+                catch (UnauthorizedAccessException)
+                {
+                    if (directory == path)
+                        throw;
+                }
+            }
+            return result.ToArray();
         }
     }
 }
