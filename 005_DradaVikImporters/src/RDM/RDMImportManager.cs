@@ -228,12 +228,13 @@ namespace DradaVik.Importers.RDM
                 string[] folderStructure = rdmItem.Group.Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
 
                 RoyalFolder parentFolder = document;
+                int segmentIndex = 0;
                 foreach (string itFolder in folderStructure)
                 {
-                    // Only a group item passes itself in, and it is passed for every segment of
-                    // its path. So if an intermediate folder is new, it is also created with the
-                    // group's ID and name.
-                    parentFolder = CreateOrGetFolder(parentFolder, itFolder, rdmItem.ConnectionType == RDMConnection.RDMConnectionKind.Group ? rdmItem : null);
+                    // Only a group item passes itself in, and only for the last segment of its
+                    // path. A new intermediate folder is created with its segment name.
+                    bool isLastSegment = ++segmentIndex == folderStructure.Length;
+                    parentFolder = CreateOrGetFolder(parentFolder, itFolder, isLastSegment && rdmItem.ConnectionType == RDMConnection.RDMConnectionKind.Group ? rdmItem : null);
                     createdFolders.Add(parentFolder);
                 }
             }
