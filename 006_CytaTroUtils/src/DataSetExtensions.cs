@@ -3,6 +3,7 @@ using System.Data;
 using System.Collections.Generic;
 using System.Text;
 using System.Collections;
+using System.Net;
 
 namespace CytaTro.Utils
 {
@@ -57,9 +58,8 @@ namespace CytaTro.Utils
             {
                 foreach (DataColumn columnHeader in rows[0].Table.Columns)
                 {
-                    // Names and values go in as raw text, so any markup in them reaches the HTML
-                    // unescaped.
-                    text.AppendLine("<th>" + columnHeader.ColumnName + "</th>");
+                    // Names and values are HTML-encoded before they go into the page.
+                    text.AppendLine("<th>" + WebUtility.HtmlEncode(columnHeader.ColumnName) + "</th>");
                 }
             }
 
@@ -72,7 +72,7 @@ namespace CytaTro.Utils
                 foreach (var value in row.ItemArray)
                 {
                     // Throws on a null item; DBNull prints as an empty string.
-                    text.AppendLine("<td>" + value.ToString() + "</td>");
+                    text.AppendLine("<td>" + WebUtility.HtmlEncode(value.ToString()) + "</td>");
                 }
                 text.AppendLine("</tr>");
             }
