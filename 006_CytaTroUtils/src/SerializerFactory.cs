@@ -10,18 +10,10 @@ namespace CytaTro.Utils
         static readonly Dictionary<Type, XmlSerializer> cache = new Dictionary<Type, XmlSerializer>();
 
         /// <summary>
-        /// The first check is a lock-free fast path; the check is repeated under the lock so that
-        /// only one serializer is built per type.
+        /// The cache is read and filled under the lock, so only one serializer is built per type.
         /// </summary>
         public static XmlSerializer Create(Type t)
         {
-            if (cache.ContainsKey(t))
-            {
-                var x = cache[t];
-                if (x != null)
-                    return x;
-            }
-
             lock (cache)
             {
                 if (cache.ContainsKey(t))
