@@ -259,9 +259,9 @@ namespace Actions
 		{
 			try
 			{
-				// The layout text is turned back into bytes as ASCII, so any character outside
-				// ASCII becomes '?' before the grid reads it.
-				using (MemoryStream memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(layout)))
+				// The layout text is turned back into bytes as UTF-8, the encoding the saved text
+				// was read with.
+				using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(layout)))
 				{
 					gridView.RestoreLayoutFromStream(memoryStream);
 				}
