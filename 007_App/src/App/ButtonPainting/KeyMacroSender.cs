@@ -297,9 +297,9 @@ namespace App.ButtonPainting
                     ConsoleKey key;
                     // Only characters whose upper-case form parses as a ConsoleKey name are sent,
                     // so letters like 'a' become ConsoleKey.A; characters that parse as no name
-                    // are dropped. Enum.TryParse also accepts numeric strings, so a digit such as
-                    // '5' parses as the ConsoleKey whose underlying value is 5.
-                    if (Enum.TryParse(input.ToString(CultureInfo.InvariantCulture).ToUpperInvariant(), out key))
+                    // are dropped. A digit such as '5' is parsed by its key name, so it becomes
+                    // ConsoleKey.D5.
+                    if (Enum.TryParse((input >= '0' && input <= '9' ? "D" : string.Empty) + input.ToString(CultureInfo.InvariantCulture).ToUpperInvariant(), out key))
                         TerminalControl.Scripting.Send(key, consoleModifiers);
                 }
                 return;
