@@ -138,7 +138,10 @@ namespace App.ButtonPainting
             {
                 // Layout is saved before cleanup because CleanupViewControl disposes the grid and
                 // clears the field.
-                gridControlProcesses.SaveLayout();
+                if (gridControlProcesses != null)
+                {
+                    gridControlProcesses.SaveLayout();
+                }
                 CleanupViewControl();
             });
         }
