@@ -67,16 +67,19 @@ namespace App.Connections.Model
 
         protected override void Dispose(bool disposing)
         {
-            // The handlers are detached before the components are disposed. This assumes
-            // OnInitializing has already created the buttons.
-            startButton.ItemClick -= new ItemClickEventHandler(startButton_ItemClick);
-            stopButton.ItemClick -= new ItemClickEventHandler(stopButton_ItemClick);
-            saveStateButton.ItemClick -= new ItemClickEventHandler(saveStateButton_ItemClick);
-            pauseButton.ItemClick -= new ItemClickEventHandler(pauseButton_ItemClick);
-            connectInstanceButton.ItemClick -= new ItemClickEventHandler(connectInstanceButton_ItemClick);
-            connectHostButton.ItemClick -= new ItemClickEventHandler(connectHostButton_ItemClick);
-            createInstanceConnectionButton.ItemClick -= new ItemClickEventHandler(createInstanceConnectionButton_ItemClick);
-            createHostConnectionButton.ItemClick -= new ItemClickEventHandler(createHostConnectionButton_ItemClick);
+            // The handlers are detached before the components are disposed, when OnInitializing
+            // has created the buttons.
+            if (createHostConnectionButton != null)
+            {
+                startButton.ItemClick -= new ItemClickEventHandler(startButton_ItemClick);
+                stopButton.ItemClick -= new ItemClickEventHandler(stopButton_ItemClick);
+                saveStateButton.ItemClick -= new ItemClickEventHandler(saveStateButton_ItemClick);
+                pauseButton.ItemClick -= new ItemClickEventHandler(pauseButton_ItemClick);
+                connectInstanceButton.ItemClick -= new ItemClickEventHandler(connectInstanceButton_ItemClick);
+                connectHostButton.ItemClick -= new ItemClickEventHandler(connectHostButton_ItemClick);
+                createInstanceConnectionButton.ItemClick -= new ItemClickEventHandler(createInstanceConnectionButton_ItemClick);
+                createHostConnectionButton.ItemClick -= new ItemClickEventHandler(createHostConnectionButton_ItemClick);
+            }
 
             if (disposing && (components != null))
             {
