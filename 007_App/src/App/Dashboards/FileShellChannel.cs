@@ -106,7 +106,8 @@ namespace App.Dashboards
 
 		public override int Write(byte[] buffer, int offset, int count)
 		{
-			throw new NotSupportedException();
+			// Input is accepted and discarded during playback.
+			return count;
 		}
 
 		public override void Resize(int width, int height)
