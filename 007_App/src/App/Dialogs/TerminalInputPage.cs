@@ -339,6 +339,7 @@ namespace App.Dialogs
             // The mouse items are ordered Compromise, xterm, Windows, so the index stored on the
             // connection follows that order and not the order the tooltip text describes them in.
             this.ComboBoxEditMouseButtonMode.SelectedIndex = RangeHelper.Clamp(royalConnectionSSH.MouseButtonActionType, 0, 2, 0);
+            this.ComboBoxEditSelectionMode.SelectedIndex = RangeHelper.Clamp(royalConnectionSSH.SelectionMode, 0, 1, 0);
             this.CheckEditShiftOverridesAppsUseOfMouse.Checked = royalConnectionSSH.ShiftOverridesApplicationsUseOfMouse;
             this.CheckEditPasteToClipboardInRTFAsWellAsPlainText.Checked = royalConnectionSSH.PasteToClipboardInRTFAsWellAsPlainText;
             this.CheckEditDisableXtermStyleMouseReporting.Checked = royalConnectionSSH.DisableXtermStyleMouseReporting;
@@ -384,6 +385,7 @@ namespace App.Dialogs
             royalConnectionSSH.AltGrActsAsComposeKey = this.CheckEditAltGrActsAsComposeKey.Checked;
             royalConnectionSSH.ControlAltIsDifferentFromAltGr = this.CheckEditControlAltIsDifferentFromAltGr.Checked;
             royalConnectionSSH.MouseButtonActionType = this.ComboBoxEditMouseButtonMode.SelectedIndex;
+            royalConnectionSSH.SelectionMode = this.ComboBoxEditSelectionMode.SelectedIndex;
             royalConnectionSSH.ShiftOverridesApplicationsUseOfMouse = this.CheckEditShiftOverridesAppsUseOfMouse.Checked;
             royalConnectionSSH.PasteToClipboardInRTFAsWellAsPlainText = this.CheckEditPasteToClipboardInRTFAsWellAsPlainText.Checked;
             royalConnectionSSH.DisableXtermStyleMouseReporting = this.CheckEditDisableXtermStyleMouseReporting.Checked;
