@@ -62,9 +62,18 @@ namespace App.Export.Model
 				{
 					socket = null;
 					socket = listenSocket.Accept();
-					// A tunnel failure here is not a SocketException and so escapes the loop with
-					// the accepted socket still open.
-					SshChannel channel = sshSession.OpenTcpIpTunnel(targetHost, targetPort);
+					// A tunnel failure here closes only the accepted socket and the loop
+					// keeps serving further connections.
+					SshChannel channel;
+					try
+					{
+						channel = sshSession.OpenTcpIpTunnel(targetHost, targetPort);
+					}
+					catch (SshException)
+					{
+						socket.Close();
+						continue;
+					}
 					StartRelay(socket, channel);
 				}
 			}
