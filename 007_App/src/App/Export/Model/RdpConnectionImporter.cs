@@ -91,11 +91,11 @@ namespace App.Export.Model
             connection.RedirectClipboard = settings.redirectclipboard == 1;
             connection.RedirectSmartCards = settings.redirectsmartcards == 1;
             connection.RedirectPorts = settings.redirectcomports == 1;
-            if (settings.drivestoredirect == "*")
+            if (!string.IsNullOrEmpty(settings.drivestoredirect))
             {
                 connection.RedirectDrives = true;
-                // GetDriveLetters finds no colon in "*", so Drives is always set to an empty
-                // string here.
+                // GetDriveLetters finds no colon in "*", so for that value Drives is set to an
+                // empty string here.
                 connection.Drives = GetDriveLetters(settings.drivestoredirect);
             }
             connection.StartProgram = settings.alternateshell;
@@ -222,10 +222,10 @@ namespace App.Export.Model
                         }
                         else
                         {
-                            // Removes the name and type prefixes by text replacement. For example
+                            // Removes the name and type prefixes by position. For example
                             // "full address:s:host:3390" gives "host:3390". The same text repeated
-                            // later in the value would also be removed.
-                            value = item.Replace(strArray[0] + ":", string.Empty).Replace(strArray[1] + ":", string.Empty);
+                            // later in the value is kept.
+                            value = item.Substring(strArray[0].Length + strArray[1].Length + 2);
                         }
                         SetProperty(settings, property, value, ref unknownProperties);
                     }
