@@ -420,6 +420,10 @@ namespace App.Export.Model
 				helper.ResponseRetrieved -= this.ConnectionHelper_ResponseRetrieved;
 				helper.ExecuteLocally -= this.ConnectionHelper_ExecuteLocally;
 				helper.Dispose();
+				if (helper == this.connectionHelper)
+				{
+					this.connectionHelper = null;
+				}
 				helper = null;
 			}
 		}
