@@ -121,6 +121,10 @@ namespace App.Extensions
 				return;
 			}
 			e.Cancel = true;
+			if (e.Url.Scheme != Uri.UriSchemeHttp && e.Url.Scheme != Uri.UriSchemeHttps && e.Url.Scheme != Uri.UriSchemeMailto)
+			{
+				return;
+			}
 			new Process
 			{
 				StartInfo = 
@@ -152,6 +156,10 @@ namespace App.Extensions
 
 		private void BarButtonItemEditNotes_ItemClick(object sender, ItemClickEventArgs e)
 		{
+			if (this.selectedObject == null)
+			{
+				return;
+			}
 			PropertyDialog dialog = DialogFactory.CreateNotesDialog(this.selectedObject);
 			if (dialog.ShowDialog(this) == DialogResult.Cancel)
 			{
