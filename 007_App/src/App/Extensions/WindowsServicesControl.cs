@@ -256,7 +256,7 @@ namespace App.Extensions
             // The bool "Started" values are compared as their strings "True" and "False". A mixed
             // selection enables both Start and Stop. An empty selection disables every command.
             var listOfStates =
-                selectedRows.Select(t => GridViewConnection.GetRowCellValue(t, ("Started")).ToString())
+                selectedRows.Select(t => Convert.ToString(GridViewConnection.GetRowCellValue(t, ("Started"))))
                     .Distinct().ToList();
             StopEnabled = listOfStates.Contains("True");
             StartEnabled = listOfStates.Contains("False");
