@@ -70,15 +70,16 @@ namespace App.ExternalApp.Pages
 		}
 
 		/// <summary>
-		/// Resets the commands before the selection is evaluated. ConnectWithOptionsConnect,
-		/// ConnectWithOptionsConnectAdHoc and the window-mode items are not reset here, so they
-		/// keep their last state.
+		/// Resets the commands before the selection is evaluated. The window-mode items are not
+		/// reset here, so they keep their last state.
 		/// </summary>
 		private void DisableActions()
 		{
 			this.TabActionItems.Connect.Enabled                     = false;
 			this.TabActionItems.Disconnect.Enabled                  = false;
 			this.TabActionItems.Reconnect.Enabled                   = false;
+			this.TabActionItems.ConnectWithOptionsConnect.Enabled       = false;
+			this.TabActionItems.ConnectWithOptionsConnectAdHoc.Enabled  = false;
 			this.TabActionItems.ConnectWithOptionsPromptForCredentials.Enabled  = false;
 			this.TabActionItems.PluginOptions.Enabled               = false;
 			this.TabActionItems.PluginChangeCommands.Enabled        = false;
