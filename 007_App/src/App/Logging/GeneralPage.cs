@@ -234,12 +234,12 @@ namespace App.Logging
             this.CheckBoxCheckForUpdates_CheckedChanged(null, null);
             // Group policy is applied last and only ever disables controls. A beta block leaves
             // the main update check and Check Now usable. The broader update block disables all
-            // three controls, but only when the beta block is not set.
+            // three controls.
             if (GroupPolicyHandler.EffectiveSecuritySettings.DoNotAllowCheckForBetaUpdates.Value)
             {
                 this.CheckEditBetaUpdates.Enabled = false;
             }
-            else if (GroupPolicyHandler.EffectiveSecuritySettings.DoNotAllowCheckForUpdates.Value)
+            if (GroupPolicyHandler.EffectiveSecuritySettings.DoNotAllowCheckForUpdates.Value)
             {
                 this.CheckEditBetaUpdates.Enabled = false;
                 this.CheckBoxCheckForUpdates.Enabled = false;
