@@ -66,6 +66,10 @@ namespace App.Logging
                 string text = ((StringTextSource)TextSource).SourceString;
                 // Case-insensitive search from the previous end; "ab" found at 4 leaves
                 // searchPosition 6.
+                if (searchPosition > text.Length)
+                {
+                    searchPosition = 0;
+                }
                 searchPosition = text.IndexOf(info.SearchText, searchPosition, StringComparison.InvariantCultureIgnoreCase);
                 // No match after the position: notify unless suppressed, then wrap to the start so
                 // the next search begins from the top.
