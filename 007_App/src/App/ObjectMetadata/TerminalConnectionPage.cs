@@ -123,7 +123,10 @@ namespace App.ObjectMetadata
 			this.DisplayName.PreviousText = royalSshConnection.Name;
 			this.DisplayName.Text = royalSshConnection.Name;
 			this.DisplayName.SetColors(royalSshConnection.Color, RoyalObjectExtensions.GetDisplayColor(royalSshConnection.GetParent()), royalSshConnection.ColorFromParent);
-			this.DisplayName.SetImage(this.plugin.ActiveIcon16);
+			if (this.plugin != null)
+			{
+				this.DisplayName.SetImage(this.plugin.ActiveIcon16);
+			}
 			this.DisplayName.LoadImage(royalSshConnection.CustomImage);
 			this.UriEditor.Text = royalSshConnection.URI;
 			this.UriEditor.HeaderImage = PageImages.RoyalSSHConnection_48x48;
@@ -186,11 +189,13 @@ namespace App.ObjectMetadata
 					((IDisposable)enumerator).Dispose();
 				}
 				// An unknown key is added to the shared list so the editor can still show it. The
-				// whole stored string becomes both value and caption, and text stays empty, so the
-				// editor gets an empty EditValue.
+				// stored key becomes the value and the text after the first ';' the caption, and
+				// the editor gets that key as its EditValue.
 				if (!flag)
 				{
-					this.connectionTypes.Add(new Tuple<string, string>(royalSshConnection.ConnectionType, royalSshConnection.ConnectionType));
+					int separatorIndex = royalSshConnection.ConnectionType.IndexOf(';');
+					text = royalSshConnection.ConnectionType.Substring(0, separatorIndex);
+					this.connectionTypes.Add(new Tuple<string, string>(text, royalSshConnection.ConnectionType.Substring(separatorIndex + 1)));
 				}
 			}
 			else
