@@ -228,7 +228,7 @@ namespace App.Performance.Settings2
             }
             if ((this.allowedObjectTypes & ObjectTypeFlags.BuiltInGroups) == 0)
             {
-                num |= 0x80004000;
+                num |= 0x80008000;
             }
             if ((this.allowedObjectTypes & ObjectTypeFlags.WellKnownPrincipals) == ObjectTypeFlags.WellKnownPrincipals)
             {
