@@ -790,6 +790,10 @@ namespace App.Performance.Settings2
 			managementConnectionHelper.ExecuteLocally -= this.managementConnectionHelper_ExecuteLocally;
 
 			managementConnectionHelper.Dispose();
+			if (this.managementConnectionHelper == managementConnectionHelper)
+			{
+				this.managementConnectionHelper = null;
+			}
 			managementConnectionHelper = null;
 		}
 
