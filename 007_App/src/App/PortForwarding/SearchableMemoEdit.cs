@@ -41,7 +41,7 @@ namespace App.PortForwarding
                 // Both strings are lowered and then compared ordinally, so the match is
                 // case-insensitive; the lowered text must keep the original length for the indexes
                 // to line up.
-                searchPosition = Text.ToLower().IndexOf(info.SearchText.ToLower(), searchPosition, StringComparison.InvariantCulture);
+                searchPosition = Text.ToLower().IndexOf(info.SearchText.ToLower(), Math.Min(searchPosition, Text.Length), StringComparison.InvariantCulture);
                 // Not found: notify unless suppressed, then wrap to the start and clear the
                 // selection.
                 if (searchPosition == -1)
