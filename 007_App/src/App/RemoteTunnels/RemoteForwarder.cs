@@ -31,8 +31,8 @@ namespace App.RemoteTunnels
 			bindAddress = remoteBinding;
 			bindPort = remotePort;
 			socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-			// The socket is only bound, never connected, in this class.
-			socket.Bind(localEP);
+			// The socket is connected to the local endpoint that receives the relayed data.
+			socket.Connect(localEP);
 		}
 
 		public void Run()
