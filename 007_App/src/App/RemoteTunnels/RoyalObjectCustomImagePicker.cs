@@ -220,6 +220,19 @@ namespace App.RemoteTunnels
             this.BarLinkContainerImages.ClearLinks();
         }
 
+        private bool IsPresetImage(Image image)
+        {
+            foreach (BarItemLink itemLink in this.BarLinkContainerImages.ItemLinks)
+            {
+                if (itemLink.Item.Glyph == image)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
         /// <summary>
         /// Converts the image to String.
         /// </summary>
@@ -298,9 +311,10 @@ namespace App.RemoteTunnels
 
         private void BarButtonItemReset_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // The original image is skipped here because it is still needed for later resets. Any
-            // other custom image is disposed because it is replaced right after.
-            if (this.CustomImage.ImageObject != null && this.CustomImage.ImageObject != this.originalImage)
+            // The original image is skipped here because it is still needed for later resets. Preset
+            // glyphs are skipped because their menu items still show them. Any other custom image is
+            // disposed because it is replaced right after.
+            if (this.CustomImage.ImageObject != null && this.CustomImage.ImageObject != this.originalImage && !this.IsPresetImage(this.CustomImage.ImageObject))
             {
                 this.CustomImage.ImageObject.Dispose();
             }
@@ -341,10 +355,7 @@ namespace App.RemoteTunnels
                 // Image.FromStream needs its stream to stay open for as long as the image is in
                 // use. That is why the stream is kept on CustomImage and the previous one is
                 // disposed only when it is replaced.
-                if (this.CustomImage.StreamForImage != null)
-                {
-                    this.CustomImage.StreamForImage.Dispose();
-                }
+                var previousStream = this.CustomImage.StreamForImage;
 
                 // Path must be an absolute URI. If it is not, the constructor throws, and the
                 // catch below shows and logs the error.
@@ -368,18 +379,24 @@ namespace App.RemoteTunnels
                 // Network and HTTP errors surface here as exceptions and reach the message box
                 // below. The icon is left unchanged in that case.
                 WebResponse webResponse = webRequest.GetResponse();
-                this.CustomImage.StreamForImage = webResponse.GetResponseStream();
+                var newStream = webResponse.GetResponseStream();
 
-                img = Image.FromStream(this.CustomImage.StreamForImage);
+                img = Image.FromStream(newStream);
 
                 if (img.Width != 16 && img.Height != 16)
                 {
                     img = ImageHelper.Resize(img, 16, 16);
                 }
 
+                this.CustomImage.StreamForImage = newStream;
                 this.CustomImage.ImageObject = img;
                 this.SimpleButtonIcon.Image = this.CustomImage.ImageObject;
                 this.hasCustomImage = true;
+
+                if (previousStream != null)
+                {
+                    previousStream.Dispose();
+                }
             }
             catch (Exception ex)
             {
@@ -410,26 +427,29 @@ namespace App.RemoteTunnels
                         Image img = this.SimpleButtonIcon.Image;
 
                         // Same stream rule as the favicon download: the old stream is released
-                        // before a new image takes its place.
-                        if (this.CustomImage.StreamForImage != null)
-                        {
-                            this.CustomImage.StreamForImage.Dispose();
-                        }
+                        // only after a new image has taken its place.
+                        var previousStream = this.CustomImage.StreamForImage;
 
                         // The file is read fully into memory, so the image depends on the
                         // MemoryStream rather than the file. The file is not held open after this.
-                        this.CustomImage.StreamForImage = new MemoryStream(File.ReadAllBytes(dlg.FileName));
+                        var newStream = new MemoryStream(File.ReadAllBytes(dlg.FileName));
 
-                        img = Image.FromStream(this.CustomImage.StreamForImage);
+                        img = Image.FromStream(newStream);
 
                         if (img.Width != 16 && img.Height != 16)
                         {
                             img = ImageHelper.Resize(img, 16, 16);
                         }
 
+                        this.CustomImage.StreamForImage = newStream;
                         this.CustomImage.ImageObject = img;
                         this.SimpleButtonIcon.Image = this.CustomImage.ImageObject;
                         this.hasCustomImage = true;
+
+                        if (previousStream != null)
+                        {
+                            previousStream.Dispose();
+                        }
                     }
                     catch (Exception ex)
                     {
