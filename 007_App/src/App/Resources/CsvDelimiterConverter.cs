@@ -39,7 +39,7 @@ namespace App.Resources
 				result = ",";
 				break;
 			case CSVImportDelimiters.Tab:
-				result = "    ";
+				result = "<TAB>";
 				break;
 			}
 			return result;
