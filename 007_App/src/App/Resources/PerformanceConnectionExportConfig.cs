@@ -230,12 +230,13 @@ namespace App.Resources
 			// change the dialog still offers the format the page was loaded with.
 			saveFileDialog.Filter = this.GetFileFilter(this.exportRequest.FileType, this.exportRequest.ExportImageType);
 			saveFileDialog.FilterIndex = 0;
-			// Splitting on '|' takes the first segment, which is the label such as "PNG (*.png)",
-			// not the extension; for an empty filter the result is "".
-			saveFileDialog.DefaultExt = (this.GetFileFilter(this.exportRequest.FileType, this.exportRequest.ExportImageType).Split(new char[]
+			// Splitting on '|' takes the second segment, which is the pattern such as "*.png", and
+			// drops the leading "*." to leave the extension; for an empty filter the result is "".
+			string[] filterParts = this.GetFileFilter(this.exportRequest.FileType, this.exportRequest.ExportImageType).Split(new char[]
 			{
 				'|'
-			})[0] ?? "");
+			});
+			saveFileDialog.DefaultExt = (filterParts.Length > 1 ? filterParts[1].TrimStart(new char[] { '*', '.' }) : "");
 			saveFileDialog.Title = Localizer.Translate("Specify a path");
 			SaveFileDialog saveFileDialog2 = saveFileDialog;
 			if (saveFileDialog2.ShowDialog(this) == DialogResult.OK)
