@@ -223,7 +223,7 @@ namespace App.Resources
 				// something was copied so the caller is not held up by the next delay.
 				while (Available == 0)
 				{
-					if (total > 0)
+					if (total > 0 || !Connected)
 					{
 						return total;
 					}
