@@ -269,10 +269,10 @@ namespace App.Resources
                     }
                     else
                     {
-                        // If the name differs from the loaded PreviousText, the page passes
-                        // without asking. Only an unchanged name goes through
+                        // If the name equals the loaded PreviousText, the page passes
+                        // without asking. Only a changed name goes through
                         // ConfirmDuplicateName, whose answer becomes the result.
-                        if (this.DisplayName.TextDifferentFromPreviousText)
+                        if (!this.DisplayName.TextDifferentFromPreviousText)
                         {
                             return true;
                         }
