@@ -197,8 +197,10 @@ namespace App.Vnc.Pages
             if (!(dataObject is RoyalVNCConnection))
                 throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalVNCConnection\" object.", dataObject.GetType().Name));
             RoyalVNCConnection royalVncConnection = (RoyalVNCConnection)dataObject;
-            // The stored encoding is the text of the selected item.
-            royalVncConnection.Encoding = this.ComboBoxEditEncoding.EditValue.ToString();
+            // The stored encoding is the text of the selected item. With no item selected, the
+            // stored encoding is kept.
+            if (this.ComboBoxEditEncoding.EditValue != null)
+                royalVncConnection.Encoding = this.ComboBoxEditEncoding.EditValue.ToString();
             // -1 is the default so that "Auto", or any text that is not an integer, is stored as
             // automatic scaling. For example "125" stores 125 and "Auto" stores -1.
             royalVncConnection.Scale = -1;
