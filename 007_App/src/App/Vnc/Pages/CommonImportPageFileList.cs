@@ -65,9 +65,10 @@ namespace App.Vnc.Pages
 		{
 			ImportRequest dataObj = (ImportRequest)dataObject;
 
-            // Only adds to the request's file list and never removes from it, so entries removed
-            // on this page stay in dataObj.Files. The Contains check is case-sensitive, unlike the
+            // Rebuilds the request's file list from the page, so entries removed on this page
+            // are dropped from dataObj.Files. The Contains check is case-sensitive, unlike the
             // list's own duplicate check.
+            dataObj.Files.Clear();
             for (int i = 0; i < this.ListBoxFiles.Items.Count; i++)
 			{
 				string item =this.ListBoxFiles.Items[i].ToString();
