@@ -120,13 +120,14 @@ namespace Backstage.Import
                 base.BeginUpdate();
                 try
                 {
+                    base.Assign(v, copyEvents);
                     ExtendedGridView gridView = v as ExtendedGridView;
                     if (gridView != null)
                     {
                         if (copyEvents)
                         {
-                            // Only icon-selection handlers are copied across; base.Assign is never
-                            // called here.
+                            // Icon-selection handlers are copied across here; base.Assign copies
+                            // the rest.
                             base.Events.AddHandler(SmartIconSelectionEvent, gridView.Events[SmartIconSelectionEvent]);
                         }
                     }
