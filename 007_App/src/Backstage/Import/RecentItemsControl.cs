@@ -301,7 +301,7 @@ namespace Backstage.Import
         {
             _control.SuspendLayout();
             //Remove all items
-            foreach (Control cont in _control.Controls)
+            foreach (Control cont in _control.Controls.Cast<Control>().ToList())
             {
                 if (cont is LabelControl)
                     cont.Dispose();
