@@ -411,12 +411,12 @@ namespace Backstage.Import
         /// </summary>
         public bool IsDashboardHidden(RoyalConnection royalConnection)
         {
-            if (!(royalConnection is RoyalWindowsEventsConnection))
+            if (!(royalConnection is RoyalTerminalServicesConnection))
             {
                 return false;
             }
 
-            var royalTerminalServicesConnection = royalConnection as RoyalWindowsEventsConnection;
+            var royalTerminalServicesConnection = royalConnection as RoyalTerminalServicesConnection;
 
             if (royalTerminalServicesConnection.DashboardUseAppSettings)
             {
