@@ -26,7 +26,7 @@ namespace DisplayOptions
 				if (!samples.Any(t => t.Argument == sample.Argument))
 				{
 					samples.Add(sample);
-					count++;
+					count = samples.Count;
 
 					// With capacity 15, the 16th distinct sample removes the first one.
 					while (count > capacity)
