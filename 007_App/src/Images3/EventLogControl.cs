@@ -234,7 +234,7 @@ namespace Images3
 
             // Every line break form, including a literal backslash-n, is changed to the platform
             // newline for the details panel.
-            var message = (GridViewConnection.GetRowCellValue(rowHandle, "Message") ?? string.Empty).ToString().Replace("\r\n", Environment.NewLine).Replace("\n", Environment.NewLine).Replace("\\n", Environment.NewLine).Replace("\r", Environment.NewLine);
+            var message = (GridViewConnection.GetRowCellValue(rowHandle, "Message") ?? string.Empty).ToString().Replace("\r\n", "\n").Replace("\\n", "\n").Replace("\r", "\n").Replace("\n", Environment.NewLine);
             var row = ((DataRowView)GridViewConnection.GetRow(rowHandle)).Row;
             var eventlogentry = new EventLogEntry
             {
