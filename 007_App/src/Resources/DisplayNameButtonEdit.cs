@@ -392,10 +392,6 @@ namespace Resources
             try
             {
                 var img = this.editorButtonImage.Image;
-                // The previous source stream is released before a new one replaces it, so each
-                // thumbnail holds at most one open stream.
-                if (this.ImagePickerCustomImage.StreamForImage != null)
-                    this.ImagePickerCustomImage.StreamForImage.Dispose();
                 var hp = new Uri(this.ImagePickerPath);
                 WebRequest iconWebRequest = null;
                 // Port 80 maps to plain http on the bare host and 443 to https on the bare host;
@@ -413,12 +409,17 @@ namespace Resources
                 // The response stream is kept on the thumbnail for the same reason as a browsed
                 // file. The image decoded from it depends on that stream for as long as the image
                 // is used.
-                this.ImagePickerCustomImage.StreamForImage = iconWebResponse.GetResponseStream();
-                img = Image.FromStream(this.ImagePickerCustomImage.StreamForImage);
+                var iconStream = iconWebResponse.GetResponseStream();
+                img = Image.FromStream(iconStream);
                 // Resizing happens only when neither side is already 16 pixels. A 32x32 favicon
                 // becomes 16x16, while a 16x32 image keeps its size.
                 if (img.Width != 16 && img.Height != 16)
                     img = ImageHelper.Resize(img, 16, 16);
+                // The previous source stream is released before a new one replaces it, so each
+                // thumbnail holds at most one open stream.
+                if (this.ImagePickerCustomImage.StreamForImage != null)
+                    this.ImagePickerCustomImage.StreamForImage.Dispose();
+                this.ImagePickerCustomImage.StreamForImage = iconStream;
                 this.ImagePickerCustomImage.ImageObject = img;
                 this.editorButtonImage.Image = this.ImagePickerCustomImage.ImageObject;
                 this.hasCustomImage = true;
@@ -434,7 +435,7 @@ namespace Resources
         {
             // Only the custom image is disposed. The application image is shared with the button
             // and is restored here, so it has to survive the reset.
-            if (this.ImagePickerCustomImage.ImageObject != null)
+            if (this.ImagePickerCustomImage.ImageObject != null && this.ImagePickerCustomImage.ImageObject != this.applicationImage)
                 this.ImagePickerCustomImage.ImageObject.Dispose();
             var img = this.applicationImage;
             this.editorButtonImage.Image = img;
