@@ -50,9 +50,10 @@ namespace UiHelpers
                         System.Globalization.NumberStyles.AllowThousands | 
                         System.Globalization.NumberStyles.AllowCurrencySymbol;
                     // The scale is parsed with German number rules, so "1,5" reads as 1.5 and
-                    // "1.000" as 1000; spaces are stripped first. If parsing fails, TryParse sets
-                    // the scale to 0, not 1.
-                    decimal.TryParse(array[4].Replace(" ", "") ?? "", style, culture, out num2);
+                    // "1.000" as 1000; spaces are stripped first. If parsing fails, the scale
+                    // stays at 1.
+                    if (!decimal.TryParse(array[4].Replace(" ", "") ?? "", style, culture, out num2))
+                        num2 = decimal.One;
                     string text8 = array[5] ?? "";
                     if (usedColors.Contains(text8))
                     {
