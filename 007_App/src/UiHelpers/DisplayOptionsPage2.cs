@@ -185,10 +185,10 @@ namespace UiHelpers
             // The combo box is set through Text, so a value is selected only when the converter's
             // string equals one of the items in the list. If the items and the converter output
             // use different wording, nothing appears selected.
-            ComboBoxEditPointMarkerKind.Text = MarkerConverter.ToPointMarkerStyle(royalPerformanceConnection.PointMarkerKind).ToString();
+            ComboBoxEditPointMarkerKind.Text = Localizer.Translate(MarkerConverter.ToPointMarkerStyle(royalPerformanceConnection.PointMarkerKind).ToString());
             // The size is also matched by text against the item list, so the strings from
             // ToPointMarkerSizeString and the list entries have to stay identical.
-            ComboBoxEditPointMarkerSize.Text = MarkerConverter.ToPointMarkerSizeString(royalPerformanceConnection.PointMarkerSize);
+            ComboBoxEditPointMarkerSize.Text = Localizer.Translate(MarkerConverter.ToPointMarkerSizeString(royalPerformanceConnection.PointMarkerSize));
             CheckEditShowTimeAxisLabels.Checked = royalPerformanceConnection.ShowTimeAxisLabels;
             CheckEditShowHorizontalGrid.Checked = royalPerformanceConnection.ShowHorizontalGrid;
             CheckEditShowVerticalGrid.Checked = royalPerformanceConnection.ShowVerticalGrid;
