@@ -218,7 +218,7 @@ namespace UiHelpers
 			// Allows the <b> tags in the header caption to render as bold.
 			this.EmptySpaceItemInfo.AllowHtmlStringInCaption = true;
 			this.EmptySpaceItemInfo.AppearanceItemCaption.Options.UseTextOptions = true;
-			this.EmptySpaceItemInfo.AppearanceItemCaption.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+			this.EmptySpaceItemInfo.AppearanceItemCaption.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
 			this.EmptySpaceItemInfo.CustomizationFormText = componentResourceManager.GetString("EmptySpaceItemInfo.CustomizationFormText");
 			this.EmptySpaceItemInfo.Image = ResourceCatalog.PageTabScan_48x48;
 			this.EmptySpaceItemInfo.ImageToTextDistance = 10;
