@@ -141,10 +141,10 @@ namespace gallelia.DradaVik
 				this.ItemContextMenu.ItemLinks.Add(this.DocumentPropertiesButton, true);
 				if (((RoyalDocument)royalObject).IsLockdownConfigured())
 				{
-					// When lockdown is configured and the document is not locked down, the menu
-					// shows Unlock. When it is locked down, the menu shows Lock. The toolbar uses
+					// When lockdown is configured and the document is locked down, the menu
+					// shows Unlock. When it is not locked down, the menu shows Lock. The toolbar uses
 					// the same pairing.
-					this.ItemContextMenu.ItemLinks.Add((!((RoyalDocument)royalObject).IsCurrentlyLockedDown() ? this.UnlockDocumentButton : this.LockDocumentButton), true);
+					this.ItemContextMenu.ItemLinks.Add((((RoyalDocument)royalObject).IsCurrentlyLockedDown() ? this.UnlockDocumentButton : this.LockDocumentButton), true);
 				}
 			}
 			if (royalObject is RoyalFolder && royalObject.GetDocument() != Events.EventHub.Hub.Store.ApplicationDocument)
@@ -226,8 +226,8 @@ namespace gallelia.DradaVik
 				// Reload, Unlock and Lock apply only when the selected item is a document itself.
 				// Save, Close and Properties also apply to items inside a document.
 				this.ReloadDocumentButton.Enabled = document != null;
-				this.UnlockDocumentButton.Enabled = document != null && document.IsLockdownConfigured() && !document.IsCurrentlyLockedDown();
-				this.LockDocumentButton.Enabled = document != null && document.IsLockdownConfigured() && document.IsCurrentlyLockedDown();
+				this.UnlockDocumentButton.Enabled = document != null && document.IsLockdownConfigured() && document.IsCurrentlyLockedDown();
+				this.LockDocumentButton.Enabled = document != null && document.IsLockdownConfigured() && !document.IsCurrentlyLockedDown();
 				// Documents that are KDBX documents cannot be saved or saved as from here.
 				if (RoyalObjectExtensions.IsKdbxDocument(selectedItems[0].GetDocument()))
 				{
