@@ -100,12 +100,11 @@ namespace gallelia.DradaVik.Core
                     var currentWatcher = new System.IO.FileSystemWatcher(System.IO.Path.GetDirectoryName(fullPath), System.IO.Path.GetFileName(fullPath));
                     currentWatcher.Changed += FileChanged;
 
-                    // The stored FileName is the name as given, not fullPath, while lookups here
-                    // and in FileChanged compare against full paths. A relative name therefore
-                    // won't match on later calls.
+                    // The stored FileName is fullPath, since lookups here and in FileChanged
+                    // compare against full paths.
                     WatcherCollection.Add(new DocumentWatcher
                     {
-                        FileName = fileName,
+                        FileName = fullPath,
                         FileWatcher = currentWatcher,
                         LastModifiedDate = System.IO.File.GetLastWriteTime(fileName)
                     });
@@ -144,7 +143,7 @@ namespace gallelia.DradaVik.Core
 
 
 
-            var watcher = WatcherCollection.FirstOrDefault(documentWatcher => documentWatcher.FileName.ToUpper() == fileName.ToUpper());
+            var watcher = WatcherCollection.FirstOrDefault(documentWatcher => documentWatcher.FileName.ToUpper() == fileName.ToUpper() || documentWatcher.FileName.ToUpper() == System.IO.Path.GetFullPath(fileName).ToUpper());
 
             if (watcher == null) return;
 
@@ -164,7 +163,7 @@ namespace gallelia.DradaVik.Core
         {
 
             // Changes to files that are no longer open as documents are ignored.
-            if (EventHub.Hub.Store.RoyalDocuments.Find(royalDocument => royalDocument.FileName.ToUpper() == e.FullPath.ToUpper()) == null) return;
+            if (EventHub.Hub.Store.RoyalDocuments.Find(royalDocument => royalDocument.FileName.Length > 0 && System.IO.Path.GetFullPath(royalDocument.FileName).ToUpper() == e.FullPath.ToUpper()) == null) return;
 
 
             var fileWatcher =
