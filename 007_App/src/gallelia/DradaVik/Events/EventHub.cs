@@ -948,7 +948,7 @@ namespace gallelia.DradaVik.Events
             }
         public void LogCritical( string message, System.Exception exception = null, RoyalBase objectToLog = null, string details = "", string action = "" )
             {
-            WriteLogEntry( objectToLog, RoyalLogEntry.Severities.Debug, action == string.Empty ? "Application" : action, message, details, exception );
+            WriteLogEntry( objectToLog, RoyalLogEntry.Severities.Fatal, action == string.Empty ? "Application" : action, message, details, exception );
             }
 
         public void AddLogEntry( RoyalLogEntry logEntry, System.Exception exception )
