@@ -30,6 +30,8 @@ namespace gallelia.DradaVik.ExternalApps
 
         private readonly BackgroundWorker titleWatchWorker;
 
+        private readonly ManualResetEvent titleWatchStopped = new ManualResetEvent(true);
+
         private bool isEmbedded;
 
         private string arguments;
@@ -436,12 +438,11 @@ namespace gallelia.DradaVik.ExternalApps
 
             this.startWorker.Dispose();
 
-            // Dispose blocks, polling every 100 ms, until the title loop notices the cancellation,
+            // Dispose blocks until the title loop notices the cancellation,
             // so that it never touches the disposed control.
             this.titleWatchWorker.CancelAsync();
 
-            while (this.titleWatchWorker.IsBusy)
-                System.Threading.Thread.Sleep(100);
+            this.titleWatchStopped.WaitOne();
 
             this.titleWatchWorker.Dispose();
 
@@ -502,9 +503,14 @@ namespace gallelia.DradaVik.ExternalApps
 
             this.isStarting = true;
 
-            doEmbedInternal(sendMessageOnStart, runSync);
-
-            this.isStarting = false;
+            try
+            {
+                doEmbedInternal(sendMessageOnStart, runSync);
+            }
+            finally
+            {
+                this.isStarting = false;
+            }
         }
 
         public bool EmbedWindow()
@@ -824,9 +830,9 @@ namespace gallelia.DradaVik.ExternalApps
                                     this.process.EnableRaisingEvents = true;
                                     this.process.Exited += new EventHandler(this.Process_Exited);
                                     this.WindowHandle = this.process.MainWindowHandle;
-                                    processFound = true;
+                                    processFound = this.WindowHandle != IntPtr.Zero;
                                     // This break leaves only the foreach; the outer do-while then
-                                    // ends because processFound is true.
+                                    // ends once the process has a main window, else it polls again.
                                     break;
                                 }
                                 else
@@ -840,7 +846,7 @@ namespace gallelia.DradaVik.ExternalApps
                                         this.process.EnableRaisingEvents = true;
                                         this.process.Exited += new EventHandler(this.Process_Exited);
                                         this.WindowHandle = this.process.MainWindowHandle;
-                                        processFound = true;
+                                        processFound = this.WindowHandle != IntPtr.Zero;
                                         break;
                                     }
                                 }
@@ -1009,10 +1015,22 @@ namespace gallelia.DradaVik.ExternalApps
                 System.Threading.Thread.Sleep(100);
             }
             while (!titleWatchWorker.CancellationPending);
+
+            this.titleWatchStopped.Set();
         }
 
         private void StartWatchingWindowTitle()
         {
+            if (base.InvokeRequired)
+            {
+                base.Invoke(new MethodInvoker(this.StartWatchingWindowTitle));
+                return;
+            }
+
+            if (this.titleWatchWorker.IsBusy)
+                return;
+
+            this.titleWatchStopped.Reset();
             this.titleWatchWorker.RunWorkerAsync();
         }
 
