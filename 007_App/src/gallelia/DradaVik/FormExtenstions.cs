@@ -68,7 +68,7 @@ namespace gallelia.DradaVik
         public static void VerifyVisibility(this Form form, bool formVisibilityCheckEnabled)
         {
             // The form is checked against the monitor it is on now, not a saved one.
-            var displayInfo = new Rectangle(form.Location, form.Size).UseLastSavedScreenLocation(Screen.FromControl(form).DeviceName.GetScreenId(), formVisibilityCheckEnabled);
+            var displayInfo = new Rectangle(form.GetRelativLocation(form.Location), form.Size).UseLastSavedScreenLocation(Screen.FromControl(form).DeviceName.GetScreenId(), formVisibilityCheckEnabled);
             form.Location = displayInfo.Location;
             form.Size = displayInfo.Size;
         }
