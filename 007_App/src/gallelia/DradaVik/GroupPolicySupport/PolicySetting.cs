@@ -88,8 +88,8 @@ namespace gallelia.DradaVik.GroupPolicySupport
             report.Append(" from category ");
             report.Append(Category);
             report.Append(": ");
-            // Throws if Value is null, as a string setting can be.
-            report.Append(Value.ToString());
+            // Appends nothing if Value is null, as a string setting can be.
+            report.Append(Value);
             report.Append(" (Origin: ");
             // Any origin other than the first two is printed as Machine Policy.
             report.Append(Origin == PolicyOrigins.ApplicationSetting ? "Application Setting" : Origin == PolicyOrigins.UserPolicy ? "User Policy" : "Machine Policy");
