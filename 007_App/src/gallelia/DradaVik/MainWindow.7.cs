@@ -230,7 +230,7 @@ namespace gallelia.DradaVik {
 			BarItemLink item = ribbonHitInfo.Item;
 			// Dropping on the dragged button itself or outside the toolbar leaves the order as it
 			// was; draggedLink is cleared either way.
-			if (ribbonHitInfo.InToolbar && item != null && !item.Equals(this.draggedLink))
+			if (ribbonHitInfo.InToolbar && item != null && this.draggedLink != null && !item.Equals(this.draggedLink))
 			{
 				this.SwapToolbarLinks(ribbonControl, item);
 			}
