@@ -609,7 +609,7 @@ namespace gallelia.DradaVik
                 DevExpress.XtraBars.Docking2010.Views.BaseDocument previousDocument = EventHub.Hub.DocumentManager.GetFirstDocument();
                 dockManager.BeginUpdate();
                 baseDocument = tabbedView.AddDocument(control);
-                baseDocument.Properties.AllowDock = disableDocking ? DefaultBoolean.True : DefaultBoolean.False;
+                baseDocument.Properties.AllowDock = disableDocking ? DefaultBoolean.False : DefaultBoolean.True;
                 baseDocument.Caption = caption;
                 baseDocument.Image = image;
 
