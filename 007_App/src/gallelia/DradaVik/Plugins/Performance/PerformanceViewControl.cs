@@ -571,7 +571,10 @@ namespace gallelia.DradaVik.Plugins.Performance
 			using (MemoryStream memoryStream = new MemoryStream())
 			{
 				ChartControl.ExportToImage(memoryStream, ImageFormat.Png);
-				return Image.FromStream(memoryStream);
+				using (Image image = Image.FromStream(memoryStream))
+				{
+					return new Bitmap(image);
+				}
 			}
 		}
 
@@ -840,11 +843,12 @@ namespace gallelia.DradaVik.Plugins.Performance
 
 		private void SampleTimer_Tick(object sender, EventArgs e)
 		{
-			// StopAndClearProviders spins on this flag. The early return for an empty list leaves
-			// the flag set to true.
+			// StopAndClearProviders spins on this flag. The early return for an empty list clears
+			// the flag first.
 			IsBusy = true;
 			if (DataProviderList.Count == 0)
 			{
+				IsBusy = false;
 				return;
 			}
 			// The first tick has nothing to commit. From then on, each tick stores the values
