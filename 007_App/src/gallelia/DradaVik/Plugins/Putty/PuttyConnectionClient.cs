@@ -526,7 +526,8 @@ namespace gallelia.DradaVik.Plugins.Putty
                 puttyConnection.SetBounds(bounds);
             }
 
-            // fillScreen leads to a call to Minimize on the PuTTY connection.
+            // fillScreen leads to a call to Minimize on the PuTTY connection, which shows the PuTTY
+            // window maximized (Maximize would take it out of the control instead).
             if (fillScreen)
             {
                 puttyConnection.Minimize();
@@ -603,7 +604,8 @@ namespace gallelia.DradaVik.Plugins.Putty
         private void SetConnectionConnected()
         {
             SetConnected();
-            // Once connected, the PuTTY control is hidden only when embedded (DisplayMode 0).
+            // Once connected, the PuTTY window is fitted into the control only when embedded
+            // (DisplayMode 0); Hide on the PuTTY connection does the fitting.
             if (SSHConnection.TemporaryGet(() => SSHConnection.DisplayMode) == 0)
             {
                 puttyConnection.Hide();
@@ -620,11 +622,11 @@ namespace gallelia.DradaVik.Plugins.Putty
             var protocol = "ssh";
 
             // The first branch runs only when ConnectionType is null, empty or whitespace; the
-            // Contains(';') check is then evaluated on that blank value. Any non-blank
+            // Contains(';') check is then evaluated on that blank value when it is not null. Any non-blank
             // ConnectionType goes to the else branch and yields its first ';'-separated part,
             // lowercased.
             if (string.IsNullOrWhiteSpace(SSHConnection.ConnectionType) &&
-                !SSHConnection.ConnectionType.ToCharArray().Contains(';'))
+                (SSHConnection.ConnectionType == null || !SSHConnection.ConnectionType.ToCharArray().Contains(';')))
             {
                 if (SSHConnection.IsTelnetConnection)
                 {
@@ -653,14 +655,14 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
             else
             {
-                // Every other protocol starts from the resolved host in Uri and the stored Port.
-                // ResolvedPort from OnConnect is not used here.
+                // Every other protocol starts from the resolved host in Uri and the resolved port
+                // in ResolvedPort from OnConnect.
                 puttyConnection = new PuttyConnection(executablePath)
                 {
                     SessionSettings =
                     {
                         Hostname = this.Uri,
-                        PortNumber = SSHConnection.Port
+                        PortNumber = this.ResolvedPort
                     }
                 };
             }
