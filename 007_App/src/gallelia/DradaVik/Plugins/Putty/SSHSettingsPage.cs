@@ -258,9 +258,9 @@ namespace gallelia.DradaVik.Plugins.Putty
             sessionSettings.SSHGSSAPILibraryOrder = string.Join(",", gssapiLibraryEntries.Select(ks => ks.Item1).ToArray());
             sessionSettings.SSHUserSuppliedGSSAPILibraryPath = ButtonEditSSHUserSuppliedGSSAPILibraryPath.Text;
             // Modes are written back as comma-joined "name=value" pairs taken from the grid rows.
-            // The value is written exactly as it appears in the grid, with no escaping applied on
-            // the way out.
-            sessionSettings.SSHTerminalModesToSend = string.Join(",", terminalModeEntries.Select(ks => ks.Item1 + "=" + ks.Item2).ToArray());
+            // The value is written as it appears in the grid, except that "(auto)" is written
+            // back as "A", with no escaping applied on the way out.
+            sessionSettings.SSHTerminalModesToSend = string.Join(",", terminalModeEntries.Select(ks => ks.Item1 + "=" + (ks.Item2 == "(auto)" ? "A" : ks.Item2)).ToArray());
             sessionSettings.SSHDontAllocateAPseudoTerminal = CheckEditSSHDontAllocateAPseudoTerminal.Checked;
             sessionSettings.SSHEnableX11Forwarding = CheckEditSSHEnableX11Forwarding.Checked;
             sessionSettings.SSHXDisplayLocation = TextEditSSHXDisplayLocation.Text;
