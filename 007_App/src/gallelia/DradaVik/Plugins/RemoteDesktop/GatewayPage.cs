@@ -808,9 +808,10 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             rdsConnection.GatewayCredentialMode = ComboBoxCredentialMode.SelectedIndex;
             rdsConnection.GatewayUserName = TextBoxUsername.Text;
             rdsConnection.GatewayPassword = TextBoxPassword.GetPassword();
-            // The unboxing cast relies on EditValue holding a Guid. PopulatePredefinedCredentials
+            // EditValue holds a Guid, or null when the lookup is cleared, which is saved as
+            // Guid.Empty. PopulatePredefinedCredentials
             // sets it during SetPageFromObject, so this must run after that call.
-            rdsConnection.GatewayCredentialID = (Guid)ComboBoxPredefinedCredential.EditValue;
+            rdsConnection.GatewayCredentialID = ComboBoxPredefinedCredential.EditValue as Guid? ?? Guid.Empty;
             rdsConnection.GatewayCredentialName = ComboBoxCredentialName.Text;
         }
 
