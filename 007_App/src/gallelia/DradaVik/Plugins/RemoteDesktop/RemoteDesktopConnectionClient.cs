@@ -1018,6 +1018,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                                                     "Disconnect",
                                                     KeyedStringExtensions.ApplyKey("Remote Desktop Client will try to reconnect using network level authentication."), "", null);
                         DestroyClient();
+                        credSspRetried = true;
                         ConfigureClient();
                         try
                         {
@@ -1058,6 +1059,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                                                     "Disconnect",
                                                     KeyedStringExtensions.ApplyKey("Remote Desktop Client will try to reconnect using network level authentication."), "", null);
                         DestroyClient();
+                        credSspRetried = true;
                         ConfigureClient();
                         try
                         {
@@ -1093,6 +1095,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                                                     "Disconnect",
                                                     KeyedStringExtensions.ApplyKey("Remote Desktop Client will try to reconnect using network level authentication."), "", null);
                         DestroyClient();
+                        credSspRetried = true;
                         ConfigureClient();
                         try
                         {
@@ -1128,6 +1131,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                                                     "Disconnect",
                                                     KeyedStringExtensions.ApplyKey("Remote Desktop Client will try to reconnect using network level authentication."), "", null);
                         DestroyClient();
+                        credSspRetried = true;
                         ConfigureClient();
                         try
                         {
