@@ -338,6 +338,7 @@ namespace gallelia.DradaVik.Shell.Common
             // Connection
             if (RoyalObject is RoyalConnection && RoyalConnection != null)
             {
+                RoyalConnection = (RoyalConnection)RoyalObject;
                 // Each mode writes all four fields, so switching modes clears what the other mode
                 // stored. Example: index 1 stores the typed text with mode 0 and an empty task id.
                 if (ComboBoxEditKeySequenceMode.SelectedIndex == 0)
