@@ -4,8 +4,9 @@ using System.Threading;
 
 namespace gallelia.DradaVik.Shell {
     /// <summary>
-    /// Runs connect and disconnect steps on two background workers; each waits, polling every 100
-    /// ms, until the other's flag clears, so a connect never overlaps a disconnect.
+    /// Runs connect and disconnect steps on two background workers; a disconnect waits, polling every
+    /// 100 ms, until the connect flag clears, and a connect waits likewise while a disconnect is
+    /// running, so a connect never overlaps a disconnect.
     /// </summary>
     public class DeferredConnectionManager : IDisposable {
         #region Events
@@ -52,6 +53,8 @@ namespace gallelia.DradaVik.Shell {
 
         private BackgroundWorker connectWorker;
         private BackgroundWorker disconnectWorker;
+        private readonly object runLock = new object();
+        private bool disconnectRunning;
 
         #endregion
 
@@ -119,8 +122,13 @@ namespace gallelia.DradaVik.Shell {
         /// </summary>
         private void connectWorker_DoWork(object sender, DoWorkEventArgs e) {
             //Wait on Disconnect
-            while (IsDisconnecting)
+            while (true) {
+                lock (runLock) {
+                    if (!disconnectRunning)
+                        break;
+                }
                 Thread.Sleep(100);
+            }
 
             var eventArgs = e.Argument as ConnectionManagerEventArgs;
             if (eventArgs == null) {
@@ -156,8 +164,15 @@ namespace gallelia.DradaVik.Shell {
 
         private void disconnectWorker_DoWork(object sender, DoWorkEventArgs e) {
             //Wait on Connect
-            while (IsConnecting)
+            while (true) {
+                lock (runLock) {
+                    if (!IsConnecting) {
+                        disconnectRunning = true;
+                        break;
+                    }
+                }
                 Thread.Sleep(100);
+            }
 
             var eventArgs = e.Argument as ConnectionManagerEventArgs;
             if (eventArgs == null) {
@@ -185,7 +200,9 @@ namespace gallelia.DradaVik.Shell {
         }
 
         private void disconnectWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
-            var eventArgs = e.Result as ConnectionManagerEventArgs;
+            lock (runLock)
+                disconnectRunning = false;
+            var eventArgs = e.Error == null ? e.Result as ConnectionManagerEventArgs : null;
             if (eventArgs == null) {
                 IsDisconnecting = false;
                 return;
@@ -200,6 +217,8 @@ namespace gallelia.DradaVik.Shell {
             if (eventArgs.Command != ConnectionCommand.ConnectAfterDisconnect)
                 return;
 
+            if (connectWorker.IsBusy)
+                return;
             IsConnecting = true;
             // Reuses the args, so a Cancel set during teardown carries over and skips client
             // creation.
