@@ -246,9 +246,8 @@ namespace gallelia.DradaVik.Shell
             if (MessageBoxHelper.ShowMessageWithIconOwned(this, $"Error saving document '{Document.Name}' to file '{Document.FileName}'. {exCaught.Message}",
                                                               $"Failed to Save Document", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error) == DialogResult.Retry)
             {
-               // Retry always calls SaveFile with no argument, so a retried SaveWithoutMerge may
-               // take the merge path.
-               SaveFile();
+               // Retry passes the same flag, so a retried SaveWithoutMerge keeps the plain save path.
+               SaveFile(bSyncFirst);
                return;
             }
 
