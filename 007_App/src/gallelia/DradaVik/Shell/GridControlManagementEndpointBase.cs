@@ -625,7 +625,7 @@ namespace gallelia.DradaVik.Shell
 		/// </summary>
 		private void timer_Tick(object sender, EventArgs e)
 		{
-            if (!Connection.GetTempPropertyValue("AutoRefresh", false))
+            if (Connection == null || !Connection.GetTempPropertyValue("AutoRefresh", false))
             {
                 if (timer.Enabled)
                 {
