@@ -655,8 +655,8 @@ namespace ns14 {
         }
 
         /// <summary>
-        /// When all the text in the rename box is selected, Right moves the caret to just before
-        /// the last character and Left clears the selection. Shift combinations are left alone.
+        /// When all the text in the rename box is selected, Right moves the caret to the end of
+        /// the text and Left clears the selection. Shift combinations are left alone.
         /// </summary>
         private void TreeViewNavigation_EditorKeyDown(object sender, KeyEventArgs e) {
             TextEdit textEdit = this.TreeViewNavigation.ActiveEditor as TextEdit;
@@ -671,7 +671,7 @@ namespace ns14 {
 
             if (!e.Shift) {
                 if (e.KeyCode == Keys.Right) {
-                    textEdit.Select(textEdit.Text.Length - 1, 0);
+                    textEdit.Select(textEdit.Text.Length, 0);
                 } else {
                     if (e.KeyCode == Keys.Left) {
                         textEdit.SelectionLength = 0;
