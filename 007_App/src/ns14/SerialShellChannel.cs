@@ -157,10 +157,9 @@ namespace ns14
 				}
 				catch (IOException ex)
 				{
-					// A write IOException is logged and reported as fully sent, so the caller does
-					// not see the failure.
+					// A write IOException is logged and passed on, so the caller sees the failure.
 					LogMessage(LogLevel.Info, "IO Exception: {0} ", ex.Message);
-					return count;
+					throw;
 				}
 			}
 			LogMessage(LogLevel.Info, "Sent {0} byte(s) of data.", count);
