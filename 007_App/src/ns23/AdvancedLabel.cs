@@ -93,7 +93,7 @@ namespace ns23
             {
                 return;
             }
-            var closeIndex = text.IndexOf(LinkCloseTag);
+            var closeIndex = text.IndexOf(LinkCloseTag, index);
             if (closeIndex == -1)
             {
                 return;
