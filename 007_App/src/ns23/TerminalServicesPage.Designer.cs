@@ -200,7 +200,7 @@ namespace ns23
 					}
 					else
 					{
-						if (this.DisplayName.TextDifferentFromPreviousText)
+						if (!this.DisplayName.TextDifferentFromPreviousText)
 						{
 							return true;
 						}
