@@ -277,10 +277,10 @@ namespace ns27
         private void BarButtonItemExecute_ItemClick(object sender, ItemClickEventArgs e)
         {
             string propertyName = GridViewProperties.GetRowCellValue(GridViewProperties.FocusedRowHandle, "Property Name").ToString();
-            // Rows whose property name starts with "Custom" are treated as commands, and their
+            // Executable rows outside the Tasks category are treated as commands, and their
             // value is opened through BrowserLauncher. Any other executable row is taken to be a
             // Connect or Disconnect Task row.
-            bool isCommand = propertyName.StartsWith("Custom");
+            bool isCommand = GridViewProperties.GetRowCellValue(GridViewProperties.FocusedRowHandle, "Category").ToString() != Localizer.Translate("Tasks");
 
             string sValue = GridViewProperties.GetRowCellValue(GridViewProperties.FocusedRowHandle, "Value").ToString();
 
@@ -325,8 +325,8 @@ namespace ns27
                 return Guid.Empty;
 
             // The choice between the pre-connect and post-disconnect task is made by matching the
-            // "Pre" prefix on the displayed property name.
-            if (shownProperty.StartsWith("Pre"))
+            // displayed Connect Task name.
+            if (shownProperty == Localizer.Translate("&Connect Task").StripAccelerator())
                 return selectedConnection.PreConnectTaskId;
             else
                 return selectedConnection.PostDisconnectTaskId;
