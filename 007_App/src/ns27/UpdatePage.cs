@@ -61,8 +61,8 @@ namespace ns27
             // Defaults to installing when the program closes. This is set before isLoading is
             // cleared, so no navigation is redirected while the page loads.
             this.ComboBoxEditOptions.SelectedIndex = 0;
+            this.isLoading = true;
             this.WebBrowserUpdate.DocumentText = this.versionInfo.ReleaseNotes;
-            this.isLoading = false;
             // Stays true until UpdateObjectFromPage sets it back to false.
             Hub.DradaVikUpdateManager.UpdateDialogIsOpen = true;
         }
@@ -120,7 +120,7 @@ namespace ns27
 
         private void WebBrowserUpdate_Navigating(object sender, WebBrowserNavigatingEventArgs e)
         {
-            // isLoading stays true until SetPageFromObject has assigned the release notes, so the
+            // isLoading stays true until the browser has finished loading the release notes, so the
             // browser's own load of DocumentText is let through. Every later navigation, such as a
             // clicked link, opens in the default browser and is cancelled here.
             if (!this.isLoading)
@@ -128,6 +128,11 @@ namespace ns27
                 e.Url.ToString().RunExternal(string.Empty, true, "", false, "", "", false);
                 e.Cancel = true;
             }
+        }
+
+        private void WebBrowserUpdate_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            this.isLoading = false;
         }
 
         protected override void Dispose(bool disposing)
@@ -196,6 +201,7 @@ namespace ns27
             this.WebBrowserUpdate.TabIndex = 4;
             this.WebBrowserUpdate.WebBrowserShortcutsEnabled = false;
             this.WebBrowserUpdate.Navigating += new WebBrowserNavigatingEventHandler(this.WebBrowserUpdate_Navigating);
+            this.WebBrowserUpdate.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(this.WebBrowserUpdate_DocumentCompleted);
             this.ComboBoxEditOptions.Location = new Point(0x38, 0x120);
             this.ComboBoxEditOptions.Name = "ComboBoxEditOptions";
             this.ComboBoxEditOptions.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
