@@ -250,7 +250,7 @@ namespace ns33
       // language items: 0 English, 1 German, 2 French, 3 Danish. They must also match the reverse
       // switch in UpdateObjectFromPage. Adding a language means changing all three places
       // together. An unknown or unlisted code shows English at index 0.
-      switch (EventHub.Hub.Store.Options.TwoLetterISOLanguageName.ToLower())
+      switch (EventHub.Hub.Store.Options.TwoLetterISOLanguageName.TrimEnd('*').ToLower())
       {
         case "en":
           ComboBoxEditLanguage.SelectedIndex = 0;
@@ -383,10 +383,9 @@ namespace ns33
                             Localizer.Translate("&Language").StripAccelerator(), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
       }
 
-      // The saved value is the two-letter code with "*" appended, so it is never a bare code. The
-      // switch in SetPageFromObject lowercases the stored value and compares it with bare codes. A
-      // value that only matches with the suffix stripped would fall to its default branch and show
-      // English.
+      // The saved value is the two-letter code with "*" appended; at the next start MainWindow
+      // strips the "*" and rebuilds the ribbon content in the new language. The switch in
+      // SetPageFromObject strips it as well before comparing with the bare codes.
       EventHub.Hub.Store.Options.TwoLetterISOLanguageName = language + "*";
     }
     #endregion
