@@ -48,6 +48,8 @@ namespace ns5
 			{
 				return;
 			}
+			InternalEdit.Properties.AutomaticColorButtonCaption = popupOwner.AutomaticColorButtonCaption;
+			InternalEdit.Properties.AutomaticColor = popupOwner.AutomaticColor;
 			Custom.RefreshAutomaticColor();
 		}
 
@@ -262,7 +264,7 @@ namespace ns5
 			{
 				// The owner's popup is hidden before the base handling runs.
 				popupHidding.HidePopup();
-				base.OnMoreColorsItemClick(sender, e);
+				base.OnGalleryItemClick(sender, e);
 			}
 		}
     }
