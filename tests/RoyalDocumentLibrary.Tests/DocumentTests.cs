@@ -101,6 +101,29 @@ namespace RoyalDocumentLibrary.Tests
         }
 
         [Fact]
+        public void FileThatBreaksOffLeavesNothingForTheNextLoad()
+        {
+            var doc = store.CreateNewDocument();
+            doc.ChangeEncryptionMode(1);
+            Add<RoyalWebConnection>(doc, "site").URI = "bad.host";
+            string bad = Path.Combine(dir, "bad.rtsz");
+            store.SaveDocument(doc, bad);
+            string text = File.ReadAllText(bad);
+            File.WriteAllText(bad, text.Substring(0, text.IndexOf("bad.host")));
+            var doc2 = store.CreateNewDocument();
+            doc2.ChangeEncryptionMode(1);
+            Add<RoyalFolder>(doc2, "Servers");
+            string good = Path.Combine(dir, "good.rtsz");
+            store.SaveDocument(doc2, good);
+            store.CloseDocument(doc, false);
+            store.CloseDocument(doc2, false);
+
+            Assert.ThrowsAny<Exception>(() => store.LoadDocument(bad));
+            var loaded = store.LoadDocument(good);
+            Assert.Same(loaded, store.GetObjectByName("Servers").GetDocument());
+        }
+
+        [Fact]
         public void PasswordProtectedDocumentHidesPasswordsAndNeedsThePassword()
         {
             var doc = store.CreateNewDocument();
