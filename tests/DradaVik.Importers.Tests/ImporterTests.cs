@@ -127,6 +127,19 @@ namespace DradaVik.Importers.Tests
             Assert.Equal(new[] { AutoFillMode.ReplaceValue, AutoFillMode.ReplaceValue, AutoFillMode.Click }, fill.Select(f => f.Mode).ToArray());
         }
 
+        [Fact]
+        public void RdmNestedGroupListedFirstKeepsItsParentFolderName()
+        {
+            string xml = @"<ArrayOfConnection>
+  <Connection><ConnectionType>Group</ConnectionType><Group>Prod\Web</Group><Name>Web</Name></Connection>
+  <Connection><ConnectionType>Group</ConnectionType><Group>Prod</Group><Name>Prod</Name></Connection>
+</ArrayOfConnection>";
+
+            RoyalDocument doc = RDMImportManager.Import(store, xml);
+
+            Child<RoyalFolder>(Child<RoyalFolder>(doc, "Prod"), "Web");
+        }
+
         string MremoteFile(string secret, string userPassword)
         {
             return Write("confCons.xml", @"<Connections Name=""Connections"" Export=""False"" Protected=""" + Encrypt(secret == "mR3m" ? "ThisIsNotProtected" : "ThisIsProtected", secret) + @""" ConfVersion=""2.6"">
