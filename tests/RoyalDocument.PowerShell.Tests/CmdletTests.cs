@@ -50,6 +50,7 @@ New-RoyalObject -Folder $d -Type RoyalCredential -Name cred1 | Out-Null
 'type=' + ((Get-RoyalObject -Folder $d -Type RoyalSSHConnection | % { $_.GetType().Name + ':' + $_.Name }) -join ',')
 'cred=' + (Get-RoyalObject -Store $s -Type RoyalCredential).Name
 'id=' + (Get-RoyalObject -Store $s -Id $c[1].ID.ToString()).Name
+'all=' + ((Get-RoyalObject -Folder $f | % Name) -join ',')
 Set-RoyalObjectValue $c[0] URI 10.0.0.5 | Out-Null
 'value=' + (Get-RoyalObjectValue $c[0] URI)
 Copy-RoyalObject $c[1] $d | Out-Null
@@ -65,6 +66,7 @@ Remove-RoyalObject $c[1] -Force | Out-Null
             Assert.Contains("type=RoyalSSHConnection:db01\n", o);
             Assert.Contains("cred=cred1\n", o);
             Assert.Contains("id=web02\n", o);
+            Assert.Contains("all=web01,web02\n", o);
             Assert.Contains("value=10.0.0.5\n", o);
             Assert.Contains("copy=Doc1,Servers\n", o);
             Assert.Contains("move=Doc1\n", o);
