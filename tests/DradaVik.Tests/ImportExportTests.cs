@@ -4,9 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using App.Dialogs;
+using App.Export.Model;
 using App.PortForwarding;
 using App.ServerConfiguration;
 using App.Ui.Painting;
+using Backstage.Import;
 using DevExpress.XtraEditors;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
@@ -168,6 +170,25 @@ namespace DradaVik.Tests
             Assert.Equal("Servers", rds.GetParent().Name);
             Assert.Equal("127.0.0.1", rds.URI);
             Assert.Equal("pw", rds.CredentialPassword);
+        }
+
+        [Fact]
+        public void RdpFileIsImportedWithItsAddressAndDrives()
+        {
+            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            EventHub.Hub.Store = store;
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".rdp");
+            File.WriteAllText(file, "full address:s:dbs:3390\r\ndrivestoredirect:s:C:\\;\r\n");
+
+            var rds = (RoyalRDSConnection)RdpConnectionImporter.ImportConnections(new ImportRequest { Files = new List<string> { file } }).Single();
+            File.Delete(file);
+
+            Assert.Equal("dbs", rds.URI);
+            Assert.Equal(3390, rds.RDPPort);
+            Assert.True(rds.RedirectDrives);
+            Assert.Equal("C;", rds.Drives);
         }
     }
 }
