@@ -235,6 +235,26 @@ namespace DradaVik.Tests
         }
 
         [Fact]
+        public void PuttyConnectionInputPageStoresTheSelectionMode()
+        {
+            PluginManager.Instance.AssignPluginToObjectType(Plugin<PuttyPlugin>());
+            var connection = Add<RoyalSSHConnection>("putty");
+            connection.URI = "127.0.0.1";
+            connection.SetConnectionType("ssh", "SSH Connection");
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.SelectPage(App.Dialogs.TerminalInputPage.GetPageName());
+                    Find<ComboBoxEdit>(dialog, "ComboBoxEditSelectionMode").SelectedIndex = 1;
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Equal(1, connection.SelectionMode);
+        }
+
+        [Fact]
         public void RemoteDesktopDefaultSettingsSave()
         {
             Plugin<RemoteDesktopPlugin>();
