@@ -414,11 +414,11 @@ namespace gallelia.DradaVik
 			try
 			{
 				// The saved toolbar layout is skipped when it is empty or when the command line
-				// asks for a toolbar reset. The stored string is read back as ASCII bytes. Any
-				// failure only logs a warning.
+				// asks for a toolbar reset. The stored string is read back as UTF-8 bytes, the
+				// encoding it was saved with. Any failure only logs a warning.
 				if (!string.IsNullOrEmpty(EventHub.Hub.Store.Options.ToolbarLayoutV3) && !MainWindow.commandLineOptions.ResetToolbar)
 				{
-					MemoryStream memoryStream = new MemoryStream(Encoding.ASCII.GetBytes(EventHub.Hub.Store.Options.ToolbarLayoutV3));
+					MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(EventHub.Hub.Store.Options.ToolbarLayoutV3));
 					this.RibbonMain.Toolbar.RestoreLayoutFromStream(memoryStream);
 				}
 			}
