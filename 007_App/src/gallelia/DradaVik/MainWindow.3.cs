@@ -337,7 +337,7 @@ namespace gallelia.DradaVik
 				// layout.
 				if (!string.IsNullOrEmpty(EventHub.Hub.Store.Options.DockLayoutV3) && !MainWindow.commandLineOptions.ResetLayout)
 				{
-					MemoryStream stream = new MemoryStream(Encoding.ASCII.GetBytes(EventHub.Hub.Store.Options.DockLayoutV3));
+					MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(EventHub.Hub.Store.Options.DockLayoutV3));
 					this.dockManager.RestoreLayoutFromStream(stream);
 				}
 			}
