@@ -38,10 +38,6 @@ namespace App.Extensions
             return delimiter;
         }
 
-        /// <summary>
-        /// Tab becomes a real "\t" here, so ParseDelimiter(DelimiterToString(Tab)) throws; round
-        /// trips through this pair only work for comma and semicolon.
-        /// </summary>
         public static string DelimiterToString(CSVExportDelimiters delimiter)
         {
             string result;
@@ -54,7 +50,7 @@ namespace App.Extensions
                     result = ";";
                     return result;
                 case CSVExportDelimiters.Tab:
-                    result = "\t";
+                    result = "<TAB>";
                     return result;
             }
             // Reached only for an enum value outside the three known members.
