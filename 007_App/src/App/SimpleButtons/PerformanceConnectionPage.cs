@@ -249,9 +249,9 @@ namespace App.SimpleButtons
                         this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Computer Name")) });
                         return false;
                     }
-                    // A changed name passes at once. An unchanged name, including an unchanged
-                    // empty one, goes through ConfirmDuplicateName, which decides the result.
-                    return this.DisplayName.TextDifferentFromPreviousText || RoyalObjectExtensions.ConfirmDuplicateName(this, this.ObjectToEdit as RoyalBase, this.DisplayName.Text);
+                    // An unchanged name passes at once. A changed name goes through
+                    // ConfirmDuplicateName, which decides the result.
+                    return !this.DisplayName.TextDifferentFromPreviousText || RoyalObjectExtensions.ConfirmDuplicateName(this, this.ObjectToEdit as RoyalBase, this.DisplayName.Text);
                 }
                 case PageEditMode.BulkAdd:
                 {
