@@ -118,7 +118,7 @@ namespace gallelia.DradaVik.Plugins.HyperV
                 ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[] { Localizer.Translate("&Computer Name").StripAccelerator() });
                 return false;
             }
-            if (EditMode == PageEditMode.BulkAdd || DisplayName.TextDifferentFromPreviousText)
+            if (EditMode == PageEditMode.BulkAdd || !DisplayName.TextDifferentFromPreviousText)
             {
                 return true;
             }
