@@ -112,7 +112,7 @@ namespace App.Ui.Painting
       base.SetPageFromObject(dataObject);
       RoyalDocumentLibrary.RoyalWindowsEventsConnection connection = (RoyalDocumentLibrary.RoyalWindowsEventsConnection) dataObject;
       // PreviousText records the loaded name. Validate uses it to skip the duplicate-name check
-      // when the name has changed.
+      // when the name is unchanged.
       DisplayName.PreviousText = connection.Name;
       DisplayName.Text = connection.Name;
       DisplayName.SetColors(connection.Color, RoyalObjectExtensions.GetDisplayColor(connection.GetParent()), connection.ColorFromParent);
@@ -245,11 +245,11 @@ namespace App.Ui.Painting
             return false;
           }
           // Both name and host are required. The duplicate-name prompt is shown only when the name
-          // equals the loaded PreviousText; for a changed name the method returns true at once.
-          // Its result decides whether saving goes on.
+          // differs from the loaded PreviousText; for an unchanged name the method returns true at
+          // once. Its result decides whether saving goes on.
           if (UriEditor.Text.Trim().Length != 0 && UriEditor.Text != UriEditor.Properties.NullValuePrompt)
           {
-            if (DisplayName.TextDifferentFromPreviousText)
+            if (!DisplayName.TextDifferentFromPreviousText)
             {
               return true;
             }
