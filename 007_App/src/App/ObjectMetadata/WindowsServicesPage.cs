@@ -185,10 +185,10 @@ namespace App.ObjectMetadata
 					// blank or whitespace-only text.
 					if (this.UriEditor.Text.Trim().Length > 0 && this.UriEditor.Text != this.UriEditor.Properties.NullValuePrompt)
 					{
-						// The duplicate-name confirmation runs only when the name still matches
-						// the text loaded by SetPageFromObject. A name the user has changed passes
-						// without it.
-						return this.DisplayName.TextDifferentFromPreviousText || RoyalObjectExtensions.ConfirmDuplicateName(this, this.ObjectToEdit as RoyalBase, this.DisplayName.Text);
+						// The duplicate-name confirmation runs only when the name differs from
+						// the text loaded by SetPageFromObject. An unchanged name passes without
+						// it.
+						return !this.DisplayName.TextDifferentFromPreviousText || RoyalObjectExtensions.ConfirmDuplicateName(this, this.ObjectToEdit as RoyalBase, this.DisplayName.Text);
 					}
 					this.ErrorMessage = Localizer.Format("'{0}' is a required field.", new object[]
 					{
