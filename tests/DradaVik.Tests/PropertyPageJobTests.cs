@@ -139,6 +139,22 @@ namespace DradaVik.Tests
             Assert.Equal("dvtest", connection.GetEffectiveCredential().Username);
         }
 
+        // An SSH connection of a type the terminal page doesn't list (PuTTY's Raw) keeps it on save.
+        [Fact]
+        public void TerminalConnectionPropertiesKeepATypeTheyDoNotList()
+        {
+            PluginManager.Instance.AssignPluginToObjectType(Plugin<TerminalPlugin>());
+            var connection = Add<RoyalSSHConnection>("raw");
+            connection.URI = "127.0.0.1";
+            connection.SetConnectionType("raw", "Raw");
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () => dialog.AcceptDialog()));
+            }
+            Assert.Equal("raw;Raw", connection.ConnectionType);
+        }
+
         [Fact]
         public void CommandTaskPropertiesSaveTheCredentialChosenOnTheCredentialsPage()
         {
