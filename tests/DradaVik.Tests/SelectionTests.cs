@@ -110,5 +110,27 @@ namespace DradaVik.Tests
             EventHub.Hub.ShellSelectionManager.SelectItem(store.ApplicationDocument, ItemState.Pending);
             store.CloseDocument(doc, false);
         }
+
+        // A document whose lockdown password is set and not entered is picked: the toolbar offers
+        // Unlock, not Lock.
+        [Fact]
+        public void LockedDownDocumentPickedOffersUnlock()
+        {
+            RoyalStore store = EventHub.Hub.Store;
+            CommandManager commands = EventHub.Hub.ShellCommandManager;
+            foreach (FieldInfo field in typeof(CommandManager).GetFields().Where(f => f.GetValue(commands) == null))
+            {
+                field.SetValue(commands, Activator.CreateInstance(field.FieldType));
+            }
+            RoyalDocument doc = store.CreateNewDocument();
+            doc.LockdownPasswordHash = new RoyalSecurityInterface().GetPasswordHash("lock");
+
+            EventHub.Hub.ShellSelectionManager.SelectItem(doc, ItemState.Pending);
+
+            Assert.True(commands.UnlockDocumentButton.Enabled);
+            Assert.False(commands.LockDocumentButton.Enabled);
+            EventHub.Hub.ShellSelectionManager.SelectItem(store.ApplicationDocument, ItemState.Pending);
+            store.CloseDocument(doc, false);
+        }
     }
 }
