@@ -253,9 +253,9 @@ namespace gallelia.DradaVik.Plugins.Putty
             connection.ProxyUserName = this.TextBoxUsername.Text;
             // The password is read through GetPassword rather than Text.
             connection.ProxyPassword = this.TextBoxPassword.GetPassword();
-            // The cast relies on LoadCredentials having set EditValue to a Guid. A null EditValue
-            // would make this unboxing throw.
-            connection.ProxyCredentialID = (System.Guid)this.ComboBoxPredefinedCredential.EditValue;
+            // EditValue holds a Guid, or null when the lookup is cleared, which is saved as
+            // Guid.Empty.
+            connection.ProxyCredentialID = this.ComboBoxPredefinedCredential.EditValue as System.Guid? ?? System.Guid.Empty;
             connection.ProxyCredentialName = this.ComboBoxCredentialName.Text;
             connection.ProxyExcludedHosts = this.TextEditProxyExcludedHosts.Text;
             connection.ProxyConsiderProxyingLocalHostConnections = this.CheckEditProxyConsiderProxyingLocalHostConnections.Checked;
