@@ -238,6 +238,17 @@ namespace DradaVik.Tests
         }
 
         [Fact]
+        public void ADisconnectAskedForRightAfterAConnectRunsOnceTheConnectIsDone()
+        {
+            var manager = new DeferredConnectionManager();
+            var done = new CountdownEvent(2);
+            manager.CommandCompleted += (s, e) => done.Signal();
+            manager.StartConnect();
+            manager.StartDisconnect();
+            Assert.True(done.Wait(10000), "the connect and the disconnect waited on each other");
+        }
+
+        [Fact]
         public void TelnetShowsTheBannerAndSendsWhatIsTyped()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
