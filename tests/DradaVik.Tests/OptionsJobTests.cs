@@ -28,5 +28,35 @@ namespace DradaVik.Tests
             }
             Assert.Equal(!before, EventHub.Hub.Store.Options.DoNotCreateDashboardOnStartup);
         }
+
+        [Fact]
+        public void LanguageChosenEarlierIsShownAndKeptWhenTheOptionsOpenAgain()
+        {
+            GroupPolicyHandler.Refresh();
+            string before = EventHub.Hub.Store.Options.TwoLetterISOLanguageName;
+            EventHub.Hub.Store.Options.TwoLetterISOLanguageName = "de*"; // as the User Interface page saves German
+            int shown = -1;
+            string saved;
+            try
+            {
+                using (PropertyDialog dialog = PluginManager.Instance.CreateOptionsDialog())
+                {
+                    dialog.Shown += (s, e) =>
+                    {
+                        dialog.SelectPage("User Interface");
+                        shown = ((ComboBoxEdit)dialog.Controls.Find("ComboBoxEditLanguage", true)[0]).SelectedIndex;
+                        dialog.AcceptDialog();
+                    };
+                    Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                }
+                saved = EventHub.Hub.Store.Options.TwoLetterISOLanguageName;
+            }
+            finally
+            {
+                EventHub.Hub.Store.Options.TwoLetterISOLanguageName = before;
+            }
+            Assert.Equal(1, shown); // German
+            Assert.Equal("de*", saved);
+        }
     }
 }
