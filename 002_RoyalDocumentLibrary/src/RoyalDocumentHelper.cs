@@ -182,8 +182,8 @@ namespace RoyalDocumentLibrary
 			string objectId = string.Empty;
 			string elementName = string.Empty;
 
-			List<DocumentKeyValuePair> m_tempContent = new List<DocumentKeyValuePair>();
-			m_tempContent.Add(new DocumentKeyValuePair() { Key = "ZensaTia", Value = reader.Name });
+			List<DocumentKeyValuePair> objectContent = new List<DocumentKeyValuePair>();
+			objectContent.Add(new DocumentKeyValuePair() { Key = "ZensaTia", Value = reader.Name });
 
 			bool foundEndElement = false;
 
@@ -204,7 +204,7 @@ namespace RoyalDocumentLibrary
 						{
 							objectId = reader.Value;
 						}
-						m_tempContent.Add(new DocumentKeyValuePair() { Key = elementName, Value = reader.Value });
+						objectContent.Add(new DocumentKeyValuePair() { Key = elementName, Value = reader.Value });
 						break;
 
 					case XmlNodeType.EndElement:
@@ -217,13 +217,13 @@ namespace RoyalDocumentLibrary
 				}
 			}
 
-			foreach (DocumentKeyValuePair kvp in m_tempContent)
+			foreach (DocumentKeyValuePair kvp in objectContent)
 			{
 				kvp.ObjectID = objectId;
 			}
 
-			content.AddRange(m_tempContent);
-			m_tempContent.Clear();
+			content.AddRange(objectContent);
+			objectContent.Clear();
 		}
 
 		/// <summary>
