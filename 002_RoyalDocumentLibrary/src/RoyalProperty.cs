@@ -245,22 +245,22 @@ namespace RoyalDocumentLibrary
         /// </summary>
         private string EncodeStringArrayToString(string[] sa)
         {
-            int num = 0;
-            foreach (string text in sa)
+            int capacity = 0;
+            foreach (string item in sa)
             {
-                num += text.Length;
-                num += 3;
+                capacity += item.Length;
+                capacity += 3;
             }
-            StringBuilder stringBuilder = new StringBuilder(num);
+            StringBuilder stringBuilder = new StringBuilder(capacity);
             stringBuilder.Append("{");
             bool first = true;
-            foreach (string text2 in sa)
+            foreach (string item in sa)
             {
                 if (!first)
                 {
                     stringBuilder.Append("};{");                    
                 }
-                stringBuilder.Append(text2.Replace("\\", "\\\\").Replace("{", "\\{"));
+                stringBuilder.Append(item.Replace("\\", "\\\\").Replace("{", "\\{"));
                 first = false;
             }
             // The builder always holds at least "{", so the closing brace is always appended.
@@ -286,12 +286,12 @@ namespace RoyalDocumentLibrary
                 return null;
             }
             s = s.Substring(1, s.Length - 2);
-            string[] array = s.Split(new string[] {"};{"}, StringSplitOptions.None);
-            for (int i = 0; i < array.Length; i++)
+            string[] items = s.Split(new string[] {"};{"}, StringSplitOptions.None);
+            for (int i = 0; i < items.Length; i++)
             {
-                array[i] = array[i].Replace("\\{", "{").Replace("\\\\", "\\");
+                items[i] = items[i].Replace("\\{", "{").Replace("\\\\", "\\");
             }
-            return array;
+            return items;
         }
 
         /// <summary>
@@ -317,23 +317,23 @@ namespace RoyalDocumentLibrary
         /// </summary>
         private byte[] DecodeStringToByteArray(string s)
         {
-            string[] array = s.Split(new char[]
+            string[] parts = s.Split(new char[]
             {
                 ';'
             });
-            byte[] array2 = new byte[array.Length];
-            for (int i = 0; i < array2.Length; i++)
+            byte[] bytes = new byte[parts.Length];
+            for (int i = 0; i < bytes.Length; i++)
             {
                 try
                 {
-                    array2[i] = (byte)int.Parse(array[i]);
+                    bytes[i] = (byte)int.Parse(parts[i]);
                 }
                 catch (Exception)
                 {
-                    array2[i] = 0;
+                    bytes[i] = 0;
                 }
             }
-            return array2;
+            return bytes;
         }
 
         /// <summary>
