@@ -2301,8 +2301,8 @@ namespace RoyalDocumentLibrary
 				if (commonBaseObject == "RoyalBase")
 					break;
 			}
-			var temp = commonBaseObject.Split('/');
-			return temp[temp.Length - 1];
+			var classNames = commonBaseObject.Split('/');
+			return classNames[classNames.Length - 1];
 		}
 
 		/// <summary>
@@ -2983,11 +2983,11 @@ namespace RoyalDocumentLibrary
 			/// </summary>
 			public void FromString( string s )
 			{
-				var array = s.Split(';');
+				var fields = s.Split(';');
 
 				try
 				{
-					SortCriteria1 = (SortCriteria)int.Parse(array[0]);
+					SortCriteria1 = (SortCriteria)int.Parse(fields[0]);
 				}
 				catch
 				{
@@ -2996,7 +2996,7 @@ namespace RoyalDocumentLibrary
 
 				try
 				{
-					SortDirection1 = (SortDirection)int.Parse(array[1]);
+					SortDirection1 = (SortDirection)int.Parse(fields[1]);
 				}
 				catch
 				{
@@ -3005,7 +3005,7 @@ namespace RoyalDocumentLibrary
 
 				try
 				{
-					SortCriteria2 = (SortCriteria)int.Parse(array[2]);
+					SortCriteria2 = (SortCriteria)int.Parse(fields[2]);
 				}
 				catch
 				{
@@ -3014,7 +3014,7 @@ namespace RoyalDocumentLibrary
 
 				try
 				{
-					SortDirection2 = (SortDirection)int.Parse(array[3]);
+					SortDirection2 = (SortDirection)int.Parse(fields[3]);
 				}
 				catch
 				{
@@ -3023,7 +3023,7 @@ namespace RoyalDocumentLibrary
 
 				try
 				{
-					SortCriteria3 = (SortCriteria)int.Parse(array[4]);
+					SortCriteria3 = (SortCriteria)int.Parse(fields[4]);
 				}
 				catch
 				{
@@ -3032,7 +3032,7 @@ namespace RoyalDocumentLibrary
 
 				try
 				{
-					SortDirection3 = (SortDirection)int.Parse(array[5]);
+					SortDirection3 = (SortDirection)int.Parse(fields[5]);
 				}
 				catch
 				{
@@ -3041,7 +3041,7 @@ namespace RoyalDocumentLibrary
 				
 				try
 				{
-					ApplyToSubfolders = Boolean.Parse(array[6]);
+					ApplyToSubfolders = Boolean.Parse(fields[6]);
 				}
 				catch
 				{
