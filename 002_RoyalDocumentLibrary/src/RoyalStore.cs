@@ -2038,7 +2038,7 @@ namespace RoyalDocumentLibrary
 			DefaultMiviToConnection = VerifyDefaultSettingObject<MiviToConnection>();
 			DefaultRoyalPerformanceConnection = VerifyDefaultSettingObject<RoyalPerformanceConnection>();
 
-			// Odd positions leave room for MoveUp and MoveDown (step 3) to land between two
+			// Odd positions leave room for MoveUp and MoveDown (which shift by 3) to land between two
 			// entries.
 			DefaultRoyalRDSConnection.PositionNr = 1;
 			DefaultRoyalVNCConnection.PositionNr = 3;
