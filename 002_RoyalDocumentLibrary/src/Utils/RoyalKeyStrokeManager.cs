@@ -71,9 +71,9 @@ namespace RoyalDocumentLibrary.Utils
             // becomes one final stroke; empty input gives an empty list.
             if (lastIndex < keySequence.Length)
             {
-                string tmp = keySequence.Substring(lastIndex);
+                string trailingText = keySequence.Substring(lastIndex);
 
-                result.Add(new RoyalKeyStroke(tmp));
+                result.Add(new RoyalKeyStroke(trailingText));
             }
 
             return result;
