@@ -326,7 +326,7 @@ namespace DradaVik.Importers.RDP
         {
             //drivestoredirect:s:C: D: Z:
 
-            string list = "";
+            string driveLetters = "";
             // Each letter before a colon is taken, so "C: D: Z:" gives "C;D;Z;". A colon in first
             // place would read index -1 and throw.
             char[] source = redirstring.ToCharArray();
@@ -336,11 +336,11 @@ namespace DradaVik.Importers.RDP
             {
                 if (source[i] == ':')
                 {
-                    list = list + source[(i - 1)] + ";";
+                    driveLetters = driveLetters + source[(i - 1)] + ";";
                 }
             }
 
-            return list;
+            return driveLetters;
         }
         
         // NOTE: We leave the casing of the INI properties as in the file, alot easier to read when parsing and matching
