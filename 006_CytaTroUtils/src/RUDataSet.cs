@@ -34,7 +34,7 @@ namespace CytaTro.Utils
         {
             // XmlSerializer skips the row's Table back-reference, so every deserialized row starts
             // detached; FixReferences must run before any row is read by column name.
-            var obj = (RUDataSet)RUSerialization.Deserialize<RUDataSet>(xml);
+            var obj = RUSerialization.Deserialize<RUDataSet>(xml);
             obj.FixReferences();
             return obj;
         }
