@@ -34,9 +34,9 @@ namespace CytaTro.Utils
         {
             // XmlSerializer skips the row's Table back-reference, so every deserialized row starts
             // detached; FixReferences must run before any row is read by column name.
-            var obj = RUSerialization.Deserialize<RUDataSet>(xml);
-            obj.FixReferences();
-            return obj;
+            var dataSet = RUSerialization.Deserialize<RUDataSet>(xml);
+            dataSet.FixReferences();
+            return dataSet;
         }
 
         public string ToXml()
