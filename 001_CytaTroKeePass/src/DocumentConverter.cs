@@ -11,7 +11,7 @@ namespace CytaTro.KeePass
     /// </summary>
     internal class DocumentConverter
     {
-        private System.Reflection.Assembly m_kpa;
+        private System.Reflection.Assembly m_keePassLibAssembly;
         private object m_database;
         private RoyalFolder m_recycleBinFolder;
         private static List<string> m_icons;
@@ -161,13 +161,13 @@ namespace CytaTro.KeePass
             FilePath = filePath;
             RoyalStore = royalStore;
 
-            this.m_kpa = keepPassLibAssembly;
+            this.m_keePassLibAssembly = keepPassLibAssembly;
         }
 
         private void LoadKeePassAssembly()
         {
             // Loading from bytes does not keep the file open.
-            this.m_kpa = AppDomain.CurrentDomain.Load(File.ReadAllBytes(this.KeePassFilePath));
+            this.m_keePassLibAssembly = AppDomain.CurrentDomain.Load(File.ReadAllBytes(this.KeePassFilePath));
         }
 
         internal RoyalDocument ConvertToRoyalDocument()
@@ -182,7 +182,7 @@ namespace CytaTro.KeePass
             {
                 try
                 {
-                    var compositeKey = ReflectionUtils.CreateInstance(m_kpa, "KeePassLib.Keys.CompositeKey", null);
+                    var compositeKey = ReflectionUtils.CreateInstance(m_keePassLibAssembly, "KeePassLib.Keys.CompositeKey", null);
 
                     Password = eventArgs.Password;
                     KeyFilePath = eventArgs.KeyFilePath;
@@ -190,24 +190,24 @@ namespace CytaTro.KeePass
 
                     if (UseWindowsAccount)
                     {
-                        ReflectionUtils.CallMethod(compositeKey, "AddUserKey", ReflectionUtils.CreateInstance(m_kpa, "KeePassLib.Keys.KcpUserAccount", null));
+                        ReflectionUtils.CallMethod(compositeKey, "AddUserKey", ReflectionUtils.CreateInstance(m_keePassLibAssembly, "KeePassLib.Keys.KcpUserAccount", null));
                     }
 
                     if (!string.IsNullOrEmpty(Password))
                     {
-                        ReflectionUtils.CallMethod(compositeKey, "AddUserKey", ReflectionUtils.CreateInstance(m_kpa, "KeePassLib.Keys.KcpPassword", new object[] { Password }));
+                        ReflectionUtils.CallMethod(compositeKey, "AddUserKey", ReflectionUtils.CreateInstance(m_keePassLibAssembly, "KeePassLib.Keys.KcpPassword", new object[] { Password }));
                     }
 
                     if (!string.IsNullOrEmpty(KeyFilePath))
                     {
-                        ReflectionUtils.CallMethod(compositeKey, "AddUserKey", ReflectionUtils.CreateInstance(m_kpa, "KeePassLib.Keys.KcpKeyFile", new object[] { KeyFilePath }));
+                        ReflectionUtils.CallMethod(compositeKey, "AddUserKey", ReflectionUtils.CreateInstance(m_keePassLibAssembly, "KeePassLib.Keys.KcpKeyFile", new object[] { KeyFilePath }));
                     }
 
                     m_database = OpenDatabase(FilePath, compositeKey);
                 }
                 catch (Exception ex)
                 {
-                    var excType = m_kpa.GetType("KeePassLib.Keys.InvalidCompositeKeyException");
+                    var excType = m_keePassLibAssembly.GetType("KeePassLib.Keys.InvalidCompositeKeyException");
                     // The library type may come through reflection wrapped as an inner exception,
                     // so both levels are checked.
                     if(ex.GetType() == excType || (ex.InnerException != null && ex.InnerException.GetType() == excType))
@@ -237,9 +237,9 @@ namespace CytaTro.KeePass
 
         private object OpenDatabase(string filePath, object compositeKey)
         {
-            var database = ReflectionUtils.CreateInstance(m_kpa, "KeePassLib.PwDatabase");
+            var database = ReflectionUtils.CreateInstance(m_keePassLibAssembly, "KeePassLib.PwDatabase");
 
-            object iocConnection = ReflectionUtils.CallMethod<object>(m_kpa.GetType("KeePassLib.Serialization.IOConnectionInfo"), "FromPath", filePath);
+            object iocConnection = ReflectionUtils.CallMethod<object>(m_keePassLibAssembly.GetType("KeePassLib.Serialization.IOConnectionInfo"), "FromPath", filePath);
 
             ReflectionUtils.CallMethod(database, "Open", iocConnection, compositeKey, null);
             return database;
