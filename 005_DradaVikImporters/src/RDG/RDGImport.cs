@@ -135,30 +135,30 @@ namespace DradaVik.Importers.RDG
 			royalRDSConnection.CredentialFromParent = false;
 			royalRDSConnection.CredentialAutologon = true;
 			royalRDSConnection.CredentialMode = CredentialModes.Custom;
-			RDGLogonCredentials rDGLogonCredentials = (!server.logonCredentials.inherit) ? server.logonCredentials : RDGImport.GetEffectiveLogonCredentials(rdgFile, server.parent);
-			royalRDSConnection.CredentialUsername = rDGLogonCredentials.userName;
-			if (!string.IsNullOrWhiteSpace(rDGLogonCredentials.domain))
+			RDGLogonCredentials rdgLogonCredentials = (!server.logonCredentials.inherit) ? server.logonCredentials : RDGImport.GetEffectiveLogonCredentials(rdgFile, server.parent);
+			royalRDSConnection.CredentialUsername = rdgLogonCredentials.userName;
+			if (!string.IsNullOrWhiteSpace(rdgLogonCredentials.domain))
 			{
-				royalRDSConnection.CredentialUsername = rDGLogonCredentials.domain + "\\" + rDGLogonCredentials.userName;
+				royalRDSConnection.CredentialUsername = rdgLogonCredentials.domain + "\\" + rdgLogonCredentials.userName;
 			}
-			royalRDSConnection.CredentialPassword = rDGLogonCredentials.password;
-			RDGConnectionSettings rDGConnectionSettings = (!server.connectionSettings.inherit) ? server.connectionSettings : RDGImport.GetEffectiveConnectionSettings(rdgFile, server.parent);
-			royalRDSConnection.ConnectToAdministerOrConsole = rDGConnectionSettings.connectToConsole;
+			royalRDSConnection.CredentialPassword = rdgLogonCredentials.password;
+			RDGConnectionSettings rdgConnectionSettings = (!server.connectionSettings.inherit) ? server.connectionSettings : RDGImport.GetEffectiveConnectionSettings(rdgFile, server.parent);
+			royalRDSConnection.ConnectToAdministerOrConsole = rdgConnectionSettings.connectToConsole;
 			// A port of zero or below, including an unparsable or missing one, falls back to 3389.
-			royalRDSConnection.RDPPort = ((rDGConnectionSettings.port <= 0) ? 3389 : rDGConnectionSettings.port);
+			royalRDSConnection.RDPPort = ((rdgConnectionSettings.port <= 0) ? 3389 : rdgConnectionSettings.port);
 			// Working directory is only copied together with a start program; alone it is ignored.
-			if (!string.IsNullOrWhiteSpace(rDGConnectionSettings.startProgram))
+			if (!string.IsNullOrWhiteSpace(rdgConnectionSettings.startProgram))
 			{
-				royalRDSConnection.StartProgram = rDGConnectionSettings.startProgram;
-				royalRDSConnection.WorkDir = rDGConnectionSettings.workingDir;
+				royalRDSConnection.StartProgram = rdgConnectionSettings.startProgram;
+				royalRDSConnection.WorkDir = rdgConnectionSettings.workingDir;
 			}
-			RDGGatewaySettings rDGGatewaySettings = (!server.gatewaySettings.inherit) ? server.gatewaySettings : RDGImport.GetEffectiveGatewaySettings(rdgFile, server.parent);
+			RDGGatewaySettings rdgGatewaySettings = (!server.gatewaySettings.inherit) ? server.gatewaySettings : RDGImport.GetEffectiveGatewaySettings(rdgFile, server.parent);
 			royalRDSConnection.GatewayUsageMethod = GatewayUsageMethods.NotUsed;
-			if (rDGGatewaySettings.enabled)
+			if (rdgGatewaySettings.enabled)
 			{
-				royalRDSConnection.GatewayUsageMethod = (rDGGatewaySettings.localBypass ? GatewayUsageMethods.BypassForLocalAddresses : GatewayUsageMethods.Always);
-				royalRDSConnection.GatewayHostName = rDGGatewaySettings.hostName;
-				if (rDGGatewaySettings.credSharing)
+				royalRDSConnection.GatewayUsageMethod = (rdgGatewaySettings.localBypass ? GatewayUsageMethods.BypassForLocalAddresses : GatewayUsageMethods.Always);
+				royalRDSConnection.GatewayHostName = rdgGatewaySettings.hostName;
+				if (rdgGatewaySettings.credSharing)
 				{
 					royalRDSConnection.GatewayCredentialMode = GatewayCredentialModes.UseConnectionCredentials;
 				}
@@ -166,17 +166,17 @@ namespace DradaVik.Importers.RDG
 				{
 					// logonMethod 0 means stored custom credentials, 1 means ask; any other value
 					// uses the RDP setting.
-					if (rDGGatewaySettings.logonMethod == 0)
+					if (rdgGatewaySettings.logonMethod == 0)
 					{
 						royalRDSConnection.GatewayCredentialMode = GatewayCredentialModes.CustomCredential;
-						royalRDSConnection.GatewayUserName = rDGGatewaySettings.userName;
-						if (!string.IsNullOrWhiteSpace(rDGGatewaySettings.domain))
+						royalRDSConnection.GatewayUserName = rdgGatewaySettings.userName;
+						if (!string.IsNullOrWhiteSpace(rdgGatewaySettings.domain))
 						{
-							royalRDSConnection.GatewayUserName = rDGGatewaySettings.domain + "\\" + rDGGatewaySettings.userName;
+							royalRDSConnection.GatewayUserName = rdgGatewaySettings.domain + "\\" + rdgGatewaySettings.userName;
 						}
-						royalRDSConnection.GatewayPassword = rDGGatewaySettings.password;
+						royalRDSConnection.GatewayPassword = rdgGatewaySettings.password;
 					}
-					else if (rDGGatewaySettings.logonMethod == 1)
+					else if (rdgGatewaySettings.logonMethod == 1)
 					{
 						royalRDSConnection.GatewayCredentialMode = GatewayCredentialModes.AskForPassword;
 					}
@@ -186,34 +186,34 @@ namespace DradaVik.Importers.RDG
 					}
 				}
 			}
-			RDGRemoteDesktop rDGRemoteDesktop = (!server.remoteDesktop.inherit) ? server.remoteDesktop : RDGImport.GetEffectiveRemoteDesktop(rdgFile, server.parent);
-			royalRDSConnection.ColorDepth = rDGRemoteDesktop.colorDepth;
-			royalRDSConnection.DisplayMode = (rDGRemoteDesktop.fullScreen ? DisplayModes.FullScreen : DisplayModes.WindowedResolution);
+			RDGRemoteDesktop rdgRemoteDesktop = (!server.remoteDesktop.inherit) ? server.remoteDesktop : RDGImport.GetEffectiveRemoteDesktop(rdgFile, server.parent);
+			royalRDSConnection.ColorDepth = rdgRemoteDesktop.colorDepth;
+			royalRDSConnection.DisplayMode = (rdgRemoteDesktop.fullScreen ? DisplayModes.FullScreen : DisplayModes.WindowedResolution);
 			// Size text such as "1024 x 768" gives width 1024 and height 768; non-numeric parts
 			// throw FormatException.
-			if (!string.IsNullOrWhiteSpace(rDGRemoteDesktop.size) && rDGRemoteDesktop.size.Contains("x"))
+			if (!string.IsNullOrWhiteSpace(rdgRemoteDesktop.size) && rdgRemoteDesktop.size.Contains("x"))
 			{
-				royalRDSConnection.DesktopWidth = int.Parse(rDGRemoteDesktop.size.Split("x".ToCharArray())[0].Trim());
-				royalRDSConnection.DesktopHeight = int.Parse(rDGRemoteDesktop.size.Split("x".ToCharArray())[1].Trim());
+				royalRDSConnection.DesktopWidth = int.Parse(rdgRemoteDesktop.size.Split("x".ToCharArray())[0].Trim());
+				royalRDSConnection.DesktopHeight = int.Parse(rdgRemoteDesktop.size.Split("x".ToCharArray())[1].Trim());
 			}
 			// Client-area sizing overrides any explicit size; zero width and height stand for that
 			// mode.
-			if (rDGRemoteDesktop.sameSizeAsClientArea)
+			if (rdgRemoteDesktop.sameSizeAsClientArea)
 			{
 				royalRDSConnection.DesktopHeight = 0;
 				royalRDSConnection.DesktopWidth = 0;
 			}
-			RDGLocalResources rDGLocalResources = (!server.localResources.inherit) ? server.localResources : RDGImport.GetEffectiveLocalResources(rdgFile, server.parent);
-			royalRDSConnection.AudioRedirectionMode = rDGLocalResources.audioRedirection;
+			RDGLocalResources rdgLocalResources = (!server.localResources.inherit) ? server.localResources : RDGImport.GetEffectiveLocalResources(rdgFile, server.parent);
+			royalRDSConnection.AudioRedirectionMode = rdgLocalResources.audioRedirection;
 			// Any positive keyboardHook value enables the Windows key.
-			royalRDSConnection.EnableWindowsKey = (rDGLocalResources.keyboardHook > 0);
-			royalRDSConnection.RedirectClipboard = rDGLocalResources.redirectClipboard;
-			royalRDSConnection.RedirectDrives = rDGLocalResources.redirectDrives;
-			royalRDSConnection.RedirectPorts = rDGLocalResources.redirectPorts;
-			royalRDSConnection.RedirectPrinters = rDGLocalResources.redirectPrinters;
-			royalRDSConnection.RedirectSmartCards = rDGLocalResources.redirectSmartCards;
-			RDGSecuritySettings rDGSecuritySettings = (!server.securitySettings.inherit) ? server.securitySettings : RDGImport.GetEffectiveSecuritySettings(rdgFile, server.parent);
-			royalRDSConnection.AuthenticationLevel = rDGSecuritySettings.authentication;
+			royalRDSConnection.EnableWindowsKey = (rdgLocalResources.keyboardHook > 0);
+			royalRDSConnection.RedirectClipboard = rdgLocalResources.redirectClipboard;
+			royalRDSConnection.RedirectDrives = rdgLocalResources.redirectDrives;
+			royalRDSConnection.RedirectPorts = rdgLocalResources.redirectPorts;
+			royalRDSConnection.RedirectPrinters = rdgLocalResources.redirectPrinters;
+			royalRDSConnection.RedirectSmartCards = rdgLocalResources.redirectSmartCards;
+			RDGSecuritySettings rdgSecuritySettings = (!server.securitySettings.inherit) ? server.securitySettings : RDGImport.GetEffectiveSecuritySettings(rdgFile, server.parent);
+			royalRDSConnection.AuthenticationLevel = rdgSecuritySettings.authentication;
 		}
 
 		/// <summary>
@@ -396,14 +396,14 @@ namespace DradaVik.Importers.RDG
 				{
 					if (name == "group")
 					{
-						RDGGroup rDGGroup = new RDGGroup();
-						rDGGroup.parent = parentNode;
+						RDGGroup rdgGroup = new RDGGroup();
+						rdgGroup.parent = parentNode;
 						// Children are parsed before the group is returned; properties is only set
 						// if a properties element exists, else it stays null and the importer
 						// would fail on it.
-						rDGGroup.group = RDGImport.GetGroups(xmlNode, rDGGroup);
-						rDGGroup.server = RDGImport.GetServer(xmlNode, rDGGroup);
-						list.Add(rDGGroup);
+						rdgGroup.group = RDGImport.GetGroups(xmlNode, rdgGroup);
+						rdgGroup.server = RDGImport.GetServer(xmlNode, rdgGroup);
+						list.Add(rdgGroup);
 					}
 				}
 			}
@@ -421,8 +421,8 @@ namespace DradaVik.Importers.RDG
 			while (enumerator.MoveNext())
 			{
 				XmlNode xmlNode = (XmlNode)enumerator.Current;
-				RDGServer rDGServer = new RDGServer();
-				rDGServer.parent = parentNode;
+				RDGServer rdgServer = new RDGServer();
+				rdgServer.parent = parentNode;
 				IEnumerator enumerator2 = xmlNode.ChildNodes.GetEnumerator();
 				while (enumerator2.MoveNext())
 				{
@@ -430,14 +430,14 @@ namespace DradaVik.Importers.RDG
 					switch (xmlNode2.Name)
 					{
 						case "name":
-							rDGServer.name = xmlNode2.InnerText;
+							rdgServer.name = xmlNode2.InnerText;
 							break;
 						case "displayName":
-							rDGServer.displayName = xmlNode2.InnerText;
+							rdgServer.displayName = xmlNode2.InnerText;
 							break;
 
 						case "comment":
-							rDGServer.comment = xmlNode2.InnerText;
+							rdgServer.comment = xmlNode2.InnerText;
 							break;
 
 						case "logonCredentials":
@@ -445,68 +445,68 @@ namespace DradaVik.Importers.RDG
 							// missing inherit attribute throws.
 							if (xmlNode2.Attributes["inherit"].Value == "None")
 							{
-								rDGServer.logonCredentials = RDGImport.GetLogonCredentials(xmlNode2);
+								rdgServer.logonCredentials = RDGImport.GetLogonCredentials(xmlNode2);
 							}
 							else
 							{
-								rDGServer.logonCredentials.inherit = true;
+								rdgServer.logonCredentials.inherit = true;
 							}
 							break;
 
 						case "connectionSettings":
 							if (xmlNode2.Attributes["inherit"].Value == "None")
 							{
-								rDGServer.connectionSettings = RDGImport.GetConnectionSettings(xmlNode2);
+								rdgServer.connectionSettings = RDGImport.GetConnectionSettings(xmlNode2);
 							}
 							else
 							{
-								rDGServer.connectionSettings.inherit = true;
+								rdgServer.connectionSettings.inherit = true;
 							}
 							break;
 						case "gatewaySettings":
 							if (xmlNode2.Attributes["inherit"].Value == "None")
 							{
-								rDGServer.gatewaySettings = RDGImport.GetGatewaySettings(xmlNode2);
+								rdgServer.gatewaySettings = RDGImport.GetGatewaySettings(xmlNode2);
 							}
 							else
 							{
-								rDGServer.gatewaySettings.inherit = true;
+								rdgServer.gatewaySettings.inherit = true;
 							}
 							break;
 						case "remoteDesktop":
 							if (xmlNode2.Attributes["inherit"].Value == "None")
 							{
-								rDGServer.remoteDesktop = RDGImport.GetRemoteDesktop(xmlNode2);
+								rdgServer.remoteDesktop = RDGImport.GetRemoteDesktop(xmlNode2);
 							}
 							else
 							{
-								rDGServer.remoteDesktop.inherit = true;
+								rdgServer.remoteDesktop.inherit = true;
 							}
 							break;
 
 						case "localResources":
 							if (xmlNode2.Attributes["inherit"].Value == "None")
 							{
-								rDGServer.localResources = RDGImport.GetLocalResources(xmlNode2);
+								rdgServer.localResources = RDGImport.GetLocalResources(xmlNode2);
 							}
 							else
 							{
-								rDGServer.localResources.inherit = true;
+								rdgServer.localResources.inherit = true;
 							}
 							break;
 						case "securitySettings":
 							if (xmlNode2.Attributes["inherit"].Value == "None")
 							{
-								rDGServer.securitySettings = RDGImport.GetSecuritySettings(xmlNode2);
+								rdgServer.securitySettings = RDGImport.GetSecuritySettings(xmlNode2);
 							}
 							else
 							{
-								rDGServer.securitySettings.inherit = true;
+								rdgServer.securitySettings.inherit = true;
 							}
 							break;
 					}
 				}
-				list.Add(rDGServer);
+				list.Add(rdgServer);
 			}
 			return list;
 		}
@@ -517,7 +517,7 @@ namespace DradaVik.Importers.RDG
 		private static RDGProperties GetProperties(XmlNode node)
 		{
 			XmlNode xmlNode = node.SelectSingleNode("properties");
-			RDGProperties rDGProperties = new RDGProperties();
+			RDGProperties rdgProperties = new RDGProperties();
 			IEnumerator enumerator = xmlNode.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -525,84 +525,84 @@ namespace DradaVik.Importers.RDG
 				switch (xmlNode2.Name)
 				{
 					case "name":
-						rDGProperties.name = xmlNode2.InnerText;
+						rdgProperties.name = xmlNode2.InnerText;
 						break;
 
 					case "comment":
-						rDGProperties.comment = xmlNode2.InnerText;
+						rdgProperties.comment = xmlNode2.InnerText;
 						break;
 
 					case "logonCredentials":
 						if (xmlNode2.Attributes["inherit"].Value == "None")
 						{
-							rDGProperties.logonCredentials = RDGImport.GetLogonCredentials(xmlNode2);
+							rdgProperties.logonCredentials = RDGImport.GetLogonCredentials(xmlNode2);
 						}
 						else
 						{
-							rDGProperties.logonCredentials.inherit = true;
+							rdgProperties.logonCredentials.inherit = true;
 						}
 						break;
 
 					case "connectionSettings":
 						if (xmlNode2.Attributes["inherit"].Value == "None")
 						{
-							rDGProperties.connectionSettings = RDGImport.GetConnectionSettings(xmlNode2);
+							rdgProperties.connectionSettings = RDGImport.GetConnectionSettings(xmlNode2);
 						}
 						else
 						{
-							rDGProperties.connectionSettings.inherit = true;
+							rdgProperties.connectionSettings.inherit = true;
 						}
 						break;
 
 					case "gatewaySettings":
 						if (xmlNode2.Attributes["inherit"].Value == "None")
 						{
-							rDGProperties.gatewaySettings = RDGImport.GetGatewaySettings(xmlNode2);
+							rdgProperties.gatewaySettings = RDGImport.GetGatewaySettings(xmlNode2);
 						}
 						else
 						{
-							rDGProperties.gatewaySettings.inherit = true;
+							rdgProperties.gatewaySettings.inherit = true;
 						}
 						break;
 					case "remoteDesktop":
 						if (xmlNode2.Attributes["inherit"].Value == "None")
 						{
-							rDGProperties.remoteDesktop = RDGImport.GetRemoteDesktop(xmlNode2);
+							rdgProperties.remoteDesktop = RDGImport.GetRemoteDesktop(xmlNode2);
 						}
 						else
 						{
-							rDGProperties.remoteDesktop.inherit = true;
+							rdgProperties.remoteDesktop.inherit = true;
 						}
 						break;
 					case "localResources":
 						if (xmlNode2.Attributes["inherit"].Value == "None")
 						{
-							rDGProperties.localResources = RDGImport.GetLocalResources(xmlNode2);
+							rdgProperties.localResources = RDGImport.GetLocalResources(xmlNode2);
 						}
 						else
 						{
-							rDGProperties.localResources.inherit = true;
+							rdgProperties.localResources.inherit = true;
 						}
 						break;
 					case "securitySettings":
 						if (xmlNode2.Attributes["inherit"].Value == "None")
 						{
-							rDGProperties.securitySettings = RDGImport.GetSecuritySettings(xmlNode2);
+							rdgProperties.securitySettings = RDGImport.GetSecuritySettings(xmlNode2);
 						}
 						else
 						{
-							rDGProperties.securitySettings.inherit = true;
+							rdgProperties.securitySettings.inherit = true;
 						}
 						break;
 				}
 			}
-			return rDGProperties;
+			return rdgProperties;
 		}
 
 		private static RDGLogonCredentials GetLogonCredentials(XmlNode node)
 		{
-			RDGLogonCredentials rDGLogonCredentials = new RDGLogonCredentials();
-			rDGLogonCredentials.inherit = false;
+			RDGLogonCredentials rdgLogonCredentials = new RDGLogonCredentials();
+			rdgLogonCredentials.inherit = false;
 			IEnumerator enumerator = node.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -610,32 +610,32 @@ namespace DradaVik.Importers.RDG
 				switch (xmlNode.Name)
 				{
 					case "userName":
-						rDGLogonCredentials.userName = xmlNode.InnerText;
+						rdgLogonCredentials.userName = xmlNode.InnerText;
 						break;
 					case "domain":
-						rDGLogonCredentials.domain = xmlNode.InnerText;
+						rdgLogonCredentials.domain = xmlNode.InnerText;
 						break;
 					case "password":
 						// Only clear-text passwords are kept; any other stored form becomes an
 						// empty password.
 						if (xmlNode.Attributes["storeAsClearText"].Value == "True")
 						{
-							rDGLogonCredentials.password = xmlNode.InnerText;
+							rdgLogonCredentials.password = xmlNode.InnerText;
 						}
 						else
 						{
-							rDGLogonCredentials.password = string.Empty;
+							rdgLogonCredentials.password = string.Empty;
 						}
 						break;
 				}
 			}
-			return rDGLogonCredentials;
+			return rdgLogonCredentials;
 		}
 
 		private static RDGConnectionSettings GetConnectionSettings(XmlNode node)
 		{
-			RDGConnectionSettings rDGConnectionSettings = new RDGConnectionSettings();
-			rDGConnectionSettings.inherit = false;
+			RDGConnectionSettings rdgConnectionSettings = new RDGConnectionSettings();
+			rdgConnectionSettings.inherit = false;
 			IEnumerator enumerator = node.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -643,31 +643,31 @@ namespace DradaVik.Importers.RDG
 				string name = xmlNode.Name;
                 if (name == "connectToConsole")
                 {
-                    rDGConnectionSettings.connectToConsole = xmlNode.InnerText == "True";
+                    rdgConnectionSettings.connectToConsole = xmlNode.InnerText == "True";
                 }
                 else if (name == "startProgram")
                 {
-                    rDGConnectionSettings.startProgram = xmlNode.InnerText;
+                    rdgConnectionSettings.startProgram = xmlNode.InnerText;
                 }
                 else if (name == "workingDir")
                 {
-                    rDGConnectionSettings.workingDir = xmlNode.InnerText;
+                    rdgConnectionSettings.workingDir = xmlNode.InnerText;
                 }
                 else if (name == "port")
                 {
                     int port;
                     // A bad or empty port leaves zero, which the importer turns into 3389.
                     int.TryParse(xmlNode.InnerText ?? string.Empty, out port);
-                    rDGConnectionSettings.port = port;
+                    rdgConnectionSettings.port = port;
                 }
 			}
-			return rDGConnectionSettings;
+			return rdgConnectionSettings;
 		}
 
 		private static RDGGatewaySettings GetGatewaySettings(XmlNode node)
 		{
-			RDGGatewaySettings rDGGatewaySettings = new RDGGatewaySettings();
-			rDGGatewaySettings.inherit = false;
+			RDGGatewaySettings rdgGatewaySettings = new RDGGatewaySettings();
+			rdgGatewaySettings.inherit = false;
 			IEnumerator enumerator = node.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -675,49 +675,49 @@ namespace DradaVik.Importers.RDG
 				switch (xmlNode.Name)
 				{
 					case "userName":
-						rDGGatewaySettings.userName = xmlNode.InnerText;
+						rdgGatewaySettings.userName = xmlNode.InnerText;
 						break;
 					case "domain":
-						rDGGatewaySettings.domain = xmlNode.InnerText;
+						rdgGatewaySettings.domain = xmlNode.InnerText;
 						break;
 					case "password":
 						if (xmlNode.Attributes["storeAsClearText"].Value == "True")
 						{
-							rDGGatewaySettings.password = xmlNode.InnerText;
+							rdgGatewaySettings.password = xmlNode.InnerText;
 						}
 						else
 						{
-							rDGGatewaySettings.password = string.Empty;
+							rdgGatewaySettings.password = string.Empty;
 						}
 						break;
 					case "enabled":
-						rDGGatewaySettings.enabled = (xmlNode.InnerText == "True");
+						rdgGatewaySettings.enabled = (xmlNode.InnerText == "True");
 						break;
 					case "hostName":
-						rDGGatewaySettings.hostName = xmlNode.InnerText;
+						rdgGatewaySettings.hostName = xmlNode.InnerText;
 						break;
 
 					case "logonMethod":
 						// Unlike port, a non-numeric value here throws and aborts the whole
 						// import.
-						rDGGatewaySettings.logonMethod = int.Parse(xmlNode.InnerText);
+						rdgGatewaySettings.logonMethod = int.Parse(xmlNode.InnerText);
 						break;
 
 					case "localBypass":
-						rDGGatewaySettings.localBypass = (xmlNode.InnerText == "True");
+						rdgGatewaySettings.localBypass = (xmlNode.InnerText == "True");
 						break;
 					case "credSharing":
-						rDGGatewaySettings.credSharing = (xmlNode.InnerText == "True");
+						rdgGatewaySettings.credSharing = (xmlNode.InnerText == "True");
 						break;
 				}
 			}
-			return rDGGatewaySettings;
+			return rdgGatewaySettings;
 		}
 
 		private static RDGRemoteDesktop GetRemoteDesktop(XmlNode node)
 		{
-			RDGRemoteDesktop rDGRemoteDesktop = new RDGRemoteDesktop();
-			rDGRemoteDesktop.inherit = false;
+			RDGRemoteDesktop rdgRemoteDesktop = new RDGRemoteDesktop();
+			rdgRemoteDesktop.inherit = false;
 			IEnumerator enumerator = node.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -725,26 +725,26 @@ namespace DradaVik.Importers.RDG
 				switch (xmlNode.Name)
 				{
 					case "size":
-						rDGRemoteDesktop.size = xmlNode.InnerText;
+						rdgRemoteDesktop.size = xmlNode.InnerText;
 						break;
 					case "sameSizeAsClientArea":
-						rDGRemoteDesktop.sameSizeAsClientArea = (xmlNode.InnerText == "True");
+						rdgRemoteDesktop.sameSizeAsClientArea = (xmlNode.InnerText == "True");
 						break;
 					case "fullScreen":
-						rDGRemoteDesktop.fullScreen = (xmlNode.InnerText == "True");
+						rdgRemoteDesktop.fullScreen = (xmlNode.InnerText == "True");
 						break;
 					case "colorDepth":
-						rDGRemoteDesktop.colorDepth = int.Parse(xmlNode.InnerText);
+						rdgRemoteDesktop.colorDepth = int.Parse(xmlNode.InnerText);
 						break;
 				}
 			}
-			return rDGRemoteDesktop;
+			return rdgRemoteDesktop;
 		}
 
 		private static RDGLocalResources GetLocalResources(XmlNode node)
 		{
-			RDGLocalResources rDGLocalResources = new RDGLocalResources();
-			rDGLocalResources.inherit = false;
+			RDGLocalResources rdgLocalResources = new RDGLocalResources();
+			rdgLocalResources.inherit = false;
 			IEnumerator enumerator = node.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -752,41 +752,41 @@ namespace DradaVik.Importers.RDG
 				switch (xmlNode.Name)
 				{
 					case "audioRedirection":
-						rDGLocalResources.audioRedirection = int.Parse(xmlNode.InnerText);
+						rdgLocalResources.audioRedirection = int.Parse(xmlNode.InnerText);
 						break;
 					case "audioRedirectionQuality":
-						rDGLocalResources.audioRedirectionQuality = int.Parse(xmlNode.InnerText);
+						rdgLocalResources.audioRedirectionQuality = int.Parse(xmlNode.InnerText);
 						break;
 					case "audioCaptureRedirection":
-						rDGLocalResources.audioCaptureRedirection = int.Parse(xmlNode.InnerText);
+						rdgLocalResources.audioCaptureRedirection = int.Parse(xmlNode.InnerText);
 						break;
 					case "keyboardHook":
-						rDGLocalResources.keyboardHook = int.Parse(xmlNode.InnerText);
+						rdgLocalResources.keyboardHook = int.Parse(xmlNode.InnerText);
 						break;
 					case "redirectClipboard":
-						rDGLocalResources.redirectClipboard = (xmlNode.InnerText == "True");
+						rdgLocalResources.redirectClipboard = (xmlNode.InnerText == "True");
 						break;
 					case "redirectDrives":
-						rDGLocalResources.redirectDrives = (xmlNode.InnerText == "True");
+						rdgLocalResources.redirectDrives = (xmlNode.InnerText == "True");
 						break;
 					case "redirectPorts":
-						rDGLocalResources.redirectPorts = (xmlNode.InnerText == "True");
+						rdgLocalResources.redirectPorts = (xmlNode.InnerText == "True");
 						break;
 					case "redirectPrinters":
-						rDGLocalResources.redirectPrinters = (xmlNode.InnerText == "True");
+						rdgLocalResources.redirectPrinters = (xmlNode.InnerText == "True");
 						break;
 					case "redirectSmartCards":
-						rDGLocalResources.redirectSmartCards = (xmlNode.InnerText == "True");
+						rdgLocalResources.redirectSmartCards = (xmlNode.InnerText == "True");
 						break;
 				}
 			}
-			return rDGLocalResources;
+			return rdgLocalResources;
 		}
 
 		private static RDGSecuritySettings GetSecuritySettings(XmlNode node)
 		{
-			RDGSecuritySettings rDGSecuritySettings = new RDGSecuritySettings();
-			rDGSecuritySettings.inherit = false;
+			RDGSecuritySettings rdgSecuritySettings = new RDGSecuritySettings();
+			rdgSecuritySettings.inherit = false;
 			IEnumerator enumerator = node.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
@@ -795,10 +795,10 @@ namespace DradaVik.Importers.RDG
 
                 if (name == "authentication")
                 {
-                    rDGSecuritySettings.authentication = int.Parse(xmlNode.InnerText);
+                    rdgSecuritySettings.authentication = int.Parse(xmlNode.InnerText);
                 }
 			}
-			return rDGSecuritySettings;
+			return rdgSecuritySettings;
 		}
 	}
 }
