@@ -78,17 +78,17 @@ namespace DradaVik.Importers.RDG
 			}
 			rdgFile.group = RDGImport.GetGroups(xmlNode, null);
 			rdgFile.server = RDGImport.GetServer(xmlNode, null);
-			IEnumerator<RDGGroup> enumerator = rdgFile.group.GetEnumerator();
-			while (enumerator.MoveNext())
+			IEnumerator<RDGGroup> groupEnumerator = rdgFile.group.GetEnumerator();
+			while (groupEnumerator.MoveNext())
 			{
-				RDGGroup current = enumerator.Current;
-				RDGImport.ImportRDGFolders(rdgFile, current, targetfolder);
+				RDGGroup group = groupEnumerator.Current;
+				RDGImport.ImportRDGFolders(rdgFile, group, targetfolder);
 			}
-			IEnumerator<RDGServer> enumerator2 = rdgFile.server.GetEnumerator();
-			while (enumerator2.MoveNext())
+			IEnumerator<RDGServer> serverEnumerator = rdgFile.server.GetEnumerator();
+			while (serverEnumerator.MoveNext())
 			{
-				RDGServer current2 = enumerator2.Current;
-				RDGImport.ImportRDGServers(rdgFile, current2, targetfolder);
+				RDGServer server = serverEnumerator.Current;
+				RDGImport.ImportRDGServers(rdgFile, server, targetfolder);
 			}
 		}
 
@@ -103,17 +103,17 @@ namespace DradaVik.Importers.RDG
 			royalFolder.Name = parentGroup.properties.name;
 			royalFolder.Description = parentGroup.properties.comment;
 			parentFolder.Add(royalFolder, Guid.Empty, false, true);
-			IEnumerator<RDGGroup> enumerator = parentGroup.group.GetEnumerator();
-			while (enumerator.MoveNext())
+			IEnumerator<RDGGroup> groupEnumerator = parentGroup.group.GetEnumerator();
+			while (groupEnumerator.MoveNext())
 			{
-				RDGGroup current = enumerator.Current;
-				RDGImport.ImportRDGFolders(rdgFile, current, royalFolder);
+				RDGGroup group = groupEnumerator.Current;
+				RDGImport.ImportRDGFolders(rdgFile, group, royalFolder);
 			}
-			IEnumerator<RDGServer> enumerator2 = parentGroup.server.GetEnumerator();
-			while (enumerator2.MoveNext())
+			IEnumerator<RDGServer> serverEnumerator = parentGroup.server.GetEnumerator();
+			while (serverEnumerator.MoveNext())
 			{
-				RDGServer current2 = enumerator2.Current;
-				RDGImport.ImportRDGServers(rdgFile, current2, royalFolder);
+				RDGServer server = serverEnumerator.Current;
+				RDGImport.ImportRDGServers(rdgFile, server, royalFolder);
 			}
 		}
 
@@ -417,35 +417,35 @@ namespace DradaVik.Importers.RDG
 		private static List<RDGServer> GetServer(XmlNode node, RDGGroup parentNode)
 		{
 			List<RDGServer> list = new List<RDGServer>();
-			IEnumerator enumerator = node.SelectNodes("server").GetEnumerator();
-			while (enumerator.MoveNext())
+			IEnumerator serverEnumerator = node.SelectNodes("server").GetEnumerator();
+			while (serverEnumerator.MoveNext())
 			{
-				XmlNode xmlNode = (XmlNode)enumerator.Current;
+				XmlNode serverNode = (XmlNode)serverEnumerator.Current;
 				RDGServer rdgServer = new RDGServer();
 				rdgServer.parent = parentNode;
-				IEnumerator enumerator2 = xmlNode.ChildNodes.GetEnumerator();
-				while (enumerator2.MoveNext())
+				IEnumerator childEnumerator = serverNode.ChildNodes.GetEnumerator();
+				while (childEnumerator.MoveNext())
 				{
-					XmlNode xmlNode2 = (XmlNode)enumerator2.Current;
-					switch (xmlNode2.Name)
+					XmlNode childNode = (XmlNode)childEnumerator.Current;
+					switch (childNode.Name)
 					{
 						case "name":
-							rdgServer.name = xmlNode2.InnerText;
+							rdgServer.name = childNode.InnerText;
 							break;
 						case "displayName":
-							rdgServer.displayName = xmlNode2.InnerText;
+							rdgServer.displayName = childNode.InnerText;
 							break;
 
 						case "comment":
-							rdgServer.comment = xmlNode2.InnerText;
+							rdgServer.comment = childNode.InnerText;
 							break;
 
 						case "logonCredentials":
 							// Any inherit value other than "None" marks the block inherited; a
 							// missing inherit attribute throws.
-							if (xmlNode2.Attributes["inherit"].Value == "None")
+							if (childNode.Attributes["inherit"].Value == "None")
 							{
-								rdgServer.logonCredentials = RDGImport.GetLogonCredentials(xmlNode2);
+								rdgServer.logonCredentials = RDGImport.GetLogonCredentials(childNode);
 							}
 							else
 							{
@@ -454,9 +454,9 @@ namespace DradaVik.Importers.RDG
 							break;
 
 						case "connectionSettings":
-							if (xmlNode2.Attributes["inherit"].Value == "None")
+							if (childNode.Attributes["inherit"].Value == "None")
 							{
-								rdgServer.connectionSettings = RDGImport.GetConnectionSettings(xmlNode2);
+								rdgServer.connectionSettings = RDGImport.GetConnectionSettings(childNode);
 							}
 							else
 							{
@@ -464,9 +464,9 @@ namespace DradaVik.Importers.RDG
 							}
 							break;
 						case "gatewaySettings":
-							if (xmlNode2.Attributes["inherit"].Value == "None")
+							if (childNode.Attributes["inherit"].Value == "None")
 							{
-								rdgServer.gatewaySettings = RDGImport.GetGatewaySettings(xmlNode2);
+								rdgServer.gatewaySettings = RDGImport.GetGatewaySettings(childNode);
 							}
 							else
 							{
@@ -474,9 +474,9 @@ namespace DradaVik.Importers.RDG
 							}
 							break;
 						case "remoteDesktop":
-							if (xmlNode2.Attributes["inherit"].Value == "None")
+							if (childNode.Attributes["inherit"].Value == "None")
 							{
-								rdgServer.remoteDesktop = RDGImport.GetRemoteDesktop(xmlNode2);
+								rdgServer.remoteDesktop = RDGImport.GetRemoteDesktop(childNode);
 							}
 							else
 							{
@@ -485,9 +485,9 @@ namespace DradaVik.Importers.RDG
 							break;
 
 						case "localResources":
-							if (xmlNode2.Attributes["inherit"].Value == "None")
+							if (childNode.Attributes["inherit"].Value == "None")
 							{
-								rdgServer.localResources = RDGImport.GetLocalResources(xmlNode2);
+								rdgServer.localResources = RDGImport.GetLocalResources(childNode);
 							}
 							else
 							{
@@ -495,9 +495,9 @@ namespace DradaVik.Importers.RDG
 							}
 							break;
 						case "securitySettings":
-							if (xmlNode2.Attributes["inherit"].Value == "None")
+							if (childNode.Attributes["inherit"].Value == "None")
 							{
-								rdgServer.securitySettings = RDGImport.GetSecuritySettings(xmlNode2);
+								rdgServer.securitySettings = RDGImport.GetSecuritySettings(childNode);
 							}
 							else
 							{
@@ -516,26 +516,26 @@ namespace DradaVik.Importers.RDG
 		/// </summary>
 		private static RDGProperties GetProperties(XmlNode node)
 		{
-			XmlNode xmlNode = node.SelectSingleNode("properties");
+			XmlNode propertiesNode = node.SelectSingleNode("properties");
 			RDGProperties rdgProperties = new RDGProperties();
-			IEnumerator enumerator = xmlNode.ChildNodes.GetEnumerator();
+			IEnumerator enumerator = propertiesNode.ChildNodes.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
-				XmlNode xmlNode2 = (XmlNode)enumerator.Current;
-				switch (xmlNode2.Name)
+				XmlNode childNode = (XmlNode)enumerator.Current;
+				switch (childNode.Name)
 				{
 					case "name":
-						rdgProperties.name = xmlNode2.InnerText;
+						rdgProperties.name = childNode.InnerText;
 						break;
 
 					case "comment":
-						rdgProperties.comment = xmlNode2.InnerText;
+						rdgProperties.comment = childNode.InnerText;
 						break;
 
 					case "logonCredentials":
-						if (xmlNode2.Attributes["inherit"].Value == "None")
+						if (childNode.Attributes["inherit"].Value == "None")
 						{
-							rdgProperties.logonCredentials = RDGImport.GetLogonCredentials(xmlNode2);
+							rdgProperties.logonCredentials = RDGImport.GetLogonCredentials(childNode);
 						}
 						else
 						{
@@ -544,9 +544,9 @@ namespace DradaVik.Importers.RDG
 						break;
 
 					case "connectionSettings":
-						if (xmlNode2.Attributes["inherit"].Value == "None")
+						if (childNode.Attributes["inherit"].Value == "None")
 						{
-							rdgProperties.connectionSettings = RDGImport.GetConnectionSettings(xmlNode2);
+							rdgProperties.connectionSettings = RDGImport.GetConnectionSettings(childNode);
 						}
 						else
 						{
@@ -555,9 +555,9 @@ namespace DradaVik.Importers.RDG
 						break;
 
 					case "gatewaySettings":
-						if (xmlNode2.Attributes["inherit"].Value == "None")
+						if (childNode.Attributes["inherit"].Value == "None")
 						{
-							rdgProperties.gatewaySettings = RDGImport.GetGatewaySettings(xmlNode2);
+							rdgProperties.gatewaySettings = RDGImport.GetGatewaySettings(childNode);
 						}
 						else
 						{
@@ -565,9 +565,9 @@ namespace DradaVik.Importers.RDG
 						}
 						break;
 					case "remoteDesktop":
-						if (xmlNode2.Attributes["inherit"].Value == "None")
+						if (childNode.Attributes["inherit"].Value == "None")
 						{
-							rdgProperties.remoteDesktop = RDGImport.GetRemoteDesktop(xmlNode2);
+							rdgProperties.remoteDesktop = RDGImport.GetRemoteDesktop(childNode);
 						}
 						else
 						{
@@ -575,9 +575,9 @@ namespace DradaVik.Importers.RDG
 						}
 						break;
 					case "localResources":
-						if (xmlNode2.Attributes["inherit"].Value == "None")
+						if (childNode.Attributes["inherit"].Value == "None")
 						{
-							rdgProperties.localResources = RDGImport.GetLocalResources(xmlNode2);
+							rdgProperties.localResources = RDGImport.GetLocalResources(childNode);
 						}
 						else
 						{
@@ -585,9 +585,9 @@ namespace DradaVik.Importers.RDG
 						}
 						break;
 					case "securitySettings":
-						if (xmlNode2.Attributes["inherit"].Value == "None")
+						if (childNode.Attributes["inherit"].Value == "None")
 						{
-							rdgProperties.securitySettings = RDGImport.GetSecuritySettings(xmlNode2);
+							rdgProperties.securitySettings = RDGImport.GetSecuritySettings(childNode);
 						}
 						else
 						{
