@@ -492,15 +492,15 @@ namespace RoyalDocumentLibrary
 					// Values are first copied into the raw key/value store and only then turned
 					// into typed properties. ReInitializeAllProperties must come after all keys
 					// are set, or properties would read partial data.
-					foreach (var kvPair1 in dict[objectIDString])
+					foreach (var propertyPair in dict[objectIDString])
 					{
-						if (newObject.KeyValueStoreContainsKey(kvPair1.Key))
+						if (newObject.KeyValueStoreContainsKey(propertyPair.Key))
 						{
-							newObject.KeyValueStoreSet(kvPair1.Key, kvPair1.Value);
+							newObject.KeyValueStoreSet(propertyPair.Key, propertyPair.Value);
 						}
 						else
 						{
-							newObject.KeyValueStoreAdd(kvPair1.Key, kvPair1.Value);
+							newObject.KeyValueStoreAdd(propertyPair.Key, propertyPair.Value);
 						}
 					}
 					newObject.ReInitializeAllProperties();
@@ -957,15 +957,15 @@ namespace RoyalDocumentLibrary
                     List<DocumentKeyValuePair> properties = null;
 				    if (dict.TryGetValue(kvPair.ObjectID, out properties))
 				    {
-                        foreach (var kvPair1 in properties)
+                        foreach (var propertyPair in properties)
                         {
-                            if (newObject.KeyValueStoreContainsKey(kvPair1.Key))
+                            if (newObject.KeyValueStoreContainsKey(propertyPair.Key))
                             {
-                                newObject.KeyValueStoreSet(kvPair1.Key, kvPair1.Value);
+                                newObject.KeyValueStoreSet(propertyPair.Key, propertyPair.Value);
                             }
                             else
                             {
-                                newObject.KeyValueStoreAdd(kvPair1.Key, kvPair1.Value);
+                                newObject.KeyValueStoreAdd(propertyPair.Key, propertyPair.Value);
                             }
                         }
 				        #region ammend hack
