@@ -380,8 +380,8 @@ namespace RoyalDocumentLibrary
 			// Mode 1 matches a credential by its ID or by its name, mode 3 by its ID only, and
 			// mode 4 by its name only. Any other mode never matches, so a renamed credential still
 			// matches in mode 3 but not in mode 4.
-			return ((this.CredentialMode == 1 || this.CredentialMode == 3) && this.CredentialId == credential.ID) ||
-				   ((this.CredentialMode == 1 || this.CredentialMode == 4) && this.CredentialName == credential.Name);
+			return ((this.CredentialMode == 1 || this.CredentialMode == CredentialModes.ByID) && this.CredentialId == credential.ID) ||
+				   ((this.CredentialMode == 1 || this.CredentialMode == CredentialModes.ByName) && this.CredentialName == credential.Name);
 		}
 
 		/// <summary>Determines if the given task is used by this connection.</summary>

@@ -2414,7 +2414,7 @@ namespace RoyalDocumentLibrary
 				{
 					if (DefaultRoyalFolder.CredentialFromParent) //Parent is also set to inherit from parent then
 					{
-						royalConnection.CredentialMode = 0; //return with empty credentials
+						royalConnection.CredentialMode = RoyalCredentialModes.Empty; //return with empty credentials
 					}
 					else
 					{

@@ -165,11 +165,11 @@ namespace RoyalDocumentLibrary
                     // Resolves the credential directly from CredentialMode rather than through
                     // GetEffectiveCredential, which GetAutoFillMappings uses, so the two can
                     // disagree for other modes.
-                    if (this.CredentialMode == 3)
+                    if (this.CredentialMode == CredentialModes.ByID)
                     {
                         royalCredential = this.Store.GetObjectByID(this.CredentialId, ObjectScopes.ExcludeTrashcan) as RoyalCredential;
                     }
-                    else if (this.CredentialMode == 4)
+                    else if (this.CredentialMode == CredentialModes.ByName)
                     {
                         royalCredential = this.Store.GetObjectByName(this.CredentialName, ObjectScopes.ExcludeTrashcan) as RoyalCredential;
                     }
