@@ -171,7 +171,7 @@ namespace DradaVik.Importers.RDM
                     // CredentialFromParent stops the parent folder's credential from overriding
                     // it.
                     royalSimpleObject.CredentialFromParent = false;
-                    royalSimpleObject.CredentialMode = 2;
+                    royalSimpleObject.CredentialMode = CredentialModes.ManualEntry;
 
                     var domain = string.Empty;
                     if (rdmItem.Credentials.Domain != null)
@@ -185,7 +185,7 @@ namespace DradaVik.Importers.RDM
                     var royalSimpleObject = royalObject as RoyalObject;
 
                     royalSimpleObject.CredentialFromParent = false;
-                    royalSimpleObject.CredentialMode = 2;
+                    royalSimpleObject.CredentialMode = CredentialModes.ManualEntry;
 
                     var domain = string.Empty;
                     if (rdmItem.GroupDetails.Domain != null)
@@ -202,7 +202,7 @@ namespace DradaVik.Importers.RDM
                     var royalSimpleObject = royalObject as RoyalObject;
 
                     royalSimpleObject.CredentialFromParent = false;
-                    royalSimpleObject.CredentialMode = 3;
+                    royalSimpleObject.CredentialMode = CredentialModes.ByID;
                     royalSimpleObject.CredentialId = rdmItem.CredentialConnectionID;
                 }
             }
@@ -602,7 +602,7 @@ namespace DradaVik.Importers.RDM
                 if (rdmWebConnection.Web.UserName != null)
                 {
                     royalWebConnection.CredentialFromParent = false;
-                    royalWebConnection.CredentialMode = 2;
+                    royalWebConnection.CredentialMode = CredentialModes.ManualEntry;
                     royalWebConnection.CredentialUsername = string.Format("{0}{1}", domain, rdmWebConnection.Web.UserName);
                 }
 
@@ -708,7 +708,7 @@ namespace DradaVik.Importers.RDM
                 if (rdmLogMeInConnection.LogMeIn.DashboardEmail != null)
                 {
                     royalWebConnection.CredentialFromParent = false;
-                    royalWebConnection.CredentialMode = 2;
+                    royalWebConnection.CredentialMode = CredentialModes.ManualEntry;
                     royalWebConnection.CredentialUsername = rdmLogMeInConnection.LogMeIn.DashboardEmail;
                 }
 
