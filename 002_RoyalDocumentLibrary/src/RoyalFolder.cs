@@ -787,8 +787,7 @@ namespace RoyalDocumentLibrary
             {
                 // A negative result puts x first. The order of children with equal PositionNr is
                 // not defined by List.Sort.
-                int result = x.PositionNr - y.PositionNr;
-                return result;
+                return x.PositionNr - y.PositionNr;
             }
         }
 
