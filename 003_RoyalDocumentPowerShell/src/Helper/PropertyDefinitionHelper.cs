@@ -11,8 +11,7 @@ namespace RoyalDocument.PowerShell.Helper {
         /// Returns a new list on each call, so callers may change it freely.
         /// </summary>
         public static List<PropertyModel> GetPropertiesByType(string type) {
-            var output = new List<PropertyModel>();
-            return output;
+            return new List<PropertyModel>();
         }
     }
 }
