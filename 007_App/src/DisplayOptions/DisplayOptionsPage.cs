@@ -133,10 +133,10 @@ namespace DisplayOptions
       if (!(dataObject is RoyalSSHConnection))
         throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.".FormatWith(new object[1]
         {
-          (object) dataObject.GetType().Name
+          dataObject.GetType().Name
         }));
       RoyalSSHConnection royalSshConnection = (RoyalSSHConnection) dataObject;
-      this.FontEditTerminal.EditValue = (object) royalSshConnection.Font;
+      this.FontEditTerminal.EditValue = royalSshConnection.Font;
       this.SpinEditFontSize.Value = (Decimal) royalSshConnection.FontSize;
       this.CheckEditDisableStyles.Checked = royalSshConnection.FontDisableStyles;
       this.CheckEditIsBold.Checked = royalSshConnection.FontIsBold;
@@ -161,7 +161,7 @@ namespace DisplayOptions
       if (!(dataObject is RoyalSSHConnection))
         throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalSSHConnection\" object.".FormatWith(new object[1]
         {
-          (object) dataObject.GetType().Name
+          dataObject.GetType().Name
         }));
       RoyalSSHConnection royalSshConnection = (RoyalSSHConnection) dataObject;
       // EditValue must not be null here, or ToString() throws.
@@ -468,7 +468,7 @@ namespace DisplayOptions
       this.CheckEditDisableStyles.SuperTip = superToolTip1;
       this.CheckEditDisableStyles.TabIndex = 2;
       this.CheckEditDisableStyles.CheckedChanged += new EventHandler(this.CheckEditDisableStyles_CheckedChanged);
-      this.ComboBoxEditSGRMode.EditValue = (object) "Light color";
+      this.ComboBoxEditSGRMode.EditValue = "Light color";
       this.ComboBoxEditSGRMode.Location = new Point(120, 104);
       this.ComboBoxEditSGRMode.MaximumSize = new Size(200, 0);
       this.ComboBoxEditSGRMode.MinimumSize = new Size(200, 0);
@@ -479,8 +479,8 @@ namespace DisplayOptions
       });
       this.ComboBoxEditSGRMode.Properties.Items.AddRange(new object[2]
       {
-        (object) "Light color",
-        (object) "Bold"
+        "Light color",
+        "Bold"
       });
       this.ComboBoxEditSGRMode.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
       this.ComboBoxEditSGRMode.Size = new Size(200, 20);
@@ -511,7 +511,7 @@ namespace DisplayOptions
       superToolTip3.Items.Add((BaseToolTipItem) toolTipItem5);
       this.CheckEditIsBold.SuperTip = superToolTip3;
       this.CheckEditIsBold.TabIndex = 3;
-      this.SpinEditInactivityThreshold.EditValue = (object) new Decimal(new int[4]
+      this.SpinEditInactivityThreshold.EditValue = new Decimal(new int[4]
       {
         1,
         0,
@@ -594,7 +594,7 @@ namespace DisplayOptions
       superToolTip6.Items.Add((BaseToolTipItem) toolTipItem11);
       this.CheckEditWindowTitle.SuperTip = superToolTip6;
       this.CheckEditWindowTitle.TabIndex = 2;
-      this.ComboBoxEditBlinkingText.EditValue = (object) "Light color";
+      this.ComboBoxEditBlinkingText.EditValue = "Light color";
       this.ComboBoxEditBlinkingText.Location = new Point(85, 230);
       this.ComboBoxEditBlinkingText.MaximumSize = new Size(200, 0);
       this.ComboBoxEditBlinkingText.MinimumSize = new Size(200, 0);
@@ -605,12 +605,12 @@ namespace DisplayOptions
       });
       this.ComboBoxEditBlinkingText.Properties.Items.AddRange(new object[6]
       {
-        (object) "Light color",
-        (object) "Italic",
-        (object) "Underline",
-        (object) "Bold",
-        (object) "Inversed color",
-        (object) "Light back color"
+        "Light color",
+        "Italic",
+        "Underline",
+        "Bold",
+        "Inversed color",
+        "Light back color"
       });
       this.ComboBoxEditBlinkingText.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
       this.ComboBoxEditBlinkingText.Size = new Size(200, 20);
@@ -625,7 +625,7 @@ namespace DisplayOptions
       superToolTip7.Items.Add((BaseToolTipItem) toolTipItem4);
       this.ComboBoxEditBlinkingText.SuperTip = superToolTip7;
       this.ComboBoxEditBlinkingText.TabIndex = 4;
-      this.SpinEditFontSize.EditValue = (object) new Decimal(new int[4]);
+      this.SpinEditFontSize.EditValue = new Decimal(new int[4]);
       this.SpinEditFontSize.Location = new Point(85, 136);
       this.SpinEditFontSize.MaximumSize = new Size(60, 0);
       this.SpinEditFontSize.Name = "SpinEditFontSize";

@@ -86,13 +86,13 @@ namespace ns6
 			// clear of the built-in ids 0 to 4.
 			for (int index = 1; index <= 10; index++)
 			{
-				string name = string.Format("{0} {1}", (object)Localizer.Translate("Custom Field"), (object)index);
+				string name = string.Format("{0} {1}", Localizer.Translate("Custom Field"), index);
 				string customFieldName = EventHub.Hub.Store.Options.GetCustomFieldName(index);
 				// When a custom field has a configured name the label reads "Name (Custom Field
 				// 3)"; otherwise only the generic "Custom Field 3" is shown.
 				if (!string.IsNullOrEmpty(customFieldName))
 				{
-					name = string.Format("{0} ({1})", (object)customFieldName, (object)name);
+					name = string.Format("{0} ({1})", customFieldName, name);
 				}
 				AddSortCriteria(name, 100 + index);
 			}

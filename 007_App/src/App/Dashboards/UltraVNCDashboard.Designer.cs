@@ -33,7 +33,7 @@ namespace App.Dashboards
         {
             base.UpdateHintVisibility();
 
-            RoyalDocumentLibrary.RoyalVNCConnection royalVNCConnection = (object)this.CurrentDashboardObject as RoyalDocumentLibrary.RoyalVNCConnection;
+            RoyalDocumentLibrary.RoyalVNCConnection royalVNCConnection = this.CurrentDashboardObject as RoyalDocumentLibrary.RoyalVNCConnection;
             if (royalVNCConnection == null)
                 return;
 

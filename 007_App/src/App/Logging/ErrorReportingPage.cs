@@ -166,7 +166,7 @@ namespace App.Logging
                     // Only the email goes to the registry, as a string value named "EmailAddress".
                     // The name is stored on the setting object alone. An empty text box writes an
                     // empty string; it does not remove the value.
-                    registryKey.SetValue("EmailAddress", (object)this.TextEditEmail.Text, RegistryValueKind.String);
+                    registryKey.SetValue("EmailAddress", this.TextEditEmail.Text, RegistryValueKind.String);
                     registryKey.Close();
                 }
             }

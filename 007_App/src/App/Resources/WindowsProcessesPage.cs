@@ -115,7 +115,7 @@ namespace App.Resources
         {
             if (!(dataObject is RoyalWindowsProcessesConnection))
             {
-                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", (object)dataObject.GetType().Name));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", dataObject.GetType().Name));
             }
 
             // The base page gets the object first. The fields below are then filled from the cast
@@ -150,7 +150,7 @@ namespace App.Resources
         {
             if (!(dataObject is RoyalWindowsProcessesConnection))
             {
-                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", (object)dataObject.GetType().Name));
+                throw new Exception(CytaTro.Utils.StringExtensions.FormatWith("Invalid object type \"{0}\". Expected object: \"RoyalWindowsProcessesConnection\" object.", dataObject.GetType().Name));
             }
 
             RoyalWindowsProcessesConnection connection = (RoyalWindowsProcessesConnection)dataObject;
@@ -180,7 +180,7 @@ namespace App.Resources
         /// </summary>
         public override object GetFieldValue(string optionName)
         {
-            return optionName == "URI" ? (object)this.UriEditor.Text : (object)string.Empty;
+            return optionName == "URI" ? this.UriEditor.Text : string.Empty;
         }
 
         /// <summary>

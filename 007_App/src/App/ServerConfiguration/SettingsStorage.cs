@@ -53,7 +53,7 @@ namespace App.ServerConfiguration
                 {
                     // Any parse or type failure falls to the catch below, which recreates the
                     // file.
-                    result = (T)((object)xmlSerializer.Deserialize(xmlReader));
+                    result = (T)xmlSerializer.Deserialize(xmlReader);
                 }
                 if (LogStore != null)
                 {

@@ -44,7 +44,7 @@ namespace gallelia.DradaVik
       if (context.selectedObject is RoyalCredential && folder.GetDocument().SaveOption == RoyalSaveOption.AlwaysMergeFileOnSave && !dontShowWarning)
         MessageBoxHelper.ShowCheckedMessageFull(Localizer.Format("The current document type is set to 'Shared (Merge File)'. Creating a credential {0}in a shared document allows users who have access to this document also access {0}this credential. Please make sure personal credentials are stored in personal documents.", new object[1]
         {
-          (object) Environment.NewLine
+          Environment.NewLine
         }), Localizer.Translate("Information"), Localizer.Translate("Don't show this message again."), ref dontShowWarning, MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
       EventHub.Hub.Store.Options.DontShowSharedDocumentCredentialWarning = dontShowWarning;
       // If the tree has focus and a folder is selected, a new plain folder is created at once with
@@ -54,7 +54,7 @@ namespace gallelia.DradaVik
       {
         context.selectedObject.Name = Localizer.Translate("New Folder");
         folder.Add(context.selectedObject, Guid.Empty, false, true);
-        EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
+        EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
         {
           Command = ViewCommand.ImportCompleted
         });
@@ -126,17 +126,17 @@ namespace gallelia.DradaVik
           templateObject.GetParent().Remove(templateObject);
           EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("One or more {0} were created.", new object[1]
           {
-            (object) newObject.ObjectTypeFull
+            newObject.ObjectTypeFull
           }), stringBuilder.ToString(), (Exception) null);
         }
         else
           EventHub.Hub.WriteLogEntry(newObject, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("A new {0} was created: {1}", new object[2]
           {
-            (object) newObject.ObjectTypeFull,
-            (object) newObject.Name
+            newObject.ObjectTypeFull,
+            newObject.Name
           }), string.Empty, (Exception) null);
         propertyDialog.ParentFolder.Resort(true);
-        EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
+        EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
         {
           Command = ViewCommand.ImportCompleted
         });
@@ -155,7 +155,7 @@ namespace gallelia.DradaVik
         // built object is not removed here.
         EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot insert object: {0}", new object[1]
         {
-          (object) ex.Message
+          ex.Message
         }), string.Empty, ex);
       }
       ((Component) propertyDialog).Dispose();
@@ -184,7 +184,7 @@ namespace gallelia.DradaVik
         {
           if (MessageBoxHelper.ShowMessageWithIconOwned((IWin32Window) this, Localizer.Translate("The document is currently locked. Do you want to unlock it now?"), CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Lockdown")), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             return;
-          EventHub.Hub.RaiseFileCommandOf((object) this, DocumentAction.ShowLocked);
+          EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.ShowLocked);
           // Unlocking can be cancelled or can fail, so the lock state is checked again before
           // going on.
           if (royalDocument.IsCurrentlyLockedDown())
@@ -234,16 +234,16 @@ namespace gallelia.DradaVik
             {
               EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Move failed: {0}", new object[1]
               {
-                (object) ex.Message
+                ex.Message
               }), string.Empty, ex);
             }
           }
           EventHub.Hub.WriteLogEntry(royalBase, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("The {0} {1} was modified.", new object[2]
           {
-            (object) royalBase.ObjectTypeFull,
-            (object) royalBase.Name
+            royalBase.ObjectTypeFull,
+            royalBase.Name
           }), string.Empty, (Exception) null);
-          EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
+          EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
           {
             Command = ViewCommand.ImportCompleted
           });
@@ -259,7 +259,7 @@ namespace gallelia.DradaVik
           bool flag = EventHub.Hub.Store.Options.DontShowMixedTypeBulkEditWarning;
           MessageBoxHelper.ShowCheckedMessageWithIconOwned((IWin32Window) this, Localizer.Format("You are about to open the bulk-edit dialog but your selection contains objects from different types.{0}You will only be able to bulk-edit common properties from those types.", new object[1]
           {
-            (object) Environment.NewLine
+            Environment.NewLine
           }), Localizer.Translate("Bulk-Edit"), Localizer.Translate("Don't show this message again."), ref flag, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
           EventHub.Hub.Store.Options.DontShowMixedTypeBulkEditWarning = flag;
         }
@@ -298,7 +298,7 @@ namespace gallelia.DradaVik
         royalBase1.GetParent().Remove(royalBase1);
         ((Component) propertyDialog).Dispose();
       }
-      EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });
@@ -309,7 +309,7 @@ namespace gallelia.DradaVik
       // The method stops at once for an empty list or when any selected item is a document;
       // documents cannot be trashed here. It then asks for confirmation, defaulting to No. If any
       // item is connected, it asks a second time before those connections are closed.
-      if (objects.Count == 0 || Enumerable.Any<RoyalBase>((IEnumerable<RoyalBase>) objects, new Func<RoyalBase, bool>(MainWindow.DelegateCache.Instance.IsDocumentPresent)) || MessageBoxHelper.ShowMessageWithDefaultButton(objects.Count == 1 ? string.Format(Localizer.Translate("Are you sure you want to delete {0} ({1})?"), (object) objects[0].Name, (object) objects[0].ObjectTypeFull) : string.Format(Localizer.Translate("Are you sure you want to delete {0} objects?"), (object) objects.Count), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No || objects.FindAll(MainWindow.DelegateCache.DeletableFilter ?? (MainWindow.DelegateCache.DeletableFilter = new Predicate<RoyalBase>(MainWindow.DelegateCache.Instance.IsConnectedBase))).Count > 0 && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Active connections will be disconnected automatically. Do you want to continue?"), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
+      if (objects.Count == 0 || Enumerable.Any<RoyalBase>((IEnumerable<RoyalBase>) objects, new Func<RoyalBase, bool>(MainWindow.DelegateCache.Instance.IsDocumentPresent)) || MessageBoxHelper.ShowMessageWithDefaultButton(objects.Count == 1 ? string.Format(Localizer.Translate("Are you sure you want to delete {0} ({1})?"), objects[0].Name, objects[0].ObjectTypeFull) : string.Format(Localizer.Translate("Are you sure you want to delete {0} objects?"), objects.Count), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No || objects.FindAll(MainWindow.DelegateCache.DeletableFilter ?? (MainWindow.DelegateCache.DeletableFilter = new Predicate<RoyalBase>(MainWindow.DelegateCache.Instance.IsConnectedBase))).Count > 0 && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Active connections will be disconnected automatically. Do you want to continue?"), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
         return;
       RoyalBase royalBase1 = (RoyalBase) null;
       bool flag = false;
@@ -329,12 +329,12 @@ namespace gallelia.DradaVik
           royalBaseList.Add(royalBase2);
         EventHub.Hub.WriteLogEntry(royalBase2, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("{0} with name {1} moved to the trash.", new object[2]
         {
-          (object) royalBase2.ObjectTypeFull,
-          (object) royalBase2.Name
+          royalBase2.ObjectTypeFull,
+          royalBase2.Name
         }), string.Empty, (Exception) null);
       }
       // Connections are closed before their objects move to the trash.
-      EventHub.Hub.RaiseDisconnectConnections((object) this, royalBaseList);
+      EventHub.Hub.RaiseDisconnectConnections(this, royalBaseList);
       foreach (Guid id in list1)
       {
         try
@@ -346,12 +346,12 @@ namespace gallelia.DradaVik
         {
           EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Failed to move object with ID '{0}' to the trash: {1}", new object[2]
           {
-            (object) id,
-            (object) ex.Message
+            id,
+            ex.Message
           }), string.Empty, ex);
         }
       }
-      EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });
@@ -414,10 +414,10 @@ namespace gallelia.DradaVik
       {
         EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot duplicate object(s): {0}", new object[1]
         {
-          (object) ex.Message
+          ex.Message
         }), string.Empty, ex);
       }
-      EventHub.Hub.RaiseViewCommandOf((object) this, ViewCommand.ImportCompleted);
+      EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
       // The new copy is selected and opened for editing only when a single object was duplicated.
       // Folders are selected but not opened.
       if (objects.Count != 1)
@@ -425,7 +425,7 @@ namespace gallelia.DradaVik
       EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
       if (royalBase is RoyalFolder)
         return;
-      EventHub.Hub.RaiseEditCommandForObject((object) this, EditCommand.Edit, royalBase, null, "");
+      EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, royalBase, null, "");
     }
 
     private void CopyAsTemplate(List<RoyalBase> objects)
@@ -440,13 +440,13 @@ namespace gallelia.DradaVik
         objects[0].GetParent().Add(royalBase, objects[0].ID, false, true);
         royalBase.Name = CytaTro.Utils.StringExtensions.FormatWith("{0}: {1}", new object[2]
         {
-          (object) CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Template")),
-          (object) objects[0].Name
+          CytaTro.Utils.StringExtensions.StripAccelerator(Localizer.Translate("&Template")),
+          objects[0].Name
         });
         ((RoyalConnection) royalBase).IsConnectionTemplate = true;
-        EventHub.Hub.RaiseViewCommandOf((object) this, ViewCommand.ImportCompleted);
+        EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
         EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
-        EventHub.Hub.RaiseEditCommand((object) this, new EditCommandEventArgs()
+        EventHub.Hub.RaiseEditCommand(this, new EditCommandEventArgs()
         {
           Command = EditCommand.Edit,
           ObjectsToEdit = new List<RoyalBase>() { royalBase }
@@ -480,7 +480,7 @@ namespace gallelia.DradaVik
       // Password properties are copied one by one in a further step after the bulk property copy.
       foreach (Tuple<Guid, string, string> tuple in Enumerable.ToList<Tuple<Guid, string, string>>(Enumerable.Select<KeyValuePair<string, RoyalPasswordProperty>, Tuple<Guid, string, string>>((IEnumerable<KeyValuePair<string, RoyalPasswordProperty>>) ((RoyalBase) matcher.connection3).RegisteredPasswordProperties, new Func<KeyValuePair<string, RoyalPasswordProperty>, Tuple<Guid, string, string>>(matcher.ToPasswordTuple))))
         royalBase.SetPropertyValueByName(tuple.Item2, tuple.Item3);
-      EventHub.Hub.RaiseViewCommandOf((object) this, ViewCommand.ImportCompleted);
+      EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
     }
 
     private void SortFolder(List<RoyalBase> objects, bool showDialog, bool applyToSubfolders = false)
@@ -503,7 +503,7 @@ namespace gallelia.DradaVik
       RoyalFolder royalFolder = RoyalObjectExtensions.GetFolderForObject(royalBase, EventHub.Hub.Store);
       if (showDialog)
       {
-        PropertyDialog propertyDialog = DialogFactory.CreateSortDialog((object) sortArgument, royalFolder);
+        PropertyDialog propertyDialog = DialogFactory.CreateSortDialog(sortArgument, royalFolder);
         if (propertyDialog.ShowDialog((IWin32Window) this) != DialogResult.OK)
         {
           ((Component) propertyDialog).Dispose();
@@ -529,7 +529,7 @@ namespace gallelia.DradaVik
       // The folder is sorted first, then the store applies the same arguments.
       royalFolder.Sort(sortArgument);
       EventHub.Hub.Store.Sort(royalFolder, sortArgument);
-      EventHub.Hub.RaiseViewCommandExecute((object) this, new ViewCommandEventArgs()
+      EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
       {
         Command = ViewCommand.ImportCompleted
       });

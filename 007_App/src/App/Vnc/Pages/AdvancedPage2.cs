@@ -90,15 +90,15 @@ namespace App.Vnc.Pages
             ((BaseLayoutItem)this.LayoutControlItemScaleBy).Text = Localizer.Translate("Scale &by").AppendColon();
             ((BaseEdit)this.ComboBoxEditScaleBy).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("Scale &by").StripAccelerator(), Localizer.Translate("Scales the remote display (in percent)."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
             ((Control)this.CheckEditCompression).Text = Localizer.Translate("C&ompression").AppendColon();
-            ((BaseEdit)this.CheckEditCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("C&ompression").StripAccelerator(), Localizer.Format("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}{0}Compression level is not available for all encodings.", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
-            ((BaseEdit)this.TrackBarControlCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("C&ompression").StripAccelerator(), Localizer.Format("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Compression level is not available for all encodings."), "");
+            ((BaseEdit)this.CheckEditCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("C&ompression").StripAccelerator(), Localizer.Format("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}{0}Compression level is not available for all encodings.", Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((BaseEdit)this.TrackBarControlCompression).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("C&ompression").StripAccelerator(), Localizer.Format("Check to set compression level.{0}{0}0 = fast compression{0}9 = best compression{0}", Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate("Compression level is not available for all encodings."), "");
             // Labels 0 and 1 are the two labels created in InitializeComponent, at values 0 and 9.
             // Changing that label list shifts these indexes.
             this.TrackBarControlCompression.Properties.Labels[0].Label = Localizer.Translate("fast");
             this.TrackBarControlCompression.Properties.Labels[1].Label = Localizer.Translate("best");
             ((Control)this.CheckEditQuality).Text = Localizer.Translate("&JPEG Quality").AppendColon();
-            ((BaseEdit)this.CheckEditQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&JPEG Quality").StripAccelerator(), Localizer.Format("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
-            ((BaseEdit)this.TrackBarControlQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&JPEG Quality").StripAccelerator(), Localizer.Format("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", (object)Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((BaseEdit)this.CheckEditQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&JPEG Quality").StripAccelerator(), Localizer.Format("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
+            ((BaseEdit)this.TrackBarControlQuality).SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&JPEG Quality").StripAccelerator(), Localizer.Format("Check to set JPEG quality level.{0}{0}0 = poor quality{0}9 = best quality{0}", Environment.NewLine), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
             // Same label indexes as the compression trackbar: 0 is the low end and 1 is 9.
             this.TrackBarControlQuality.Properties.Labels[0].Label = Localizer.Translate("poor");
             this.TrackBarControlQuality.Properties.Labels[1].Label = Localizer.Translate("best");
@@ -170,7 +170,7 @@ namespace App.Vnc.Pages
                 this.ComboBoxEditEncoding.Properties.Items.AddRange((object[])TightVncPlugin.GetEncodingNames().ToArray());
                 // An encoding that is not in the TightVNC list falls back to "Tight". This keeps
                 // EditValue on one of the items, because the editor does not allow free text.
-                this.ComboBoxEditEncoding.EditValue = (object)(TightVncPlugin.GetEncodingNames().Contains(royalVncConnection.Encoding) ? royalVncConnection.Encoding : "Tight");
+                this.ComboBoxEditEncoding.EditValue = TightVncPlugin.GetEncodingNames().Contains(royalVncConnection.Encoding) ? royalVncConnection.Encoding : "Tight";
             }
             else
             {
@@ -183,7 +183,7 @@ namespace App.Vnc.Pages
                 this.AddOverride(OverrideHideToolbar, Localizer.Translate("Hide &Toolbar").StripAccelerator(), OverrideHideToolbar, false);
                 this.ComboBoxEditEncoding.Properties.Items.AddRange((object[])UltraVncPlugin.GetEncodingNames().ToArray());
                 // An encoding that is not in the UltraVNC list falls back to "Auto".
-                this.ComboBoxEditEncoding.EditValue = (object)(UltraVncPlugin.GetEncodingNames().Contains(royalVncConnection.Encoding) ? royalVncConnection.Encoding : "Auto");
+                this.ComboBoxEditEncoding.EditValue = UltraVncPlugin.GetEncodingNames().Contains(royalVncConnection.Encoding) ? royalVncConnection.Encoding : "Auto";
             }
         }
 
@@ -430,7 +430,7 @@ namespace App.Vnc.Pages
             this.LayoutControlMain.Size = new Size(480, 330);
             this.LayoutControlMain.TabIndex = 0;
             this.LayoutControlMain.Text = "layoutControl1";
-            this.ComboBoxEditScaleBy.EditValue = (object)"Auto";
+            this.ComboBoxEditScaleBy.EditValue = "Auto";
             this.ComboBoxEditScaleBy.Location = new Point(302, 70);
             this.ComboBoxEditScaleBy.Name = "ComboBoxEditScaleBy";
             this.ComboBoxEditScaleBy.Properties.Buttons.AddRange(new EditorButton[1]
@@ -439,14 +439,14 @@ namespace App.Vnc.Pages
             });
             this.ComboBoxEditScaleBy.Properties.Items.AddRange(new object[8]
             {
-        (object) "25",
-        (object) "50",
-        (object) "75",
-        (object) "90",
-        (object) "100",
-        (object) "125",
-        (object) "150",
-        (object) "Auto"
+        "25",
+        "50",
+        "75",
+        "90",
+        "100",
+        "125",
+        "150",
+        "Auto"
             });
             this.ComboBoxEditScaleBy.Size = new Size(166, 20);
             this.ComboBoxEditScaleBy.StyleController = (IStyleController)this.LayoutControlMain;

@@ -98,7 +98,7 @@ namespace gallelia.DradaVik.Plugins.HyperV
 
         public override object GetFieldValue(string optionName)
         {
-            return optionName == "URI" ? (object)UriEditor.Text : string.Empty;
+            return optionName == "URI" ? UriEditor.Text : string.Empty;
         }
 
         public override bool ValidatePage()
