@@ -509,12 +509,12 @@ namespace App.Resources
             // and the network browser right after this method returns.
             this.UriEditor.ConnectionAllowsMultipleEntries = false;
             this.UriEditor.EditMode = RoyalObjectUriEditor.UriEditMode.Add;
-            this.UriEditor.EntryType = (string)null;
-            this.UriEditor.HeaderImage = (Image)null;
+            this.UriEditor.EntryType = null;
+            this.UriEditor.HeaderImage = null;
             this.UriEditor.InsertMode = RoyalObjectUriEditor.UriInsertMode.Separate;
             this.UriEditor.Location = new Point(96, 102);
             this.UriEditor.MenuManager = (IDXMenuManager)this.barManager;
-            this.UriEditor.MultiEntriesHint = (string)null;
+            this.UriEditor.MultiEntriesHint = null;
             this.UriEditor.Name = "UriEditor";
             this.UriEditor.ShowNetworkBrowser = false;
             this.UriEditor.Size = new Size(355, 20);
@@ -553,16 +553,16 @@ namespace App.Resources
             this.barDockControlRight.Margin = new Padding(41, 19, 41, 19);
             this.barDockControlRight.Size = new Size(0, 320);
             customImage.ImageObject = null;
-            customImage.StreamForImage = (System.IO.Stream)null;
+            customImage.StreamForImage = null;
             this.DisplayName.ImagePickerCustomImage = customImage;
             this.DisplayName.ImagePickerExternalApplicationVisible = false;
             this.DisplayName.ImagePickerFavIconVisible = false;
-            this.DisplayName.ImagePickerPath = (string)null;
+            this.DisplayName.ImagePickerPath = null;
             this.DisplayName.ImagePickerValue = null;
             this.DisplayName.Location = new Point(96, 70);
             this.DisplayName.MenuManager = (IDXMenuManager)this.barManager;
             this.DisplayName.Name = "DisplayName";
-            this.DisplayName.PreviousText = (string)null;
+            this.DisplayName.PreviousText = null;
             this.DisplayName.Properties.NullValuePrompt = "Display Name";
             this.DisplayName.Size = new Size(355, 20);
             this.DisplayName.StyleController = (IStyleController)this.LayoutControlPage;

@@ -124,17 +124,17 @@ namespace gallelia.DradaVik
           // after a bulk add only the copies stay in the folder. With no non-blank URIs this
           // leaves nothing behind.
           templateObject.GetParent().Remove(templateObject);
-          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("One or more {0} were created.", new object[1]
+          EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("One or more {0} were created.", new object[1]
           {
             newObject.ObjectTypeFull
-          }), stringBuilder.ToString(), (Exception) null);
+          }), stringBuilder.ToString(), null);
         }
         else
           EventHub.Hub.WriteLogEntry(newObject, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("A new {0} was created: {1}", new object[2]
           {
             newObject.ObjectTypeFull,
             newObject.Name
-          }), string.Empty, (Exception) null);
+          }), string.Empty, null);
         propertyDialog.ParentFolder.Resort(true);
         EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
         {
@@ -153,7 +153,7 @@ namespace gallelia.DradaVik
       {
         // Insert errors are only logged as a warning and the dialog is still disposed. The partly
         // built object is not removed here.
-        EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot insert object: {0}", new object[1]
+        EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot insert object: {0}", new object[1]
         {
           ex.Message
         }), string.Empty, ex);
@@ -168,7 +168,7 @@ namespace gallelia.DradaVik
       // A one-item list holding null counts as nothing selected.
       if (objects.Count == 1 && objects[0] == null)
         return;
-      PropertyDialog propertyDialog = (PropertyDialog) null;
+      PropertyDialog propertyDialog = null;
       if (objects.Count == 1)
       {
         RoyalBase royalBase = objects[0];
@@ -177,7 +177,7 @@ namespace gallelia.DradaVik
         // application options instead.
         if (royalDocument != null && royalDocument.IsApplicationDocument)
         {
-          this.bbiViewOptions_ItemClick((object) null, (ItemClickEventArgs) null);
+          this.bbiViewOptions_ItemClick(null, null);
           return;
         }
         if (royalDocument != null && royalDocument.IsCurrentlyLockedDown())
@@ -215,7 +215,7 @@ namespace gallelia.DradaVik
         catch (Exception ex)
         {
           MessageBoxHelper.ShowMessageWithIconOwned((IWin32Window) this, Localizer.Translate("No plugin found for the selected object."), Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
+          EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
           return;
         }
         if (propertyDialog == null)
@@ -232,7 +232,7 @@ namespace gallelia.DradaVik
             }
             catch (Exception ex)
             {
-              EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Move failed: {0}", new object[1]
+              EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Move failed: {0}", new object[1]
               {
                 ex.Message
               }), string.Empty, ex);
@@ -242,7 +242,7 @@ namespace gallelia.DradaVik
           {
             royalBase.ObjectTypeFull,
             royalBase.Name
-          }), string.Empty, (Exception) null);
+          }), string.Empty, null);
           EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
           {
             Command = ViewCommand.ImportCompleted
@@ -270,7 +270,7 @@ namespace gallelia.DradaVik
         catch (Exception ex)
         {
           MessageBoxHelper.ShowMessageWithIcon(ex.Message, Localizer.Translate("Error"), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
+          EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Edit", ex.Message, string.Empty, ex);
           return;
         }
         if (propertyDialog.ShowDialog((IWin32Window) this) == DialogResult.OK)
@@ -290,7 +290,7 @@ namespace gallelia.DradaVik
           StringBuilder stringBuilder = new StringBuilder();
           foreach (RoyalBase royalBase in objects)
             stringBuilder.AppendLine(royalBase.Name);
-          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Information, "Edit", "One or more objects were modified.", stringBuilder.ToString(), (Exception) null);
+          EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Information, "Edit", "One or more objects were modified.", stringBuilder.ToString(), null);
         }
         // The bulk-edit dialog edits a separate object that has its own parent. It is removed
         // whether the dialog was confirmed or not.
@@ -311,7 +311,7 @@ namespace gallelia.DradaVik
       // item is connected, it asks a second time before those connections are closed.
       if (objects.Count == 0 || Enumerable.Any<RoyalBase>((IEnumerable<RoyalBase>) objects, new Func<RoyalBase, bool>(MainWindow.DelegateCache.Instance.IsDocumentPresent)) || MessageBoxHelper.ShowMessageWithDefaultButton(objects.Count == 1 ? string.Format(Localizer.Translate("Are you sure you want to delete {0} ({1})?"), objects[0].Name, objects[0].ObjectTypeFull) : string.Format(Localizer.Translate("Are you sure you want to delete {0} objects?"), objects.Count), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No || objects.FindAll(MainWindow.DelegateCache.DeletableFilter ?? (MainWindow.DelegateCache.DeletableFilter = new Predicate<RoyalBase>(MainWindow.DelegateCache.Instance.IsConnectedBase))).Count > 0 && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Active connections will be disconnected automatically. Do you want to continue?"), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
         return;
-      RoyalBase royalBase1 = (RoyalBase) null;
+      RoyalBase royalBase1 = null;
       bool flag = false;
       List<Guid> list1 = new List<Guid>();
       List<RoyalBase> royalBaseList = new List<RoyalBase>();
@@ -331,7 +331,7 @@ namespace gallelia.DradaVik
         {
           royalBase2.ObjectTypeFull,
           royalBase2.Name
-        }), string.Empty, (Exception) null);
+        }), string.Empty, null);
       }
       // Connections are closed before their objects move to the trash.
       EventHub.Hub.RaiseDisconnectConnections(this, royalBaseList);
@@ -344,7 +344,7 @@ namespace gallelia.DradaVik
         }
         catch (Exception ex)
         {
-          EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Failed to move object with ID '{0}' to the trash: {1}", new object[2]
+          EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Error, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Failed to move object with ID '{0}' to the trash: {1}", new object[2]
           {
             id,
             ex.Message
@@ -365,7 +365,7 @@ namespace gallelia.DradaVik
     {
       if (objects.Count == 0)
         return;
-      RoyalBase royalBase = (RoyalBase) null;
+      RoyalBase royalBase = null;
       try
       {
         if (objects.Count == 1)
@@ -412,7 +412,7 @@ namespace gallelia.DradaVik
       }
       catch (Exception ex)
       {
-        EventHub.Hub.WriteLogEntry((RoyalBase) null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot duplicate object(s): {0}", new object[1]
+        EventHub.Hub.WriteLogEntry(null, RoyalLogEntry.Severities.Warning, "Edit", CytaTro.Utils.StringExtensions.FormatWith("Cannot duplicate object(s): {0}", new object[1]
         {
           ex.Message
         }), string.Empty, ex);

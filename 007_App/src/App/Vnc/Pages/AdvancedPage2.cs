@@ -307,7 +307,7 @@ namespace App.Vnc.Pages
             this.TrackBarControlCompression.Enabled = this.CheckEditCompression.Enabled && this.CheckEditCompression.Checked;
             // The checkbox handler is re-run last, so the trackbar's Enabled state ends up
             // following the checkbox's Checked value.
-            this.CheckEditCompression_CheckedChanged((object)null, (EventArgs)null);
+            this.CheckEditCompression_CheckedChanged(null, null);
         }
 
         private void CheckEditCompression_CheckedChanged(object sender, EventArgs e)
@@ -495,7 +495,7 @@ namespace App.Vnc.Pages
             this.CheckEditCompression.StyleController = (IStyleController)this.LayoutControlMain;
             this.CheckEditCompression.TabIndex = 3;
             this.CheckEditCompression.CheckedChanged += new EventHandler(this.CheckEditCompression_CheckedChanged);
-            this.TrackBarControlQuality.EditValue = (object)null;
+            this.TrackBarControlQuality.EditValue = null;
             this.TrackBarControlQuality.Enabled = false;
             this.TrackBarControlQuality.Location = new Point(252, 121);
             this.TrackBarControlQuality.Name = "TrackBarControlQuality";
@@ -515,7 +515,7 @@ namespace App.Vnc.Pages
             this.TrackBarControlQuality.Size = new Size(216, 62);
             this.TrackBarControlQuality.StyleController = (IStyleController)this.LayoutControlMain;
             this.TrackBarControlQuality.TabIndex = 6;
-            this.TrackBarControlCompression.EditValue = (object)null;
+            this.TrackBarControlCompression.EditValue = null;
             this.TrackBarControlCompression.Enabled = false;
             this.TrackBarControlCompression.Location = new Point(12, 121);
             this.TrackBarControlCompression.Name = "TrackBarControlCompression";
