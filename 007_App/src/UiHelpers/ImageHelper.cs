@@ -37,9 +37,8 @@ namespace UiHelpers
         /// </summary>
         public static ThumbnailImage CreateImageFromString(string imageData)
         {
-            bool flag = string.IsNullOrWhiteSpace(imageData);
             ThumbnailImage result;
-            if (flag)
+            if (string.IsNullOrWhiteSpace(imageData))
             {
                 result = null;
             }
@@ -73,8 +72,7 @@ namespace UiHelpers
         public static ThumbnailImage GetImageOrFallback(string imageData, Image fallbackImage)
         {
             ThumbnailImage thumbnailImage = CreateImageFromString(imageData);
-            bool flag = thumbnailImage == null;
-            if (flag)
+            if (thumbnailImage == null)
             {
                 thumbnailImage = new ThumbnailImage
                 {
@@ -255,8 +253,7 @@ namespace UiHelpers
             float num = (float) color.R;
             float num2 = (float) color.G;
             float num3 = (float) color.B;
-            bool flag = factor < 0f;
-            if (flag)
+            if (factor < 0f)
             {
                 factor = 1f + factor;
                 num *= factor;
@@ -319,8 +316,7 @@ namespace UiHelpers
             Random random = new Random(DateTime.Now.Millisecond);
             var list = GetDefaultColors();
             System.Collections.Generic.List<Color> list2 = Enumerable.ToList<Color>(Enumerable.Except<Color>(list, usedColors));
-            bool flag = list2.Count == 0;
-            if (flag)
+            if (list2.Count == 0)
             {
                 list2 = list;
             }

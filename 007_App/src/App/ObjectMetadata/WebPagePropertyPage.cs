@@ -112,9 +112,7 @@ namespace App.ObjectMetadata
 		{
 			// The type check runs before the base call, so a wrong object never reaches the shared
 			// page state.
-			bool flag = !(dataObject is RoyalWebConnection);
-
-			if (flag)
+			if (!(dataObject is RoyalWebConnection))
 			{
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalWebConnection\" object.".FormatWith(new object[]
 				{
@@ -160,9 +158,7 @@ namespace App.ObjectMetadata
 
 		public override void UpdateObjectFromPage(ref object dataObject)
 		{
-			bool flag = !(dataObject is RoyalWebConnection);
-
-			if (flag)
+			if (!(dataObject is RoyalWebConnection))
 			{
 				throw new Exception("Invalid object type \"{0}\". Expected object: \"RoyalWebConnection\" object.".FormatWith(new object[]
 				{
@@ -372,8 +368,7 @@ namespace App.ObjectMetadata
 			{
 				// Blank or whitespace-only addresses are ignored, so nothing is opened for an
 				// empty field.
-				bool flag = !string.IsNullOrWhiteSpace((string)this.UriEditor.EditValue);
-				if (flag)
+				if (!string.IsNullOrWhiteSpace((string)this.UriEditor.EditValue))
 				{
 					this.UriEditor.EditValue.ToString().RunExternal(string.Empty, true, "", false, "", "", false);
 				}
@@ -384,8 +379,7 @@ namespace App.ObjectMetadata
 		{
 			// Only managed components are released when disposing. The base class is always called
 			// last.
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}

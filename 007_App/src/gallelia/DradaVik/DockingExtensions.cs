@@ -61,23 +61,20 @@ namespace gallelia.DradaVik
             else
             {
                 DockPanel dockPanel = document.Control as DockPanel;
-                bool flag = dockPanel != null;
-                if (flag)
+                if (dockPanel != null)
                 {
                     result = dockPanel;
                 }
                 else
                 {
                     FloatForm floatForm = document.Control as FloatForm;
-                    bool flag2 = floatForm == null;
-                    if (flag2)
+                    if (floatForm == null)
                     {
                         result = null;
                     }
                     else
                     {
-                        bool flag3 = floatForm.Controls.Count == 0;
-                        if (flag3)
+                        if (floatForm.Controls.Count == 0)
                         {
                             result = null;
                         }
