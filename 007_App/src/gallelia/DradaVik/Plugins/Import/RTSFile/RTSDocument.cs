@@ -266,8 +266,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					{
 						continue;
 					}
-					RTSConnection result = rTSConnection;
-					return result;
+					return rTSConnection;
 				}
 			}
 			return null;
@@ -283,8 +282,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					{
 						continue;
 					}
-					bool currentlyConnected = rTSConnection.CurrentlyConnected;
-					return currentlyConnected;
+					return rTSConnection.CurrentlyConnected;
 				}
 			}
 			return false;
@@ -310,8 +308,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 			{
 				return 0;
 			}
-			int count = Categories[num].Connections.Count;
-			return count;
+			return Categories[num].Connections.Count;
 		}
 
 		public int FolderGetCurrentlyConnectedCount(RTSCategory folderObject)
@@ -329,8 +326,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					num++;
 				}
 			}
-			int result = num;
-			return result;
+			return num;
 		}
 
 		public RTSCategory FolderGetFromConnection(RTSConnection connectionObject)
@@ -343,8 +339,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 					{
 						continue;
 					}
-					RTSCategory result = rTSCategory;
-					return result;
+					return rTSCategory;
 				}
 			}
 			return null;
@@ -358,8 +353,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 				{
 					continue;
 				}
-				RTSCategory result = rTSCategory;
-				return result;
+				return rTSCategory;
 			}
 			return null;
 		}
@@ -539,8 +533,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 		private byte[] StringToUTF8ByteArray(string pXmlString)
 		{
 			UTF8Encoding uTF8Encoding = new UTF8Encoding();
-			byte[] result = uTF8Encoding.GetBytes(pXmlString);
-			return result;
+			return uTF8Encoding.GetBytes(pXmlString);
 		}
 
 		private string UTF8ByteArrayToString(byte[] characters)
