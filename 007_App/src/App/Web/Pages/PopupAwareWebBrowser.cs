@@ -22,7 +22,7 @@ namespace App.Web.Pages
             {
                 // A wParam of WM_DESTROY means a child window, such as a page-opened popup, was
                 // destroyed.
-                if (m.WParam.ToInt32() == 2 && this.WindowClosed != null)
+                if (m.WParam.ToInt32() == WM_DESTROY && this.WindowClosed != null)
                 {
                     // Expects the form four parents up; anything else gives a null PopupParent.
                     var form = this.Parent.Parent.Parent.Parent as DevExpress.XtraEditors.XtraForm;

@@ -41,7 +41,7 @@ namespace gallelia.DradaVik.Shell
             this.InitializeComponent();
             IntPtr systemMenu = GetSystemMenu(this.Handle, false);
             InsertMenu(systemMenu, 10, 0xc00, 0, string.Empty);
-            InsertMenu(systemMenu, 11, 0x400, 0x3eb, Localizer.Translate("Embed Connection"));
+            InsertMenu(systemMenu, 11, MfByPosition, EmbedConnectionCommand, Localizer.Translate("Embed Connection"));
             this.IsDisconnecting = true;
             this.PreviousWindowState = FormWindowState.Normal;
             EventHub.Hub.DisplaySettingsChanged += new EventHandler<EventArgs>(this.OnDisplaySettingsChanged);
@@ -166,20 +166,20 @@ namespace gallelia.DradaVik.Shell
 
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg == 0x112)
+            if (m.Msg == WmSysCommand)
             {
                 switch (m.WParam.ToInt32())
                 {
-                    case 0x3eb:
+                    case EmbedConnectionCommand:
                         this.ParentConnection.ReattachWindow();
                         return;
 
-                    case 0xf030:
+                    case ScMaximize:
                         this.MaximizeClicked(this, new EventArgs());
                         return;
                 }
             }
-            else if (m.Msg == 0xa3)
+            else if (m.Msg == WmNcLButtonDblClk)
             {
                 if (base.WindowState == FormWindowState.Maximized)
                 {
