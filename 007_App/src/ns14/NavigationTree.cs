@@ -644,7 +644,7 @@ namespace ns14 {
                 if (doc != null && doc.IsLockdownConfigured()) {
                     var textSize = e.Graphics.MeasureString(e.CellText, e.Appearance.GetFont());
                     Image image = doc.IsCurrentlyLockedDown() ? global::App.Web.Pages.ResourceCatalog.ApplicationLockdownEnabled_16x16 : global::App.Web.Pages.ResourceCatalog.ApplicationLockdownDisabled_16x16;
-                    e.Graphics.DrawImage(image, e.Bounds.Left + Convert.ToInt32(textSize.Width) + 4, e.Bounds.Y + e.Bounds.Height / 2 - image.Height / 2, image.Width, image.Height);
+                    e.Graphics.DrawImage(image, e.Bounds.Left + Convert.ToInt32(textSize.Width) + ImageSpacing, e.Bounds.Y + e.Bounds.Height / 2 - image.Height / 2, image.Width, image.Height);
                 }
             }
         }
@@ -1284,7 +1284,7 @@ namespace ns14 {
             TreeColumnName.BestFit();
             // Best-fit width plus 4 pixels and one lockdown icon width, so the icon drawn after a
             // document name is not clipped.
-            TreeColumnName.Width = TreeColumnName.Width + 4 + ResourceCatalog.ApplicationLockdownDisabled_16x16.Width;
+            TreeColumnName.Width = TreeColumnName.Width + ImageSpacing + ResourceCatalog.ApplicationLockdownDisabled_16x16.Width;
         }
 
         /// <summary>
