@@ -51,7 +51,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 		public RTSDocument()
 		{
 			FileName = string.Empty;
-			Level = 0;
+			Level = SecurityLevel.Standard;
 			Signature = string.Empty;
 			Key = string.Empty;
 			DocumentPropertyKey = string.Empty;
@@ -295,7 +295,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 			SelectedItemID = string.Empty;
 			Key = string.Empty;
 			Signature = string.Empty;
-			Level = 0;
+			Level = SecurityLevel.Standard;
 			Categories.Clear();
 			DocVersion = 2;
 			IsDirty = false;
@@ -473,7 +473,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 		private RTSDocument PrepareDocument1(RTSDocument OpenedDocument)
 		{
 			XmlSerializer xmlSerializer = new XmlSerializer(typeof(RTSCategoryCollection));
-			if (OpenedDocument.Level == 2)
+			if (OpenedDocument.Level == SecurityLevel.Plain)
 			{
 				try
 				{
@@ -492,15 +492,15 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 				{
 					switch (OpenedDocument.Level)
 					{
-						case 0:
+						case SecurityLevel.Standard:
 							rTSConnection.SecurePassword = rTSConnection.SecurePassword;
 							rTSConnection.SecureTSGatewayPassword = rTSConnection.SecureTSGatewayPassword;
 							break;
-						case 1:
+						case SecurityLevel.Advanced:
 							rTSConnection.SecurePassword = rTSConnection.SecurePassword;
 							rTSConnection.SecureTSGatewayPassword = rTSConnection.SecureTSGatewayPassword;
 							break;
-						case 2:
+						case SecurityLevel.Plain:
 							rTSConnection.SecurePassword = rTSConnection.SecurePassword;
 							rTSConnection.SecureTSGatewayPassword = rTSConnection.SecureTSGatewayPassword;
 							break;
@@ -513,7 +513,7 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 
 		private RTSDocument PrepareDocument2(RTSDocument OpenedDocument)
 		{
-			if (OpenedDocument.Level == 2)
+			if (OpenedDocument.Level == SecurityLevel.Plain)
 			{
 				XmlSerializer xmlSerializer = new XmlSerializer(typeof(RTSCategoryCollection));
 				try
