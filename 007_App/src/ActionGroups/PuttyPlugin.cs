@@ -219,9 +219,9 @@ namespace ActionGroups{
             get { return true; }
         }
 
-        public bool CanHandle(RoyalBase royalBase_0)
+        public bool CanHandle(RoyalBase royalBase)
         {
-            return royalBase_0 is RoyalSSHConnection;
+            return royalBase is RoyalSSHConnection;
         }
 
         public ConnectionClientBase CreateConnectionClient()
@@ -282,11 +282,11 @@ namespace ActionGroups{
             return ribbonTab;
         }
 
-        public void UpdateActionStates(List<RoyalBase> list_0, string string_2 = null, bool bool_0 = false)
+        public void UpdateActionStates(List<RoyalBase> selectedObjects, string context = null, bool forceDisable = false)
         {
             // Enabled only for exactly one connected terminal connection. Any other selection
             // disables it.
-            if (list_0.Count == 1 && list_0[0] is RoyalSSHConnection && list_0[0].IsConnected)
+            if (selectedObjects.Count == 1 && selectedObjects[0] is RoyalSSHConnection && selectedObjects[0].IsConnected)
             {
                 systemMenuItem.Enabled = true;
                 return;
@@ -339,9 +339,9 @@ namespace ActionGroups{
         }
 
         #region IPlugin
-        public bool IsDashboardHidden(RoyalConnection royalConnection_0)
+        public bool IsDashboardHidden(RoyalConnection connection)
         {
-            var royalSSHConnection = royalConnection_0 as RoyalSSHConnection;
+            var royalSSHConnection = connection as RoyalSSHConnection;
             if (royalSSHConnection == null)
             {
                 return false;

@@ -254,9 +254,9 @@ namespace App.Export.Model{
             get { return false; }
         }
 
-        public bool CanHandle(RoyalBase royalBase_0)
+        public bool CanHandle(RoyalBase royalBase)
         {
-            return royalBase_0 is MiviToConnection;
+            return royalBase is MiviToConnection;
         }
 
         public ConnectionClientBase CreateConnectionClient()
@@ -289,11 +289,11 @@ namespace App.Export.Model{
             return ribbonTab;
         }
 
-        public void UpdateActionStates(List<RoyalBase> list_0, string string_5 = null, bool bool_0 = false)
+        public void UpdateActionStates(List<RoyalBase> selectedObjects, string context = null, bool forceDisable = false)
         {
             // Enabled only for exactly one selected application connection that is connected. Zero
             // items, several items or a disconnected one all disable the item.
-            systemMenuItem.Enabled = (list_0.Count == 1 && list_0[0] is MiviToConnection && list_0[0].IsConnected);
+            systemMenuItem.Enabled = (selectedObjects.Count == 1 && selectedObjects[0] is MiviToConnection && selectedObjects[0].IsConnected);
         }
 
         /// <summary>
@@ -440,9 +440,9 @@ namespace App.Export.Model{
         }
 
         #region IPlugin
-        public bool IsDashboardHidden(RoyalConnection royalConnection_0)
+        public bool IsDashboardHidden(RoyalConnection connection)
         {
-            var miviToConnection = royalConnection_0 as MiviToConnection;
+            var miviToConnection = connection as MiviToConnection;
             if (miviToConnection == null)
             {
                 return false;

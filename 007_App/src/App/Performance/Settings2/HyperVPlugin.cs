@@ -48,7 +48,7 @@ namespace App.Performance.Settings2
         public static HyperVPluginSettings PluginSettings;
         public static Guid PluginGuid;
 
-        private int int_0;
+        private int ribbonCommandId;
 
         #region IRoyalPlugin Members
 
@@ -56,11 +56,11 @@ namespace App.Performance.Settings2
         {
             get
             {
-                return this.int_0;
+                return this.ribbonCommandId;
             }
             set
             {
-                this.int_0 = value;
+                this.ribbonCommandId = value;
             }
         }
 
@@ -400,12 +400,12 @@ namespace App.Performance.Settings2
         /// <summary>
         /// Returns whether the plugin can handle the object passed as parameter.
         /// </summary>
-        /// <param name="royalBase_0">RoyalObject that needs to be checked.</param>
-        public bool CanHandle(RoyalBase royalBase_0)
+        /// <param name="royalBase">RoyalObject that needs to be checked.</param>
+        public bool CanHandle(RoyalBase royalBase)
         {
             // True only for RoyalHyperVConnection objects, including derived types. A null
             // argument gives false.
-            return royalBase_0 is RoyalHyperVConnection;
+            return royalBase is RoyalHyperVConnection;
         }
 
         /// <summary>
@@ -496,10 +496,10 @@ namespace App.Performance.Settings2
         /// <summary>
         /// Every state-changing action is disabled first and only re-enabled when all of these
         /// hold: exactly one item is selected, it is a RoyalHyperVConnection, and it is connected.
-        /// Passing bool_0 as true forces everything to stay disabled. An empty list, a
+        /// Passing forceDisable as true forces everything to stay disabled. An empty list, a
         /// multi-selection or a disconnected connection all leave the actions off.
         /// </summary>
-        public void UpdateActionStates(List<RoyalBase> list_0, string string_16 = "", bool bool_0 = false)
+        public void UpdateActionStates(List<RoyalBase> selectedObjects, string context = "", bool forceDisable = false)
         {
             this.startAction.Enabled = false;
             this.stopAction.Enabled = false;
@@ -507,9 +507,9 @@ namespace App.Performance.Settings2
             this.pauseAction.Enabled = false;
             this.connectAdHocAction.Enabled = false;
             this.autoRefreshAction.Enabled = false;
-            if (list_0.Count != 1 || !(list_0[0] is RoyalHyperVConnection) || !list_0[0].IsConnected || bool_0)
+            if (selectedObjects.Count != 1 || !(selectedObjects[0] is RoyalHyperVConnection) || !selectedObjects[0].IsConnected || forceDisable)
                 return;
-            RoyalHyperVConnection royalHyperVConnection = list_0[0] as RoyalHyperVConnection;
+            RoyalHyperVConnection royalHyperVConnection = selectedObjects[0] as RoyalHyperVConnection;
             this.autoRefreshAction.Enabled = true;
             // The auto refresh toggle mirrors the connection's own AutoRefresh value, read through
             // TemporaryGet. Its checked state therefore follows whichever connection is selected,
@@ -551,9 +551,9 @@ namespace App.Performance.Settings2
             };
         }
 
-        public bool IsDashboardHidden(RoyalConnection royalConnection_0)
+        public bool IsDashboardHidden(RoyalConnection connection)
         {
-            RoyalHyperVConnection royalHyperVConnection = royalConnection_0 as RoyalHyperVConnection;
+            RoyalHyperVConnection royalHyperVConnection = connection as RoyalHyperVConnection;
             if (royalHyperVConnection == null)
                 return false;
             // When the connection defers to application settings, the plugin-wide AutoShowData
