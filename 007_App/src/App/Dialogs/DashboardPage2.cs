@@ -19,8 +19,8 @@ namespace App.Dialogs
     /// </summary>
     internal class DashboardPage2 : PropertyPageBase
     {
-        private CheckEdit checkEdit_0;
-        private CheckEdit checkEdit_1;
+        private CheckEdit autoShowWindowsCheckEdit;
+        private CheckEdit filterProcessesCheckEdit;
         private System.ComponentModel.IContainer icontainer_1;
         private ns23.PageControlDashboard DashboardControl;
 
@@ -43,8 +43,8 @@ namespace App.Dialogs
 
             // The check boxes exist only after this runs, so SetPageFromObject and
             // UpdateObjectFromPage must not be reached before it.
-            checkEdit_0 = DashboardControl.AddCheckOption(Localizer.Translate("Process Information"), Localizer.Translate("&Automatically show processes"), Localizer.Translate("If checked, all running processes are shown automatically."), "");
-            checkEdit_1 = DashboardControl.AddCheckOption(Localizer.Translate("Process Information"), Localizer.Translate("&Show only matching processes"), Localizer.Translate("If checked, only processes matching the configured command are shown."), "");
+            autoShowWindowsCheckEdit = DashboardControl.AddCheckOption(Localizer.Translate("Process Information"), Localizer.Translate("&Automatically show processes"), Localizer.Translate("If checked, all running processes are shown automatically."), "");
+            filterProcessesCheckEdit = DashboardControl.AddCheckOption(Localizer.Translate("Process Information"), Localizer.Translate("&Show only matching processes"), Localizer.Translate("If checked, only processes matching the configured command are shown."), "");
         }
 
         public override void SetPageFromObject(object dataObject)
@@ -65,8 +65,8 @@ namespace App.Dialogs
                 // the connection's own choice.
                 DashboardControl.BindConnection(appConnection, ExternalAppPlugin.PluginGuid);
 
-                checkEdit_0.Checked = appConnection.DashboardAutoShowWindows;
-                checkEdit_1.Checked = appConnection.DashboardFilterProcesses;
+                autoShowWindowsCheckEdit.Checked = appConnection.DashboardAutoShowWindows;
+                filterProcessesCheckEdit.Checked = appConnection.DashboardFilterProcesses;
             }
             else
             {
@@ -74,8 +74,8 @@ namespace App.Dialogs
                 // hidden and the boxes show the saved defaults.
                 DashboardControl.HideConfigurationSelector();
 
-                checkEdit_0.Checked = ExternalAppPlugin.ExternalAppSettings.AutoShowWindows;
-                checkEdit_1.Checked = ExternalAppPlugin.ExternalAppSettings.FilterProcesses;
+                autoShowWindowsCheckEdit.Checked = ExternalAppPlugin.ExternalAppSettings.AutoShowWindows;
+                filterProcessesCheckEdit.Checked = ExternalAppPlugin.ExternalAppSettings.FilterProcesses;
             }
         }
 
@@ -95,14 +95,14 @@ namespace App.Dialogs
                 // untouched rather than overwritten by the check boxes.
                 if (!DashboardControl.IsDefaultPluginSettingsSelected)
                 {
-                    appConnection.DashboardAutoShowWindows = checkEdit_0.Checked;
-                    appConnection.DashboardFilterProcesses = checkEdit_1.Checked;
+                    appConnection.DashboardAutoShowWindows = autoShowWindowsCheckEdit.Checked;
+                    appConnection.DashboardFilterProcesses = filterProcessesCheckEdit.Checked;
                 }
             }
             else
             {
-                ExternalAppPlugin.ExternalAppSettings.AutoShowWindows = checkEdit_0.Checked;
-                ExternalAppPlugin.ExternalAppSettings.FilterProcesses = checkEdit_1.Checked;
+                ExternalAppPlugin.ExternalAppSettings.AutoShowWindows = autoShowWindowsCheckEdit.Checked;
+                ExternalAppPlugin.ExternalAppSettings.FilterProcesses = filterProcessesCheckEdit.Checked;
 
                 // Defaults are persisted immediately under the plugin id; connections are saved by
                 // whoever owns the data object.
@@ -148,10 +148,10 @@ namespace App.Dialogs
                     DashboardControl.ConfigurationDropDownEnabled = e.Override.Checked;
                     break;
                 case "DashboardAutoShowWindows":
-                    checkEdit_0.Enabled = e.Override.Checked;
+                    autoShowWindowsCheckEdit.Enabled = e.Override.Checked;
                     break;
                 case "DashboardFilterProcesses":
-                    checkEdit_1.Enabled = e.Override.Checked;
+                    filterProcessesCheckEdit.Enabled = e.Override.Checked;
                     break;
             }
         }

@@ -31,18 +31,18 @@ namespace App.Ui.Painting
 			base.LoadLanguageAndResources();
 			this.emptySpaceItem1.Image = PageImages.PageColors_48x48;
 			this.emptySpaceItem1.Text = Localizer.Translate("Configure the chart appearance and colors used for the performance view.");
-			this.dictionary_0.Add("Default", Localizer.Translate("Default"));
-			this.dictionary_0.Add("Chameleon", Localizer.Translate("Chameleon"));
-			this.dictionary_0.Add("Dark", Localizer.Translate("Dark"));
-			this.dictionary_0.Add("Dark Flat", Localizer.Translate("Dark Flat"));
-			this.dictionary_0.Add("Gray", Localizer.Translate("Gray"));
-			this.dictionary_0.Add("In A Fog", Localizer.Translate("In A Fog"));
-			this.dictionary_0.Add("Light", Localizer.Translate("Light"));
-			this.dictionary_0.Add("Nature Colors", Localizer.Translate("Nature Colors"));
-			this.dictionary_0.Add("Northern Lights", Localizer.Translate("Northern Lights"));
-			this.dictionary_0.Add("Pastel Kit", Localizer.Translate("Pastel Kit"));
-			this.dictionary_0.Add("Terracotta Pie", Localizer.Translate("Terracotta Pie"));
-			this.dictionary_0.Add("The Trees", Localizer.Translate("The Trees"));
+			this.appearanceNames.Add("Default", Localizer.Translate("Default"));
+			this.appearanceNames.Add("Chameleon", Localizer.Translate("Chameleon"));
+			this.appearanceNames.Add("Dark", Localizer.Translate("Dark"));
+			this.appearanceNames.Add("Dark Flat", Localizer.Translate("Dark Flat"));
+			this.appearanceNames.Add("Gray", Localizer.Translate("Gray"));
+			this.appearanceNames.Add("In A Fog", Localizer.Translate("In A Fog"));
+			this.appearanceNames.Add("Light", Localizer.Translate("Light"));
+			this.appearanceNames.Add("Nature Colors", Localizer.Translate("Nature Colors"));
+			this.appearanceNames.Add("Northern Lights", Localizer.Translate("Northern Lights"));
+			this.appearanceNames.Add("Pastel Kit", Localizer.Translate("Pastel Kit"));
+			this.appearanceNames.Add("Terracotta Pie", Localizer.Translate("Terracotta Pie"));
+			this.appearanceNames.Add("The Trees", Localizer.Translate("The Trees"));
 			this.LayoutControlItemAppearanceName.Text = Localizer.Translate("&Appearance").AppendColon();
 			this.ComboBoxEditColorScheme.SuperTip = ToolTipFactory.CreateToolTip(Localizer.Translate("&Appearance").StripAccelerator(), Localizer.Translate("Choose a pre-defined color scheme for the chart."), ResourceCatalog.StatusInformation_32x32, Localizer.Translate(""), "");
 			this.ComboBoxEditColorScheme.Properties.Items.Clear();
@@ -100,7 +100,7 @@ namespace App.Ui.Painting
 			}
 			RoyalPerformanceConnection royalPerformanceConnection = (RoyalPerformanceConnection)dataObject;
 			string text;
-			if (!this.dictionary_0.TryGetValue(royalPerformanceConnection.AppearanceName, out text))
+			if (!this.appearanceNames.TryGetValue(royalPerformanceConnection.AppearanceName, out text))
 			{
 				text = "Default";
 			}
@@ -122,7 +122,7 @@ namespace App.Ui.Painting
 			}
 			RoyalPerformanceConnection royalPerformanceConnection = (RoyalPerformanceConnection)dataObject;
 			string appearanceName = "Default";
-			foreach (KeyValuePair<string, string> keyValuePair in this.dictionary_0)
+			foreach (KeyValuePair<string, string> keyValuePair in this.appearanceNames)
 			{
 				if (keyValuePair.Value == this.ComboBoxEditColorScheme.Text)
 				{
@@ -146,8 +146,8 @@ namespace App.Ui.Painting
 
 		private void ButtonEditColor1_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
-			this.buttonEdit_0 = (DevExpress.XtraEditors.ButtonEdit)sender;
-			Point point = base.PointToScreen(new Point(this.buttonEdit_0.Location.X, this.buttonEdit_0.Location.Y + this.buttonEdit_0.Height));
+			this.colorPickTarget = (DevExpress.XtraEditors.ButtonEdit)sender;
+			Point point = base.PointToScreen(new Point(this.colorPickTarget.Location.X, this.colorPickTarget.Location.Y + this.colorPickTarget.Height));
 			this.ColorPickEditPopupControlContainerMain.ShowPopup(this.barManager_1, point);
 		}
 
@@ -155,10 +155,10 @@ namespace App.Ui.Painting
 		{
 			if (e.Color.IsKnownColor && e.Color.Name == "Black")
 			{
-				this.buttonEdit_0.Text = ((this.buttonEdit_0 == this.ButtonEditColor1) ? "#DDDDDD" : "#F5F5F5");
+				this.colorPickTarget.Text = ((this.colorPickTarget == this.ButtonEditColor1) ? "#DDDDDD" : "#F5F5F5");
 				return;
 			}
-			this.buttonEdit_0.Text = "{0}".FormatWith(new object[]
+			this.colorPickTarget.Text = "{0}".FormatWith(new object[]
 			{
 				gallelia.DradaVik.StringExtensions.ToHtmlColor(e.Color)
 			});
@@ -489,15 +489,15 @@ namespace App.Ui.Painting
 			base.ResumeLayout(false);
 		}
 
-		private DevExpress.XtraEditors.ButtonEdit buttonEdit_0;
+		private DevExpress.XtraEditors.ButtonEdit colorPickTarget;
 
-		private const string string_1 = "AppearanceName";
+		private const string ControlIdAppearanceName = "AppearanceName";
 
-		private const string string_2 = "ChartBackground1";
+		private const string ControlIdChartBackground1 = "ChartBackground1";
 
-		private const string string_3 = "ChartBackground2";
+		private const string ControlIdChartBackground2 = "ChartBackground2";
 
-		private const string string_4 = "TimeBarColor";
+		private const string ControlIdTimeBarColor = "TimeBarColor";
 
 		private IContainer icontainer_1;
 
@@ -537,6 +537,6 @@ namespace App.Ui.Painting
 
 		private EmptySpaceItem emptySpaceItem1;
 
-		private readonly Dictionary<string, string> dictionary_0 = new Dictionary<string, string>();
+		private readonly Dictionary<string, string> appearanceNames = new Dictionary<string, string>();
 	}
 }

@@ -7,8 +7,8 @@ namespace App.Vnc.Pages
     internal partial class CommonImportPageFileList
     {
         private global::System.ComponentModel.IContainer icontainer_1;
-        private global::System.Windows.Forms.OpenFileDialog openFileDialog_0;
-        private global::System.Windows.Forms.FolderBrowserDialog folderBrowserDialog_0;
+        private global::System.Windows.Forms.OpenFileDialog OpenFileDialogFiles;
+        private global::System.Windows.Forms.FolderBrowserDialog FolderBrowserDialogFolder;
         private global::DevExpress.XtraLayout.LayoutControl LayoutControlMain;
         private global::DevExpress.XtraEditors.ImageListBoxControl ListBoxFiles;
         private global::DevExpress.XtraEditors.LabelControl LabelInfo;
@@ -29,7 +29,7 @@ namespace App.Vnc.Pages
         private global::DevExpress.XtraBars.BarButtonItem BarButtonItemFiles;
         private global::DevExpress.XtraBars.BarButtonItem BarButtonItemFolder;
         private global::DevExpress.XtraBars.BarButtonItem BarButtonItemFolderSub;
-        private global::DevExpress.Utils.ImageCollection imageCollection_0;
+        private global::DevExpress.Utils.ImageCollection ImageCollectionIcons;
 
         protected override void Dispose(bool disposing)
         {
@@ -51,8 +51,8 @@ namespace App.Vnc.Pages
             global::DevExpress.Utils.ToolTipTitleItem toolTipTitleItem2 = new global::DevExpress.Utils.ToolTipTitleItem();
             global::DevExpress.Utils.ToolTipItem toolTipItem2 = new global::DevExpress.Utils.ToolTipItem();
 
-            this.openFileDialog_0 = new OpenFileDialog();
-            this.folderBrowserDialog_0 = new global::System.Windows.Forms.FolderBrowserDialog();
+            this.OpenFileDialogFiles = new OpenFileDialog();
+            this.FolderBrowserDialogFolder = new global::System.Windows.Forms.FolderBrowserDialog();
             this.LayoutControlMain = new global::DevExpress.XtraLayout.LayoutControl();
             this.DropDownButtonAdd = new global::DevExpress.XtraEditors.DropDownButton();
             this.PopupMenuAdd = new global::DevExpress.XtraBars.PopupMenu(this.icontainer_1);
@@ -65,7 +65,7 @@ namespace App.Vnc.Pages
             this.barDockControl_6 = new global::DevExpress.XtraBars.BarDockControl();
             this.barDockControl_7 = new global::DevExpress.XtraBars.BarDockControl();
             this.ListBoxFiles = new global::DevExpress.XtraEditors.ImageListBoxControl();
-            this.imageCollection_0 = new global::DevExpress.Utils.ImageCollection(this.icontainer_1);
+            this.ImageCollectionIcons = new global::DevExpress.Utils.ImageCollection(this.icontainer_1);
             this.LabelInfo = new global::DevExpress.XtraEditors.LabelControl();
             this.ButtonRemove = new global::DevExpress.XtraEditors.SimpleButton();
             this.Root = new global::DevExpress.XtraLayout.LayoutControlGroup();
@@ -80,7 +80,7 @@ namespace App.Vnc.Pages
             ((global::System.ComponentModel.ISupportInitialize)(this.PopupMenuAdd)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.barManager_1)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.ListBoxFiles)).BeginInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.imageCollection_0)).BeginInit();
+            ((global::System.ComponentModel.ISupportInitialize)(this.ImageCollectionIcons)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.LayoutControlItemLabel)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.LayoutControlItemRemove)).BeginInit();
@@ -88,10 +88,10 @@ namespace App.Vnc.Pages
             ((global::System.ComponentModel.ISupportInitialize)(this.LayoutControlItemAdd)).BeginInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.LayoutControlItemFileList)).BeginInit();
             base.SuspendLayout();
-            this.openFileDialog_0.DefaultExt = "rdp";
-            this.openFileDialog_0.Filter = "RDP files|*.rdp|All files|*.*";
-            this.openFileDialog_0.Multiselect = true;
-            this.folderBrowserDialog_0.ShowNewFolderButton = false;
+            this.OpenFileDialogFiles.DefaultExt = "rdp";
+            this.OpenFileDialogFiles.Filter = "RDP files|*.rdp|All files|*.*";
+            this.OpenFileDialogFiles.Multiselect = true;
+            this.FolderBrowserDialogFolder.ShowNewFolderButton = false;
             this.LayoutControlMain.AllowCustomizationMenu = false;
             this.LayoutControlMain.Controls.Add(this.DropDownButtonAdd);
             this.LayoutControlMain.Controls.Add(this.ListBoxFiles);
@@ -176,7 +176,7 @@ namespace App.Vnc.Pages
             this.barDockControl_7.Size = new global::System.Drawing.Size(0, 325);
             this.ListBoxFiles.Appearance.Options.UseTextOptions = true;
             this.ListBoxFiles.Appearance.TextOptions.Trimming = global::DevExpress.Utils.Trimming.EllipsisPath;
-            this.ListBoxFiles.ImageList = this.imageCollection_0;
+            this.ListBoxFiles.ImageList = this.ImageCollectionIcons;
             this.ListBoxFiles.Location = new global::System.Drawing.Point(2, 58);
             this.ListBoxFiles.Name = "ListBoxFiles";
             this.ListBoxFiles.SelectionMode = SelectionMode.MultiExtended;
@@ -184,9 +184,9 @@ namespace App.Vnc.Pages
             this.ListBoxFiles.StyleController = this.LayoutControlMain;
             this.ListBoxFiles.TabIndex = 3;
             this.ListBoxFiles.SelectedValueChanged += new global::System.EventHandler(this.ListBoxFiles_SelectedValueChanged);
-            this.imageCollection_0.ImageSize = new global::System.Drawing.Size(24, 24);
-            this.imageCollection_0.ImageStream = (global::DevExpress.Utils.ImageCollectionStreamer)componentResourceManager.GetObject("ImageCollectionIcons.ImageStream");
-            this.imageCollection_0.Images.SetKeyName(0, "FileIconRDP_24x24.png");
+            this.ImageCollectionIcons.ImageSize = new global::System.Drawing.Size(24, 24);
+            this.ImageCollectionIcons.ImageStream = (global::DevExpress.Utils.ImageCollectionStreamer)componentResourceManager.GetObject("ImageCollectionIcons.ImageStream");
+            this.ImageCollectionIcons.Images.SetKeyName(0, "FileIconRDP_24x24.png");
             this.LabelInfo.AllowHtmlString = true;
             this.LabelInfo.Appearance.Image = global::App.Web.Pages.ResourceCatalog.FileIconRDP_48x48;
             this.LabelInfo.Appearance.TextOptions.Trimming = global::DevExpress.Utils.Trimming.EllipsisCharacter;
@@ -297,7 +297,7 @@ namespace App.Vnc.Pages
             ((global::System.ComponentModel.ISupportInitialize)(this.PopupMenuAdd)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.barManager_1)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.ListBoxFiles)).EndInit();
-            ((global::System.ComponentModel.ISupportInitialize)(this.imageCollection_0)).EndInit();
+            ((global::System.ComponentModel.ISupportInitialize)(this.ImageCollectionIcons)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.LayoutControlItemLabel)).EndInit();
             ((global::System.ComponentModel.ISupportInitialize)(this.LayoutControlItemRemove)).EndInit();

@@ -111,17 +111,17 @@ namespace App.Vnc.Pages
         
         private void BarButtonItemFolder_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (folderBrowserDialog_0.ShowDialog(this) == DialogResult.OK)
+            if (FolderBrowserDialogFolder.ShowDialog(this) == DialogResult.OK)
             {
-                AddFilesFromFolder(folderBrowserDialog_0.SelectedPath, SearchOption.TopDirectoryOnly);
+                AddFilesFromFolder(FolderBrowserDialogFolder.SelectedPath, SearchOption.TopDirectoryOnly);
             }
         }
 
         private void BarButtonItemFolderSub_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (folderBrowserDialog_0.ShowDialog(this) == DialogResult.OK)
+            if (FolderBrowserDialogFolder.ShowDialog(this) == DialogResult.OK)
             {
-                AddFilesFromFolder(folderBrowserDialog_0.SelectedPath, SearchOption.AllDirectories);
+                AddFilesFromFolder(FolderBrowserDialogFolder.SelectedPath, SearchOption.AllDirectories);
             }
         }
 
@@ -148,10 +148,10 @@ namespace App.Vnc.Pages
 
         private void AddFile()
         {
-            if (openFileDialog_0.ShowDialog(this) != DialogResult.OK)
+            if (OpenFileDialogFiles.ShowDialog(this) != DialogResult.OK)
                 return;
 
-            foreach (string file in openFileDialog_0.FileNames)
+            foreach (string file in OpenFileDialogFiles.FileNames)
             {
                 // The dialog also offers "All files", so anything that does not end in .rdp,
                 // compared without case, is dropped without a message.
