@@ -248,18 +248,18 @@ namespace gallelia.DradaVik
 		{
 			PluginManager.Instance.RebuildImageList(EventHub.Hub.Store, this.sharedImages);
 		}
-		private void OnExternalWindowChanged(object object_0, ExternalWindowEventArg externalWindowEventArg_0)
+		private void OnExternalWindowChanged(object sender, ExternalWindowEventArg e)
 		{
 			// The tray menu item is only added when minimizing to the tray is enabled, but it is
 			// removed on pause regardless.
-			if (EventHub.Hub.Store.Options.MinimizeToSysTray && externalWindowEventArg_0.ChangeEvent == DisplayMode2.Idle)
+			if (EventHub.Hub.Store.Options.MinimizeToSysTray && e.ChangeEvent == DisplayMode2.Idle)
 			{
-				this.AddExternalWindowMenuItem(externalWindowEventArg_0.WindowTitle, externalWindowEventArg_0.ConnectionID);
+				this.AddExternalWindowMenuItem(e.WindowTitle, e.ConnectionID);
 				return;
 			}
-			if (externalWindowEventArg_0.ChangeEvent == DisplayMode2.Paused)
+			if (e.ChangeEvent == DisplayMode2.Paused)
 			{
-				this.RemoveExternalWindowMenuItem(externalWindowEventArg_0.ConnectionID);
+				this.RemoveExternalWindowMenuItem(e.ConnectionID);
 				return;
 			}
 		}
@@ -486,13 +486,13 @@ namespace gallelia.DradaVik
 		/// The handlers removed here must be the same ones attached in PopulateActionItems, so
 		/// dropped items do not keep firing or holding the form.
 		/// </summary>
-		private void ClearContainerLinks(BarLinkContainerItem barLinkContainerItem_0)
+		private void ClearContainerLinks(BarLinkContainerItem container)
 		{
-			if (barLinkContainerItem_0 == null)
+			if (container == null)
 			{
 				return;
 			}
-			foreach (BarItemLink barItemLink in barLinkContainerItem_0.ItemLinks)
+			foreach (BarItemLink barItemLink in container.ItemLinks)
 			{
 				if (barItemLink.Item is BarButtonItem)
 				{
@@ -506,9 +506,9 @@ namespace gallelia.DradaVik
 					}
 				}
 			}
-			barLinkContainerItem_0.ClearLinks();
+			container.ClearLinks();
 		}
-		private void PopulateActionItems(BarLinkContainerItem barLinkContainerItem_0, ActionGroup actionGroup)
+		private void PopulateActionItems(BarLinkContainerItem container, ActionGroup actionGroup)
 		{
 			foreach (ActionItem actionItem in actionGroup.ActionItems)
 			{
@@ -518,14 +518,14 @@ namespace gallelia.DradaVik
 					barCheckItem.ItemClick += new ItemClickEventHandler(this.bciConnectWithOptionsFullScreen_ItemClick);
 					this.ConfigureCheckItem(actionItem, barCheckItem);
 					// Each item's BeginGroup decides whether a separator is drawn before its link.
-					barLinkContainerItem_0.AddItem(barCheckItem).BeginGroup = actionItem.BeginGroup;
+					container.AddItem(barCheckItem).BeginGroup = actionItem.BeginGroup;
 				}
 				else
 				{
 					BarButtonItem barButtonItem = new BarButtonItem();
 					barButtonItem.ItemClick += new ItemClickEventHandler(this.bbiActionScreenshotToClipboard_ItemClick);
 					this.ConfigureButtonItem(actionItem, barButtonItem);
-					barLinkContainerItem_0.AddItem(barButtonItem).BeginGroup = actionItem.BeginGroup;
+					container.AddItem(barButtonItem).BeginGroup = actionItem.BeginGroup;
 				}
 			}
 		}

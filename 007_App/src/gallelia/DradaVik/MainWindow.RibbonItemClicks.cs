@@ -35,11 +35,11 @@ namespace gallelia.DradaVik
         /// ignored. Documents are reordered directly in the store's document list, and every other
         /// item goes through the store's own MoveUp.
         /// </summary>
-        private void MoveItemUp(List<RoyalBase> list_1)
+        private void MoveItemUp(List<RoyalBase> selection)
         {
-            if (list_1.Count == 1)
+            if (selection.Count == 1)
             {
-                RoyalBase item = list_1[0];
+                RoyalBase item = selection[0];
                 if (item is RoyalDocument)
                 {
                     // The item is removed and inserted again at index - 1. A document already at
@@ -63,11 +63,11 @@ namespace gallelia.DradaVik
         /// Mirror of MoveItemUp. It moves a single selected item one place down and ignores
         /// selections of any other size.
         /// </summary>
-        private void MoveItemDown(List<RoyalBase> list_1)
+        private void MoveItemDown(List<RoyalBase> selection)
         {
-            if (list_1.Count == 1)
+            if (selection.Count == 1)
             {
-                RoyalBase item = list_1[0];
+                RoyalBase item = selection[0];
                 if (item is RoyalDocument)
                 {
                     // After Remove, the list is one element shorter, so inserting at the old index
@@ -92,20 +92,20 @@ namespace gallelia.DradaVik
         /// from the first item only. Every branch disposes the dialog, whether it was cancelled or
         /// confirmed.
         /// </summary>
-        private void MoveSelectionTo(List<RoyalBase> list_1)
+        private void MoveSelectionTo(List<RoyalBase> selection)
         {
-            if (list_1.Count != 0)
+            if (selection.Count != 0)
             {
-                RoyalBase royalBase = list_1[0];
+                RoyalBase royalBase = selection[0];
                 PropertyDialog dialog = DialogFactory.CreateMoveDialog(royalBase);
                 if (dialog.ShowDialog(this) == DialogResult.OK)
                 {
-                    EventHub.Hub.Store.MoveTo(list_1, dialog.ParentFolder);
+                    EventHub.Hub.Store.MoveTo(selection, dialog.ParentFolder);
                     EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs { Command = ViewCommand.ImportCompleted });
                     // The selection is restored only for a single moved item, and only when the
                     // navigation panel has focus. Moves of several items leave the selection as it
                     // is.
-                    if (list_1.Count == 1)
+                    if (selection.Count == 1)
                     {
                         if (this.DockPanelNavigation.ContainsFocus)
                         {
@@ -264,18 +264,18 @@ namespace gallelia.DradaVik
         /// A credential's URL is copied only when it is not empty. Otherwise the item is treated as
         /// a connection and its URI is copied. Clipboard errors are logged instead of being thrown.
         /// </summary>
-        private void CopyUrlOrUri(RoyalBase royalBase_0)
+        private void CopyUrlOrUri(RoyalBase selectedObject)
         {
             try
             {
-                RoyalCredential credential = royalBase_0 as RoyalCredential;
+                RoyalCredential credential = selectedObject as RoyalCredential;
                 if ((credential != null) && (credential.URL.Length > 0))
                 {
                     Clipboard.SetText(credential.URL);
                 }
                 else
                 {
-                    RoyalConnection connection = royalBase_0 as RoyalConnection;
+                    RoyalConnection connection = selectedObject as RoyalConnection;
                     if (connection != null)
                     {
                         Clipboard.SetText(connection.URI);
@@ -288,11 +288,11 @@ namespace gallelia.DradaVik
             }
         }
 
-        private void CopyCommandText(RoyalBase royalBase_0)
+        private void CopyCommandText(RoyalBase selectedObject)
         {
             try
             {
-                RoyalCommandTask task = royalBase_0 as RoyalCommandTask;
+                RoyalCommandTask task = selectedObject as RoyalCommandTask;
                 // ToClipboardString is computed twice: once to test its length and once to copy
                 // it. Empty command text leaves the clipboard as it was.
                 if ((task != null) && (task.ToClipboardString(Platforms.Windows).Length > 0))
@@ -310,20 +310,20 @@ namespace gallelia.DradaVik
         /// A credential's own user name is preferred. When it is empty, or the item is not a
         /// credential, the effective user name is copied if it is not empty.
         /// </summary>
-        private void CopyUserName(RoyalBase royalBase_0)
+        private void CopyUserName(RoyalBase selectedObject)
         {
             try
             {
-                RoyalCredential credential = royalBase_0 as RoyalCredential;
+                RoyalCredential credential = selectedObject as RoyalCredential;
                 if ((credential != null) && (credential.UserName.Length > 0))
                 {
                     Clipboard.SetText(credential.UserName);
                 }
                 else
                 {
-                    if (royalBase_0.EffectiveUsername.Length > 0)
+                    if (selectedObject.EffectiveUsername.Length > 0)
                     {
-                        Clipboard.SetText(royalBase_0.EffectiveUsername);
+                        Clipboard.SetText(selectedObject.EffectiveUsername);
                     }
                 }
             }
@@ -333,25 +333,25 @@ namespace gallelia.DradaVik
             }
         }
 
-        private void CopyPassword(RoyalBase royalBase_0)
+        private void CopyPassword(RoyalBase selectedObject)
         {
             // Nothing is copied when group policy forbids revealing passwords, or when password
             // hiding is locked for the item's document. Both checks run before any clipboard
             // access.
-            if (!GroupPolicyHandler.EffectiveSecuritySettings.DoNotAllowRevealPasswords.Value && !RoyalObjectExtensions.IsPasswordHidingLocked(royalBase_0.GetDocument()))
+            if (!GroupPolicyHandler.EffectiveSecuritySettings.DoNotAllowRevealPasswords.Value && !RoyalObjectExtensions.IsPasswordHidingLocked(selectedObject.GetDocument()))
             {
                 try
                 {
-                    RoyalCredential credential = royalBase_0 as RoyalCredential;
+                    RoyalCredential credential = selectedObject as RoyalCredential;
                     if ((credential != null) && (credential.Password.Length > 0))
                     {
                         Clipboard.SetText(credential.Password);
                     }
                     else
                     {
-                        if (royalBase_0.EffectivePassword.Length > 0)
+                        if (selectedObject.EffectivePassword.Length > 0)
                         {
-                            Clipboard.SetText(royalBase_0.EffectivePassword);
+                            Clipboard.SetText(selectedObject.EffectivePassword);
                         }
                     }
                 }
@@ -451,14 +451,14 @@ namespace gallelia.DradaVik
 
         /// <summary>
         /// Runs a task against the given connections. A task that uses tokens needs at least one
-        /// selected connection as its context. When bool_11 is true, the user confirms or edits
+        /// selected connection as its context. When confirmContext is true, the user confirms or edits
         /// that context in a dialog first.
         /// </summary>
-        private void ExecuteTask(RoyalTask royalTask_0, List<RoyalConnection> list_1, bool bool_11)
+        private void ExecuteTask(RoyalTask task, List<RoyalConnection> connections, bool confirmContext)
         {
-            if (royalTask_0 != null)
+            if (task != null)
             {
-                bool flag = RoyalObjectExtensions.HasTokensInTask(list_1, royalTask_0);
+                bool flag = RoyalObjectExtensions.HasTokensInTask(connections, task);
                 // The non-short-circuit & is used, so both operands are always evaluated. The
                 // result is the same as with &&.
                 if ((EventHub.Hub.ShellSelectionManager.GetSelectedConnections().Count == 0) & flag)
@@ -467,9 +467,9 @@ namespace gallelia.DradaVik
                 }
                 else
                 {
-                    if (bool_11 & flag)
+                    if (confirmContext & flag)
                     {
-                        PropertyDialog dialog = DialogFactory.CreateTaskContextDialog(EventHub.Hub.ShellSelectionManager.GetSelectedConnections(), royalTask_0.Name);
+                        PropertyDialog dialog = DialogFactory.CreateTaskContextDialog(EventHub.Hub.ShellSelectionManager.GetSelectedConnections(), task.Name);
                         if (dialog.ShowDialog(this) == DialogResult.Cancel)
                         {
                             dialog.Dispose();
@@ -477,19 +477,19 @@ namespace gallelia.DradaVik
                         }
                         // A confirmed context dialog replaces the passed list with the connections
                         // chosen in the dialog. Cancel returns without running the task.
-                        list_1 = dialog.ObjectToEdit as List<RoyalConnection>;
+                        connections = dialog.ObjectToEdit as List<RoyalConnection>;
                         dialog.Dispose();
                     }
                     // A key sequence task needs at least one connection of the listed interactive
                     // kinds. An empty list, or a list with none of those kinds, shows a message
                     // instead of running the task.
-                    if ((royalTask_0 is RoyalKeySequenceTask) && ((list_1.Count == 0) || (list_1.Count<RoyalConnection>(c => (c is RoyalRDSConnection) | (c is RoyalVNCConnection) | (c is RoyalSSHConnection) | (c is MiviToConnection) | (c is RoyalWebConnection)) == 0)))
+                    if ((task is RoyalKeySequenceTask) && ((connections.Count == 0) || (connections.Count<RoyalConnection>(c => (c is RoyalRDSConnection) | (c is RoyalVNCConnection) | (c is RoyalSSHConnection) | (c is MiviToConnection) | (c is RoyalWebConnection)) == 0)))
                     {
                         MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Format("Key sequence tasks can only be executed in context of one or more active connections.{0}Please select one or more active connections before executing a key sequence task.", new object[] { Environment.NewLine }), Localizer.Translate("Task Context Missing"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     else
                     {
-                        RoyalObjectExtensions.ExecuteTask(royalTask_0, list_1);
+                        RoyalObjectExtensions.ExecuteTask(task, connections);
                     }
                 }
             }
@@ -717,17 +717,17 @@ namespace gallelia.DradaVik
         /// plugin. When the Tag is neither, the first plugin entry in the menu is used. If the menu
         /// has no plugin entry, nothing opens.
         /// </summary>
-        private void OpenAdHocEntry(string string_5)
+        private void OpenAdHocEntry(string adHocString)
         {
             if (this.bbiAdHoc.Tag is RoyalConnection)
             {
                 RoyalConnection tag = this.bbiAdHoc.Tag as RoyalConnection;
-                this.OpenAdHocConnection(tag, string.Empty, string_5, true);
+                this.OpenAdHocConnection(tag, string.Empty, adHocString, true);
             }
             else if (this.bbiAdHoc.Tag is IConnectionPlugin)
             {
-                IConnectionPlugin interface2 = this.bbiAdHoc.Tag as IConnectionPlugin;
-                this.OpenAdHocConnection(null, interface2.ObjectType, string_5, true);
+                IConnectionPlugin plugin = this.bbiAdHoc.Tag as IConnectionPlugin;
+                this.OpenAdHocConnection(null, plugin.ObjectType, adHocString, true);
             }
             else
             {
@@ -735,8 +735,8 @@ namespace gallelia.DradaVik
                 {
                     if (link.Item.Tag is IConnectionPlugin)
                     {
-                        IConnectionPlugin interface3 = link.Item.Tag as IConnectionPlugin;
-                        this.OpenAdHocConnection(null, interface3.ObjectType, string_5, true);
+                        IConnectionPlugin plugin = link.Item.Tag as IConnectionPlugin;
+                        this.OpenAdHocConnection(null, plugin.ObjectType, adHocString, true);
                         break;
                     }
                 }
