@@ -24,17 +24,17 @@ namespace ns5
 	/// </summary>
 	internal class PasswordPromptPage : PropertyPageBase
 	{
-		private bool bool_0;
+		private bool isLockdownPrompt;
 
-		private RoyalEventArgs royalEventArgs_0;
+		private RoyalEventArgs promptEventArgs;
 
-		private RoyalDocument royalDocument_0;
+		private RoyalDocument document;
 
-		private string string_1;
+		private string passwordHash;
 
 		private System.ComponentModel.IContainer icontainer_1;
 
-		private ToolTip toolTip_0;
+		private ToolTip ToolTipPasswordCache;
 
 		private PanelControl PanelPassword;
 
@@ -56,11 +56,11 @@ namespace ns5
 		{
 			get
 			{
-				return this.royalDocument_0;
+				return this.document;
 			}
 			set
 			{
-				this.royalDocument_0 = value;
+				this.document = value;
 			}
 		}
 
@@ -68,11 +68,11 @@ namespace ns5
 		{
 			get
 			{
-				return this.string_1;
+				return this.passwordHash;
 			}
 			set
 			{
-				this.string_1 = value;
+				this.passwordHash = value;
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace ns5
 				if (dataObject is RoyalEventArgs)
 				{
 					RoyalEventArgs royalEventArgs = dataObject as RoyalEventArgs;
-					this.royalEventArgs_0 = royalEventArgs;
+					this.promptEventArgs = royalEventArgs;
 					if (royalEventArgs.RoyalDocument != null)
 					{
 						if (royalEventArgs.RoyalDocument.IsApplicationDocument)
@@ -210,7 +210,7 @@ namespace ns5
 					((Control)this.GroupCachePassword).Visible = false;
 					// Marks this page as a lockdown prompt so ValidatePage calls
 					// VerifyLockdownPassword instead of the document security interface.
-					this.bool_0 = true;
+					this.isLockdownPrompt = true;
 					return;
 				}
 				// Any other object type is rejected. A null dataObject matches none of the type
@@ -233,7 +233,7 @@ namespace ns5
 				// For event args only the remember choice is written back, to the instance stored
 				// by SetPageFromObject rather than the passed object; the password itself was
 				// already given to VerifyPassword during validation.
-				this.royalEventArgs_0.AllowPasswordForReuse = this.CheckEditRememberPassword.Checked;
+				this.promptEventArgs.AllowPasswordForReuse = this.CheckEditRememberPassword.Checked;
 			}
 			else
 			{
@@ -305,9 +305,9 @@ namespace ns5
 		/// </summary>
 		public override bool ValidatePage()
 		{
-			if (this.royalEventArgs_0 != null)
+			if (this.promptEventArgs != null)
 			{
-				return this.royalEventArgs_0.VerifyPassword(((Control)this.ButtonEditPassword).Text);
+				return this.promptEventArgs.VerifyPassword(((Control)this.ButtonEditPassword).Text);
 			}
 			// PasswordHash is set to empty for SSH key passphrases and authentication prompts, so
 			// those entries are accepted here and checked by whoever consumes them. A null hash
@@ -325,7 +325,7 @@ namespace ns5
 			}
 			// Set only by the lockdown tuple, so the entry is checked against the lockdown
 			// password rather than the document password.
-			if (this.bool_0)
+			if (this.isLockdownPrompt)
 			{
 				return this.Document.VerifyLockdownPassword(((Control)this.ButtonEditPassword).Text);
 			}
@@ -374,7 +374,7 @@ namespace ns5
 			SuperToolTip superToolTip = new SuperToolTip();
 			ToolTipTitleItem toolTipTitleItem = new ToolTipTitleItem();
 			ToolTipItem toolTipItem = new ToolTipItem();
-			this.toolTip_0 = new ToolTip(this.icontainer_1);
+			this.ToolTipPasswordCache = new ToolTip(this.icontainer_1);
 			this.PanelPassword = new PanelControl();
 			this.GroupCachePassword = new GroupControl();
 			this.LabelInfoText = new LabelControl();
@@ -396,12 +396,12 @@ namespace ns5
 			((System.ComponentModel.ISupportInitialize)this.ButtonEditPassword.Properties).BeginInit();
 			base.SuspendLayout();
 			// Balloon tooltip stays up for 30000 ms (30 s) and appears after 500 ms.
-			this.toolTip_0.AutoPopDelay = 30000;
-			this.toolTip_0.InitialDelay = 500;
-			this.toolTip_0.IsBalloon = true;
-			this.toolTip_0.ReshowDelay = 100;
-			this.toolTip_0.ToolTipIcon = ToolTipIcon.Info;
-			this.toolTip_0.ToolTipTitle = "Password Cache";
+			this.ToolTipPasswordCache.AutoPopDelay = 30000;
+			this.ToolTipPasswordCache.InitialDelay = 500;
+			this.ToolTipPasswordCache.IsBalloon = true;
+			this.ToolTipPasswordCache.ReshowDelay = 100;
+			this.ToolTipPasswordCache.ToolTipIcon = ToolTipIcon.Info;
+			this.ToolTipPasswordCache.ToolTipTitle = "Password Cache";
 			this.PanelPassword.BorderStyle = BorderStyles.NoBorder;
 			((Control)this.PanelPassword).Controls.Add(this.GroupCachePassword);
 			((Control)this.PanelPassword).Controls.Add(this.PanelDistance);
