@@ -214,7 +214,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.LayoutControlMain.Text = "layoutControl1";
             this.TextEditSSHRemoteCommand.Name = "TextEditSSHRemoteCommand";
             this.TextEditSSHRemoteCommand.TabIndex = 0;
-            this.TextEditSSHRemoteCommand.Enter += new EventHandler(this.method_14);
+            this.TextEditSSHRemoteCommand.Enter += new EventHandler(this.SelectAllOnEnter);
             this.ComboBoxEditSSHProtocolVersion.Name = "ComboBoxEditSSHProtocolVersion";
             this.ComboBoxEditSSHProtocolVersion.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.ComboBoxEditSSHProtocolVersion.Properties.Items.AddRange(new object[] {
@@ -262,10 +262,10 @@ namespace gallelia.DradaVik.Plugins.Putty
             0,
             0});
             this.SpinEditSSHMaxMinutesBeforeRekey.TabIndex = 3;
-            this.SpinEditSSHMaxMinutesBeforeRekey.Enter += new EventHandler(this.method_14);
+            this.SpinEditSSHMaxMinutesBeforeRekey.Enter += new EventHandler(this.SelectAllOnEnter);
             this.TextEditSSHMaxDataBeforeRekey.Name = "TextEditSSHMaxDataBeforeRekey";
             this.TextEditSSHMaxDataBeforeRekey.TabIndex = 4;
-            this.TextEditSSHMaxDataBeforeRekey.Enter += new EventHandler(this.method_14);
+            this.TextEditSSHMaxDataBeforeRekey.Enter += new EventHandler(this.SelectAllOnEnter);
             this.CheckEditSSHBypassAuthentication.Name = "CheckEditSSHBypassAuthentication";
             this.CheckEditSSHBypassAuthentication.Properties.Caption = "&Bypass Authentication (SSH-2)";
             this.CheckEditSSHBypassAuthentication.TabIndex = 0;
@@ -307,7 +307,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.ButtonEditSSHUserSuppliedGSSAPILibraryPath.Name = "ButtonEditSSHUserSuppliedGSSAPILibraryPath";
             this.ButtonEditSSHUserSuppliedGSSAPILibraryPath.TabIndex = 5;
             this.ButtonEditSSHUserSuppliedGSSAPILibraryPath.ButtonClick += new ButtonPressedEventHandler(this.ButtonEditSSHUserSuppliedGSSAPILibraryPath_ButtonClick);
-            this.ButtonEditSSHUserSuppliedGSSAPILibraryPath.Enter += new EventHandler(this.method_14);
+            this.ButtonEditSSHUserSuppliedGSSAPILibraryPath.Enter += new EventHandler(this.SelectAllOnEnter);
             this.CheckEditSSHDontAllocateAPseudoTerminal.Name = "CheckEditSSHDontAllocateAPseudoTerminal";
             this.CheckEditSSHDontAllocateAPseudoTerminal.Properties.Caption = "&Don't allocate a pseudo terminal";
             this.CheckEditSSHDontAllocateAPseudoTerminal.TabIndex = 0;
@@ -323,7 +323,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.TextEditValue.Enabled = false;
             this.TextEditValue.Name = "TextEditValue";
             this.TextEditValue.TabIndex = 3;
-            this.TextEditValue.Enter += new EventHandler(this.method_14);
+            this.TextEditValue.Enter += new EventHandler(this.SelectAllOnEnter);
             this.SimpleButtonTTYAdd.Name = "SimpleButtonTTYAdd";
             this.SimpleButtonTTYAdd.TabIndex = 4;
             this.SimpleButtonTTYAdd.Text = "&Add";
@@ -362,7 +362,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.CheckEditSSHEnableX11Forwarding.TabIndex = 0;
             this.TextEditSSHXDisplayLocation.Name = "TextEditSSHXDisplayLocation";
             this.TextEditSSHXDisplayLocation.TabIndex = 1;
-            this.TextEditSSHXDisplayLocation.Enter += new EventHandler(this.method_14);
+            this.TextEditSSHXDisplayLocation.Enter += new EventHandler(this.SelectAllOnEnter);
             this.ComboBoxEditSSHX11AuthenticationProtocol.Name = "ComboBoxEditSSHX11AuthenticationProtocol";
             this.ComboBoxEditSSHX11AuthenticationProtocol.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.ComboBoxEditSSHX11AuthenticationProtocol.Properties.Items.AddRange(new object[] {
@@ -372,7 +372,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             this.ButtonEditSSHX11AuthorityFileForLocalDisplay.Name = "ButtonEditSSHX11AuthorityFileForLocalDisplay";
             this.ButtonEditSSHX11AuthorityFileForLocalDisplay.TabIndex = 3;
             this.ButtonEditSSHX11AuthorityFileForLocalDisplay.ButtonClick += new ButtonPressedEventHandler(this.ButtonEditSSHX11AuthorityFileForLocalDisplay_ButtonClick);
-            this.ButtonEditSSHX11AuthorityFileForLocalDisplay.Enter += new EventHandler(this.method_14);
+            this.ButtonEditSSHX11AuthorityFileForLocalDisplay.Enter += new EventHandler(this.SelectAllOnEnter);
             this.ComboBoxEditSSHBugChokesOnSSH1IgnoreMessages.Name = "ComboBoxEditSSHBugChokesOnSSH1IgnoreMessages";
             this.ComboBoxEditSSHBugChokesOnSSH1IgnoreMessages.Properties.TextEditStyle = TextEditStyles.DisableTextEditor;
             this.ComboBoxEditSSHBugChokesOnSSH1IgnoreMessages.Properties.Items.AddRange(new object[] {

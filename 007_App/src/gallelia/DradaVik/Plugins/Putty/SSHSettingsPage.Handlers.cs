@@ -151,7 +151,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         /// Selects all the text when the editor raises the event this handler is wired to, so the
         /// next keystroke replaces the whole value.
         /// </summary>
-        private void method_14(object sender, EventArgs e)
+        private void SelectAllOnEnter(object sender, EventArgs e)
         {
             ((TextEdit)sender).SelectAll();
         }
