@@ -1583,7 +1583,7 @@ namespace ns14 {
             }
 
             if (CtrlDown) {
-                // Copying stops if either license check fails while method_2 also reports false.
+                // Copying stops if either license check fails while CheckLicenseLimit also reports false.
                 // Both checks run whether the object is a connection or a credential.
                 if (EventHub.Hub.LicenseInformation.CanAddConnection == false && EventHub.Hub.LicenseInformation.CheckLicenseLimit() == false)
                     return;

@@ -333,7 +333,7 @@ namespace App.PortForwarding
 			};
 			propertyDialog.AddPage(new Func<PropertyPageBase>(CSVExportConfig.Create), CSVExportConfig.GetTitle(), string.Empty, CSVExportConfig.GetIcon());
 			// Opens the dialog on the only page added above; the title passed here must match the
-			// one registered with method_4.
+			// one registered with AddPage.
 			propertyDialog.SelectPage(CSVExportConfig.GetTitle());
 			return propertyDialog;
 		}

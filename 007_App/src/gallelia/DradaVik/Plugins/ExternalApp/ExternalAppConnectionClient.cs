@@ -95,7 +95,7 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
         protected virtual void OnApplicationActivated(EventArgs e)
         {
             // The external window raises its events off the UI thread, so each handler is
-            // marshalled to the UI thread through smethod_6.
+            // marshalled to the UI thread through TextEditHelper.InvokeIfRequired.
             TextEditHelper.InvokeIfRequired(this, new MethodInvoker(ActivateConnection));
         }
         protected virtual void OnApplicationStarted(EventArgs e)

@@ -79,8 +79,9 @@ namespace gallelia.DradaVik.Plugins.Putty
         protected override void OnConnecting(DeferredConnectionManager.ConnectionManagerEventArgs eventArgs)
         {
             base.OnConnecting(eventArgs);
-            // All PuTTY work runs through smethod_6 on this control, and any previous instance is
-            // torn down first so a reconnect never leaves two embedded processes.
+            // All PuTTY work runs through TextEditHelper.InvokeIfRequired on this control, and any
+            // previous instance is torn down first so a reconnect never leaves two embedded
+            // processes.
             TextEditHelper.InvokeIfRequired(this, new MethodInvoker(() =>
             {
                 DeinitializePutty();
@@ -997,7 +998,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             puttyConnection.SessionSettings.AttemptToUseLogicalPalettes = SSHConnection.AttemptToUseLogicalPalettes;
             puttyConnection.SessionSettings.UseSystemColours = SSHConnection.UseSystemColours;
             // Each colour falls back to the given hex default when the stored value is empty, as
-            // decided by smethod_1.
+            // decided by StringExtensions.ToColor.
             puttyConnection.SessionSettings.ColorDefaultForeground =
                 gallelia.DradaVik.StringExtensions.ToColor(SSHConnection.ColorDefaultForeground, gallelia.DradaVik.StringExtensions.ToColor("#BBBBBB"));
             puttyConnection.SessionSettings.ColorDefaultBackground =

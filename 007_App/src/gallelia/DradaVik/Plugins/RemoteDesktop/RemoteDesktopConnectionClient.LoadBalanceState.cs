@@ -17,7 +17,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
             /// input, program, gateway, load balancing) and credentials. Runs inside
             /// TemporaryAction (see ConfigureClient).
             /// </summary>
-            public void method_0()
+            public void BuildClient()
             {
                 AxRdpClient client;
                 IMsRdpClientAdvancedSettings settings;

@@ -177,8 +177,8 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         }
         private void OnRdpDisconnected(object sender, AxMSTSCLib.IMsTscAxEvents_OnDisconnectedEvent e)
         {
-            // The disconnect is handled through smethod_6 because HandleDisconnect touches the
-            // window and the message boxes.
+            // The disconnect is handled through TextEditHelper.InvokeIfRequired because
+            // HandleDisconnect touches the window and the message boxes.
             TextEditHelper.InvokeIfRequired(this, new MethodInvoker(delegate
                 {
                     HandleDisconnect(e.discReason);
@@ -831,7 +831,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
         private void ConfigureClient(bool isRetry = false)
         {
             // The state object carries the prepared load-balance string and the retry flag into
-            // method_0, which runs inside TemporaryAction.
+            // BuildClient, which runs inside TemporaryAction.
             LoadBalanceState state = new LoadBalanceState();
             state.owner = this;
             state.isRetry = isRetry;
@@ -851,7 +851,7 @@ namespace gallelia.DradaVik.Plugins.RemoteDesktop
                 state.loadBalanceInfo = Encoding.Unicode.GetString(byteArray);
             }
             // needs to be set before connecting
-            ((RoyalBase)RDSConnection).TemporaryAction(state.method_0);
+            ((RoyalBase)RDSConnection).TemporaryAction(state.BuildClient);
         }
 
         //
