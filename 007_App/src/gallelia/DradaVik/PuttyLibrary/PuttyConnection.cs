@@ -293,7 +293,7 @@ namespace gallelia.DradaVik.PuttyLibrary
 		/// <summary>
 		///     Sets the focus to the putty window
 		/// </summary>
-		public new void Show()
+		public void FocusWindow()
 		{
 			this.externalApplication.FocusWindow();
 		}
@@ -301,15 +301,15 @@ namespace gallelia.DradaVik.PuttyLibrary
 		/// <summary>
 		///     Detaches the putty window from the control
 		/// </summary>
-		public void Maximize()
+		public void DetachWindow()
 		{
 			this.externalApplication.UnembedWindow();
 		}
 
 		/// <summary>
-		///     Restores the putty window
+		///     Shows the putty window maximized
 		/// </summary>
-		public void Minimize()
+		public void MaximizeWindow()
 		{
 			this.externalApplication.RestoreWindow();
 		}
@@ -317,7 +317,7 @@ namespace gallelia.DradaVik.PuttyLibrary
 		/// <summary>
 		///     Embeds the putty window into the control
 		/// </summary>
-		public void Close()
+		public void EmbedWindow()
 		{
 			this.externalApplication.EmbedWindow();
 		}
@@ -325,7 +325,7 @@ namespace gallelia.DradaVik.PuttyLibrary
 		/// <summary>
 		///     Fits the putty window into the current control
 		/// </summary>
-		public new void Hide()
+		public void FitToControl()
 		{
 			this.externalApplication.FitToControl();
 		}

@@ -226,7 +226,7 @@ namespace gallelia.DradaVik.Plugins.Putty
 
         protected override void OnResized(EventArgs eventArgs)
         {
-            puttyConnection.Show();
+            puttyConnection.FocusWindow();
         }
 
         protected override void SetPanelVisibility(bool hidden)
@@ -240,13 +240,13 @@ namespace gallelia.DradaVik.Plugins.Putty
             base.FocusClient(activated);
             if (puttyConnection != null)
             {
-                puttyConnection.Show();
+                puttyConnection.FocusWindow();
             }
         }
 
         public override void ReattachWindow()
         {
-            puttyConnection.Close();
+            puttyConnection.EmbedWindow();
             // A native error code of 0 counts as no failure; only a non-zero code shows the
             // message and stops re-embedding.
             if (puttyConnection.LastException != null && puttyConnection.LastException.NativeErrorCode != 0)
@@ -273,7 +273,7 @@ namespace gallelia.DradaVik.Plugins.Putty
         protected override void ShowExternalWindow(bool keepBounds)
         {
             MoveToExternalWindow(keepBounds, true);
-            puttyConnection.Show();
+            puttyConnection.FocusWindow();
         }
 
         protected override Image CaptureScreenshot(int thumbnailWidth)
@@ -304,7 +304,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             }
 
             TabDocument.Manager.View.Controller.Activate(TabDocument);
-            puttyConnection.Show();
+            puttyConnection.FocusWindow();
 
             Rectangle bounds;
             // Embedded sessions are captured from the control's bounds converted to screen
@@ -461,13 +461,13 @@ namespace gallelia.DradaVik.Plugins.Putty
             puttyConnection.Connect(ConnectionObject.TemporaryGet(() => ConnectionObject.DisplayMode) > 0);
         }
 
-        private void MoveToExternalWindow(bool keepBounds, bool maximize)
+        private void MoveToExternalWindow(bool keepBounds, bool detach)
         {
             ConnectionObject.TemporaryAction(() => ConnectionObject.DisplayMode = 1);
 
-            if (maximize)
+            if (detach)
             {
-                puttyConnection.Maximize();
+                puttyConnection.DetachWindow();
             }
 
             ShowExternalHint(true);
@@ -527,11 +527,10 @@ namespace gallelia.DradaVik.Plugins.Putty
                 puttyConnection.SetBounds(bounds);
             }
 
-            // fillScreen leads to a call to Minimize on the PuTTY connection, which shows the PuTTY
-            // window maximized (Maximize would take it out of the control instead).
+            // fillScreen shows the PuTTY window maximized.
             if (fillScreen)
             {
-                puttyConnection.Minimize();
+                puttyConnection.MaximizeWindow();
             }
         }
 
@@ -606,10 +605,10 @@ namespace gallelia.DradaVik.Plugins.Putty
         {
             SetConnected();
             // Once connected, the PuTTY window is fitted into the control only when embedded
-            // (DisplayMode 0); Hide on the PuTTY connection does the fitting.
+            // (DisplayMode 0); FitToControl on the PuTTY connection does the fitting.
             if (SSHConnection.TemporaryGet(() => SSHConnection.DisplayMode) == 0)
             {
-                puttyConnection.Hide();
+                puttyConnection.FitToControl();
             }
         }
 
