@@ -603,8 +603,11 @@ namespace gallelia.DradaVik
 			propertyDialog.Dispose();
 		}
 		/// <summary>
-		/// Every feature is allowed by default, including queries with no document. Only print and
-		/// CSV export are tied to the document's lockdown state.
+		/// Answers the store's lockdown queries (SecurityFeatureEnabled, asked only while the
+		/// document is locked down): true means the restriction is in force. LockdownReadOnlyEnabled
+		/// is true when the document is read-only locked, which makes the store refuse moves and the
+		/// selection count as read-only; LockdownHidePasswordsEnabled is true when password hiding is
+		/// locked. A query with no document is answered true.
 		/// </summary>
 		private void OnSecurityFeatureQuery(object sender, RoyalSecurityEventArgs e)
 		{
