@@ -428,31 +428,31 @@ namespace Actions
 		/// </summary>
 		public static System.Collections.Generic.List<string[]> ExportSelectedRowsToArrays(this GridView gridView)
 		{
-			System.Collections.Generic.List<string[]> list = new System.Collections.Generic.List<string[]>();
-			System.Collections.Generic.List<string> list2 = new System.Collections.Generic.List<string>();
+			System.Collections.Generic.List<string[]> rows = new System.Collections.Generic.List<string[]>();
+			System.Collections.Generic.List<string> cells = new System.Collections.Generic.List<string>();
 			foreach (GridColumn gridColumn in gridView.Columns)
 			{
 				if (gridColumn.VisibleIndex >= 0)
 				{
-					list2.Add(gridColumn.Caption);
+					cells.Add(gridColumn.Caption);
 				}
 			}
-			list.Add(list2.ToArray());
+			rows.Add(cells.ToArray());
 			foreach (int rowHandle in gridView.GetSelectedRows())
 			{
 				// Clearing and reusing the list is fine because ToArray gives each row its own
 				// array.
-				list2.Clear();
+				cells.Clear();
 				foreach (GridColumn gridColumn2 in gridView.Columns)
 				{
 					if (gridColumn2.VisibleIndex >= 0)
 					{
-						list2.Add((gridView.GetRowCellValue(rowHandle, gridColumn2) ?? string.Empty).ToString());
+						cells.Add((gridView.GetRowCellValue(rowHandle, gridColumn2) ?? string.Empty).ToString());
 					}
 				}
-				list.Add(list2.ToArray());
+				rows.Add(cells.ToArray());
 			}
-			return list;
+			return rows;
 		}
 
 		/// <summary>

@@ -26,8 +26,8 @@ namespace CsvImport
             report.StartTimer();
             // Entries and field names are gathered before the file is created, so a failure here
             // throws to the caller instead of showing the error box below.
-            List<RoyalBase> list = CsvExporter.GetTargetObjects(settings);
-            List<string> list2 = PluginManager.Instance.GetExportFields(settings.TargetType);
+            List<RoyalBase> targetObjects = CsvExporter.GetTargetObjects(settings);
+            List<string> exportFields = PluginManager.Instance.GetExportFields(settings.TargetType);
             // Any unrecognised delimiter value falls back to a comma rather than throwing.
             string text = ",";
             CSVExportDelimiters csvExportDelimiters = settings.Delimiter;
@@ -60,9 +60,9 @@ namespace CsvImport
                 {
                     if (settings.HasHeaders)
                     {
-                        WriteHeader(list2, writer, text);
+                        WriteHeader(exportFields, writer, text);
                     }
-                    CsvExporter.WriteRows(list2, writer, list, report, settings.IncludePasswords, text);
+                    CsvExporter.WriteRows(exportFields, writer, targetObjects, report, settings.IncludePasswords, text);
                     writer.Close();
                 }
             }

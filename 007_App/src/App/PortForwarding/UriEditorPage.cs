@@ -169,14 +169,14 @@ namespace App.PortForwarding
 				{
 					if (dialog.SelectedObjects.Length != 0)
 					{
-						List<string> list = new List<string>();
+						List<string> pickedNames = new List<string>();
 						foreach (PickedObject pickedObject in dialog.SelectedObjects)
 						{
-							list.Add(pickedObject.Name);
+							pickedNames.Add(pickedObject.Name);
 						}
-						List<string> list2 = this.MemoEditEntries.Lines.ToList<string>();
-						list2.AddRange(list);
-						this.MemoEditEntries.Lines = list2.ToArray();
+						List<string> entries = this.MemoEditEntries.Lines.ToList<string>();
+						entries.AddRange(pickedNames);
+						this.MemoEditEntries.Lines = entries.ToArray();
 					}
 				}
 			}

@@ -1094,28 +1094,28 @@ namespace gallelia.DradaVik.Plugins.Putty
             puttyConnection.SessionSettings.SSHDontStartShellOrCommand = SSHConnection.SSHDontStartShellOrCommand;
             puttyConnection.SessionSettings.SSHEnableCompression = SSHConnection.SSHEnableCompression;
 
-            var list = new List<PuttySessionSettings.PuttySSHCipher>();
+            var ciphers = new List<PuttySessionSettings.PuttySSHCipher>();
             foreach (var s in SSHConnection.SSHEncryptionCipherSelectionPolicy.Split(",".ToCharArray(),
                 StringSplitOptions.RemoveEmptyEntries))
             {
                 if (!String.IsNullOrWhiteSpace(s))
                 {
-                    list.Add(PuttySessionSettings.SSHCipherFromString(s));
+                    ciphers.Add(PuttySessionSettings.SSHCipherFromString(s));
                 }
             }
-            puttyConnection.SessionSettings.SSHEncryptionCipherSelectionPolicy = list;
+            puttyConnection.SessionSettings.SSHEncryptionCipherSelectionPolicy = ciphers;
             puttyConnection.SessionSettings.SSHEnableLegazySingleDESForSSH2 = SSHConnection.SSHEnableLegazySingleDESForSSH2;
 
-            var list2 = new List<PuttySessionSettings.PuttySSHKeyExchangeAlgorithm>();
+            var keyExchangeAlgorithms = new List<PuttySessionSettings.PuttySSHKeyExchangeAlgorithm>();
             foreach (var s in SSHConnection.SSHKeyExchangeAlgorithmSelectionPolicy.Split(",".ToCharArray(),
                 StringSplitOptions.RemoveEmptyEntries))
             {
                 if (!string.IsNullOrWhiteSpace(s))
                 {
-                    list2.Add(PuttySessionSettings.SSHKEXFromString(s));
+                    keyExchangeAlgorithms.Add(PuttySessionSettings.SSHKEXFromString(s));
                 }
             }
-            puttyConnection.SessionSettings.SSHKeyExchangeAlgorithmSelectionPolicy = list2;
+            puttyConnection.SessionSettings.SSHKeyExchangeAlgorithmSelectionPolicy = keyExchangeAlgorithms;
             puttyConnection.SessionSettings.SSHMaxMinutesBeforeRekey = SSHConnection.SSHMaxMinutesBeforeRekey;
             puttyConnection.SessionSettings.SSHMaxDataBeforeRekey = SSHConnection.SSHMaxDataBeforeRekey;
             puttyConnection.SessionSettings.SSHBypassAuthentication = SSHConnection.SSHBypassAuthentication;
@@ -1135,24 +1135,24 @@ namespace gallelia.DradaVik.Plugins.Putty
             puttyConnection.SessionSettings.SSHAllowGSSAPICredentialDelegation =
                 SSHConnection.SSHAllowGSSAPICredentialDelegation;
 
-            var list3 = new List<PuttySessionSettings.PuttySSHGSSAPILibrary>();
+            var gssapiLibraries = new List<PuttySessionSettings.PuttySSHGSSAPILibrary>();
             // This split keeps empty entries, unlike the cipher and key-exchange lists; the
             // whitespace check below drops them.
             foreach (var s in SSHConnection.SSHGSSAPILibraryOrder.Split(",".ToCharArray()))
             {
                 if (!string.IsNullOrWhiteSpace(s))
                 {
-                    list3.Add(PuttySessionSettings.SSHGSSAPILibraryFromString(s));
+                    gssapiLibraries.Add(PuttySessionSettings.SSHGSSAPILibraryFromString(s));
                 }
             }
-            puttyConnection.SessionSettings.SSHGSSAPILibraryOrder = list3;
+            puttyConnection.SessionSettings.SSHGSSAPILibraryOrder = gssapiLibraries;
 
             puttyConnection.SessionSettings.SSHUserSuppliedGSSAPILibraryPath =
                 SSHConnection.SSHUserSuppliedGSSAPILibraryPath;
             puttyConnection.SessionSettings.SSHDontAllocateAPseudoTerminal =
                 SSHConnection.SSHDontAllocateAPseudoTerminal;
 
-            var list4 = new Dictionary<PuttySessionSettings.PuttySSHTerminalMode, PuttySessionSettings.PuttySSHTerminalModeValue>();
+            var terminalModes = new Dictionary<PuttySessionSettings.PuttySSHTerminalMode, PuttySessionSettings.PuttySSHTerminalModeValue>();
             foreach (var s in SSHConnection.SSHTerminalModesToSend.Split(",".ToCharArray(),
                 StringSplitOptions.RemoveEmptyEntries))
             {
@@ -1161,10 +1161,10 @@ namespace gallelia.DradaVik.Plugins.Putty
                     var modeValue = PuttySessionSettings.PuttySSHTerminalModeValue.FromString(s);
                     // Keyed by terminal mode, so a mode listed twice keeps its last value. Entries
                     // without '=' are skipped.
-                    list4[modeValue.TerminalMode] = modeValue;
+                    terminalModes[modeValue.TerminalMode] = modeValue;
                 }
             }
-            puttyConnection.SessionSettings.SSHTerminalModesToSend = list4;
+            puttyConnection.SessionSettings.SSHTerminalModesToSend = terminalModes;
 
             puttyConnection.SessionSettings.SSHEnableX11Forwarding = SSHConnection.SSHEnableX11Forwarding;
             puttyConnection.SessionSettings.SSHXDisplayLocation = SSHConnection.SSHXDisplayLocation;
@@ -1199,7 +1199,7 @@ namespace gallelia.DradaVik.Plugins.Putty
             puttyConnection.SessionSettings.SSHRemotePortsAcceptConnectionsFromOtherHosts =
                 SSHConnection.SSHRemotePortsAcceptConnectionsFromOtherHosts;
 
-            var list5 = new List<PuttySessionSettings.PuttySSHPortForwardingItem>();
+            var forwardedPorts = new List<PuttySessionSettings.PuttySSHPortForwardingItem>();
             // Each forwarded port entry is parsed on its own. An entry that fails to parse, or
             // parses to null, is dropped without affecting the rest.
             foreach (var s in SSHConnection.SSHForwardedPorts.Split(",".ToCharArray()))
@@ -1207,13 +1207,13 @@ namespace gallelia.DradaVik.Plugins.Putty
                 try
                 {
                     var item = PuttySessionSettings.PuttySSHPortForwardingItem.FromString(s);
-                    if (item != null) list5.Add(item);
+                    if (item != null) forwardedPorts.Add(item);
                 }
                 catch
                 {
                 }
             }
-            puttyConnection.SessionSettings.SSHForwardedPorts = list5;
+            puttyConnection.SessionSettings.SSHForwardedPorts = forwardedPorts;
 
             puttyConnection.SessionSettings.SerialLine = SSHConnection.PortName;
             puttyConnection.SessionSettings.SerialFlowControl =

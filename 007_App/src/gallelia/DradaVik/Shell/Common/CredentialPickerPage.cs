@@ -272,11 +272,11 @@ namespace gallelia.DradaVik.Shell.Common
             DXMouseEventArgs args = e as DXMouseEventArgs;
             if (((args == null) || (args.Button == MouseButtons.Left)) && (sender is GridView))
             {
-                GridView obj2 = (GridView) sender;
+                GridView gridView = (GridView) sender;
                 // The hit test uses the current cursor position converted into grid coordinates,
                 // rather than coordinates taken from the event arguments.
-                Point pt = obj2.GridControl.PointToClient(Cursor.Position);
-                GridHitInfo info = obj2.CalcHitInfo(pt);
+                Point pt = gridView.GridControl.PointToClient(Cursor.Position);
+                GridHitInfo info = gridView.CalcHitInfo(pt);
                 if ((info.InRow || info.InRowCell) && (this.GridViewCredentialPicker.GetSelectedRows().Length == 1))
                 {
                     Host.AcceptDialog();
