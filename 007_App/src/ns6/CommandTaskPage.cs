@@ -133,9 +133,9 @@ namespace ns6
             // The command line and working directory come from another page through the host and
             // may be null; each null becomes an empty string so Path.Combine does not throw. For
             // example, a directory "C:\Tools" and command "run.exe" give "C:\Tools\run.exe".
-            string text = (string)base.Host.GetInformationFromOtherPropertyPage("Command", "CommandLine");
-            string text2 = (string)base.Host.GetInformationFromOtherPropertyPage("Command", "WorkingDirectory");
-            this.DisplayName.ImagePickerPath = System.IO.Path.Combine(text2 ?? string.Empty, text ?? string.Empty);
+            string commandLine = (string)base.Host.GetInformationFromOtherPropertyPage("Command", "CommandLine");
+            string workingDirectory = (string)base.Host.GetInformationFromOtherPropertyPage("Command", "WorkingDirectory");
+            this.DisplayName.ImagePickerPath = System.IO.Path.Combine(workingDirectory ?? string.Empty, commandLine ?? string.Empty);
         }
 
         public static CommandTaskPage Create()

@@ -159,12 +159,12 @@ namespace App.PortForwarding
 
 		private void CloseRelay(Socket socket, SshChannel sshChannel)
 		{
-			Socket obj = socket;
+			Socket socketLock = socket;
 			bool lockTaken = false;
 			try
 			{
 				// Locking the socket serialises the two directions' teardown of the same pair.
-				Monitor.Enter(obj, ref lockTaken);
+				Monitor.Enter(socketLock, ref lockTaken);
 				socket.Close();
 				sshChannel.Close();
 				--relayThreadCount;
@@ -173,14 +173,14 @@ namespace App.PortForwarding
 			{
 				if (lockTaken)
 				{
-					Monitor.Exit(obj);
+					Monitor.Exit(socketLock);
 				}
 			}
 			lockTaken = false;
-			object obj2 = syncRoot;
+			object syncRootLock = syncRoot;
 			try
 			{
-				Monitor.Enter(obj2, ref lockTaken);
+				Monitor.Enter(syncRootLock, ref lockTaken);
 				// The second direction to finish finds the socket already removed, so the index
 				// may be -1.
 				int index = sockets.IndexOf(socket);
@@ -193,7 +193,7 @@ namespace App.PortForwarding
 			{
 				if (lockTaken)
 				{
-					Monitor.Exit(obj2);
+					Monitor.Exit(syncRootLock);
 				}
 			}
 		}

@@ -348,31 +348,31 @@ namespace App.Resources
 
 		private void ComboBoxEditImageFormat_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string text = string.Empty;
-			string text2 = this.ComboBoxEditImageFormat.Text;
-			if (text2 != null)
+			string extension = string.Empty;
+			string imageFormat = this.ComboBoxEditImageFormat.Text;
+			if (imageFormat != null)
 			{
-				if (text2 == "Jpeg")
+				if (imageFormat == "Jpeg")
 				{
-					text = "jpg";
+					extension = "jpg";
 				}
 				else
 				{
-					if (text2 == "Png")
+					if (imageFormat == "Png")
 					{
-						text = "png";
+						extension = "png";
 					}
 					else
 					{
-						if (text2 == "Gif")
+						if (imageFormat == "Gif")
 						{
-							text = "gif";
+							extension = "gif";
 						}
 						else
 						{
-							if (text2 == "Bmp")
+							if (imageFormat == "Bmp")
 							{
-								text = "bmp";
+								extension = "bmp";
 							}
 						}
 					}
@@ -381,7 +381,7 @@ namespace App.Resources
 			// Path.ChangeExtension swaps only the last extension, so "C:\out\view.png" becomes
 			// "C:\out\view.gif" when Gif is picked. An empty path stays empty, and a path with no
 			// extension gets the new one added.
-			this.ButtonEditExportPath.Text = System.IO.Path.ChangeExtension(this.ButtonEditExportPath.Text, text);
+			this.ButtonEditExportPath.Text = System.IO.Path.ChangeExtension(this.ButtonEditExportPath.Text, extension);
 		}
 
 		private void ButtonEditExportPath_TextChanged(object sender, EventArgs e)

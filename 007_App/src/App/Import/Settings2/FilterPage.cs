@@ -155,18 +155,18 @@ namespace App.Import.Settings2
 
 		private CredentialInfo GetCredentials()
 		{
-			string text = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "UserName");
-			string text2 = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "Password");
+			string userName = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "UserName");
+			string password = (string)Host.GetInformationFromOtherPropertyPage("Credentials", "Password");
 			// The page's credentials are used only when both user name and password are present;
 			// if either is null, both come from the connection.
-			if (text != null && text2 != null)
+			if (userName != null && password != null)
 			{
-				return new CredentialInfo(text, text2, string.Empty, string.Empty, Guid.Empty, false);
+				return new CredentialInfo(userName, password, string.Empty, string.Empty, Guid.Empty, false);
 			}
 			// This relies on connection having been set by SetPageFromObject.
-			text = connection.EffectiveUsername;
-			text2 = connection.EffectivePassword;
-			return new CredentialInfo(text, text2, string.Empty, string.Empty, Guid.Empty, false);
+			userName = connection.EffectiveUsername;
+			password = connection.EffectivePassword;
+			return new CredentialInfo(userName, password, string.Empty, string.Empty, Guid.Empty, false);
 		}
 
 		private void barButtonItem37_ItemClick(object sender, ItemClickEventArgs e)
