@@ -102,48 +102,48 @@ namespace CsvImport
 
         private static void WriteRows(IEnumerable<string> fields, StreamWriter writer, IEnumerable<RoyalBase> objects, ExportReport report, bool includePasswords, string delimiter)
         {
-            foreach (RoyalBase current in objects)
+            foreach (RoyalBase royalObject in objects)
             {
-                string text = "";
+                string line = "";
                 // Trashed entries produce no line and are not counted.
-                if (!current.IsInTrash())
+                if (!royalObject.IsInTrash())
                 {
-                    foreach (string current2 in fields)
+                    foreach (string field in fields)
                     {
-                        string text2 = string.Empty;
+                        string value = string.Empty;
                         // The "Path" column holds the parent's path, or an empty field for an
                         // entry with no parent.
-                        if (current2 == "Path")
+                        if (field == "Path")
                         {
-                            string text3 = current.GetParent() == null ? string.Empty : ((RoyalBase)current.GetParent()).ListInfoPath.Replace("\"", "\"\"");
-                            text = text + "\"" + text3 + "\"";
-                            text += delimiter;
+                            string parentPath = royalObject.GetParent() == null ? string.Empty : ((RoyalBase)royalObject.GetParent()).ListInfoPath.Replace("\"", "\"\"");
+                            line = line + "\"" + parentPath + "\"";
+                            line += delimiter;
                         }
                         else
                         {
                             // Password fields still get an empty quoted field when passwords are
                             // excluded, so every row keeps the same column count.
-                            if (current.RegisteredPasswordProperties.ContainsKey(current2))
+                            if (royalObject.RegisteredPasswordProperties.ContainsKey(field))
                             {
                                 if (includePasswords)
                                 {
                                     // Doubling quotes keeps CSV quoting valid: say"hi" becomes
                                     // "say""hi""".
-                                    text2 = GetPropertyValue(current, current2).Replace("\"", "\"\"");
+                                    value = GetPropertyValue(royalObject, field).Replace("\"", "\"\"");
                                 }
                             }
                             else
                             {
-                                text2 = GetPropertyValue(current, current2).Replace("\"", "\"\"");
+                                value = GetPropertyValue(royalObject, field).Replace("\"", "\"\"");
                             }
-                            text = text + "\"" + text2 + "\"";
-                            text += delimiter;
+                            line = line + "\"" + value + "\"";
+                            line += delimiter;
                         }
                     }
                     // Every field ends in a closing quote, so trimming trailing delimiter
                     // characters removes only the final separator.
-                    writer.WriteLine(text.TrimEnd(delimiter.ToCharArray()));
-                    report.AddExportedObject(current);
+                    writer.WriteLine(line.TrimEnd(delimiter.ToCharArray()));
+                    report.AddExportedObject(royalObject);
                 }
             }
         }

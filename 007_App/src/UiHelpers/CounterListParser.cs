@@ -25,21 +25,21 @@ namespace UiHelpers
         {
             BindingList<IDataProvider> bindingList = new BindingList<IDataProvider>();
             var usedColors = new List<string>();
-            foreach (string text4 in counters)
+            foreach (string entry in counters)
             {
                 // Any entry with fewer than six fields throws IndexOutOfRange and is skipped
                 // silently, as is any failing provider construction.
                 try
                 {
-                    var array = text4.Split(new string[]
+                    var array = entry.Split(new string[]
                     {
                         CounterListParser.delimiter
                     }, StringSplitOptions.None);
-                    string text5 = array[0] ?? "";
+                    string machine = array[0] ?? "";
                     string className = array[1] ?? "";
                     string objectKey = array[2] ?? "";
                     string counter = array[3] ?? "";
-                    decimal num2 = decimal.One;
+                    decimal scaleFactor = decimal.One;
                     System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CreateSpecificCulture("de-de");
                     System.Globalization.NumberStyles style = 
                         System.Globalization.NumberStyles.AllowLeadingWhite | 
@@ -52,19 +52,19 @@ namespace UiHelpers
                     // The scale is parsed with German number rules, so "1,5" reads as 1.5 and
                     // "1.000" as 1000; spaces are stripped first. If parsing fails, the scale
                     // stays at 1.
-                    if (!decimal.TryParse(array[4].Replace(" ", "") ?? "", style, culture, out num2))
-                        num2 = decimal.One;
-                    string text8 = array[5] ?? "";
-                    if (usedColors.Contains(text8))
+                    if (!decimal.TryParse(array[4].Replace(" ", "") ?? "", style, culture, out scaleFactor))
+                        scaleFactor = decimal.One;
+                    string color = array[5] ?? "";
+                    if (usedColors.Contains(color))
                     {
                         // A new Random per duplicate may repeat seeds when created in quick
                         // succession, so two replaced colours can match; the random colour is also
                         // not checked against usedColors.
                         var random = new Random();
-                        text8 = Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)).ToHtmlColor();
+                        color = Color.FromArgb(random.Next(255), random.Next(255), random.Next(255)).ToHtmlColor();
                     }
-                    usedColors.Add(text8);
-                    var item = new PerformanceCounterDataProvider(ownerId, sampleCount, text5, className, objectKey, counter, text8, interval, num2, userName, password);
+                    usedColors.Add(color);
+                    var item = new PerformanceCounterDataProvider(ownerId, sampleCount, machine, className, objectKey, counter, color, interval, scaleFactor, userName, password);
                     bindingList.Add(item);
                 }
                 catch (Exception)

@@ -250,23 +250,23 @@ namespace UiHelpers
         /// </summary>
         public static Color AdjustBrightness(this Color color, float factor)
         {
-            float num = (float) color.R;
-            float num2 = (float) color.G;
-            float num3 = (float) color.B;
+            float red = (float) color.R;
+            float green = (float) color.G;
+            float blue = (float) color.B;
             if (factor < 0f)
             {
                 factor = 1f + factor;
-                num *= factor;
-                num2 *= factor;
-                num3 *= factor;
+                red *= factor;
+                green *= factor;
+                blue *= factor;
             }
             else
             {
-                num = (255f - num) * factor + num;
-                num2 = (255f - num2) * factor + num2;
-                num3 = (255f - num3) * factor + num3;
+                red = (255f - red) * factor + red;
+                green = (255f - green) * factor + green;
+                blue = (255f - blue) * factor + blue;
             }
-            return Color.FromArgb((int) color.A, (int) num, (int) num2, (int) num3);
+            return Color.FromArgb((int) color.A, (int) red, (int) green, (int) blue);
         }
 
         public static Image CreateColorIcon(Color color, Color fallbackColor = default(Color))
@@ -314,14 +314,14 @@ namespace UiHelpers
             // Seeding with the current millisecond (0 to 999) means two calls within the same
             // millisecond pick the same index.
             Random random = new Random(DateTime.Now.Millisecond);
-            var list = GetDefaultColors();
-            System.Collections.Generic.List<Color> list2 = Enumerable.ToList<Color>(Enumerable.Except<Color>(list, usedColors));
-            if (list2.Count == 0)
+            var defaultColors = GetDefaultColors();
+            System.Collections.Generic.List<Color> freeColors = Enumerable.ToList<Color>(Enumerable.Except<Color>(defaultColors, usedColors));
+            if (freeColors.Count == 0)
             {
-                list2 = list;
+                freeColors = defaultColors;
             }
-            int index = random.Next(list2.Count);
-            return Enumerable.ElementAt<Color>(list2, index);
+            int index = random.Next(freeColors.Count);
+            return Enumerable.ElementAt<Color>(freeColors, index);
         }
 
         private static System.Collections.Generic.List<Color> GetDefaultColors()
