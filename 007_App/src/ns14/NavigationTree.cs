@@ -663,9 +663,9 @@ namespace ns14 {
             if (textEdit == null) {
                 return;
             }
-            var num = textEdit.SelectionLength;
-            var num2 = textEdit.Text.Length;
-            if (num != num2) {
+            var selectionLength = textEdit.SelectionLength;
+            var textLength = textEdit.Text.Length;
+            if (selectionLength != textLength) {
                 return;
             }
 

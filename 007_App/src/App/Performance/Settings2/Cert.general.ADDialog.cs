@@ -327,36 +327,36 @@ namespace App.Performance.Settings2
         {
             IObjectPicker picker = (IObjectPicker)(object)new ObjectPickerComObject();
             List<DSOP_SCOPE_INIT_INFO> list = new List<DSOP_SCOPE_INIT_INFO>();
-            uint num = this.GetDefaultFilterScopeFlags();
-            uint num2 = this.GetUplevelFilter();
-            uint num3 = this.GetDownlevelFilter();
-            uint num4 = this.GetDefaultScopeTypes();
+            uint defaultFilterScopeFlags = this.GetDefaultFilterScopeFlags();
+            uint uplevelFilter = this.GetUplevelFilter();
+            uint downlevelFilter = this.GetDownlevelFilter();
+            uint defaultScopeTypes = this.GetDefaultScopeTypes();
             // The default-location scope is added only when it has at least one type bit. It alone
             // gets bit 1 in flScope, on top of the default filter bits.
-            if (num4 > 0)
+            if (defaultScopeTypes > 0)
             {
                 DSOP_SCOPE_INIT_INFO item = new DSOP_SCOPE_INIT_INFO();
                 item.cbSize = (uint)Marshal.SizeOf(typeof(DSOP_SCOPE_INIT_INFO));
-                item.flType = num4;
-                item.flScope = 1 | num;
-                item.FilterFlags.Uplevel.flBothModes = num2;
-                item.FilterFlags.flDownlevel = num3;
+                item.flType = defaultScopeTypes;
+                item.flScope = 1 | defaultFilterScopeFlags;
+                item.FilterFlags.Uplevel.flBothModes = uplevelFilter;
+                item.FilterFlags.flDownlevel = downlevelFilter;
                 item.pwzADsPath = null;
                 item.pwzDcName = null;
                 item.hr = 0;
                 list.Add(item);
             }
-            uint num5 = this.GetOtherScopeTypes();
+            uint otherScopeTypes = this.GetOtherScopeTypes();
             // The remaining allowed locations form a second scope that shares the same filters.
             // The result is zero, one or two scope entries.
-            if (num5 > 0)
+            if (otherScopeTypes > 0)
             {
                 DSOP_SCOPE_INIT_INFO item = new DSOP_SCOPE_INIT_INFO();
                 item.cbSize = (uint)Marshal.SizeOf(typeof(DSOP_SCOPE_INIT_INFO));
-                item.flType = num5;
-                item.flScope = num;
-                item.FilterFlags.Uplevel.flBothModes = num2;
-                item.FilterFlags.flDownlevel = num3;
+                item.flType = otherScopeTypes;
+                item.flScope = defaultFilterScopeFlags;
+                item.FilterFlags.Uplevel.flBothModes = uplevelFilter;
+                item.FilterFlags.flDownlevel = downlevelFilter;
                 item.pwzADsPath = null;
                 item.pwzDcName = null;
                 item.hr = 0;
@@ -375,13 +375,13 @@ namespace App.Performance.Settings2
             initInfo.TargetComputer = this.targetComputer;
             initInfo.ScopeInfoCount = (uint)array.Length;
             initInfo.ScopeInfos = intPtr;
-            uint num6 = 0;
+            uint options = 0;
             if (this.multiSelect)
             {
                 // Bit 0x1 is the only option set, and only when MultiSelect is true.
-                num6 |= 0x1;
+                options |= 0x1;
             }
-            initInfo.Options = num6;
+            initInfo.Options = options;
             initInfo.AttributeCount = 0;
             initInfo.Attributes = IntPtr.Zero;
             // A non-zero result from Initialize makes this method return null, so RunDialog

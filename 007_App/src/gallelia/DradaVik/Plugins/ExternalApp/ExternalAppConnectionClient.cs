@@ -390,8 +390,8 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                 // The default bounds take the control's own screen position, shifted left by the
                 // 3D border width, and the control's size.
                 var bounds = new Rectangle(PointToScreen(new Point(Left - SystemInformation.Border3DSize.Width, Top)).X, PointToScreen(new Point(Left - SystemInformation.Border3DSize.Width, Top)).Y, Width, Height);
-                bool flag = false;
-                bool flag2 = false;
+                bool restoreWindow = false;
+                bool moveWindow = false;
                 // With reposition set, the window is just moved to the control's bounds, and the
                 // stored position, size and screen settings are ignored.
                 if (reposition)
@@ -399,17 +399,17 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                     ExternalWindow.MoveWindowTo(bounds);
                     return;
                 }
-                // flag2 records that a stored position, size or screen setting changed the bounds,
-                // so the window is moved. flag records that the window is restored instead of
-                // keeping a fixed size.
+                // moveWindow records that a stored position, size or screen setting changed the
+                // bounds, so the window is moved. restoreWindow records that the window is restored
+                // instead of keeping a fixed size.
                 if (ConnectionObject.ExternalPositionMode == 1)
                 {
                     bounds.Location = new Point(ConnectionObject.ExternalLeft, ConnectionObject.ExternalTop);
-                    flag2 = true;
+                    moveWindow = true;
                 }
                 if (ConnectionObject.ExternalSizeMode > 0)
                 {
-                    flag2 = true;
+                    moveWindow = true;
                     switch (ConnectionObject.ExternalSizeMode)
                     {
                         case 1:
@@ -421,31 +421,31 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
                             }
                             else
                             {
-                                flag = true;
+                                restoreWindow = true;
                             }
                             break;
 
                         case 2:
-                            flag = true;
+                            restoreWindow = true;
                             break;
 
                         default:
-                            flag = true;
+                            restoreWindow = true;
                             break;
                     }
                 }
                 if (ConnectionObject.ExternalScreenMode > 0)
                 {
-                    flag2 = true;
+                    moveWindow = true;
                     // The bounds are adjusted for the configured screen after position and size,
                     // so screen placement is applied to the final rectangle.
                     bounds = FormExtenstions.UseLastSavedScreenLocation(bounds, ConnectionObject.ExternalScreen, true);
                 }
-                if (flag2)
+                if (moveWindow)
                 {
                     ExternalWindow.MoveWindowTo(bounds);
                 }
-                if (flag)
+                if (restoreWindow)
                 {
                     ExternalWindow.RestoreWindow();
                 }
@@ -646,10 +646,10 @@ namespace gallelia.DradaVik.Plugins.ExternalApp
         {
             // Unlike CreateExternalApplication, these expansions get no credential. The user name
             // and password are passed to the launch call directly.
-            string text = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.WorkingDirectory, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), "");
-            string text2 = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Command, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), text);
-            string text3 = gallelia.DradaVik.StringExtensions.ExpandEnvironmentVariables(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Arguments, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
-            gallelia.DradaVik.StringExtensions.RunExternal(text2, text3, true, text, false, EffectiveCredential.Username, EffectiveCredential.Password, AppConnection.LoadProfile);
+            string workingDirectory = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.WorkingDirectory, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), "");
+            string command = gallelia.DradaVik.StringExtensions.ExpandPath(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Command, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null), workingDirectory);
+            string arguments = gallelia.DradaVik.StringExtensions.ExpandEnvironmentVariables(RoyalDocumentLibrary.Utils.TokenExtensions.ResolveTokens(AppConnection.Arguments, AppConnection, null, thisResolverObject: null, thisResolverObjectCreds: null));
+            gallelia.DradaVik.StringExtensions.RunExternal(command, arguments, true, workingDirectory, false, EffectiveCredential.Username, EffectiveCredential.Password, AppConnection.LoadProfile);
         }
         private void RecreateExternalApplication()
         {

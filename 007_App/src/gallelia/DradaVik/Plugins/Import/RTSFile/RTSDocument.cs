@@ -303,30 +303,30 @@ namespace gallelia.DradaVik.Plugins.Import.RTSFile
 
 		public int FolderGetConnectionCount(RTSCategory folderObject)
 		{
-			int num = Categories.IndexOfID(folderObject.CategoryID);
-			if (num < 0)
+			int categoryIndex = Categories.IndexOfID(folderObject.CategoryID);
+			if (categoryIndex < 0)
 			{
 				return 0;
 			}
-			return Categories[num].Connections.Count;
+			return Categories[categoryIndex].Connections.Count;
 		}
 
 		public int FolderGetCurrentlyConnectedCount(RTSCategory folderObject)
 		{
-			int num = 0;
-			int num2 = Categories.IndexOfID(folderObject.CategoryID);
-			if (num2 < 0)
+			int connectedCount = 0;
+			int categoryIndex = Categories.IndexOfID(folderObject.CategoryID);
+			if (categoryIndex < 0)
 			{
 				return 0;
 			}
-			foreach (RTSConnection value in Categories[num2].Connections)
+			foreach (RTSConnection connection in Categories[categoryIndex].Connections)
 			{
-				if (value.CurrentlyConnected)
+				if (connection.CurrentlyConnected)
 				{
-					num++;
+					connectedCount++;
 				}
 			}
-			return num;
+			return connectedCount;
 		}
 
 		public RTSCategory FolderGetFromConnection(RTSConnection connectionObject)
