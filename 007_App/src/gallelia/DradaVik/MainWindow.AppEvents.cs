@@ -153,19 +153,19 @@ namespace gallelia.DradaVik
 				// User documents are gathered first and closed in a second loop so the store's
 				// document collection is not changed while it is being enumerated.
 				List<RoyalDocument> list = new List<RoyalDocument>();
-				foreach (RoyalDocument current in EventHub.Hub.Store.RoyalDocuments.Where(MainWindow.DelegateCache.Instance.IsUserDocument))
+				foreach (RoyalDocument document in EventHub.Hub.Store.RoyalDocuments.Where(MainWindow.DelegateCache.Instance.IsUserDocument))
 				{
 				    // Modified documents get a save prompt first, because CloseDocument is called
 				    // with false below.
-				    if (current.IsModified(false))
+				    if (document.IsModified(false))
 				    {
-				        EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Close, current);
+				        EventHub.Hub.RaiseFileCommandForDocument(this, DocumentAction.Close, document);
 				    }
-				    list.Add(current);
+				    list.Add(document);
 				}
-				foreach (RoyalDocument current2 in list)
+				foreach (RoyalDocument document in list)
 				{
-					EventHub.Hub.Store.CloseDocument(current2, false);
+					EventHub.Hub.Store.CloseDocument(document, false);
 				}
 				EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
 			}

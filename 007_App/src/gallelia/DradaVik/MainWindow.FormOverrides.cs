@@ -281,9 +281,9 @@ namespace gallelia.DradaVik
 				// Connections from every open document are collected and passed to the hub
 				// together.
 				List<RoyalConnection> list = new List<RoyalConnection>();
-				foreach (RoyalDocument current in EventHub.Hub.Store.RoyalDocuments)
+				foreach (RoyalDocument document in EventHub.Hub.Store.RoyalDocuments)
 				{
-					list.AddRange(current.GetRoyalObject<RoyalConnection>(ObjectScopes.IncludeTrashcan));
+					list.AddRange(document.GetRoyalObject<RoyalConnection>(ObjectScopes.IncludeTrashcan));
 				}
 				EventHub.Hub.RaiseDisconnectConnections(this, list.ToList<RoyalBase>());
 			}
@@ -293,9 +293,9 @@ namespace gallelia.DradaVik
 			{
 				string[] array = new string[EventHub.Hub.Store.RoyalDocuments.Count - 1];
 				int num = 0;
-				foreach (RoyalDocument current2 in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsUserDocument))
+				foreach (RoyalDocument document in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsUserDocument))
 				{
-					array[num] = current2.FileName;
+					array[num] = document.FileName;
 					num++;
 				}
 				EventHub.Hub.Store.Options.AutoStartDocumentList = array;
@@ -303,9 +303,9 @@ namespace gallelia.DradaVik
 			// ToList takes a snapshot because closing a document changes RoyalDocuments during the
 			// loop. If any prompt is refused, the whole close is canceled before the window state
 			// is saved.
-			foreach (RoyalDocument current3 in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsUserDocument).ToList<RoyalDocument>())
+			foreach (RoyalDocument document in EventHub.Hub.Store.RoyalDocuments.Where(DelegateCache.Instance.IsUserDocument).ToList<RoyalDocument>())
 			{
-				if (!this.PromptAndCloseDocument(current3))
+				if (!this.PromptAndCloseDocument(document))
 				{
 					e.Cancel = true;
 					return;

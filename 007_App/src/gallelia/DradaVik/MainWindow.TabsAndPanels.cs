@@ -230,19 +230,19 @@ namespace gallelia.DradaVik
                 // The items are sorted by caption only so they can be enumerated into a fresh
                 // list; the order shown to the user comes from the document loop below.
                 foreach (
-                    DXMenuCheckItem item3 in
+                    DXMenuCheckItem originalItem in
                         subMenu.Items.Cast<DXMenuItem>().ToList().OrderBy(menuItem => menuItem.Caption))
                 {
                     // The original window-list items keep their target document only inside a
                     // non-public Tag object, so reflection reads its Args.Parameter to know which
                     // document each item belongs to; if DevExpress renames those members, this
                     // line throws.
-                    object obj2 = item3.Tag.GetType().GetProperty("Args").GetValue(item3.Tag, null);
-                    DevExpress.XtraBars.Docking2010.Views.Tabbed.Document document = obj2.GetType().GetProperty("Parameter").GetValue(obj2, null) as DevExpress.XtraBars.Docking2010.Views.Tabbed.Document;
+                    object tagArgs = originalItem.Tag.GetType().GetProperty("Args").GetValue(originalItem.Tag, null);
+                    DevExpress.XtraBars.Docking2010.Views.Tabbed.Document document = tagArgs.GetType().GetProperty("Parameter").GetValue(tagArgs, null) as DevExpress.XtraBars.Docking2010.Views.Tabbed.Document;
                     // Each copy stores the original item's Click delegate, read through the
                     // private "Click" field, with the original item and its document, so a click
                     // on the copy can replay the built-in behaviour through OnWindowListItemClick.
-                    DXMenuCheckItem item2 = new DXMenuCheckItem(item3.Caption, item3.Checked, item3.Image,
+                    DXMenuCheckItem copyItem = new DXMenuCheckItem(originalItem.Caption, originalItem.Checked, originalItem.Image,
                         OnWindowListItemClick)
                     {
                         Tag =
@@ -250,9 +250,9 @@ namespace gallelia.DradaVik
                                 <EventHandler, DXMenuItem,
                                     DevExpress.XtraBars.Docking2010.Views.Tabbed.Document>(
                                 typeof(DXMenuItem).GetField("Click", BindingFlags.NonPublic | BindingFlags.Instance
-                                ).GetValue(item3) as EventHandler, item3, document)
+                                ).GetValue(originalItem) as EventHandler, originalItem, document)
                     };
-                    this.menuItems.Add(item2);
+                    this.menuItems.Add(copyItem);
                 }
 
                 subMenu.Items.Clear();
@@ -260,17 +260,17 @@ namespace gallelia.DradaVik
                 // Rebuilding in the group's own document order gives tab order instead of
                 // alphabetical order; an item whose document is not in this group is left out of
                 // the menu.
-                foreach (DevExpress.XtraBars.Docking2010.Views.Tabbed.Document document2 in documentGroup.Items)
+                foreach (DevExpress.XtraBars.Docking2010.Views.Tabbed.Document groupDocument in documentGroup.Items)
                 {
-                    foreach (DXMenuCheckItem item4 in this.menuItems)
+                    foreach (DXMenuCheckItem copyItem in this.menuItems)
                     {
                         if (
-                            (item4.Tag as
+                            (copyItem.Tag as
                                 Tuple
                                 <EventHandler, DXMenuItem,
-                                    DevExpress.XtraBars.Docking2010.Views.Tabbed.Document>).Item3 == document2)
+                                    DevExpress.XtraBars.Docking2010.Views.Tabbed.Document>).Item3 == groupDocument)
                         {
-                            subMenu.Items.Add(item4);
+                            subMenu.Items.Add(copyItem);
                         }
                     }
                 }

@@ -28,7 +28,7 @@ namespace gallelia.DradaVik
             RoyalDocumentLibrary.RoyalConnection rconTarget;
             PropertyDialog propertyDialog;
             List<RoyalDocumentLibrary.RoyalBase> list;
-            string text3;
+            string credentialName;
             if (template == null)
             {
                 IConnectionPlugin pluginBase = PluginManager.Instance.FindPluginByObjectType(objectType) as IConnectionPlugin;
@@ -58,15 +58,15 @@ namespace gallelia.DradaVik
             }
             propertyDialog = null;
             list = null;
-            text3 = string.Empty;
+            credentialName = string.Empty;
             if (rdpString.Contains("?@"))
             {
-                text3 = rdpString.Split("?@".ToCharArray())[0];
+                credentialName = rdpString.Split("?@".ToCharArray())[0];
                 adHocString = adHocString.Replace(CytaTro.Utils.StringExtensions.FormatWith("{0}?@", new object[]
 				{
-					text3
+					credentialName
 				}), "");
-                propertyDialog = DialogFactory.CreateCredentialPickerDialog(text3, adHocString, "", "", null);
+                propertyDialog = DialogFactory.CreateCredentialPickerDialog(credentialName, adHocString, "", "", null);
                 if (propertyDialog.ShowDialog(this) != DialogResult.OK)
                 {
                     propertyDialog.Dispose();
@@ -75,12 +75,12 @@ namespace gallelia.DradaVik
             }
             else if (rdpString.Contains("@"))
             {
-                text3 = rdpString.Split("@".ToCharArray())[0];
+                credentialName = rdpString.Split("@".ToCharArray())[0];
                 adHocString = adHocString.Replace(CytaTro.Utils.StringExtensions.FormatWith("{0}@", new object[]
 				{
-					text3
+					credentialName
 				}), "");
-                list = EventHub.Hub.Store.GetObjectsByName(text3, RoyalDocumentLibrary.ObjectScopes.IncludeTrashcan);
+                list = EventHub.Hub.Store.GetObjectsByName(credentialName, RoyalDocumentLibrary.ObjectScopes.IncludeTrashcan);
             }
             if (adHocString.Trim().Length == 0)
             {
@@ -92,15 +92,15 @@ namespace gallelia.DradaVik
             }
             if (template == null)
             {
-                RoyalDocumentLibrary.RoyalConnection royalConnection2 = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, RoyalDocumentLibrary.ObjectScopes.IncludeTrashcan).FirstOrDefault(delegate (RoyalDocumentLibrary.RoyalBase royalBase)
+                RoyalDocumentLibrary.RoyalConnection defaultSetting = EventHub.Hub.Store.DefaultSettingsFolder.GetChildren(true, RoyalDocumentLibrary.ObjectScopes.IncludeTrashcan).FirstOrDefault(delegate (RoyalDocumentLibrary.RoyalBase royalBase)
 				{
 					return royalBase is RoyalDocumentLibrary.RoyalConnection && royalBase.ObjectType == objectType;
 				}) as RoyalDocumentLibrary.RoyalConnection;
-                if (royalConnection2 == null)
+                if (defaultSetting == null)
                 {
                     return;
                 }
-                rconTarget = PluginManager.Instance.CreateAdHocConnection(royalConnection2, null, adHocString.Trim(), EventHub.Hub.Store.AdHocFolder);
+                rconTarget = PluginManager.Instance.CreateAdHocConnection(defaultSetting, null, adHocString.Trim(), EventHub.Hub.Store.AdHocFolder);
             }
             else
             {
@@ -126,7 +126,7 @@ namespace gallelia.DradaVik
                 {
                     if (propertyDialog == null)
                     {
-                        propertyDialog = DialogFactory.CreateCredentialPickerDialog(text3, rconTarget.Name, "", "", null);
+                        propertyDialog = DialogFactory.CreateCredentialPickerDialog(credentialName, rconTarget.Name, "", "", null);
                         if (propertyDialog.ShowDialog(this) != DialogResult.OK)
                         {
                             propertyDialog.Dispose();
@@ -173,8 +173,8 @@ namespace gallelia.DradaVik
             {
                 return;
             }
-            RoyalDocumentLibrary.RoyalConnection royalConnection = e.Item.Tag as RoyalDocumentLibrary.RoyalConnection;
-            if (royalConnection == null)
+            RoyalDocumentLibrary.RoyalConnection template = e.Item.Tag as RoyalDocumentLibrary.RoyalConnection;
+            if (template == null)
             {
                 return;
             }
@@ -183,23 +183,23 @@ namespace gallelia.DradaVik
                 return;
             }
             List<RoyalDocumentLibrary.RoyalBase> list = new List<RoyalDocumentLibrary.RoyalBase>();
-            IConnectionPlugin pluginBase = PluginManager.Instance.FindPluginFor(royalConnection) as IConnectionPlugin;
-            if (pluginBase != null && pluginBase.CanHandleMultipleURIs && royalConnection.URI.Contains("$URIS$"))
+            IConnectionPlugin pluginBase = PluginManager.Instance.FindPluginFor(template) as IConnectionPlugin;
+            if (pluginBase != null && pluginBase.CanHandleMultipleURIs && template.URI.Contains("$URIS$"))
             {
-                string text = string.Empty;
-                RoyalDocumentLibrary.RoyalConnection royalConnection2 = null;
-                foreach (RoyalDocumentLibrary.RoyalConnection current in from x in EventHub.Hub.ShellSelectionManager.GetSelection().OfType<RoyalDocumentLibrary.RoyalConnection>()
+                string uris = string.Empty;
+                RoyalDocumentLibrary.RoyalConnection firstConnection = null;
+                foreach (RoyalDocumentLibrary.RoyalConnection connection in from x in EventHub.Hub.ShellSelectionManager.GetSelection().OfType<RoyalDocumentLibrary.RoyalConnection>()
                                                                          where !x.IsConnectionTemplate
                                                                          where !x.IsDefaultSetting
                                                                          select x)
                 {
-                    if (royalConnection2 == null)
+                    if (firstConnection == null)
                     {
-                        royalConnection2 = current;
+                        firstConnection = connection;
                     }
-                    text = text + current.URI + ";";
+                    uris = uris + connection.URI + ";";
                 }
-                RoyalDocumentLibrary.RoyalConnection item = PluginManager.Instance.CreateAdHocConnection(royalConnection, royalConnection2, text, EventHub.Hub.Store.AdHocFolder);
+                RoyalDocumentLibrary.RoyalConnection item = PluginManager.Instance.CreateAdHocConnection(template, firstConnection, uris, EventHub.Hub.Store.AdHocFolder);
                 list.Add(item);
             }
             else
@@ -208,7 +208,7 @@ namespace gallelia.DradaVik
                                where !x.IsConnectionTemplate
                                where !x.IsDefaultSetting
                                select x into rcon
-                               select PluginManager.Instance.CreateAdHocConnection(royalConnection, rcon, rcon.URI, EventHub.Hub.Store.AdHocFolder)));
+                               select PluginManager.Instance.CreateAdHocConnection(template, rcon, rcon.URI, EventHub.Hub.Store.AdHocFolder)));
             }
             EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
             EventHub.Hub.RaiseConnectConnections(this, new gallelia.DradaVik.Events.ConnectionEventArgs
