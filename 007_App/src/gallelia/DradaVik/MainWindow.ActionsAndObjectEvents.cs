@@ -48,13 +48,13 @@ namespace gallelia.DradaVik
 			ActionItem pluginCommand = null;
 			// Plugin items are matched by their Tag, which holds the command id. Links with no
 			// Tag, or whose id the tab does not know, are left untouched.
-			foreach (DevExpress.XtraBars.BarItemLink current in this.blcPluginOptions.ItemLinks)
+			foreach (DevExpress.XtraBars.BarItemLink link in this.blcPluginOptions.ItemLinks)
 			{
 				pluginCommand = null;
 				string pluginCommandId = string.Empty;
-				if (current.Item.Tag != null)
+				if (link.Item.Tag != null)
 				{
-					pluginCommandId = current.Item.Tag.ToString();
+					pluginCommandId = link.Item.Tag.ToString();
 				}
 				pluginCommand = actionsTabInstance.FindItem(pluginCommandId);
 				if (pluginCommand != null)
@@ -64,11 +64,11 @@ namespace gallelia.DradaVik
 						// The `as` cast yields null if the item's bar type doesn't match
 						// IsCheckItem, so ConfigureCheckItem / ConfigureButtonItem then receive
 						// null.
-						this.ConfigureCheckItem(pluginCommand, current.Item as DevExpress.XtraBars.BarCheckItem);
+						this.ConfigureCheckItem(pluginCommand, link.Item as DevExpress.XtraBars.BarCheckItem);
 					}
 					else
 					{
-						this.ConfigureButtonItem(pluginCommand, current.Item as DevExpress.XtraBars.BarButtonItem);
+						this.ConfigureButtonItem(pluginCommand, link.Item as DevExpress.XtraBars.BarButtonItem);
 					}
 				}
 			}
@@ -76,24 +76,24 @@ namespace gallelia.DradaVik
 			this.ConfigureButtonItem(actionsTabInstance.TabActionItems.ChangeEmbedded, this.bbiChangeEmbedded);
 			this.ConfigureButtonItem(actionsTabInstance.TabActionItems.ChangeExternal, this.bbiChangeExternal);
 			this.ConfigureButtonItem(actionsTabInstance.TabActionItems.ChangeFullScreen, this.bbiChangeFullScreen);
-			foreach (DevExpress.XtraBars.BarItemLink current2 in this.blcPluginChange.ItemLinks)
+			foreach (DevExpress.XtraBars.BarItemLink link in this.blcPluginChange.ItemLinks)
 			{
 				pluginCommand = null;
-				string pluginCommandId2 = string.Empty;
-				if (current2.Item.Tag != null)
+				string pluginCommandId = string.Empty;
+				if (link.Item.Tag != null)
 				{
-					pluginCommandId2 = current2.Item.Tag.ToString();
+					pluginCommandId = link.Item.Tag.ToString();
 				}
-				pluginCommand = actionsTabInstance.FindItem(pluginCommandId2);
+				pluginCommand = actionsTabInstance.FindItem(pluginCommandId);
 				if (pluginCommand != null)
 				{
 					if (pluginCommand.IsCheckItem)
 					{
-						this.ConfigureCheckItem(pluginCommand, current2.Item as DevExpress.XtraBars.BarCheckItem);
+						this.ConfigureCheckItem(pluginCommand, link.Item as DevExpress.XtraBars.BarCheckItem);
 					}
 					else
 					{
-						this.ConfigureButtonItem(pluginCommand, current2.Item as DevExpress.XtraBars.BarButtonItem);
+						this.ConfigureButtonItem(pluginCommand, link.Item as DevExpress.XtraBars.BarButtonItem);
 					}
 				}
 			}
@@ -330,22 +330,22 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			bool flag = false;
-			bool flag2 = false;
+			bool rememberChoice = false;
+			bool includeSubfolders = false;
 			if (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 			{
-				// In this call, flag is the "remember" checkbox passed by ref and flag2 means
-				// include sub-folders. Cancel aborts before anything is stored.
-				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to connect to all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to establish them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.Translate("Connect All in Folder"), Localizer.Translate("Remember this choice and do not show this message again."), ref flag, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+				// In this call, rememberChoice is the "remember" checkbox passed by ref. Cancel aborts
+				// before anything is stored.
+				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to connect to all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to establish them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.Translate("Connect All in Folder"), Localizer.Translate("Remember this choice and do not show this message again."), ref rememberChoice, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
 				if (dialogResult == DialogResult.Cancel)
 				{
 					return;
 				}
 				if (dialogResult == DialogResult.Yes)
 				{
-					flag2 = true;
+					includeSubfolders = true;
 				}
-				if (flag)
+				if (rememberChoice)
 				{
 					// A remembered answer is written to the shared option that the disconnect
 					// handler also reads, so one choice governs both commands.
@@ -354,7 +354,7 @@ namespace gallelia.DradaVik
 			}
 			else
 			{
-				flag2 = (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.RememberChoice_Yes);
+				includeSubfolders = (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.RememberChoice_Yes);
 			}
 			List<RoyalBase> list = new List<RoyalBase>();
 			SelectionEventArgs selectionEventArgs = new SelectionEventArgs
@@ -363,7 +363,7 @@ namespace gallelia.DradaVik
 				{
 					royalFolder
 				},
-				IncludeSubfolders = flag2
+				IncludeSubfolders = includeSubfolders
 			};
 			// The folder is expanded to its connections by whoever handles ResolveSelection, which
 			// reads IncludeSubfolders. The list is read back from the same args object.
@@ -384,13 +384,13 @@ namespace gallelia.DradaVik
 				// The hint depends on whether the user was asked. If the dialog is still active
 				// they can answer Yes next time; if No was remembered, only the Options dialog can
 				// change it.
-				if (!flag2 && EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
+				if (!includeSubfolders && EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 				{
 					text = text + Environment.NewLine + Localizer.Translate("You may try to include connections from sub-folders as well.");
 				}
 				else
 				{
-					if (!flag2)
+					if (!includeSubfolders)
 					{
 						text = text + Environment.NewLine + Localizer.Translate("You may try to change the connect / disconnect all in folder behavior in the Options dialog and include connections from sub-folders as well.");
 					}
@@ -419,52 +419,52 @@ namespace gallelia.DradaVik
 			{
 				return;
 			}
-			bool flag = false;
-			bool flag2 = false;
+			bool rememberChoice = false;
+			bool includeSubfolders = false;
 			if (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 			{
-				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to disconnect all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to close them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.Translate("Disconnect All in Folder"), Localizer.Translate("Remember this choice and do not show this message again."), ref flag, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
+				DialogResult dialogResult = MessageBoxHelper.ShowCheckedMessageFullOwned(this, Localizer.Format("You are about to disconnect all connection objects in a folder. If your folder contains many connections, DradaVik might need some time to close them. {0}Do you want to include connections from sub-folders as well? {0}Click Yes to include connections from sub-folders. {0}Click No to only connect to connections from the current folder.", new object[] { Environment.NewLine }), Localizer.Translate("Disconnect All in Folder"), Localizer.Translate("Remember this choice and do not show this message again."), ref rememberChoice, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button3);
 				if (dialogResult == DialogResult.Cancel)
 				{
 					return;
 				}
 				if (dialogResult == DialogResult.Yes)
 				{
-					flag2 = true;
+					includeSubfolders = true;
 				}
-				if (flag)
+				if (rememberChoice)
 				{
 					EventHub.Hub.Store.Options.ConnectAllInFolderBehavior = ((dialogResult == DialogResult.Yes) ? ShowMessageOrRememberChoice.RememberChoice_Yes : ShowMessageOrRememberChoice.RememberChoice_No);
 				}
 			}
 			else
 			{
-				flag2 = (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.RememberChoice_Yes);
+				includeSubfolders = (EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.RememberChoice_Yes);
 			}
-			bool flag3 = false;
+			bool anyConnected = false;
 			List<RoyalBase> list = new List<RoyalBase>();
-			foreach (RoyalBase current in royalFolder.GetChildren(flag2, ObjectScopes.ExcludeTrashcan))
+			foreach (RoyalBase current in royalFolder.GetChildren(includeSubfolders, ObjectScopes.ExcludeTrashcan))
 			{
 				RoyalConnection royalConnection = current as RoyalConnection;
 				if (royalConnection != null && royalConnection.IsConnected && !royalConnection.IsDefaultSetting && !royalConnection.IsConnectionTemplate)
 				{
-					flag3 = true;
+					anyConnected = true;
 					list.Add(royalConnection);
 				}
 			}
-			// Disconnect is raised even when the list is empty; flag3 then only decides whether
-			// the explanatory message is shown.
+			// Disconnect is raised even when the list is empty; anyConnected then only decides
+			// whether the explanatory message is shown.
 			EventHub.Hub.RaiseDisconnectConnections(this, list);
-			if (!flag3)
+			if (!anyConnected)
 			{
 				string text = Localizer.Translate("The selected folder didn't include any connection objects which can be disconnected.");
-				if (!flag2 && EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
+				if (!includeSubfolders && EventHub.Hub.Store.Options.ConnectAllInFolderBehavior == ShowMessageOrRememberChoice.ShowMessage)
 				{
 					text = text + Environment.NewLine + Localizer.Translate("You may try to include connections from sub-folders as well.");
 				}
 				else
 				{
-					if (!flag2)
+					if (!includeSubfolders)
 					{
 						text = text + Environment.NewLine + Localizer.Translate("You may try to change the connect / disconnect all in folder behavior in the Options dialog and include connections from sub-folders as well.");
 					}

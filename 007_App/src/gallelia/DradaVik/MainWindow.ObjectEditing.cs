@@ -294,8 +294,8 @@ namespace gallelia.DradaVik
         }
         // The bulk-edit dialog edits a separate object that has its own parent. It is removed
         // whether the dialog was confirmed or not.
-        RoyalBase royalBase1 = propertyDialog.ObjectToEdit as RoyalBase;
-        royalBase1.GetParent().Remove(royalBase1);
+        RoyalBase bulkEditObject = propertyDialog.ObjectToEdit as RoyalBase;
+        bulkEditObject.GetParent().Remove(bulkEditObject);
         ((Component) propertyDialog).Dispose();
       }
       EventHub.Hub.RaiseViewCommandExecute(this, new ViewCommandEventArgs()
@@ -311,31 +311,31 @@ namespace gallelia.DradaVik
       // item is connected, it asks a second time before those connections are closed.
       if (objects.Count == 0 || Enumerable.Any<RoyalBase>((IEnumerable<RoyalBase>) objects, new Func<RoyalBase, bool>(MainWindow.DelegateCache.Instance.IsDocumentPresent)) || MessageBoxHelper.ShowMessageWithDefaultButton(objects.Count == 1 ? string.Format(Localizer.Translate("Are you sure you want to delete {0} ({1})?"), objects[0].Name, objects[0].ObjectTypeFull) : string.Format(Localizer.Translate("Are you sure you want to delete {0} objects?"), objects.Count), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.No || objects.FindAll(MainWindow.DelegateCache.DeletableFilter ?? (MainWindow.DelegateCache.DeletableFilter = new Predicate<RoyalBase>(MainWindow.DelegateCache.Instance.IsConnectedBase))).Count > 0 && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Active connections will be disconnected automatically. Do you want to continue?"), Localizer.Translate("Delete"), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.No)
         return;
-      RoyalBase royalBase1 = null;
-      bool flag = false;
-      List<Guid> list1 = new List<Guid>();
+      RoyalBase parentToSelect = null;
+      bool selectionDeleted = false;
+      List<Guid> ids = new List<Guid>();
       List<RoyalBase> royalBaseList = new List<RoyalBase>();
       // IDs are collected first and the objects are trashed only after the loop. This keeps the
       // loop from walking a tree that changes as it goes.
-      foreach (RoyalBase royalBase2 in Enumerable.Where<RoyalBase>((IEnumerable<RoyalBase>) objects, MainWindow.DelegateCache.DuplicatableFilter ?? (MainWindow.DelegateCache.DuplicatableFilter = new Func<RoyalBase, bool>(MainWindow.DelegateCache.Instance.IsDeletable))))
+      foreach (RoyalBase royalBase in Enumerable.Where<RoyalBase>((IEnumerable<RoyalBase>) objects, MainWindow.DelegateCache.DuplicatableFilter ?? (MainWindow.DelegateCache.DuplicatableFilter = new Func<RoyalBase, bool>(MainWindow.DelegateCache.Instance.IsDeletable))))
       {
-        list1.Add(royalBase2.ID);
-        if (EventHub.Hub.ShellSelectionManager.GetSelection().Contains(royalBase2))
-          flag = true;
+        ids.Add(royalBase.ID);
+        if (EventHub.Hub.ShellSelectionManager.GetSelection().Contains(royalBase))
+          selectionDeleted = true;
         // Only the parent of the last deletable item is kept. It becomes the new selection if the
         // selection was among the deleted items.
-        royalBase1 = royalBase2.GetParent();
-        if (royalBase2 is RoyalConnection)
-          royalBaseList.Add(royalBase2);
-        EventHub.Hub.WriteLogEntry(royalBase2, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("{0} with name {1} moved to the trash.", new object[2]
+        parentToSelect = royalBase.GetParent();
+        if (royalBase is RoyalConnection)
+          royalBaseList.Add(royalBase);
+        EventHub.Hub.WriteLogEntry(royalBase, RoyalLogEntry.Severities.Information, "Edit", CytaTro.Utils.StringExtensions.FormatWith("{0} with name {1} moved to the trash.", new object[2]
         {
-          royalBase2.ObjectTypeFull,
-          royalBase2.Name
+          royalBase.ObjectTypeFull,
+          royalBase.Name
         }), string.Empty, null);
       }
       // Connections are closed before their objects move to the trash.
       EventHub.Hub.RaiseDisconnectConnections(this, royalBaseList);
-      foreach (Guid id in list1)
+      foreach (Guid id in ids)
       {
         try
         {
@@ -355,17 +355,17 @@ namespace gallelia.DradaVik
       {
         Command = ViewCommand.ImportCompleted
       });
-      if (!flag)
+      if (!selectionDeleted)
         return;
       // With no parent recorded, the application document is selected instead.
-      EventHub.Hub.ShellSelectionManager.SelectItem(royalBase1 ?? EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
+      EventHub.Hub.ShellSelectionManager.SelectItem(parentToSelect ?? EventHub.Hub.Store.ApplicationDocument, ItemState.Failed, false, false);
     }
 
     private void DuplicateObjects(List<RoyalBase> objects)
     {
       if (objects.Count == 0)
         return;
-      RoyalBase royalBase = null;
+      RoyalBase lastDuplicate = null;
       try
       {
         if (objects.Count == 1)
@@ -384,12 +384,12 @@ namespace gallelia.DradaVik
             return;
           if (objects[0] is RoyalFolder && MessageBoxHelper.ShowMessageWithDefaultButton(Localizer.Translate("Are you sure you want to duplicate the selected folder? Duplicating a folder will also duplicate all containing objects."), Localizer.Translate("Duplicate"), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.No)
             return;
-          RoyalBase royalBase2 = objects[0].DuplicateObject(true);
+          RoyalBase duplicate = objects[0].DuplicateObject(true);
           // The copy is inserted right after the original. The name is chosen after the add, so
           // the duplicate-name search sees the copy's real parent.
-          objects[0].GetParent().Add(royalBase2, objects[0].ID, false, true);
-          royalBase2.Name = TokenExtensions.FindDuplicateName(objects[0].Name, royalBase2.GetParent());
-          royalBase = royalBase2;
+          objects[0].GetParent().Add(duplicate, objects[0].ID, false, true);
+          duplicate.Name = TokenExtensions.FindDuplicateName(objects[0].Name, duplicate.GetParent());
+          lastDuplicate = duplicate;
         }
         else
         {
@@ -403,10 +403,10 @@ namespace gallelia.DradaVik
               return;
             if (!EventHub.Hub.LicenseInformation.CanAddConnection && !EventHub.Hub.LicenseInformation.CheckLicenseLimit())
               return;
-            RoyalBase royalBase3 = royalBase2.DuplicateObject(true);
-            royalBase2.GetParent().Add(royalBase3, royalBase2.ID, false, true);
-            royalBase3.Name = TokenExtensions.FindDuplicateName(royalBase2.Name, royalBase2.GetParent());
-            royalBase = royalBase3;
+            RoyalBase duplicate = royalBase2.DuplicateObject(true);
+            royalBase2.GetParent().Add(duplicate, royalBase2.ID, false, true);
+            duplicate.Name = TokenExtensions.FindDuplicateName(royalBase2.Name, royalBase2.GetParent());
+            lastDuplicate = duplicate;
           }
         }
       }
@@ -422,10 +422,10 @@ namespace gallelia.DradaVik
       // Folders are selected but not opened.
       if (objects.Count != 1)
         return;
-      EventHub.Hub.ShellSelectionManager.SelectItem(royalBase, ItemState.Failed, false, false);
-      if (royalBase is RoyalFolder)
+      EventHub.Hub.ShellSelectionManager.SelectItem(lastDuplicate, ItemState.Failed, false, false);
+      if (lastDuplicate is RoyalFolder)
         return;
-      EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, royalBase, null, "");
+      EventHub.Hub.RaiseEditCommandForObject(this, EditCommand.Edit, lastDuplicate, null, "");
     }
 
     private void CopyAsTemplate(List<RoyalBase> objects)

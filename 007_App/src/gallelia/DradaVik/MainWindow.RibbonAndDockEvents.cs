@@ -37,18 +37,19 @@ namespace gallelia.DradaVik {
 	public partial class MainWindow : RibbonForm {
 		private void ApplySkinChanges(object sender, EventArgs e)
 		{
-			// flag lets the user's AllowFormGlass option apply, flag2 greys the document tab
-			// header and pane skin images, and flag3 adjusts navigation bar group margins.
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
+			// applyGlassOption lets the user's AllowFormGlass option apply, grayDocumentTabs greys
+			// the document tab header and pane skin images, and adjustNavBarMargins adjusts
+			// navigation bar group margins.
+			bool applyGlassOption = false;
+			bool grayDocumentTabs = false;
+			bool adjustNavBarMargins = false;
 			// Glass is reset first so a value left by an earlier skin does not carry over into
 			// branches that never set it.
 			base.AllowFormGlass = DefaultBoolean.False;
 			if (UserLookAndFeel.Default.ActiveSkinName.Contains("Office 2007"))
 			{
 				base.FormBorderEffect = FormBorderEffect.Shadow;
-				flag = true;
+				applyGlassOption = true;
 				this.RibbonMain.RibbonStyle = RibbonControlStyle.Office2007;
 			}
 			else if (UserLookAndFeel.Default.ActiveSkinName.Contains("Office 2013"))
@@ -56,8 +57,8 @@ namespace gallelia.DradaVik {
 				base.FormBorderEffect = FormBorderEffect.Glow;
 				base.AllowFormGlass = DefaultBoolean.False;
 				this.RibbonMain.RibbonStyle = RibbonControlStyle.Office2013;
-				flag2 = true;
-				flag3 = true;
+				grayDocumentTabs = true;
+				adjustNavBarMargins = true;
 				base.ActiveGlowColor = ((EventHub.Hub.Store.Options.SkinNameV3 == "DradaVik") ? Color.Peru : Color.DarkGray);
 			}
 			else if (UserLookAndFeel.Default.ActiveSkinName.Contains("Metropolis"))
@@ -66,34 +67,34 @@ namespace gallelia.DradaVik {
 				base.ActiveGlowColor = Color.DarkGray;
 				base.AllowFormGlass = DefaultBoolean.False;
 				this.RibbonMain.RibbonStyle = RibbonControlStyle.Office2010;
-				flag2 = true;
-				flag3 = true;
+				grayDocumentTabs = true;
+				adjustNavBarMargins = true;
 			}
 			else if (UserLookAndFeel.Default.ActiveSkinName.Contains("Studio 2013"))
 			{
 				base.FormBorderEffect = FormBorderEffect.Glow;
 				base.ActiveGlowColor = Color.DarkGray;
-				flag = true;
+				applyGlassOption = true;
 				this.RibbonMain.RibbonStyle = RibbonControlStyle.Office2013;
-				flag3 = true;
+				adjustNavBarMargins = true;
 			}
 			else if (UserLookAndFeel.Default.ActiveSkinName == "VS2010" && EventHub.Hub.Store.Options.ColorizeTab)
 			{
 				base.FormBorderEffect = FormBorderEffect.Default;
 				base.AllowFormGlass = DefaultBoolean.False;
 				this.RibbonMain.RibbonStyle = RibbonControlStyle.Office2010;
-				flag2 = true;
+				grayDocumentTabs = true;
 			}
 			else
 			{
 				base.FormBorderEffect = FormBorderEffect.Shadow;
-				flag = true;
+				applyGlassOption = true;
 				this.RibbonMain.RibbonStyle = RibbonControlStyle.Office2010;
 			}
 			// The glow colour is saved after the branch, so for skins that leave ActiveGlowColor
 			// alone the value from an earlier skin is what gets stored.
 			EventHub.Hub.Store.Options.SkinFormGlowColor = gallelia.DradaVik.StringExtensions.ToHtmlColor(base.ActiveGlowColor);
-			if (flag)
+			if (applyGlassOption)
 			{
 				// 1 turns glass on, 0 turns it off, and any other stored value leaves the choice
 				// to the skin default.
@@ -110,40 +111,40 @@ namespace gallelia.DradaVik {
 						break;
 				}
 			}
-			if (flag2)
+			if (grayDocumentTabs)
 			{
-				SkinElement skinElement = DockingSkins.GetSkin(UserLookAndFeel.Default)[DockingSkins.SkinDocumentGroupTabHeader];
-				if (skinElement != null)
+				SkinElement tabHeaderElement = DockingSkins.GetSkin(UserLookAndFeel.Default)[DockingSkins.SkinDocumentGroupTabHeader];
+				if (tabHeaderElement != null)
 				{
 					// The tab header image is replaced with a grayscale copy of itself, keeping
 					// the skin's transparent colour.
-					Bitmap bitmap = ImageHelper.ToGrayscaleBitmap(skinElement.Image.Image);
+					Bitmap bitmap = ImageHelper.ToGrayscaleBitmap(tabHeaderElement.Image.Image);
 					DockingSkins.GetSkin(UserLookAndFeel.Default)[DockingSkins.SkinDocumentGroupTabHeader].Image.SetImage(bitmap, DockingSkins.GetSkin(UserLookAndFeel.Default)[DockingSkins.SkinDocumentGroupTabHeader].Image.TransparentColor);
 				}
-				SkinElement skinElement2 = DockingSkins.GetSkin(UserLookAndFeel.Default)[DockingSkins.SkinDocumentGroupTabPane];
-				if (skinElement2 != null)
+				SkinElement tabPaneElement = DockingSkins.GetSkin(UserLookAndFeel.Default)[DockingSkins.SkinDocumentGroupTabPane];
+				if (tabPaneElement != null)
 				{
-					Image image = skinElement2.Image.Image;
+					Image image = tabPaneElement.Image.Image;
 					// The pane image is painted over in place with solid gray; this changes the
 					// shared skin image, not a copy.
 					Graphics graphics = Graphics.FromImage(image);
 					graphics.FillRectangle(new SolidBrush(Color.Gray), new Rectangle(Point.Empty, image.Size));
 				}
 			}
-			if (flag3)
+			if (adjustNavBarMargins)
 			{
-				SkinElement skinElement3 = NavBarSkins.GetSkin(UserLookAndFeel.Default)[NavBarSkins.SkinGroupHeader];
-				if (skinElement3 != null)
+				SkinElement groupHeaderElement = NavBarSkins.GetSkin(UserLookAndFeel.Default)[NavBarSkins.SkinGroupHeader];
+				if (groupHeaderElement != null)
 				{
-					skinElement3.ContentMargins.Top = 2;
-					skinElement3.ContentMargins.Bottom = 3;
+					groupHeaderElement.ContentMargins.Top = 2;
+					groupHeaderElement.ContentMargins.Bottom = 3;
 				}
-				SkinElement skinElement4 = NavBarSkins.GetSkin(UserLookAndFeel.Default)[NavBarSkins.SkinGroupClient];
-				if (skinElement4 != null)
+				SkinElement groupClientElement = NavBarSkins.GetSkin(UserLookAndFeel.Default)[NavBarSkins.SkinGroupClient];
+				if (groupClientElement != null)
 				{
 					// A negative top margin draws the group content up under the header.
-					skinElement4.ContentMargins.Top = -4;
-					skinElement4.ContentMargins.Bottom = 5;
+					groupClientElement.ContentMargins.Top = -4;
+					groupClientElement.ContentMargins.Bottom = 5;
 				}
 			}
 			EditorsSkins.GetSkin(UserLookAndFeel.Default)[EditorsSkins.SkinSearchButton].Image.SetImage(ResourceCatalog.SearchControl_ClearButton_17x88, Color.Transparent);
