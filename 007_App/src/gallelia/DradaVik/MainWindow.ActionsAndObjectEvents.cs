@@ -131,12 +131,12 @@ namespace gallelia.DradaVik
 						foreach (DevExpress.XtraBars.BarItemLink barItemLink in ribbonPageGroup.ItemLinks)
 						{
 							pluginCommand = null;
-							string pluginCommandId3 = string.Empty;
+							string pluginCommandId = string.Empty;
 							if (barItemLink.Item.Tag != null)
 							{
-								pluginCommandId3 = barItemLink.Item.Tag.ToString();
+								pluginCommandId = barItemLink.Item.Tag.ToString();
 							}
-							pluginCommand = actionsTabInstance.FindItem(pluginCommandId3);
+							pluginCommand = actionsTabInstance.FindItem(pluginCommandId);
 							if (pluginCommand != null)
 							{
 								if (pluginCommand.IsCheckItem)

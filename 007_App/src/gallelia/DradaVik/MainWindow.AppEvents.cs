@@ -300,31 +300,31 @@ namespace gallelia.DradaVik
 				EventHub.Hub.LogStore.LogStores.Add(new RoyalLogStoreConsole(true));
 				EventHub.Hub.LogStore.LogStores.Add(new RoyalLogStoreDirectFile());
 			}
-			RoyalLogStoreFile text = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreFile>();
-			text.Enabled = GroupPolicyHandler.EffectiveLogSettings.UseStandardLogging.Value;
+			RoyalLogStoreFile fileLogStore = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreFile>();
+			fileLogStore.Enabled = GroupPolicyHandler.EffectiveLogSettings.UseStandardLogging.Value;
 			// Policy values are held to 0..5 with 3 passed as the fallback; the enum casts below
 			// rely on the same kind of range limiting.
-			text.LoggingLevel = (RoyalLogEntry.Severities)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingLevelFile.Value, 0, 5, 3);
-			text.SaveToFileMode = (LoggingMode)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileMode.Value, 0, 2, 0);
-			text.SaveToFileTreshhold = GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileThreshold.Value;
-			text.SaveToFileUnit = (LoggingUnit)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileUnit.Value, 0, 1, 0);
-			text.NewFileMode = (LoggingMode)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileMode.Value, 0, 2, 0);
-			text.NewFileTreshhold = GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileThreshold.Value;
-			text.NewFileUnit = (LoggingUnit)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileUnit.Value, 0, 1, 0);
-			text.LogFilePath = GroupPolicyHandler.EffectiveLogSettings.LoggingFilePath.Value;
-			text.LogFileName = GroupPolicyHandler.EffectiveLogSettings.LoggingFileName.Value;
-			RoyalLogStoreWindowsEventLog logStore = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreWindowsEventLog>();
-			logStore.Enabled = GroupPolicyHandler.EffectiveLogSettings.UseWindowsEventLog.Value;
-			logStore.LoggingLevel = (RoyalLogEntry.Severities)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingLevelWindowsEventLog.Value, 0, 5, 3);
-			logStore.EventLogTemplate = GroupPolicyHandler.EffectiveLogSettings.WindowsEventTemplate.Value;
-			RoyalLogStoreConsole logStore2 = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreConsole>();
+			fileLogStore.LoggingLevel = (RoyalLogEntry.Severities)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingLevelFile.Value, 0, 5, 3);
+			fileLogStore.SaveToFileMode = (LoggingMode)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileMode.Value, 0, 2, 0);
+			fileLogStore.SaveToFileTreshhold = GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileThreshold.Value;
+			fileLogStore.SaveToFileUnit = (LoggingUnit)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingSaveToFileUnit.Value, 0, 1, 0);
+			fileLogStore.NewFileMode = (LoggingMode)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileMode.Value, 0, 2, 0);
+			fileLogStore.NewFileTreshhold = GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileThreshold.Value;
+			fileLogStore.NewFileUnit = (LoggingUnit)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingCreateNewFileUnit.Value, 0, 1, 0);
+			fileLogStore.LogFilePath = GroupPolicyHandler.EffectiveLogSettings.LoggingFilePath.Value;
+			fileLogStore.LogFileName = GroupPolicyHandler.EffectiveLogSettings.LoggingFileName.Value;
+			RoyalLogStoreWindowsEventLog eventLogStore = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreWindowsEventLog>();
+			eventLogStore.Enabled = GroupPolicyHandler.EffectiveLogSettings.UseWindowsEventLog.Value;
+			eventLogStore.LoggingLevel = (RoyalLogEntry.Severities)RangeHelper.Clamp(GroupPolicyHandler.EffectiveLogSettings.LoggingLevelWindowsEventLog.Value, 0, 5, 3);
+			eventLogStore.EventLogTemplate = GroupPolicyHandler.EffectiveLogSettings.WindowsEventTemplate.Value;
+			RoyalLogStoreConsole consoleLogStore = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreConsole>();
 			// Console and trace logging come from the user options, not from group policy.
-			logStore2.Enabled = (EventHub.Hub.Store.Options.LoggingUseConsoleLogging > 0);
-			logStore2.LoggingLevel = (RoyalLogEntry.Severities)RangeHelper.Clamp(EventHub.Hub.Store.Options.LoggingLevelConsole, 0, 5, 4);
-			logStore2.UseColors = EventHub.Hub.Store.Options.LoggingConsoleLoggingUseColors;
+			consoleLogStore.Enabled = (EventHub.Hub.Store.Options.LoggingUseConsoleLogging > 0);
+			consoleLogStore.LoggingLevel = (RoyalLogEntry.Severities)RangeHelper.Clamp(EventHub.Hub.Store.Options.LoggingLevelConsole, 0, 5, 4);
+			consoleLogStore.UseColors = EventHub.Hub.Store.Options.LoggingConsoleLoggingUseColors;
 			// The global level is the highest of the three stores' levels, so entries any store
 			// wants are not filtered out before they reach it.
-			EventHub.Hub.LogStore.LoggingLevel = (RoyalLogEntry.Severities)Math.Max((int)text.LoggingLevel, Math.Max((int)logStore.LoggingLevel, (int)logStore2.LoggingLevel));
+			EventHub.Hub.LogStore.LoggingLevel = (RoyalLogEntry.Severities)Math.Max((int)fileLogStore.LoggingLevel, Math.Max((int)eventLogStore.LoggingLevel, (int)consoleLogStore.LoggingLevel));
 			try
 			{
 				string consoleTitle = Console.Title;
@@ -332,7 +332,7 @@ namespace gallelia.DradaVik
 			catch
 			{
 			}
-			if (logStore2.Enabled)
+			if (consoleLogStore.Enabled)
 			{
 				try
 				{
@@ -343,7 +343,7 @@ namespace gallelia.DradaVik
 					// left writing nowhere.
 					if (!this.InitializeConsole(!result))
 					{
-						logStore2.Enabled = false;
+						consoleLogStore.Enabled = false;
 					}
 				}
 				catch (Exception ex)
@@ -351,7 +351,7 @@ namespace gallelia.DradaVik
 					EventHub.Hub.LogStore.Add(ex);
 					if (!this.InitializeConsole(true))
 					{
-						logStore2.Enabled = false;
+						consoleLogStore.Enabled = false;
 					}
 				}
 			}
@@ -361,10 +361,10 @@ namespace gallelia.DradaVik
 				// Windows' own; elsewhere there is none to release).
 				NativeWindowMethods.FreeConsole();
 			}
-			RoyalLogStoreDirectFile logStore3 = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreDirectFile>();
-			logStore3.Enabled = (EventHub.Hub.Store.Options.LoggingUseTraceFileLogging > 0);
-			logStore3.LogFilePath = EventHub.Hub.Store.Options.LoggingTraceFilePath;
-			logStore3.LogFileName = EventHub.Hub.Store.Options.LoggingTraceFileName;
+			RoyalLogStoreDirectFile traceFileLogStore = EventHub.Hub.LogStore.LogStores.GetLogStore<RoyalLogStoreDirectFile>();
+			traceFileLogStore.Enabled = (EventHub.Hub.Store.Options.LoggingUseTraceFileLogging > 0);
+			traceFileLogStore.LogFilePath = EventHub.Hub.Store.Options.LoggingTraceFilePath;
+			traceFileLogStore.LogFileName = EventHub.Hub.Store.Options.LoggingTraceFileName;
 		}
 		private void OnSelectionManagerSelectionChanged(object sender, SelectionManagerEventArgs e)
 		{

@@ -31,7 +31,7 @@ namespace gallelia.DradaVik
 		/// </summary>
 		private bool ProcessLaunchArguments(CommandLineArguments arguments)
 		{
-			bool flag = false;
+			bool connectionStarted = false;
 			if (arguments.DocumentFile != string.Empty)
 			{
 				EventHub.Hub.RaiseFileCommandForFile(this, DocumentAction.OpenFile, Path.GetFullPath(arguments.DocumentFile));
@@ -78,7 +78,7 @@ namespace gallelia.DradaVik
 							Username = arguments.UserName,
 							Password = arguments.Password
 						});
-						flag = true;
+						connectionStarted = true;
 						royalBase = current;
 					}
 				}
@@ -96,26 +96,26 @@ namespace gallelia.DradaVik
 				royalConnection = (EventHub.Hub.Store.CreateNewRoyalObjectByName(@interface.ObjectType, true) as RoyalConnection);
 				if (royalConnection != null)
 				{
-					RoyalConnection royalConnection2 = PluginManager.Instance.CreateAdHocConnection(royalConnection, null, arguments.Connection, EventHub.Hub.Store.AdHocFolder);
+					RoyalConnection adHocConnection = PluginManager.Instance.CreateAdHocConnection(royalConnection, null, arguments.Connection, EventHub.Hub.Store.AdHocFolder);
 					// Explicit username or password takes precedence over a credential name. Mode
 					// 2 is used when either one is given, and mode 4 when only CredentialName is set.
 					if (!string.IsNullOrWhiteSpace(arguments.UserName) || !string.IsNullOrWhiteSpace(arguments.Password))
 					{
-						royalConnection2.CredentialFromParent = false;
-						royalConnection2.CredentialMode = 2;
-						royalConnection2.CredentialUsername = arguments.UserName;
-						royalConnection2.CredentialPassword = arguments.Password;
+						adHocConnection.CredentialFromParent = false;
+						adHocConnection.CredentialMode = 2;
+						adHocConnection.CredentialUsername = arguments.UserName;
+						adHocConnection.CredentialPassword = arguments.Password;
 					}
 					else if (!string.IsNullOrWhiteSpace(arguments.CredentialName))
 					{
-						royalConnection2.CredentialFromParent = false;
-						royalConnection2.CredentialMode = 4;
-						royalConnection2.CredentialName = arguments.CredentialName;
+						adHocConnection.CredentialFromParent = false;
+						adHocConnection.CredentialMode = 4;
+						adHocConnection.CredentialName = arguments.CredentialName;
 					}
 					// ImportCompleted is raised before the connect call.
 					EventHub.Hub.RaiseViewCommandOf(this, ViewCommand.ImportCompleted);
-					EventHub.Hub.RaiseConnectConnection(this, royalConnection2);
-					flag = true;
+					EventHub.Hub.RaiseConnectConnection(this, adHocConnection);
+					connectionStarted = true;
 				}
 			}
 			if (arguments.StartScan)
@@ -126,7 +126,7 @@ namespace gallelia.DradaVik
 			{
 				bciViewTabScan.Checked = false;
 			}
-			return flag;
+			return connectionStarted;
 		}
 
 		/// <summary>
@@ -214,13 +214,13 @@ namespace gallelia.DradaVik
 			catch
 			{
 			}
-			using (MemoryStream memoryStream2 = new MemoryStream())
+			using (MemoryStream memoryStream = new MemoryStream())
 			{
-				dockManager.SaveLayoutToStream(memoryStream2);
-				memoryStream2.Position = 0L;
-				StreamReader streamReader2 = new StreamReader(memoryStream2);
-				value = streamReader2.ReadToEnd();
-				streamReader2.Dispose();
+				dockManager.SaveLayoutToStream(memoryStream);
+				memoryStream.Position = 0L;
+				StreamReader streamReader = new StreamReader(memoryStream);
+				value = streamReader.ReadToEnd();
+				streamReader.Dispose();
 			}
 			EventHub.Hub.Store.Options.DockLayoutV3 = value;
 			EventHub.Hub.Store.Options.ColorScheme = (int)RibbonMain.ColorScheme;
