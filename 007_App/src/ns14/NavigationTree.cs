@@ -1501,10 +1501,10 @@ namespace ns14 {
             Point point = TreeList.PointToClient(new Point(e.X, e.Y));
             TreeListNode treeListNode = (e.Data.GetData(typeof(TreeListNode)) as TreeListNode);
             TreeListNode node = TreeList.CalcHitInfo(point).Node;
-            var objectByID = EventHub.Hub.Store.GetObjectByID(new Guid(treeListNode["ID"].ToString()));
-            var objectByID2 = EventHub.Hub.Store.GetObjectByID(new Guid(node["ID"].ToString()));
+            var draggedObject = EventHub.Hub.Store.GetObjectByID(new Guid(treeListNode["ID"].ToString()));
+            var targetObject = EventHub.Hub.Store.GetObjectByID(new Guid(node["ID"].ToString()));
             // Dropping a node onto itself does nothing.
-            if (objectByID == objectByID2) {
+            if (draggedObject == targetObject) {
                 return;
             }
             // Dropping on a node other than the one the drag image was last computed for is
@@ -1521,25 +1521,25 @@ namespace ns14 {
             // In the top third of any row the object goes before the target, inside the target's
             // parent. A target with no parent, such as a document, cancels the drop.
             if (IsInsertBeforeZone(pt, treeListNode, node)) { //Insert near top
-                destination = objectByID2.GetParent(); //Destination is parent folder..
-                insertBeforeID = objectByID2.ID;
+                destination = targetObject.GetParent(); //Destination is parent folder..
+                insertBeforeID = targetObject.ID;
                 if (destination == null) {
                     return;
                 }
             } else {
                 // For a leaf target the object always lands beside it. Code 5 places it after the
                 // target; every other code places it before.
-                if (!(objectByID2 is RoyalFolder) && !(objectByID2 is RoyalDocument)) {
-                    destination = objectByID2.GetParent();
+                if (!(targetObject is RoyalFolder) && !(targetObject is RoyalDocument)) {
+                    destination = targetObject.GetParent();
                     switch (dropPosition) {
                         case 5:
-                            insertAfterID = objectByID2.ID;
+                            insertAfterID = targetObject.ID;
                             break;
                         case 4:
-                            insertBeforeID = objectByID2.ID;
+                            insertBeforeID = targetObject.ID;
                             break;
                         default:
-                            insertBeforeID = objectByID2.ID;
+                            insertBeforeID = targetObject.ID;
                             break;
                     }
                 } else {
@@ -1548,9 +1548,9 @@ namespace ns14 {
                         // current first child, so it becomes the first entry.
                         case 5:
                             {
-                                destination = (objectByID2 as RoyalFolder);
-                                if ((objectByID2 as RoyalFolder).HasChildren) {
-                                    insertBeforeID = (objectByID2 as RoyalFolder).GetChildren(false)[0].ID;
+                                destination = (targetObject as RoyalFolder);
+                                if ((targetObject as RoyalFolder).HasChildren) {
+                                    insertBeforeID = (targetObject as RoyalFolder).GetChildren(false)[0].ID;
                                 }
                                 break;
                             }
@@ -1559,24 +1559,24 @@ namespace ns14 {
                                 // Code 4 on a document drops into the document, with no position
                                 // given. On a folder it places the object before that folder,
                                 // inside the folder's parent.
-                                if (objectByID2 is RoyalDocument) {
-                                    destination = (objectByID2 as RoyalDocument);
+                                if (targetObject is RoyalDocument) {
+                                    destination = (targetObject as RoyalDocument);
                                 } else {
-                                    destination = (RoyalFolder)objectByID2.GetParent();
-                                    insertBeforeID = objectByID2.ID;
+                                    destination = (RoyalFolder)targetObject.GetParent();
+                                    insertBeforeID = targetObject.ID;
                                 }
                                
                             }
                             break;
                         default:
                             {
-                                destination = objectByID2 as RoyalFolder;
+                                destination = targetObject as RoyalFolder;
                                 break;
                             }
                     }
                     // A plain move into the object's own parent with no position change would
                     // change nothing, so it is skipped.
-                    if (destination == (RoyalFolder)objectByID.GetParent() && !CtrlDown && insertBeforeID == Guid.Empty && insertAfterID == Guid.Empty) {
+                    if (destination == (RoyalFolder)draggedObject.GetParent() && !CtrlDown && insertBeforeID == Guid.Empty && insertAfterID == Guid.Empty) {
                         return;
                     }
                 }
@@ -1592,15 +1592,15 @@ namespace ns14 {
 
                 // The copy is added to the original's parent first, then moved. When dropped into
                 // that same folder it gets a name that does not clash with its siblings.
-                RoyalBase DuplicateObject = objectByID.DuplicateObject(true);
+                RoyalBase DuplicateObject = draggedObject.DuplicateObject(true);
                 DuplicateObject.PositionNr = (((RoyalFolder)destination).GetNextPositionNrForAppend()); 
 
                 //Add to parentfolder(s) of original object
-                objectByID.GetParent().Add(DuplicateObject, Guid.Empty ,true, true);
+                draggedObject.GetParent().Add(DuplicateObject, Guid.Empty ,true, true);
 
-                //Only set new name if objectByID.GetParent().ID is the same as the target e.g. same folder drop + CTRL
-                if (objectByID.GetParent().ID == destination.ID) {
-                    DuplicateObject.Name = TokenExtensions.FindDuplicateName(objectByID.Name, destination); 
+                //Only set new name if draggedObject.GetParent().ID is the same as the target e.g. same folder drop + CTRL
+                if (draggedObject.GetParent().ID == destination.ID) {
+                    DuplicateObject.Name = TokenExtensions.FindDuplicateName(draggedObject.Name, destination); 
                 }                
 
                 EventHub.Hub.Store.MoveTo(DuplicateObject, destination, insertAfterID, insertBeforeID);
@@ -1615,8 +1615,8 @@ namespace ns14 {
                 }
             }
             else {
-                EventHub.Hub.Store.MoveTo(objectByID, destination, insertAfterID, insertBeforeID);
-                this.PreviouslySelectedObject = objectByID;
+                EventHub.Hub.Store.MoveTo(draggedObject, destination, insertAfterID, insertBeforeID);
+                this.PreviouslySelectedObject = draggedObject;
             }
             // The tree is rebuilt around the moved or copied object, and other views are told with
             // ImportCompleted. In Main mode the shell selection then follows it too.

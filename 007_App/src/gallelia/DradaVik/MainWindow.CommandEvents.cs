@@ -368,11 +368,11 @@ namespace gallelia.DradaVik
 					}
 					else
 					{
-						string fileName2 = e.Document.FileName;
+						string fileName = e.Document.FileName;
 						// The result of CanCloseDocument is ignored, so the file is reopened even
 						// when closing was declined.
 						CanCloseDocument(e.Document);
-						OpenDocumentFromPath(fileName2);
+						OpenDocumentFromPath(fileName);
 					}
 				}
 				break;
@@ -522,15 +522,15 @@ namespace gallelia.DradaVik
 				break;
 			case EditCommand.AddOther:
 			{
-				PropertyDialog propertyDialog2 = DialogFactory.CreateAddObjectDialog("");
-				if (propertyDialog2.ShowDialog(this) == DialogResult.OK && propertyDialog2.ObjectToEdit != null && propertyDialog2.ObjectToEdit is RoyalBase)
+				PropertyDialog addObjectDialog = DialogFactory.CreateAddObjectDialog("");
+				if (addObjectDialog.ShowDialog(this) == DialogResult.OK && addObjectDialog.ObjectToEdit != null && addObjectDialog.ObjectToEdit is RoyalBase)
 				{
 					// A connection template chosen in the dialog gets the same flag that
 					// AddTemplate passes.
-					bool isTemplate = propertyDialog2.ObjectToEdit is RoyalConnection && (propertyDialog2.ObjectToEdit as RoyalConnection).IsConnectionTemplate;
-					AddNewObject(propertyDialog2.ObjectToEdit as RoyalBase, e.ReferenceObject != null ? new List<RoyalBase> { e.ReferenceObject } : null, isTemplate);
+					bool isTemplate = addObjectDialog.ObjectToEdit is RoyalConnection && (addObjectDialog.ObjectToEdit as RoyalConnection).IsConnectionTemplate;
+					AddNewObject(addObjectDialog.ObjectToEdit as RoyalBase, e.ReferenceObject != null ? new List<RoyalBase> { e.ReferenceObject } : null, isTemplate);
 				}
-				propertyDialog2.Dispose();
+				addObjectDialog.Dispose();
 				break;
 			}
 			case EditCommand.CopyUri:

@@ -422,15 +422,15 @@ namespace gallelia.DradaVik
             // told through Disconnect(false).
             foreach (var baseDocument in tabbedView.Documents)
             {
-                var connectionClientBase2 = baseDocument.Control as ConnectionClientBase;
+                var connectionClient = baseDocument.Control as ConnectionClientBase;
 
-                if (connectionClientBase2 == null)
+                if (connectionClient == null)
                 {
                     tabbedView.Controller.Close(baseDocument);
                 }
                 else
                 {
-                    connectionClientBase2.Disconnect(false);
+                    connectionClient.Disconnect(false);
                 }
             }
 

@@ -243,18 +243,18 @@ namespace gallelia.DradaVik
                 }
                 propertyDialog.Dispose();
             }
-            PropertyDialog propertyDialog2 = PluginManager.Instance.CreateOptionsDialog();
-            if (propertyDialog2 == null)
+            PropertyDialog optionsDialog = PluginManager.Instance.CreateOptionsDialog();
+            if (optionsDialog == null)
             {
                 return;
             }
-            if (propertyDialog2.ShowDialog(this) == DialogResult.OK)
+            if (optionsDialog.ShowDialog(this) == DialogResult.OK)
             {
                 EventHub.Hub.RaiseUpdateOptions(this);
                 EventHub.Hub.Store.SaveDocument(EventHub.Hub.Store.ApplicationDocument);
                 EventHub.Hub.RaiseFileCommandOf(this, DocumentAction.DocumentSettingsSaved);
             }
-            propertyDialog2.Dispose();
+            optionsDialog.Dispose();
         }
 
         private void ShowPluginInfo()
@@ -549,26 +549,26 @@ namespace gallelia.DradaVik
         private DevExpress.XtraBars.Ribbon.RibbonPage SelectPluginPage(List<RoyalDocumentLibrary.RoyalBase> selection)
         {
             DevExpress.XtraBars.Ribbon.RibbonPage result = null;
-            IConnectionPlugin pluginBase = null;
+            IConnectionPlugin selectedPlugin = null;
             if (selection.Count > 0 && selection[0] != null && RoyalObjectExtensions.AllHaveObjectType(selection, selection[0].ObjectType) &&
                 selection[0] is RoyalDocumentLibrary.RoyalConnection &&
                 !selection.OfType<RoyalDocumentLibrary.RoyalConnection>().Any((RoyalDocumentLibrary.RoyalConnection connection) =>
                     connection.IsDefaultSetting || connection.IsConnectionTemplate))
             {
-                pluginBase = PluginManager.Instance.FindDashboardPluginFor(selection[0]);
+                selectedPlugin = PluginManager.Instance.FindDashboardPluginFor(selection[0]);
             }
             this.RibbonMain.SuspendLayout();
             foreach (DevExpress.XtraBars.Ribbon.RibbonPageCategory ribbonPageCategory in this.RibbonMain.PageCategories)
             {
                 foreach (DevExpress.XtraBars.Ribbon.RibbonPage ribbonPage in ribbonPageCategory.Pages)
                 {
-                    IConnectionPlugin pluginBase2 = ribbonPage.Tag as IConnectionPlugin;
-                    if (pluginBase2 != null)
+                    IConnectionPlugin pagePlugin = ribbonPage.Tag as IConnectionPlugin;
+                    if (pagePlugin != null)
                     {
                         ribbonPage.Visible = false;
                         ribbonPage.Category.Visible = false;
                     }
-                    if (selection.Count != 0 && pluginBase2 == pluginBase)
+                    if (selection.Count != 0 && pagePlugin == selectedPlugin)
                     {
                         result = ribbonPage;
                         ribbonPage.Visible = true;
