@@ -223,7 +223,6 @@ namespace RoyalDocumentLibrary
 			}
 
 			content.AddRange(objectContent);
-			objectContent.Clear();
 		}
 
 		/// <summary>

@@ -622,9 +622,9 @@ namespace gallelia.DradaVik.Plugins.Putty
             var protocol = "ssh";
 
             // The first branch runs only when ConnectionType is null, empty or whitespace; the
-            // Contains(';') check is then evaluated on that blank value when it is not null. Any non-blank
-            // ConnectionType goes to the else branch and yields its first ';'-separated part,
-            // lowercased.
+            // Contains(';') check is then evaluated on that blank value when it is not null. Any
+            // non-blank ConnectionType goes to the else branch and yields its first ';'-separated
+            // part, lowercased.
             if (string.IsNullOrWhiteSpace(SSHConnection.ConnectionType) &&
                 (SSHConnection.ConnectionType == null || !SSHConnection.ConnectionType.ToCharArray().Contains(';')))
             {
