@@ -2798,6 +2798,11 @@ namespace RoyalDocumentLibrary
 				}
 
 				mergedFileContent = GetMergedFileContentAndSyncDocument(fileName, royalDocument, fileContent);
+				// A cancelled merge gives no content: the file is left as it is and nothing is saved.
+				if (mergedFileContent == null)
+				{
+					return;
+				}
 
 				royalDocument.FileName = fileName;
 

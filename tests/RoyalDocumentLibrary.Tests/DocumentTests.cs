@@ -123,6 +123,24 @@ namespace RoyalDocumentLibrary.Tests
             Assert.Same(loaded, store.GetObjectByName("Servers").GetDocument());
         }
 
+        // A sync save asks through MergeAtSave (the document's default Ask me before save); the
+        // answer Cancel leaves the file on disk as it was.
+        [Fact]
+        public void SyncSaveCancelledAtTheMergePromptKeepsTheFile()
+        {
+            var doc = store.CreateNewDocument();
+            Add<RoyalFolder>(doc, "Servers");
+            string file = Path.Combine(dir, "s.rtsz");
+            store.SaveDocument(doc, file);
+            byte[] saved = File.ReadAllBytes(file);
+            Add<RoyalFolder>(doc, "More");
+            store.MergeAtSave += (s, e) => e.Cancel = true;
+
+            store.SyncSaveDocument(doc);
+
+            Assert.Equal(saved, File.ReadAllBytes(file));
+        }
+
         [Fact]
         public void PasswordProtectedDocumentHidesPasswordsAndNeedsThePassword()
         {
