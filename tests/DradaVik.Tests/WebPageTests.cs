@@ -1,15 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using App.ServerConfiguration;
 using App.Vnc.Pages;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using EO.WebBrowser;
 using EO.WebBrowser.WinForm;
 using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
+using gallelia.DradaVik.Plugins.WebPage_Chrome;
 using gallelia.DradaVik.Shell;
 using ns6;
 using RoyalDocumentLibrary;
@@ -120,6 +124,43 @@ namespace DradaVik.Tests
             Assert.Contains(connection.URI, dashboardText);
             Assert.True(connected, "not connected; tab: " + tabText);
             Assert.Contains(connection.URI, tabText);
+        }
+
+        // The page's engine reports two certificate errors (as two sites would); the user
+        // answers Yes to the first, which accepts that error only: the second is asked about again
+        // and the answer No stops it.
+        [Fact]
+        public void CertificateErrorAcceptedOnceIsAskedAgainForTheNext()
+        {
+            var errors = new[] { new CertificateErrorEventArgs(ErrorCode.CertAuthorityInvalid), new CertificateErrorEventArgs(ErrorCode.CertCommonNameInvalid) };
+            var answers = new Queue<DialogResult>(new[] { DialogResult.Yes, DialogResult.No });
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    var browser = new ChromeBrowserEx();
+                    var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                    answer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None && answers.Count > 0).ToList().ForEach(f => f.DialogResult = answers.Dequeue());
+                    answer.Start();
+                    WebView view = browser.BrowserControl.WebView;
+                    var raise = (Delegate)typeof(WebView).GetField("CertificateError", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view);
+                    foreach (var args in errors)
+                        raise.DynamicInvoke(view, args);
+                    answer.Stop();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(30000), "the window hung");
+            Assert.Null(error);
+            Assert.True(errors[0].Continued);
+            Assert.Empty(answers);
+            Assert.False(errors[1].Continued);
         }
     }
 }

@@ -780,9 +780,8 @@ namespace gallelia.DradaVik.Plugins.WebPage_Chrome
                           "Certificate Error", MessageBoxButtons.YesNo,
                           MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1) == DialogResult.No)
         return;
-      // A Yes answer sets IgnoreCertificateErrors for the rest of this control's life, so later
-      // certificate errors continue without asking again.
-      IgnoreCertificateErrors = true;
+      // A Yes answer continues past this error only; a later certificate error is asked about
+      // again.
       e.Continue();
     }
 
