@@ -58,5 +58,34 @@ namespace DradaVik.Tests
             Assert.Equal(1, shown); // German
             Assert.Equal("de*", saved);
         }
+
+        [Fact]
+        public void ActiveConnectionActionChosenEarlierIsShownAndKeptWhenTheOptionsOpenAgain()
+        {
+            int before = EventHub.Hub.Store.Options.MouseDoubleClickModeActive;
+            EventHub.Hub.Store.Options.MouseDoubleClickModeActive = 4; // Connect Ad Hoc, the fifth action
+            int shown = -1;
+            int saved;
+            try
+            {
+                using (PropertyDialog dialog = PluginManager.Instance.CreateOptionsDialog())
+                {
+                    dialog.Shown += (s, e) =>
+                    {
+                        dialog.SelectPage("Behavior");
+                        shown = ((ComboBoxEdit)dialog.Controls.Find("ComboBoxEditActiveConnections", true)[0]).SelectedIndex;
+                        dialog.AcceptDialog();
+                    };
+                    Assert.Equal(DialogResult.OK, dialog.ShowDialog());
+                }
+                saved = EventHub.Hub.Store.Options.MouseDoubleClickModeActive;
+            }
+            finally
+            {
+                EventHub.Hub.Store.Options.MouseDoubleClickModeActive = before;
+            }
+            Assert.Equal(4, shown);
+            Assert.Equal(4, saved);
+        }
     }
 }

@@ -173,7 +173,7 @@ namespace ActionGroups
 			// per setting, and they are not derived from the item counts. If a list gains or loses
 			// entries, the numbers here must be revisited by hand. For example, Tabs has six items
 			// and uses a high bound of 5.
-			this.ComboBoxEditActiveConnections.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeActive, 0, 3, 2);
+			this.ComboBoxEditActiveConnections.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeActive, 0, 4, 2);
 			this.ComboBoxEditInactiveConnections.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeInactive, 0, 3, 2);
 			this.ComboBoxEditTabs.SelectedIndex = RangeHelper.Clamp(options.MouseDoubleClickModeConnectionTabs, 0, 5, 0);
 			this.ComboBoxEditClosingTabs.SelectedIndex = RangeHelper.Clamp(options.CloseTabActivationMode, 0, 2, 0);
