@@ -224,6 +224,35 @@ namespace DradaVik.Tests
             }
         }
 
+        // The help icon on a plugin's information page opens the plugin's help topic and nothing
+        // else. No browser is here, so the topic's address is a script that notes each run.
+        [Fact]
+        public void PluginInformationHelpIconOpensTheHelpTopicOnly()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string script = Path.Combine(dir, "help.sh"), log = Path.Combine(dir, "opened");
+            File.WriteAllText(script, "#!/bin/sh\necho opened >> " + log + "\n");
+            Process.Start(new ProcessStartInfo("chmod", "+x " + script) { UseShellExecute = false }).WaitForExit();
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreatePluginInfoDialog(Plugin<App.Dialogs.RdgImportPlugin>()))
+            {
+                Run(dialog, () =>
+                {
+                    var help = Find<PictureEdit>(dialog, "PictureEditHelp");
+                    Assert.IsType<App.Logging.HelpTopic>(help.Tag);
+                    help.Tag = new App.Logging.HelpTopic(1, script);
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(help, new object[] { EventArgs.Empty });
+                    dialog.AcceptDialog();
+                });
+            }
+            var watch = Stopwatch.StartNew();
+            while (!File.Exists(log) && watch.Elapsed < TimeSpan.FromSeconds(10))
+                System.Threading.Thread.Sleep(50);
+            Assert.Equal(new[] { "opened" }, File.ReadAllLines(log));
+            Directory.Delete(dir, true);
+        }
+
         [Fact]
         public void PuttyConnectionPropertiesOpenEveryPageAndStoreTheTunnels()
         {

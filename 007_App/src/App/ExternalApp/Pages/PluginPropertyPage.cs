@@ -229,12 +229,12 @@ namespace App.ExternalApp.Pages
             if (String.IsNullOrWhiteSpace(pb.Tag.ToString()))
                 return;
 
-            // A help icon's Tag is the HelpTopic object, not a string. After the help topic opens,
-            // execution still falls through to OpenLink with the Tag's ToString() value.
+            // A help icon's Tag is the HelpTopic object, not a string, and opens as a help topic;
+            // the other icons' Tags are the links to open.
             if (pb.Tag is HelpTopic)
                 BrowserLauncher.OpenHelpTopic(pb.Tag as HelpTopic, this);
-
-            gallelia.DradaVik.StringExtensions.RunExternal(pb.Tag.ToString());
+            else
+                gallelia.DradaVik.StringExtensions.RunExternal(pb.Tag.ToString());
         }
 
         private void LabelControlPluginID_Click(object sender, EventArgs e)
