@@ -351,6 +351,22 @@ namespace DradaVik.Tests
             Assert.Equal("ssh template", connection.Name);
         }
 
+        // Bulk edit of web page connections: the name stays empty and locked, and OK saves.
+        [Fact]
+        public void WebPageConnectionsBulkEditSaves()
+        {
+            PluginManager.Instance.AssignPluginToObjectType(Plugin<App.Connections.Model.WebPagePlugin>());
+            var first = Add<RoyalWebConnection>("intranet");
+            first.URI = "http://127.0.0.1/a";
+            var second = Add<RoyalWebConnection>("wiki");
+            second.URI = "http://127.0.0.1/b";
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateBulkEditDialog(new List<RoyalBase> { first, second }))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () => dialog.AcceptDialog()));
+            }
+        }
+
         // Configure Management Endpoint leads to the connection's Management Endpoint page; bound
         // there, the processes view lists this machine's processes through the endpoint.
         [Fact]

@@ -319,8 +319,10 @@ namespace App.PortForwarding
 				}
 				DisplayName.Properties.ReadOnly = false;
 				// EditMode is switched here as well as by the caller, so Validate and
-				// UpdateObjectFromPage follow the number of addresses currently entered.
-				EditMode = PageEditMode.Single;
+				// UpdateObjectFromPage follow the number of addresses currently entered: one address
+				// goes back to the mode the dialog opened the page in (Single when adding); the
+				// page's own load of the address lands here.
+				EditMode = Host.EditMode;
 			}
 		}
 
