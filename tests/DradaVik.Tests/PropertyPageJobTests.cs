@@ -351,19 +351,23 @@ namespace DradaVik.Tests
             Assert.Equal("ssh template", connection.Name);
         }
 
-        // Bulk edit of web page connections: the name stays empty and locked, and OK saves.
+        // Bulk edit of web page connections, with each web page plugin's page: the name stays
+        // empty and locked, and OK saves.
         [Fact]
         public void WebPageConnectionsBulkEditSaves()
         {
-            PluginManager.Instance.AssignPluginToObjectType(Plugin<App.Connections.Model.WebPagePlugin>());
-            var first = Add<RoyalWebConnection>("intranet");
-            first.URI = "http://127.0.0.1/a";
-            var second = Add<RoyalWebConnection>("wiki");
-            second.URI = "http://127.0.0.1/b";
-
-            using (PropertyDialog dialog = PluginManager.Instance.CreateBulkEditDialog(new List<RoyalBase> { first, second }))
+            foreach (App.Extensions.IConnectionPlugin plugin in new App.Extensions.IConnectionPlugin[] { Plugin<App.Connections.Model.WebPagePlugin>(), Plugin<App.Vnc.Pages.WebPagePluginProvider>() })
             {
-                Assert.Equal(DialogResult.OK, Run(dialog, () => dialog.AcceptDialog()));
+                PluginManager.Instance.AssignPluginToObjectType(plugin);
+                var first = Add<RoyalWebConnection>("intranet");
+                first.URI = "http://127.0.0.1/a";
+                var second = Add<RoyalWebConnection>("wiki");
+                second.URI = "http://127.0.0.1/b";
+
+                using (PropertyDialog dialog = PluginManager.Instance.CreateBulkEditDialog(new List<RoyalBase> { first, second }))
+                {
+                    Assert.Equal(DialogResult.OK, Run(dialog, () => dialog.AcceptDialog()));
+                }
             }
         }
 

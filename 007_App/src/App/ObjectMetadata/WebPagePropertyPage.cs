@@ -357,9 +357,9 @@ namespace App.ObjectMetadata
 				this.DisplayName.Text = this.UriEditor.Text;
 			}
 			this.DisplayName.Properties.ReadOnly = false;
-			// Going back to one URL always resets the mode to Single, even if the page was opened
-			// in another mode.
-			this.EditMode = PageEditMode.Single;
+			// Going back to one URL (or the page loading its URL) restores the mode the dialog
+			// opened the page in.
+			this.EditMode = Host.EditMode;
 		}
 
 		private void UriEditor_ButtonClick(object sender, ButtonPressedEventArgs e)
