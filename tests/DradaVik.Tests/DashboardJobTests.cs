@@ -4,9 +4,13 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using App.Dashboard;
+using App.ServerConfiguration;
+using Backstage.Import;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using gallelia.DradaVik;
 using gallelia.DradaVik.Events;
+using Resources;
 using RoyalDocumentLibrary;
 using Xunit;
 
@@ -105,6 +109,39 @@ namespace DradaVik.Tests
                 Assert.Equal(new[] { "C" }, gridControl.GetSelectedObjects().Select(o => o.Name).ToArray());
             }
             WindowsFormsSynchronizationContext.AutoInstall = true;
+            store.CloseDocument(doc, false);
+        }
+
+        // A connection no plugin handles is picked: the dashboard tab shows the generic dashboard
+        // with its name.
+        [Fact]
+        public void ObjectWithoutPluginShowsTheGenericDashboard()
+        {
+            RoyalStore store = EventHub.Hub.Store;
+            // The ribbon items the main window hands to the command manager at its start; a
+            // selection change updates them.
+            CommandManager commands = EventHub.Hub.ShellCommandManager;
+            foreach (FieldInfo field in typeof(CommandManager).GetFields().Where(f => f.GetValue(commands) == null))
+            {
+                field.SetValue(commands, Activator.CreateInstance(field.FieldType));
+            }
+            RoyalDocument doc = store.CreateNewDocument();
+            var connection = (RoyalConnection)store.CreateNewRoyalObjectByName("RoyalConnection");
+            connection.Name = "No plugin";
+            doc.Add(connection, Guid.Empty);
+            using (var form = new Form())
+            using (var dashboard = new ManagerControlDashboard())
+            {
+                form.Controls.Add(dashboard);
+                form.Show();
+                EventHub.Hub.ShellSelectionManager.SelectItem(connection, ItemState.Pending);
+                Application.DoEvents();
+
+                BasicControlGenericDashboard generic = dashboard.Controls.OfType<BasicControlGenericDashboard>().Single();
+                Assert.True(generic.Visible);
+                Assert.Equal(connection, generic.CurrentDashboardObject);
+            }
+            EventHub.Hub.ShellSelectionManager.SelectItem(store.ApplicationDocument, ItemState.Pending);
             store.CloseDocument(doc, false);
         }
     }

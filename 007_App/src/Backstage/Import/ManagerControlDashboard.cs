@@ -53,9 +53,8 @@ namespace Backstage.Import
       DoubleBuffered = true;
       Dock = DockStyle.Fill;
       genericDashboard.Dock = DockStyle.Fill;
-      Controls.Add(genericDashboard);
-      // Clears the control collection, which also removes genericDashboard added just above.
       ClearDashboards();
+      Controls.Add(genericDashboard);
       ResumeLayout(true);
       Hub.ShellSelectionManager.SelectionChanged += OnSelectionChanged;
       Hub.ShellSelectionManager.NotifyDashboardToSelectTab += OnNotifyDashboardToSelectTab;
