@@ -179,6 +179,22 @@ namespace DradaVik.Tests
             WindowsFormsSynchronizationContext.AutoInstall = true;
         }
 
+        // The events view's details panel names an event's level; the levels are WMI's
+        // Win32_NTLogEvent EventType, which the filter queries: 4 is a success audit, 5 a failure
+        // audit.
+        [Fact]
+        public void EventDetailsNameAuditLevels()
+        {
+            using (var details = new App.Extensions.EventDetails())
+            {
+                Control level = details.Controls.Find("TextEditLevel", true).Single();
+                details.ShowEvent(new App.Extensions.EventLogEntry { LevelAsEntryType = "4" });
+                Assert.Equal("Success Audit", level.Text);
+                details.ShowEvent(new App.Extensions.EventLogEntry { LevelAsEntryType = "5" });
+                Assert.Equal("Failure Audit", level.Text);
+            }
+        }
+
         // A management endpoint's Test sends ListDrives to the management server and reports success.
         [Fact]
         public void EndpointTestSucceeds()

@@ -49,8 +49,8 @@ namespace Images3
             images.AddImage(PluginResources.WindowsEventsError_16x16, "1");
             images.AddImage(PluginResources.WindowsEventsWarning_16x16, "2");
             images.AddImage(PluginResources.WindowsEventInfo_16x16, "3");
-            images.AddImage(PluginResources.WindowsEventsAuditFailure_16x16, "4");
-            images.AddImage(PluginResources.WindowsEventsAuditSuccess_16x16, "5");
+            images.AddImage(PluginResources.WindowsEventsAuditSuccess_16x16, "4");
+            images.AddImage(PluginResources.WindowsEventsAuditFailure_16x16, "5");
 
             // repository
             repositoryItemImageComboBox.Buttons.AddRange(new[] {
@@ -63,8 +63,8 @@ namespace Images3
             new ImageComboBoxItem(Localizer.Translate(@"Error"), "1", 1),
             new ImageComboBoxItem(Localizer.Translate(@"Warning"), "2", 2),
             new ImageComboBoxItem(Localizer.Translate(@"Information"), "3", 3),
-            new ImageComboBoxItem(Localizer.Translate(@"Audit Failure"), "4", 4),
-            new ImageComboBoxItem(Localizer.Translate(@"Audit Success"), "5", 5)
+            new ImageComboBoxItem(Localizer.Translate(@"Audit Success"), "4", 4),
+            new ImageComboBoxItem(Localizer.Translate(@"Audit Failure"), "5", 5)
                 });
 
             repositoryItemImageComboBox.SmallImages = images;

@@ -575,8 +575,8 @@ namespace App.Import.Settings2
 
         /// <summary>
         /// Maps a numeric event type string to a localized name. Any unmatched value, null
-        /// included, falls back to "Information", the same as "3". The audit names use a different
-        /// localizer from the others.
+        /// included, falls back to "Information", the same as "3". The numbers are the EventType of
+        /// WMI's Win32_NTLogEvent, which the filter queries: 4 is a success audit, 5 a failure audit.
         /// </summary>
         public static string GetEventTypeName(string eventType)
         {
@@ -589,9 +589,9 @@ namespace App.Import.Settings2
                 case "3":
                     return Localizer.Translate("Information");
                 case "4":
-                    return Localizer.Translate("Failure Audit");
-                case "5":
                     return Localizer.Translate("Success Audit");
+                case "5":
+                    return Localizer.Translate("Failure Audit");
                 default:
                     return Localizer.Translate("Information");
             }
