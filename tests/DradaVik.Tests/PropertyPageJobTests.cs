@@ -433,5 +433,27 @@ namespace DradaVik.Tests
             }
             Assert.Same(putty, PluginManager.Instance.FindDashboardPluginFor(connection));
         }
+
+        // Failure Audit picked as the level on a Windows events view's Filter page queries failure
+        // audits: EventType 5 of WMI's Win32_NTLogEvent.
+        [Fact]
+        public void WindowsEventsFilterPageFailureAuditQueriesFailureAudits()
+        {
+            Plugin<WindowsEventsPlugin>();
+            var connection = Add<RoyalWindowsEventsConnection>("events");
+            connection.URI = "localhost";
+
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                Assert.Equal(DialogResult.OK, Run(dialog, () =>
+                {
+                    dialog.SelectPage(App.Performance.Settings2.WindowsEventsFilterPage.GetPageTitle());
+                    var box = Find<ImageComboBoxEdit>(dialog, "ImageComboBoxEditEventLevel").Controls.OfType<ComboBox>().Single();
+                    box.SelectedIndex = box.FindStringExact("Failure Audit");
+                    dialog.AcceptDialog();
+                }));
+            }
+            Assert.Contains("EventType = 5", App.Resources.WindowsEventsFilterStringGenerator.GenerateFilterString(connection));
+        }
     }
 }

@@ -186,10 +186,10 @@ namespace App.Performance.Settings2
 			this.imageCollection.AddImage(PluginResources.WindowsEventsAuditSuccess_16x16);
 
 			// Each item's position is persisted, because FilterLevel stores SelectedIndex: 0 All,
-			// 1 Error, 2 Warning, 3 Information, 4 Failure Audit, 5 Success Audit. The Event
+			// 1 Error, 2 Warning, 3 Information, 4 Success Audit, 5 Failure Audit. The Event
 			// Levels menu inserts the same numbers through each item's Tag; for example, Warning
 			// inserts " 2 ".
-			this.ImageComboBoxEditEventLevel.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] { new DevExpress.XtraEditors.Controls.ImageComboBoxItem("All", "0", 0), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Error", "1", 1), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Warning", "2", 2), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Information", "3", 3), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Failure Audit", "4", 4), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Success Audit", "5", 5) });
+			this.ImageComboBoxEditEventLevel.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] { new DevExpress.XtraEditors.Controls.ImageComboBoxItem("All", "0", 0), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Error", "1", 1), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Warning", "2", 2), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Information", "3", 3), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Success Audit", "4", 5), new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Failure Audit", "5", 4) });
 
 			this.BarSubItemFieldName.Glyph = PluginResources.ActionFieldInfo_16x16;
 			this.BarSubItemOperator.Glyph = PluginResources.ActionOperator_16x16;
@@ -245,8 +245,8 @@ namespace App.Performance.Settings2
 			this.ImageComboBoxEditEventLevel.Properties.Items[1].Description = (Localizer.Translate("Error"));
 			this.ImageComboBoxEditEventLevel.Properties.Items[2].Description = (Localizer.Translate("Warning"));
 			this.ImageComboBoxEditEventLevel.Properties.Items[3].Description = (Localizer.Translate("Information"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[4].Description = (Localizer.Translate("Failure Audit"));
-			this.ImageComboBoxEditEventLevel.Properties.Items[5].Description = (Localizer.Translate("Success Audit"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[4].Description = (Localizer.Translate("Success Audit"));
+			this.ImageComboBoxEditEventLevel.Properties.Items[5].Description = (Localizer.Translate("Failure Audit"));
 
 			this.LayoutControlItemIDMode.Text = Localizer.Translate("Event &ID").AppendColon();
 			// Items are cleared and re-added in a fixed order because FilterIDMode stores the
@@ -1338,7 +1338,7 @@ namespace App.Performance.Settings2
 			this.BarButtonItemFailureAudit.Caption = "Failure Audit";
 			this.BarButtonItemFailureAudit.Id = 69;
 			this.BarButtonItemFailureAudit.Name = "BarButtonItemFailureAudit";
-			this.BarButtonItemFailureAudit.Tag = "4";
+			this.BarButtonItemFailureAudit.Tag = "5";
 			this.BarButtonItemFailureAudit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick);
 			// 
 			// BarButtonItemSuccessAudit
@@ -1346,7 +1346,7 @@ namespace App.Performance.Settings2
 			this.BarButtonItemSuccessAudit.Caption = "Success Audit";
 			this.BarButtonItemSuccessAudit.Id = 70;
 			this.BarButtonItemSuccessAudit.Name = "BarButtonItemSuccessAudit";
-			this.BarButtonItemSuccessAudit.Tag = "5";
+			this.BarButtonItemSuccessAudit.Tag = "4";
 			this.BarButtonItemSuccessAudit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem22_ItemClick);
 			// 
 			// BarButtonItemSyntaxHelp
