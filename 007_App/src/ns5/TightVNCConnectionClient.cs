@@ -125,7 +125,7 @@ namespace ns5
 
 		protected override void OnBeforeConnect(CancelEventArgs e)
 		{
-			// Closing is refused while the viewer is not configured.
+			// Connecting is refused while the viewer is not configured; the tab then closes.
 			if (!TightVncPlugin.EnsureViewerConfigured())
 			{
 				e.Cancel = true;
