@@ -125,6 +125,9 @@ namespace DradaVik.Tests
             {
                 field.SetValue(commands, Activator.CreateInstance(field.FieldType));
             }
+            // The dashboard starts with what is selected: the Application document, not an
+            // object another test left selected.
+            EventHub.Hub.ShellSelectionManager.SelectItem(store.ApplicationDocument, ItemState.Pending);
             RoyalDocument doc = store.CreateNewDocument();
             var connection = (RoyalConnection)store.CreateNewRoyalObjectByName("RoyalConnection");
             connection.Name = "No plugin";
