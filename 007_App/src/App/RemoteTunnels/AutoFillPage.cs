@@ -157,7 +157,7 @@ namespace App.RemoteTunnels
                 {
                     // A missing or non-string setting yields null through the as-cast and falls
                     // through to an empty string, which callers treat as "no URL configured".
-                    var url = Host.GetInformationFromOtherPropertyPage(String.Empty, "URI") as String;
+                    var url = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Web Page"), "URI") as String;
                     if (!String.IsNullOrWhiteSpace(url))
                     {
                         return url;
