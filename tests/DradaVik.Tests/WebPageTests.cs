@@ -2,13 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using App.ServerConfiguration;
 using App.Vnc.Pages;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using EO.WebBrowser;
 using EO.WebBrowser.WinForm;
 using gallelia.DradaVik.Events;
@@ -124,6 +129,182 @@ namespace DradaVik.Tests
             Assert.Contains(connection.URI, dashboardText);
             Assert.True(connected, "not connected; tab: " + tabText);
             Assert.Contains(connection.URI, tabText);
+        }
+
+        // The Auto Fill page of a web page connection lists the form elements of the page at the
+        // connection's address (served here on 127.0.0.1). A refresh that then fails (the server
+        // gone) leaves no element to pick that the page no longer has: picking one as a user would
+        // doesn't throw.
+        [Fact]
+        public void AutoFillPageListsThePageElementsAndAFailedRefreshClearsThem()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string prefix = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(prefix);
+            listener.Start();
+            listener.BeginGetContext(ar =>
+            {
+                HttpListenerContext ctx = listener.EndGetContext(ar);
+                byte[] body = Encoding.UTF8.GetBytes("<html><body><form><input id=\"user\"><input type=\"password\" name=\"pw\"><button id=\"go\">Go</button></form></body></html>");
+                ctx.Response.ContentLength64 = body.Length;
+                ctx.Response.OutputStream.Write(body, 0, body.Length);
+                ctx.Response.Close();
+            }, null);
+
+            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            EventHub.Hub.Store = store;
+            RoyalDocument document = store.CreateNewDocument();
+            var connection = (RoyalWebConnection)store.CreateNewRoyalObjectByName("RoyalWebConnection");
+            connection.Name = "form";
+            connection.URI = prefix;
+            document.Add(connection, Guid.Empty);
+            SettingsStorage.BaseConfigPath = Path.GetTempPath();
+            var plugin = new WebPagePluginProvider();
+            PluginManager.Instance.AddPlugin(plugin);
+            connection.UseGlobalPlugInWin = false;
+            connection.PlugInWin = plugin.PluginID.ToString();
+
+            string listed = null, message = null;
+            int itemsAfterFailure = -1;
+            Exception error = null;
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                ComboBoxEdit elements = null;
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                DateTime end = DateTime.Now.AddSeconds(30);
+                timer.Tick += delegate
+                {
+                    try
+                    {
+                        Form box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => !(f is PropertyDialog) && f.Visible);
+                        if (box != null)
+                        {
+                            message = string.Join(" ", Descendants(box).Select(c => c.Text));
+                            box.Close();
+                        }
+                        else if (listed == null && elements.Enabled && elements.Properties.Items.Count > 0)
+                        {
+                            listed = string.Join(",", elements.Properties.Items.Cast<object>());
+                            // The server goes away; Refresh (the combo's first button) fails.
+                            listener.Stop();
+                            elements.PerformClick(elements.Properties.Buttons[0]);
+                        }
+                        else if (message != null && elements.Enabled)
+                        {
+                            itemsAfterFailure = elements.Properties.Items.Count;
+                            if (itemsAfterFailure > 0)
+                                elements.SelectedIndex = 0;
+                            dialog.Close();
+                        }
+                        if (DateTime.Now > end)
+                            dialog.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        error = error ?? ex;
+                        dialog.Close();
+                    }
+                };
+                dialog.Shown += delegate
+                {
+                    dialog.SelectPage("Auto Fill");
+                    elements = (ComboBoxEdit)dialog.Controls.Find("ComboBoxEditElements", true).First();
+                    timer.Start();
+                };
+                dialog.ShowDialog();
+                timer.Stop();
+            }
+            listener.Close();
+            if (error != null)
+                throw new Exception("picking an element failed", error);
+            Assert.Equal("user,pw,go", listed);
+            Assert.Contains("An error occurred while retrieving or parsing Auto Fill elements", message);
+            Assert.Equal(0, itemsAfterFailure);
+        }
+
+        // The Auto Fill page's download can end on another thread (under Mono, while the page's
+        // window is still being made), which disables and enables the Refresh button of the element
+        // combo. The button stays a window of the program's thread, the one that paints it and takes
+        // its clicks; a window made on the download's thread is never painted or clicked.
+        [Fact]
+        public void AutoFillRefreshEnabledFromTheDownloadThreadStaysShown()
+        {
+            using (var form = new Form())
+            {
+                var elements = new ComboBoxEdit();
+                elements.Properties.Buttons.Insert(0, new EditorButton(ButtonPredefines.Glyph, "Refresh", -1, true, true, false, ImageLocation.MiddleLeft, null));
+                form.Controls.Add(elements);
+                form.Show();
+                var download = new Thread(() => { elements.Properties.Buttons[0].Enabled = false; elements.Properties.Buttons[0].Enabled = true; });
+                download.Start();
+                download.Join();
+                Application.DoEvents();
+                Control refresh = elements.Controls.Cast<Control>().Single(c => c.Tag == elements.Properties.Buttons[0]);
+                Assert.True(refresh.Enabled);
+                Assert.False(refresh.InvokeRequired, "the Refresh button's window was made on the download's thread");
+            }
+        }
+
+        // Refresh on the Auto Fill page of a web page connection that has no address yet says so
+        // and leaves the dialog open (with what was entered) at the Web Page page, where the address
+        // goes.
+        [Fact]
+        public void AutoFillRefreshWithoutAnAddressKeepsTheDialogOpen()
+        {
+            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
+            store.CreateNewDocument(true);
+            store.VerifyApplicationDocument();
+            EventHub.Hub.Store = store;
+            RoyalDocument document = store.CreateNewDocument();
+            var connection = (RoyalWebConnection)store.CreateNewRoyalObjectByName("RoyalWebConnection");
+            connection.Name = "blank";
+            document.Add(connection, Guid.Empty);
+            SettingsStorage.BaseConfigPath = Path.GetTempPath();
+            var plugin = new WebPagePluginProvider();
+            PluginManager.Instance.AddPlugin(plugin);
+            connection.UseGlobalPlugInWin = false;
+            connection.PlugInWin = plugin.PluginID.ToString();
+
+            string message = null;
+            bool openAfter = false;
+            Control shownPage = null;
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, document))
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 200 };
+                DateTime end = DateTime.Now.AddSeconds(20);
+                timer.Tick += delegate
+                {
+                    Form box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => !(f is PropertyDialog) && f.Visible);
+                    if (box != null)
+                    {
+                        message = string.Join(" ", Descendants(box).Select(c => c.Text));
+                        box.Close();
+                    }
+                    else if (message != null || DateTime.Now > end)
+                    {
+                        openAfter = dialog.Visible;
+                        shownPage = Descendants(dialog).OfType<PropertyPageBase>().FirstOrDefault(p => p.Visible);
+                        dialog.Close();
+                    }
+                };
+                dialog.Shown += delegate
+                {
+                    dialog.SelectPage("Auto Fill");
+                    var elements = (ComboBoxEdit)dialog.Controls.Find("ComboBoxEditElements", true).First();
+                    timer.Start();
+                    elements.PerformClick(elements.Properties.Buttons[0]);
+                };
+                dialog.ShowDialog();
+                timer.Stop();
+            }
+            Assert.Contains("No URL is configured for the object.", message);
+            Assert.True(openAfter, "the dialog closed");
+            Assert.IsType<App.ObjectMetadata.WebPagePropertyPage>(shownPage);
         }
 
         // The page's engine reports two certificate errors (as two sites would); the user

@@ -575,14 +575,14 @@ namespace App.RemoteTunnels
             // marshalled onto it.
             TextEditHelper.InvokeIfRequired(this, (MethodInvoker)(() =>
                 {
-                    // On failure the combo is refilled from the current list before that list is
-                    // cleared, so it can still show elements from an earlier load.
+                    // On failure the list is cleared before the combo is refilled from it, so the
+                    // combo offers no element from an earlier load that the list no longer holds.
                     if (executedEx != null || error)
                     {
                         EventHub.Hub.WriteLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, executedEx);
+                        if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
                         FillHTMLElementsComboBox();
                         MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.Translate("An error occurred while retrieving or parsing Auto Fill elements: {0}."), executedEx.Message), Localizer.Translate("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
                         return;
                     }
 
@@ -596,9 +596,9 @@ namespace App.RemoteTunnels
                     catch (Exception ex)
                     {
                         EventHub.Hub.WriteLogEntry(_currentObject, RoyalLogEntry.Severities.Warning, "AutoFill", "An error occurred while retrieving or parsing Auto Fill Elements.", String.Empty, ex);
+                        if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
                         FillHTMLElementsComboBox();
                         MessageBoxHelper.ShowMessageWithIconOwned(this, String.Format(Localizer.Translate("An error occurred while retrieving or parsing Auto Fill elements: {0}."), ex.Message), Localizer.Translate("Auto Fill"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        if (_autoFillElements != null) { _autoFillElements.Clear(); } // just to make it clear we have no auto fill objects
                     }
                 }));
         }
