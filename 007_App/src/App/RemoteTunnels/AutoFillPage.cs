@@ -392,9 +392,9 @@ namespace App.RemoteTunnels
             }
             else if (_currentObject is RoyalWebConnection)
             {
-                // For web connections the URL is edited on another page, so the form is hidden
+                // For web connections the URL is edited on another page, so that page is shown
                 // instead of focusing a URL box here.
-                Host.Hide();
+                Host.SelectPage(Localizer.Translate("Web Page"));
             }
         }
 
