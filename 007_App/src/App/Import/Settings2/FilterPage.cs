@@ -115,7 +115,7 @@ namespace App.Import.Settings2
 		{
 			// With an empty or whitespace URI no helper is built and connectionHelper stays null,
 			// which the test button checks before executing.
-			string s = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Windows Events"), "URI") as string;
+			string s = Host.GetInformationFromOtherPropertyPage(Localizer.Translate("Windows Services"), "URI") as string;
             if (string.IsNullOrWhiteSpace(s))
 			{
 				return;
