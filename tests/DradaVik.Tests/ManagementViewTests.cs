@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using App.ExternalApp.Pages;
 using App.Import.Settings2;
 using App.ServerConfiguration;
+using CytaTro.Server.RoyalServer;
 using CytaTro.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010;
@@ -245,6 +246,61 @@ namespace DradaVik.Tests
             }
             WindowsFormsSynchronizationContext.AutoInstall = true;
             return caption;
+        }
+
+        static string AllText(Control control)
+        {
+            return string.Join(" ", control.Controls.Cast<Control>().Select(c => c.Text + " " + AllText(c)));
+        }
+
+        // Test on the Filter page of a Windows services connection on this machine sends the query
+        // in the editor as the services view does, and reports the result.
+        [Fact]
+        public void ServicesFilterTestSendsTheQueryAndReportsTheResult()
+        {
+            var connection = (RoyalWindowsServicesConnection)store.CreateNewRoyalObjectByName("RoyalWindowsServicesConnection");
+            connection.Name = "services";
+            connection.URI = "localhost";
+            doc.Add(connection, Guid.Empty);
+            SettingsStorage.BaseConfigPath = Path.GetTempPath();
+            if (!PluginManager.Instance.GetAllPlugins().OfType<App.ObjectMetadata.WindowsServicesPlugin>().Any())
+                PluginManager.Instance.AddPlugin(new App.ObjectMetadata.WindowsServicesPlugin());
+            string message = null;
+            RoyalServerRequest sent = null;
+            using (PropertyDialog dialog = PluginManager.Instance.CreateEditPropertiesDialog(connection, doc))
+            {
+                Control page = null;
+                var timer = new Timer { Interval = 200 };
+                DateTime end = DateTime.Now.AddSeconds(20);
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is PropertyDialog) && f.Visible);
+                    if (box != null)
+                    {
+                        message = box.Text + ": " + AllText(box);
+                        box.Close();
+                    }
+                    else if (message != null || DateTime.Now > end)
+                    {
+                        sent = (RoyalServerRequest)typeof(FilterPage).GetField("lastRequest", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                        dialog.Close();
+                    }
+                };
+                dialog.Shown += (s, e) =>
+                {
+                    dialog.SelectPage("Filter");
+                    Control editor = dialog.Controls.Find("SyntaxEditorWQL", true).First();
+                    editor.Text = "State = 'Running'";
+                    for (page = editor; !(page is FilterPage); page = page.Parent) { }
+                    timer.Start();
+                    ((BarButtonItem)typeof(FilterPage).GetField("BarButtonItemTestQuery", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page)).PerformClick();
+                };
+                dialog.ShowDialog();
+                timer.Stop();
+            }
+            Assert.NotNull(sent);
+            Assert.Equal("State = 'Running'", sent.RequestArguments.ContainsKey("WQLWhereClause") ? sent.RequestArguments["WQLWhereClause"] : null);
+            Assert.Contains("The query was successfully executed.", message);
         }
     }
 }

@@ -326,7 +326,7 @@ namespace App.Export.Model
 			// The fifth argument is true exactly when no management endpoint was assigned. This
 			// matches the ExecuteLocally subscription in CreateConnectionHelper, so the two checks
 			// must keep agreeing.
-			this.connectionHelper.Execute(this.ModuleCommand, null, 1, 0, this.connectionHelper.ManagementEndpoint == null, false, "");
+			this.connectionHelper.Execute(this.ModuleCommand, new RUSerializableDictionary<string, string> { { "WQLWhereClause", this.SyntaxEditorWQL.Text } }, 1, 0, this.connectionHelper.ManagementEndpoint == null, false, "");
 		}
 
 		/// <summary>
@@ -363,10 +363,9 @@ namespace App.Export.Model
 			// page. The helper is released after that call returns.
 			TextEditHelper.InvokeIfRequired(this, delegate
 			{
-				// A response to ModuleCommand is handled without a message box. On success the
-				// first service response is read as a result table, so a successful response must
-				// carry at least one service response. On failure the error is written to the
-				// plugin log.
+				// A response to ModuleCommand is read first. On success the first service response
+				// is read as a result table, so a successful response must carry at least one
+				// service response. On failure the error is written to the plugin log.
 				if (this.lastRequest.RequestCommand == this.ModuleCommand)
 				{
 					if (e.Response.ResponseState == ResponseStates.Success)
@@ -382,11 +381,9 @@ namespace App.Export.Model
 						PluginManager.Instance.LogPluginEvent(this.Plugin.PluginID, this.connection, RoyalLogEntry.Severities.Error, "Plugin", e.Response.ResponseErrorText, e.Response.ResponseErrorInfo.ToString(), null);
 					}
 				}
-				else
 				{
-					// A response to any other command is reported to the user in a box titled
-					// Syntax Check. A success shows a confirmation; a failure shows
-					// ResponseErrorText verbatim.
+					// Every response is then reported to the user in a box titled Syntax Check. A
+					// success shows a confirmation; a failure shows ResponseErrorText verbatim.
 					if (e.Response.ResponseState == ResponseStates.Success)
 					{
 						MessageBoxHelper.ShowMessageWithIconOwned(this, Localizer.Translate("The query was successfully executed."), Localizer.Translate("Syntax Check"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

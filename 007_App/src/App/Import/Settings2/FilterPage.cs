@@ -207,7 +207,7 @@ namespace App.Import.Settings2
 
 			// The fifth argument is true exactly when no endpoint was found, the same case in
 			// which CreateConnectionHelper subscribed ExecuteLocally.
-			connectionHelper.Execute("ListServices", null, 1, 0, connectionHelper.ManagementEndpoint == null, false, "");
+			connectionHelper.Execute("ListServices", new RUSerializableDictionary<string, string> { { "WQLWhereClause", SyntaxEditorWQL.Text } }, 1, 0, connectionHelper.ManagementEndpoint == null, false, "");
 		}
 
 		protected override void OnOverrideChanged(BulkEditEventArgs e)
@@ -256,11 +256,10 @@ namespace App.Import.Settings2
 					}
 					else
 					{
-						// A failed ListServices is logged against the connection rather than shown
-						// in a dialog; other commands report through the message boxes below.
+						// A failed ListServices is logged against the connection as well; the
+						// message boxes below report the result of the test.
 						PluginManager.Instance.LogPluginEvent(WindowsServicesPlugin.pluginGuid, this.connection, RoyalLogEntry.Severities.Error, "Plugin", e.Response.ResponseErrorText, e.Response.ResponseErrorInfo.ToString(), null);
 					}
-					return;
 				}
 				if (e.Response.ResponseState == ResponseStates.Success)
 				{
