@@ -132,6 +132,9 @@ namespace DevExpress.XtraEditors
 		void RebuildButtons()
 		{
 			if (InnerControl == null || Properties == null) return;
+			// Mono gives a window's paint and mouse messages to the thread that made it: buttons for a change made on
+			// another thread (a download's callback) are made on the thread of the editor's window, or they are never painted or clicked.
+			if (InvokeRequired) { BeginInvoke((MethodInvoker)RebuildButtons); return; }
 			SuspendLayout();
 			foreach (Button b in shown.Values) { Controls.Remove(b); b.Dispose(); }
 			shown.Clear();
