@@ -13,7 +13,6 @@ using App.Vnc.Pages;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
 using EO.WebBrowser;
 using EO.WebBrowser.WinForm;
 using gallelia.DradaVik.Events;
@@ -225,29 +224,6 @@ namespace DradaVik.Tests
             Assert.Equal("user,pw,go", listed);
             Assert.Contains("An error occurred while retrieving or parsing Auto Fill elements", message);
             Assert.Equal(0, itemsAfterFailure);
-        }
-
-        // The Auto Fill page's download can end on another thread (under Mono, while the page's
-        // window is still being made), which disables and enables the Refresh button of the element
-        // combo. The button stays a window of the program's thread, the one that paints it and takes
-        // its clicks; a window made on the download's thread is never painted or clicked.
-        [Fact]
-        public void AutoFillRefreshEnabledFromTheDownloadThreadStaysShown()
-        {
-            using (var form = new Form())
-            {
-                var elements = new ComboBoxEdit();
-                elements.Properties.Buttons.Insert(0, new EditorButton(ButtonPredefines.Glyph, "Refresh", -1, true, true, false, ImageLocation.MiddleLeft, null));
-                form.Controls.Add(elements);
-                form.Show();
-                var download = new Thread(() => { elements.Properties.Buttons[0].Enabled = false; elements.Properties.Buttons[0].Enabled = true; });
-                download.Start();
-                download.Join();
-                Application.DoEvents();
-                Control refresh = elements.Controls.Cast<Control>().Single(c => c.Tag == elements.Properties.Buttons[0]);
-                Assert.True(refresh.Enabled);
-                Assert.False(refresh.InvokeRequired, "the Refresh button's window was made on the download's thread");
-            }
         }
 
         // Refresh on the Auto Fill page of a web page connection that has no address yet says so

@@ -154,7 +154,7 @@ namespace DevExpress.XtraEditors
 		Button CreateButton(EditorButton eb)
 		{
 			Button b = new Button { Dock = eb.IsLeft ? DockStyle.Left : DockStyle.Right, Enabled = eb.Enabled, TabStop = false, Tag = eb, FlatStyle = FlatStyle.System };
-			b.Width = eb.Width > 0 ? eb.Width : string.IsNullOrEmpty(eb.Caption) ? 22 : TextRenderer.MeasureText(eb.Caption, Font).Width + 10;
+			b.Width = eb.Width > 0 ? eb.Width : string.IsNullOrEmpty(eb.Caption) ? 22 : TextRenderer.MeasureText(eb.Caption, Font).Width + 10 + (eb.Image != null ? eb.Image.Width : 0);
 			if (eb.Image != null) { b.FlatStyle = FlatStyle.Standard; b.Image = eb.Image; b.ImageAlign = ContentAlignment.MiddleCenter; if (!string.IsNullOrEmpty(eb.Caption)) { b.Text = eb.Caption; b.TextImageRelation = TextImageRelation.ImageBeforeText; } }
 			else b.Text = !string.IsNullOrEmpty(eb.Caption) ? eb.Caption : KindText(eb.Kind);
 			string tip = eb.SuperTip != null && !eb.SuperTip.IsEmpty ? eb.SuperTip.ToString() : eb.ToolTip;
