@@ -1,3 +1,6 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using gallelia.DradaVik.Events;
@@ -86,6 +89,56 @@ namespace DradaVik.Tests
             }
             Assert.Equal(4, shown);
             Assert.Equal(4, saved);
+        }
+
+        // Check Now on the General page asks the update server even when the check at start is
+        // turned off (here a listener on 127.0.0.1 stands in for it).
+        [Fact]
+        public void CheckNowAsksTheUpdateServerWithTheStartupCheckOff()
+        {
+            GroupPolicyHandler.Refresh();
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string prefix = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            var manager = EventHub.Hub.DradaVikUpdateManager;
+            string release = manager.VersionInfoReleaseDownloadUrl, beta = manager.VersionInfoBetaDownloadUrl;
+            bool startupCheck = EventHub.Hub.Store.Options.CheckForUpdatesOnStartup;
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add(prefix);
+                listener.Start();
+                IAsyncResult request = listener.BeginGetContext(null, null);
+                manager.VersionInfoReleaseDownloadUrl = manager.VersionInfoBetaDownloadUrl = prefix + "version.xml";
+                EventHub.Hub.Store.Options.CheckForUpdatesOnStartup = false;
+                try
+                {
+                    using (PropertyDialog dialog = PluginManager.Instance.CreateOptionsDialog())
+                    {
+                        dialog.Shown += (s, e) =>
+                        {
+                            dialog.SelectPage("General");
+                            var checkNow = (SimpleButton)dialog.Controls.Find("SimpleButtonCheckNow", true)[0];
+                            var updatesTab = (TabPage)checkNow.Parent;
+                            ((TabControl)updatesTab.Parent).SelectedTab = updatesTab;
+                            checkNow.PerformClick();
+                            dialog.DialogResult = DialogResult.Cancel;
+                        };
+                        dialog.ShowDialog();
+                    }
+                    Assert.True(request.AsyncWaitHandle.WaitOne(10000), "no update check");
+                    HttpListenerContext context = listener.EndGetContext(request);
+                    Assert.Equal("/version.xml", context.Request.Url.AbsolutePath);
+                    context.Response.StatusCode = 404;
+                    context.Response.Close();
+                }
+                finally
+                {
+                    manager.VersionInfoReleaseDownloadUrl = release;
+                    manager.VersionInfoBetaDownloadUrl = beta;
+                    EventHub.Hub.Store.Options.CheckForUpdatesOnStartup = startupCheck;
+                }
+            }
         }
     }
 }

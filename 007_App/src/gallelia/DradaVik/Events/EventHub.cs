@@ -414,9 +414,9 @@ namespace gallelia.DradaVik.Events
                     }
                 }
 
-            // explicitCall does not override this option. When startup checks are off, even an
-            // explicit request clears VersionInfo and checks nothing.
-            if ( Hub.Store.Options.CheckForUpdatesOnStartup == false )
+            // With startup checks off, only an explicit request (Check for Updates, Check Now)
+            // checks; any other call clears VersionInfo and checks nothing.
+            if ( !explicitCall && Hub.Store.Options.CheckForUpdatesOnStartup == false )
                 {
                 Hub.DradaVikUpdateManager.VersionInfo = null;
                 }
