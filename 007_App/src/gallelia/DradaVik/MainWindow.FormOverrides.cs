@@ -137,12 +137,14 @@ namespace gallelia.DradaVik
 				}
 				NativeWindowMethods.SetForegroundWindow(this.Handle);
 			}
-			// Only logged when Trace is enabled. The single-connection open is deferred with
-			// BeginInvoke so it runs after activation completes, and it is also skipped when
-			// tracing is off.
-			if (msg.Msg == 6 && EventHub.Hub.IsLogLevelEnabled(RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace))
+			// Only logged when Trace is enabled. Focusing the active connection is deferred with
+			// BeginInvoke so it runs after activation completes.
+			if (msg.Msg == 6)
 			{
-				EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "WM_ACTIVATE received.", string.Format("Message WM_ACTIVATE received from {0}. Current window handle: {1}. Wparam: {2}", msg.HWnd.ToString(), this.Handle.ToString(), msg.WParam.ToString()), null);
+				if (EventHub.Hub.IsLogLevelEnabled(RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace))
+				{
+					EventHub.Hub.WriteLogEntry(null, RoyalDocumentLibrary.RoyalLogEntry.Severities.Trace, "WM_ACTIVATE", "WM_ACTIVATE received.", string.Format("Message WM_ACTIVATE received from {0}. Current window handle: {1}. Wparam: {2}", msg.HWnd.ToString(), this.Handle.ToString(), msg.WParam.ToString()), null);
+				}
 				this.BeginInvoke(new MethodInvoker(DelegateCache.Instance.OpenSingleConnection));
 			}
 			base.WndProc(ref msg);
