@@ -62,6 +62,8 @@ namespace DradaVik.Tests
             Assert.Equal("de*", saved);
         }
 
+        // The fifth double-click action for active connections, stored earlier, is shown and kept
+        // when the Behavior page opens and is accepted again.
         [Fact]
         public void ActiveConnectionActionChosenEarlierIsShownAndKeptWhenTheOptionsOpenAgain()
         {
