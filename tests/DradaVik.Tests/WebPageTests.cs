@@ -153,20 +153,8 @@ namespace DradaVik.Tests
                 ctx.Response.Close();
             }, null);
 
-            var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
-            store.CreateNewDocument(true);
-            store.VerifyApplicationDocument();
-            EventHub.Hub.Store = store;
-            RoyalDocument document = store.CreateNewDocument();
-            var connection = (RoyalWebConnection)store.CreateNewRoyalObjectByName("RoyalWebConnection");
-            connection.Name = "form";
-            connection.URI = prefix;
-            document.Add(connection, Guid.Empty);
-            SettingsStorage.BaseConfigPath = Path.GetTempPath();
-            var plugin = new WebPagePluginProvider();
-            PluginManager.Instance.AddPlugin(plugin);
-            connection.UseGlobalPlugInWin = false;
-            connection.PlugInWin = plugin.PluginID.ToString();
+            RoyalDocument document;
+            RoyalWebConnection connection = AutoFillConnection("form", prefix, out document);
 
             string listed = null, message = null;
             int itemsAfterFailure = -1;
@@ -226,25 +214,36 @@ namespace DradaVik.Tests
             Assert.Equal(0, itemsAfterFailure);
         }
 
-        // Refresh on the Auto Fill page of a web page connection that has no address yet says so
-        // and leaves the dialog open (with what was entered) at the Web Page page, where the address
-        // goes.
-        [Fact]
-        public void AutoFillRefreshWithoutAnAddressKeepsTheDialogOpen()
+        // A web page connection (at the address given, if any) in a new document of a new store,
+        // set to the Chrome-based plugin, whose pages include Auto Fill.
+        static RoyalWebConnection AutoFillConnection(string name, string uri, out RoyalDocument document)
         {
             var store = new RoyalStore("tester", string.Empty, Platforms.Windows, new RoyalSecurityInterfaceLegacy(), new RoyalSecurityInterface(), 2);
             store.CreateNewDocument(true);
             store.VerifyApplicationDocument();
             EventHub.Hub.Store = store;
-            RoyalDocument document = store.CreateNewDocument();
+            document = store.CreateNewDocument();
             var connection = (RoyalWebConnection)store.CreateNewRoyalObjectByName("RoyalWebConnection");
-            connection.Name = "blank";
+            connection.Name = name;
+            if (uri != null)
+                connection.URI = uri;
             document.Add(connection, Guid.Empty);
             SettingsStorage.BaseConfigPath = Path.GetTempPath();
             var plugin = new WebPagePluginProvider();
             PluginManager.Instance.AddPlugin(plugin);
             connection.UseGlobalPlugInWin = false;
             connection.PlugInWin = plugin.PluginID.ToString();
+            return connection;
+        }
+
+        // Refresh on the Auto Fill page of a web page connection that has no address yet says so
+        // and leaves the dialog open (with what was entered) at the Web Page page, where the address
+        // goes.
+        [Fact]
+        public void AutoFillRefreshWithoutAnAddressKeepsTheDialogOpen()
+        {
+            RoyalDocument document;
+            RoyalWebConnection connection = AutoFillConnection("blank", null, out document);
 
             string message = null;
             bool openAfter = false;
