@@ -2285,7 +2285,7 @@ namespace RoyalDocumentLibrary
 
 					commonBaseObject = String.Empty;
 
-					for (int index = 0; index < classHirarchyArray1.Length; index++)
+					for (int index = 0; index < classHirarchyArray1.Length && index < classHirarchyArray2.Length; index++)
 					{
 						if (classHirarchyArray1[index] != classHirarchyArray2[index])
 							break;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -233,6 +234,16 @@ namespace RoyalDocumentLibrary.Tests
 
             store.DeleteRoyalObject(copy);
             Assert.Null(store.GetObjectByID(copy.ID, ObjectScopes.IncludeTrashcan));
+        }
+
+        [Fact]
+        public void CommonBaseClassOfASelectionIsTheDeepestSharedType()
+        {
+            var doc = store.CreateNewDocument();
+            var folder = Add<RoyalFolder>(doc, "F");
+            Assert.Equal("RoyalFolder", store.GetCommonBaseClassName(new List<RoyalBase> { doc, folder }));
+            Assert.Equal("RoyalConnection", store.GetCommonBaseClassName(new List<RoyalBase> {
+                Add<RoyalRDSConnection>(folder, "a"), Add<RoyalSSHConnection>(folder, "b") }));
         }
 
         [Fact]
