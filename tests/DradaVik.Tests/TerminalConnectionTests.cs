@@ -7,8 +7,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using App.ButtonPainting;
+using App.Dashboard;
 using App.ServerConfiguration;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
@@ -221,6 +223,70 @@ namespace DradaVik.Tests
                 Assert.Contains(token + "42", screen);
                 Assert.Equal(Color.FromArgb(0, 0, 0xBB).ToArgb(), back.ToArgb());
                 Assert.Equal(Color.FromArgb(0xFF, 0xFF, 0x55).ToArgb(), fore.ToArgb());
+            }
+        }
+
+        // A wrong password: the Could not login box is answered OK, the server is reached again through a relay
+        // that holds each new connection 3 s while the window goes on, and the prompt takes the right password.
+        [Fact]
+        public void AWrongPasswordPromptsAgainWithoutFreezingTheWindow()
+        {
+            using (TestSshd sshd = TestSshd.Start())
+            {
+                if (sshd == null)
+                    return;
+                var relay = new TcpListener(IPAddress.Loopback, 0);
+                relay.Start();
+                Task.Run(async () =>
+                {
+                    while (true)
+                    {
+                        TcpClient inner = await relay.AcceptTcpClientAsync();
+                        Task ignored = Task.Run(async () =>
+                        {
+                            await Task.Delay(3000);
+                            using (var outer = new TcpClient("127.0.0.1", sshd.Port))
+                            using (inner)
+                                await Task.WhenAny(inner.GetStream().CopyToAsync(outer.GetStream()), outer.GetStream().CopyToAsync(inner.GetStream()));
+                        });
+                    }
+                });
+                Func<Form> modal = () => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                System.Windows.Forms.Timer ticks = null;
+                var watch = new Stopwatch();
+                long gap = 0;
+
+                string screen = Session(NewConnection("ssh", ((IPEndPoint)relay.LocalEndpoint).Port), "dvtest", "wrong",
+                    new Step
+                    {
+                        Ready = s => modal() is MessageDialogForm,
+                        Act = (client, terminal) =>
+                        {
+                            modal().DialogResult = DialogResult.OK;
+                            // On the UI thread, a timer that ticks while the window takes messages.
+                            ticks = new System.Windows.Forms.Timer { Interval = 50 };
+                            ticks.Tick += delegate { gap = Math.Max(gap, watch.ElapsedMilliseconds); watch.Restart(); };
+                            watch.Start();
+                            ticks.Start();
+                        }
+                    },
+                    new Step
+                    {
+                        // The credentials prompt, once its page is shown.
+                        Ready = s => modal() is PropertyDialog && modal().Controls.Find("ButtonEditPassword", true).Length > 0,
+                        Act = (client, terminal) =>
+                        {
+                            ticks.Stop();
+                            gap = Math.Max(gap, watch.ElapsedMilliseconds);
+                            modal().Controls.Find("ButtonEditPassword", true)[0].Text = sshd.Password;
+                            ((PropertyDialog)modal()).AcceptDialog();
+                        }
+                    },
+                    new Step { Ready = s => s.Contains("$") });
+                relay.Stop();
+
+                Assert.Contains("$", screen);
+                Assert.True(gap < 1500, "the window stood still for " + gap + " ms");
             }
         }
 

@@ -1007,13 +1007,10 @@ namespace App.ExternalApp.Pages
 				});
                 DisconnectReason = error.StackTrace;
                 MessageBoxHelper.ShowMessageWithIconOwned(this, DisconnectMessage, SSHConnection.Name, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                if (ConnectSsh() == null)
-                {
-                    OnSshConnected(null, true);
-                    return;
-                }
-                DestroyTerminal();
-                ConnectFailed();
+                BackgroundWorker backgroundWorker = new BackgroundWorker();
+                backgroundWorker.DoWork += new DoWorkEventHandler(this.ReconnectWorker_DoWork);
+                backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(this.ReconnectWorker_RunWorkerCompleted);
+                backgroundWorker.RunWorkerAsync();
                 return;
             }
             else
@@ -1046,6 +1043,31 @@ namespace App.ExternalApp.Pages
                 ConnectFailed();
                 return;
             }
+        }
+
+        private void ReconnectWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            try
+            {
+                ssh.Disconnect();
+            }
+            catch
+            {
+            }
+            e.Result = ConnectSsh();
+        }
+
+        private void ReconnectWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            (sender as BackgroundWorker).DoWork -= new DoWorkEventHandler(this.ReconnectWorker_DoWork);
+            (sender as BackgroundWorker).RunWorkerCompleted -= new RunWorkerCompletedEventHandler(this.ReconnectWorker_RunWorkerCompleted);
+            if (e.Result == null)
+            {
+                OnSshConnected(null, true);
+                return;
+            }
+            DestroyTerminal();
+            ConnectFailed();
         }
 
         private void AfterLogin()
