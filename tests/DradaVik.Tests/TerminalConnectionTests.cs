@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -11,6 +12,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using App.ButtonPainting;
 using App.Dashboard;
+using App.RemoteTunnels;
 using App.ServerConfiguration;
 using DevExpress.XtraBars.Docking2010;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
@@ -18,6 +20,7 @@ using gallelia.DradaVik.Events;
 using gallelia.DradaVik.Plugins;
 using gallelia.DradaVik.Shell;
 using ns23;
+using Rebex.Net;
 using RoyalDocumentLibrary;
 using Xunit;
 
@@ -287,6 +290,56 @@ namespace DradaVik.Tests
 
                 Assert.Contains("$", screen);
                 Assert.True(gap < 1500, "the window stood still for " + gap + " ms");
+            }
+        }
+
+        [Fact]
+        public void ARemoteForwardGivesEachForwardedConnectionItsOwnLocalConnection()
+        {
+            using (TestSshd sshd = TestSshd.Start())
+            {
+                if (sshd == null)
+                    return;
+                var local = new TcpListener(IPAddress.Loopback, 0);
+                local.Start();
+                using (var ssh = new Ssh())
+                {
+                    ssh.Connect("127.0.0.1", sshd.Port);
+                    ssh.Login("dvtest", sshd.Password, null);
+                    int port = FreePort();
+                    new Thread(new RemoteForwarder(ssh.Session, (IPEndPoint)local.LocalEndpoint, "127.0.0.1", port).Run) { IsBackground = true }.Start();
+                    // Two remote connections open at once, each sending its own text; the forward is up once one connects.
+                    TcpClient first = null;
+                    for (int i = 0; first == null && i < 50; i++)
+                        try { first = new TcpClient("127.0.0.1", port); } catch (SocketException) { Thread.Sleep(100); }
+                    var second = new TcpClient("127.0.0.1", port);
+                    first.Client.Send(Encoding.ASCII.GetBytes("first"));
+                    second.Client.Send(Encoding.ASCII.GetBytes("second"));
+                    first.Close();
+                    second.Close();
+                    var texts = new List<string>();
+                    for (int i = 0; i < 2 && local.Server.Poll(10000000, SelectMode.SelectRead); i++)
+                        using (Socket socket = local.AcceptSocket())
+                        {
+                            // A remote connection's end doesn't reach its channel here: a local connection's
+                            // text is what arrives until it is quiet for 3 s.
+                            socket.ReceiveTimeout = 3000;
+                            var buffer = new byte[64];
+                            string text = string.Empty;
+                            try
+                            {
+                                for (int read; (read = socket.Receive(buffer)) > 0;)
+                                    text += Encoding.ASCII.GetString(buffer, 0, read);
+                            }
+                            catch (SocketException)
+                            {
+                            }
+                            texts.Add(text);
+                        }
+                    texts.Sort();
+                    Assert.Equal(new[] { "first", "second" }, texts);
+                }
+                local.Stop();
             }
         }
 

@@ -8,11 +8,13 @@ namespace App.RemoteTunnels
 {
 	/// <summary>
 	/// Asks the SSH server to forward connections on bindAddress:bindPort and relays each accepted
-	/// channel into the local socket.
+	/// channel into its own connection to the local endpoint.
 	/// </summary>
 	internal class RemoteForwarder
 	{
-		private readonly Socket socket;
+		private Socket socket;
+
+		private readonly IPEndPoint localEndPoint;
 
 		private readonly SshSession sshSession;
 
@@ -30,9 +32,7 @@ namespace App.RemoteTunnels
 			sshSession.Timeout = -1;
 			bindAddress = remoteBinding;
 			bindPort = remotePort;
-			socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-			// The socket is connected to the local endpoint that receives the relayed data.
-			socket.Connect(localEP);
+			localEndPoint = localEP;
 		}
 
 		public void Run()
@@ -40,13 +40,15 @@ namespace App.RemoteTunnels
 			SshForwardingHandle handle = sshSession.StartTcpIpForward(bindAddress, bindPort);
 			while (true)
 			{
-				// Each accepted channel replaces the field, so Close reaches only the most recent
-				// channel.
+				// Each accepted channel gets its own connection to the local endpoint and replaces the
+				// fields, so Close reaches only the most recent channel and its socket.
 				sshChannel = sshSession.AcceptTcpIpForward(handle);
+				socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+				socket.Connect(localEndPoint);
 				Thread thread = new Thread(RelayChannelToSocket);
 				Thread thread2 = new Thread(Idle);
-				thread.Start(sshChannel);
-				thread2.Start(sshChannel);
+				thread.Start(Tuple.Create(sshChannel, socket));
+				thread2.Start(thread);
 			}
 		}
 
@@ -71,7 +73,8 @@ namespace App.RemoteTunnels
 		private void RelayChannelToSocket(object state)
 		{
 			byte[] buffer = new byte[1024];
-			SshChannel channel = state as SshChannel;
+			SshChannel channel = ((Tuple<SshChannel, Socket>)state).Item1;
+			Socket target = ((Tuple<SshChannel, Socket>)state).Item2;
 			try
 			{
 				while (true)
@@ -81,7 +84,7 @@ namespace App.RemoteTunnels
 					{
 						break;
 					}
-					socket.Send(buffer, 0, read, SocketFlags.None);
+					target.Send(buffer, 0, read, SocketFlags.None);
 				}
 			}
 			catch (ObjectDisposedException)
@@ -101,14 +104,17 @@ namespace App.RemoteTunnels
 					throw;
 				}
 			}
-			// Ending one relay closes the shared socket and the latest channel.
-			Close();
+			// Ending one relay closes its own socket and channel.
+			target.Close();
+			channel.Close();
 		}
 
+		// Idles until the channel's relay has ended.
 		private static void Idle(object state)
 		{
-			while (true)
+			while (((Thread)state).IsAlive)
 			{
+				((Thread)state).Join();
 			}
 		}
 	}
